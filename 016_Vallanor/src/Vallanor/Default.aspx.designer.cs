@@ -1,0 +1,7 @@
+namespace Vallanor
+{
+	public partial class Default
+	{
+		protected global::Vallanor.Controls.EmployeeViewControl EmployeeView;
+	}
+}
