@@ -1,0 +1,4 @@
+CREATE DATABASE [EmployeeVuModel]
+GO
+USE [EmployeeVuModel]
+GO
