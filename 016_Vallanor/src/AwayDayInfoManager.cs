@@ -6,13 +6,13 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using Vallanor.Data.SysData;
+using static Vallanor.Data.SysData;
 using Vallanor.Data.SysDataTableAdapters;
 using DevExpress.Web.ASPxEditors;
 
-using Vallanor.Data.CorData;
+using static Vallanor.Data.CorData;
 using Vallanor.Data.CorDataTableAdapters;
-using Vallanor.Data.OrgData;
+using static Vallanor.Data.OrgData;
 using Vallanor.Data.OrgDataTableAdapters;
 
 

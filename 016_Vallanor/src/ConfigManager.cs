@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 
-using Vallanor.Data.SysData;
+using static Vallanor.Data.SysData;
 using Vallanor.Data.SysDataTableAdapters;
 
 public static class ConfigManager

@@ -1,6 +1,6 @@
 using System.Security.Principal;
 using System.Web;
-using Vallanor.Data.EeData;
+using static Vallanor.Data.EeData;
 using Vallanor.Data.EeDataTableAdapters;
 using Vallanor.Data.SysDataTableAdapters;
 

@@ -10,7 +10,7 @@ using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
 using DevExpress.Web.ASPxPopupControl;
 using DevExpress.Web.Data;
-using Vallanor.Data.SysData;
+using static Vallanor.Data.SysData;
 
 public static class DevExpressExtensions
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Web;
 using Vallanor.Data.SysDataTableAdapters;
-using Vallanor.Data.SysData;
+using static Vallanor.Data.SysData;
 using System.Diagnostics;
 
 public static class EventManager

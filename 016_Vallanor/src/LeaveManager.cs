@@ -1,14 +1,14 @@
 using System;
 using System.Text;
 using System.Transactions;
-using Vallanor.Data.CorData;
+using static Vallanor.Data.CorData;
 using Vallanor.Data.CorDataTableAdapters;
-using Vallanor.Data.EeData;
+using static Vallanor.Data.EeData;
 using Vallanor.Data.EeDataTableAdapters;
-using Vallanor.Data.PcyData;
+using static Vallanor.Data.PcyData;
 using Vallanor.Data.PcyDataTableAdapters;
 using Vallanor.Data.SysDataTableAdapters;
-using Vallanor.Data.WfData;
+using static Vallanor.Data.WfData;
 using Vallanor.Data.WfDataTableAdapters;
 
 /// <summary>
@@ -132,7 +132,7 @@ public static class LeaveManager
             new LeaveRequestsTableAdapter().Update(requestRow);
             SaveDates(dayTable, requestRow, inStartHours, inEndHours);
             // Log
-            DataLog.Log(RecordType.LeaveRequest, requestRow.LeaveRequestID, "User " + auditDescription + " request", modified: requestRow.Modified);
+            DataLog.Log(RecordType.LeaveRequest, requestRow.LeaveRequestID, "User " + auditDescription + " request", inDateTime: requestRow.Modified);
             scope.Complete();
         }
         return requestRow.LeaveRequestID;

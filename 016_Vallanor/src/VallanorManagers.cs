@@ -14,14 +14,14 @@ using System.Net.Mail;
 
 using Vallanor.Admin;
 using Vallanor.Data;
-using Vallanor.Data.CoDataTableAdapters;
-using Vallanor.Data.CoData;
+using Vallanor.Data.CorDataTableAdapters;
+using static Vallanor.Data.CorData;
 using Vallanor.Data.EeDataTableAdapters;
-using Vallanor.Data.EeData;
+using static Vallanor.Data.EeData;
 using Vallanor.Data.SysDataTableAdapters;
-using Vallanor.Data.SysData;
+using static Vallanor.Data.SysData;
 using Vallanor.Data.WfDataTableAdapters;
-using Vallanor.Data.WfData;
+using static Vallanor.Data.WfData;
 
 #region Data Objects
 

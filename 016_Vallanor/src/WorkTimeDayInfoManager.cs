@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
 using System.Data;
-using Vallanor.Data.CorData;
+using static Vallanor.Data.CorData;
 using Vallanor.Data.CorDataTableAdapters;
-using Vallanor.Data.PcyData;
+using static Vallanor.Data.PcyData;
 using Vallanor.Data.PcyDataTableAdapters;
 
 public static class WorkTimeDayInfoManager

@@ -1,0 +1,48 @@
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+
+namespace EmployeeVu.Tests
+{
+    /// <summary>Runs one of the built programs under Mono as a user would, capturing its output.</summary>
+    static class ToolRunner
+    {
+        public sealed class Result
+        {
+            public int ExitCode;
+            public string Out;
+            public string Error;
+        }
+
+        /// <summary>The program's .exe beside the tests (the build copies referenced programs there).</summary>
+        public static string PathOf( string inExeName )
+        {
+            return Path.Combine( Path.GetDirectoryName( typeof( ToolRunner ).Assembly.Location ), inExeName );
+        }
+
+        static string Quote( string inArg )
+        {
+            return "\"" + inArg.Replace( "\"", "\\\"" ) + "\"";
+        }
+
+        public static Result Run( string inExeName, string inWorkingDirectory, params string[] inArgs )
+        {
+            StringBuilder arguments = new StringBuilder( Quote( PathOf( inExeName ) ) );
+            foreach ( string arg in inArgs )
+                arguments.Append( ' ' ).Append( Quote( arg ) );
+            ProcessStartInfo info = new ProcessStartInfo( "mono", arguments.ToString() );
+            info.UseShellExecute = false;
+            info.RedirectStandardOutput = true;
+            info.RedirectStandardError = true;
+            info.WorkingDirectory = inWorkingDirectory ?? Path.GetTempPath();
+
+            using ( Process process = Process.Start( info ) )
+            {
+                var error = process.StandardError.ReadToEndAsync();
+                string output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return new Result { ExitCode = process.ExitCode, Out = output, Error = error.Result };
+            }
+        }
+    }
+}
