@@ -4,7 +4,6 @@
 // ApplicationPoolIdentity, as in IIS 7.5 and later.
 using System;
 using System.Linq;
-using System.Xml;
 using System.Xml.Linq;
 
 namespace Microsoft.Web.Administration
@@ -57,7 +56,6 @@ namespace Microsoft.Web.Administration
 
         public string ManagedRuntimeVersion
         {
-            get { return (string)Element.Attribute("managedRuntimeVersion"); }
             set { Element.SetAttributeValue("managedRuntimeVersion", value); }
         }
 
@@ -82,7 +80,6 @@ namespace Microsoft.Web.Administration
 
         public TimeSpan IdleTimeout
         {
-            get { return XmlConvert.ToTimeSpan((string)_element.Attribute("idleTimeout") ?? "PT20M"); }
             set { _element.SetAttributeValue("idleTimeout", value.ToString()); }
         }
 

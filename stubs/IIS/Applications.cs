@@ -45,7 +45,6 @@ namespace Microsoft.Web.Administration
 
         public string ApplicationPoolName
         {
-            get { return (string)Element.Attribute("applicationPool"); }
             set { Element.SetAttributeValue("applicationPool", value); }
         }
 
