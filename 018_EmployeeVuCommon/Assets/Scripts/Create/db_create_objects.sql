@@ -11,6 +11,7 @@ CREATE TABLE [Licensing] (
 )
 GO
 CREATE TABLE [SysAdminLogins] (
+	[LoginID] int IDENTITY(1,1) NOT NULL,
 	[DomainLogin] nvarchar(256) NOT NULL PRIMARY KEY
 )
 GO
