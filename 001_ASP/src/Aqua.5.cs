@@ -424,7 +424,7 @@ namespace ASP {
         }
         
         [DebuggerNonUserCode()]
-        private void __BuildControl__control311(ValidationSettings __ctrl) {
+        private void __BuildControl__control311(DevExpress.Web.ASPxEditors.ValidationSettings __ctrl) {
             this.__BuildControl__control312(__ctrl.ErrorFrameStyle);
         }
         

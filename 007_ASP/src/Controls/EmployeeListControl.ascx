@@ -2,7 +2,7 @@
 <%@ Register Src="~/Controls/EmployeePickerControl.ascx" TagName="EmployeePicker" TagPrefix="uc1" %>
 <%@ Register Src="~/Controls/ExporterControl.ascx" TagName="Exporter" TagPrefix="uc3" %>
 
-<%@ Register Assembly="DevExpress.Web.ASPxGridView.v10.2, Version=10.2.9.0, Culture=neutral, PublicKeyToken=b88d1754d700e49a"
+<%@ Register Assembly="DevExpress.Web.v10.2"
     Namespace="DevExpress.Web.ASPxGridView" TagPrefix="dx" %>
 
 <table cellpadding="0" cellspacing="0" class="formtable" style="width: 100%">

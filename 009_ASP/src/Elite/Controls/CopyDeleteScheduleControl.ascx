@@ -1,5 +1,5 @@
 <%@ Control Language="C#" Inherits="Vallanor.Controls.CopyDeleteScheduleControl" %>
-<%@ Register Assembly="DevExpress.Web.ASPxEditors.v10.2" Namespace="DevExpress.Web.ASPxEditors" TagPrefix="dxe" %>
+<%@ Register Assembly="DevExpress.Web.v10.2" Namespace="DevExpress.Web.ASPxEditors" TagPrefix="dxe" %>
 
 <table style="width: 100%">
 	<tr>

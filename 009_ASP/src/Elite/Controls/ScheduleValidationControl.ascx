@@ -1,6 +1,6 @@
 <%@ Control Language="C#" Inherits="Vallanor.Controls.ScheduleValidationControl" %>
-<%@ Register Assembly="DevExpress.Web.ASPxGridView.v10.2" Namespace="DevExpress.Web.ASPxGridView" TagPrefix="dxwgv" %>
-<%@ Register Assembly="DevExpress.Web.ASPxEditors.v10.2" Namespace="DevExpress.Web.ASPxEditors" TagPrefix="dxe" %>
+<%@ Register Assembly="DevExpress.Web.v10.2" Namespace="DevExpress.Web.ASPxGridView" TagPrefix="dxwgv" %>
+<%@ Register Assembly="DevExpress.Web.v10.2" Namespace="DevExpress.Web.ASPxEditors" TagPrefix="dxe" %>
 <dxwgv:ASPxGridView ID="ScheduleGridView" runat="server" SkinID="tmp" AutoGenerateColumns="False"
 	DataSourceID="ScheduleSource" Width="100%" ClientIDMode="AutoID"
 	CssFilePath="~/App_Themes/RedWine/{0}/styles.css" CssPostfix="RedWine">

@@ -11,7 +11,7 @@ using System.ComponentModel;
 #region Runtime code
 namespace DevExpress.Web.ASPxFileManager.Internal {
 	[ToolboxItem(false)]
-	public class FileManagerUploadControl : ASPxUploadControl {
+	public class FileManagerUploadControl : ASPxUploadControl.ASPxUploadControl {
 		public FileManagerUploadControl(ASPxWebControl owner) : base(owner) { }
 		/// <summary>
 		/// Returns an empty string for every file index, so the upload control shows no per-file

@@ -5,7 +5,7 @@
 <%@ Register Src="~/Controls/EmployeePickerControl.ascx" TagName="EmployeePickerControl" TagPrefix="vallanor" %>
 <%@ Register Src="~/Controls/ExporterControl.ascx" TagName="ExporterControl" TagPrefix="vallanor" %>
 <%@ Register Src="~/Controls/TimeBalanceControl.ascx" TagName="TimeBalanceControl" TagPrefix="vallanor" %>
-<%@ Register Assembly="DevExpress.Web.ASPxEditors.v10.2" Namespace="DevExpress.Web.ASPxEditors" TagPrefix="dx" %>
+<%@ Register Assembly="DevExpress.Web.v10.2" Namespace="DevExpress.Web.ASPxEditors" TagPrefix="dx" %>
 <asp:Content ID="HeaderContent" ContentPlaceHolderID="MasterHeaderContent" runat="server">
 	<style type="text/css">
 		.dxMonthGrid

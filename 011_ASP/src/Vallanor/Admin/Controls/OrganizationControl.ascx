@@ -1,5 +1,5 @@
 <%@ Control Language="C#" AutoEventWireup="true" CodeFile="OrganizationControl.ascx.cs" Inherits="Vallanor.Admin.Controls.OrganizationControl" %>
-<%@ Register Assembly="DevExpress.Web.ASPxEditors.v10.2" Namespace="DevExpress.Web.ASPxEditors" TagPrefix="dx" %>
+<%@ Register Assembly="DevExpress.Web.v10.2" Namespace="DevExpress.Web.ASPxEditors" TagPrefix="dx" %>
 <%@ Register Src="~/Controls/EmployeePickerControl.ascx" TagName="EmployeePickerControl" TagPrefix="uc1" %>
 <asp:MultiView ID="MainMultiView" runat="server" ActiveViewIndex="0">
 	<asp:View ID="ReadView" runat="server">

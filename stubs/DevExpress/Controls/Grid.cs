@@ -1,0 +1,692 @@
+// Stand-in for DevExpress ASPx v10.2 (ASPxGridView): a data grid rendered as an HTML table. It
+// reads its rows from DataSource or DataSourceID, filters them by FilterExpression ("[Field] = x",
+// joined with And), sorts, pages, and edits through the data source view on ordinary postbacks:
+// New/Edit/Delete/Update/Cancel raise InitNewRow, RowValidating, Row*ing and Row*ed with
+// Keys/OldValues/NewValues.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.ComponentModel;
+using System.Globalization;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.Web.ASPxClasses;
+using DevExpress.Web.ASPxClasses.Internal;
+using DevExpress.Web.ASPxEditors;
+using DevExpress.Web.Data;
+
+namespace DevExpress.Web.ASPxGridView {
+	/// <summary>Selected rows by key value.</summary>
+	public class GridViewSelection {
+		readonly ASPxGridView grid;
+		internal readonly List<object> Keys = new List<object>();
+		internal GridViewSelection(ASPxGridView grid) { this.grid = grid; }
+		public int Count { get { return Keys.Count; } }
+		public void SelectAll() { Keys.Clear(); for(int i = 0; i < grid.VisibleRowCount; i++) Keys.Add(grid.GetRowKey(i)); }
+		public void UnselectAll() { Keys.Clear(); }
+		public void SelectRow(int visibleIndex) { object k = grid.GetRowKey(visibleIndex); if(!Keys.Contains(k)) Keys.Add(k); }
+		public void UnselectRow(int visibleIndex) { Keys.Remove(grid.GetRowKey(visibleIndex)); }
+		public void SelectRowByKey(object key) { if(!Keys.Contains(key)) Keys.Add(key); }
+		public bool IsRowSelected(int visibleIndex) { return Keys.Contains(grid.GetRowKey(visibleIndex)); }
+	}
+
+	[ParseChildren(true), PersistChildren(false), DefaultProperty("Columns")]
+	public class ASPxGridView : ASPxWebControl, IPostBackEventHandler {
+		static readonly object EventRowInserting = new object(), EventRowInserted = new object(), EventRowUpdating = new object(), EventRowUpdated = new object(),
+			EventRowDeleting = new object(), EventRowDeleted = new object(), EventRowValidating = new object(), EventInitNewRow = new object(),
+			EventHtmlRowPrepared = new object(), EventHtmlDataCellPrepared = new object(), EventCustomErrorText = new object(), EventCellEditorInitialize = new object(),
+			EventSummaryDisplayText = new object(), EventCustomSummaryCalculate = new object(), EventDataBound = new object(), EventClientLayout = new object(),
+			EventCustomCallback = new object(), EventPageIndexChanged = new object(), EventStartRowEditing = new object(), EventCancelRowEditing = new object();
+
+		GridViewColumnCollection columns;
+		ASPxGridViewSettings settings; ASPxGridViewBehaviorSettings settingsBehavior; ASPxGridViewDetailSettings settingsDetail;
+		ASPxGridViewEditingSettings settingsEditing; ASPxGridViewPagerSettings settingsPager; ASPxGridViewTextSettings settingsText;
+		ASPxGridViewCustomizationWindowSettings settingsCustomizationWindow; GridViewSettingsLoadingPanel settingsLoadingPanel;
+		GridViewStyles styles; GridViewEditorStyles stylesEditors; GridViewImages images; EditorImages imagesEditors; FilterControlImages imagesFilterControl;
+		GridViewTemplates templates; ASPxSummaryItemCollection totalSummary, groupSummary; GridViewSelection selection;
+		readonly Dictionary<string, object> jsProperties = new Dictionary<string, object>();
+		List<object> rows;
+		readonly Dictionary<GridViewDataColumn, ASPxEditBase> editors = new Dictionary<GridViewDataColumn, ASPxEditBase>();
+		readonly Dictionary<string, Control> templateContainers = new Dictionary<string, Control>();
+		string errorText;
+		Dictionary<GridViewColumn, string> columnErrors = new Dictionary<GridViewColumn, string>();
+
+		#region Properties
+		[PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+		public GridViewColumnCollection Columns { get { return columns ?? (columns = new GridViewColumnCollection(this)); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public ASPxGridViewSettings Settings { get { return settings ?? (settings = new ASPxGridViewSettings()); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public ASPxGridViewBehaviorSettings SettingsBehavior { get { return settingsBehavior ?? (settingsBehavior = new ASPxGridViewBehaviorSettings()); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public ASPxGridViewDetailSettings SettingsDetail { get { return settingsDetail ?? (settingsDetail = new ASPxGridViewDetailSettings()); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public ASPxGridViewEditingSettings SettingsEditing { get { return settingsEditing ?? (settingsEditing = new ASPxGridViewEditingSettings()); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public ASPxGridViewPagerSettings SettingsPager { get { return settingsPager ?? (settingsPager = new ASPxGridViewPagerSettings()); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public ASPxGridViewTextSettings SettingsText { get { return settingsText ?? (settingsText = new ASPxGridViewTextSettings()); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public ASPxGridViewCustomizationWindowSettings SettingsCustomizationWindow { get { return settingsCustomizationWindow ?? (settingsCustomizationWindow = new ASPxGridViewCustomizationWindowSettings()); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public GridViewSettingsLoadingPanel SettingsLoadingPanel { get { return settingsLoadingPanel ?? (settingsLoadingPanel = new GridViewSettingsLoadingPanel()); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public GridViewStyles Styles { get { return styles ?? (styles = new GridViewStyles()); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public GridViewEditorStyles StylesEditors { get { return stylesEditors ?? (stylesEditors = new GridViewEditorStyles()); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public GridViewImages Images { get { return images ?? (images = new GridViewImages(this)); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public EditorImages ImagesEditors { get { return imagesEditors ?? (imagesEditors = new EditorImages(this)); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public FilterControlImages ImagesFilterControl { get { return imagesFilterControl ?? (imagesFilterControl = new FilterControlImages(this)); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public GridViewTemplates Templates { get { return templates ?? (templates = new GridViewTemplates()); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public ASPxSummaryItemCollection TotalSummary { get { return totalSummary ?? (totalSummary = new ASPxSummaryItemCollection(this)); } }
+		[PersistenceMode(PersistenceMode.InnerProperty)] public ASPxSummaryItemCollection GroupSummary { get { return groupSummary ?? (groupSummary = new ASPxSummaryItemCollection(this)); } }
+		[Browsable(false)] public GridViewSelection Selection { get { return selection ?? (selection = new GridViewSelection(this)); } }
+		[Browsable(false)] public Dictionary<string, object> JSProperties { get { return jsProperties; } }
+		public bool AutoGenerateColumns { get { return GetBoolProperty("AutoGenerateColumns", true); } set { SetBoolProperty("AutoGenerateColumns", true, value); } }
+		public string Caption { get { return GetStringProperty("Caption", ""); } set { SetStringProperty("Caption", "", value); } }
+		public string KeyFieldName { get { return GetStringProperty("KeyFieldName", ""); } set { SetStringProperty("KeyFieldName", "", value); } }
+		public string DataSourceID { get { return GetStringProperty("DataSourceID", ""); } set { SetStringProperty("DataSourceID", "", value); rows = null; } }
+		[Browsable(false)] public object DataSource { get { return dataSource; } set { dataSource = value; rows = null; } }
+		object dataSource;
+		public string FilterExpression { get { return GetStringProperty("FilterExpression", ""); } set { SetStringProperty("FilterExpression", "", value); rows = null; } }
+		public bool EnableCallBacks { get { return GetBoolProperty("EnableCallBacks", true); } set { SetBoolProperty("EnableCallBacks", true, value); } }
+		public bool EnableRowsCache { get { return GetBoolProperty("EnableRowsCache", true); } set { SetBoolProperty("EnableRowsCache", true, value); } }
+		public int PageIndex { get { return GetIntProperty("PageIndex", 0); } set { SetIntProperty("PageIndex", 0, Math.Max(0, value)); } }
+		/// <summary>Visible index of the row being edited; -1 when none (or a new row is edited).</summary>
+		public int EditingRowVisibleIndex { get { object key = EditingKey; return key == null ? -1 : FindVisibleIndexByKeyValue(key); } }
+		public bool IsEditing { get { return EditingKey != null || IsNewRowEditing; } }
+		public bool IsNewRowEditing { get { return GetBoolProperty("IsNewRowEditing", false); } private set { SetBoolProperty("IsNewRowEditing", false, value); } }
+		object EditingKey { get { return GetObjectProperty("EditingKey", null); } set { SetObjectProperty("EditingKey", null, value); } }
+		object ExpandedKey { get { return GetObjectProperty("ExpandedKey", null); } set { SetObjectProperty("ExpandedKey", null, value); } }
+		#endregion
+
+		#region Events
+		public event ASPxDataInsertingEventHandler RowInserting { add { Events.AddHandler(EventRowInserting, value); } remove { Events.RemoveHandler(EventRowInserting, value); } }
+		public event ASPxDataInsertedEventHandler RowInserted { add { Events.AddHandler(EventRowInserted, value); } remove { Events.RemoveHandler(EventRowInserted, value); } }
+		public event ASPxDataUpdatingEventHandler RowUpdating { add { Events.AddHandler(EventRowUpdating, value); } remove { Events.RemoveHandler(EventRowUpdating, value); } }
+		public event ASPxDataUpdatedEventHandler RowUpdated { add { Events.AddHandler(EventRowUpdated, value); } remove { Events.RemoveHandler(EventRowUpdated, value); } }
+		public event ASPxDataDeletingEventHandler RowDeleting { add { Events.AddHandler(EventRowDeleting, value); } remove { Events.RemoveHandler(EventRowDeleting, value); } }
+		public event ASPxDataDeletedEventHandler RowDeleted { add { Events.AddHandler(EventRowDeleted, value); } remove { Events.RemoveHandler(EventRowDeleted, value); } }
+		public event ASPxDataValidationEventHandler RowValidating { add { Events.AddHandler(EventRowValidating, value); } remove { Events.RemoveHandler(EventRowValidating, value); } }
+		public event ASPxDataInitNewRowEventHandler InitNewRow { add { Events.AddHandler(EventInitNewRow, value); } remove { Events.RemoveHandler(EventInitNewRow, value); } }
+		public event ASPxGridViewTableRowEventHandler HtmlRowPrepared { add { Events.AddHandler(EventHtmlRowPrepared, value); } remove { Events.RemoveHandler(EventHtmlRowPrepared, value); } }
+		public event ASPxGridViewTableDataCellEventHandler HtmlDataCellPrepared { add { Events.AddHandler(EventHtmlDataCellPrepared, value); } remove { Events.RemoveHandler(EventHtmlDataCellPrepared, value); } }
+		public event ASPxGridViewCustomErrorTextEventHandler CustomErrorText { add { Events.AddHandler(EventCustomErrorText, value); } remove { Events.RemoveHandler(EventCustomErrorText, value); } }
+		public event ASPxGridViewEditorEventHandler CellEditorInitialize { add { Events.AddHandler(EventCellEditorInitialize, value); } remove { Events.RemoveHandler(EventCellEditorInitialize, value); } }
+		public event ASPxGridViewSummaryDisplayTextEventHandler SummaryDisplayText { add { Events.AddHandler(EventSummaryDisplayText, value); } remove { Events.RemoveHandler(EventSummaryDisplayText, value); } }
+		public event CustomSummaryEventHandler CustomSummaryCalculate { add { Events.AddHandler(EventCustomSummaryCalculate, value); } remove { Events.RemoveHandler(EventCustomSummaryCalculate, value); } }
+		public event EventHandler DataBound { add { Events.AddHandler(EventDataBound, value); } remove { Events.RemoveHandler(EventDataBound, value); } }
+		public event ASPxClientLayoutHandler ClientLayout { add { Events.AddHandler(EventClientLayout, value); } remove { Events.RemoveHandler(EventClientLayout, value); } }
+		public event ASPxGridViewCustomCallbackEventHandler CustomCallback { add { Events.AddHandler(EventCustomCallback, value); } remove { Events.RemoveHandler(EventCustomCallback, value); } }
+		public event EventHandler PageIndexChanged { add { Events.AddHandler(EventPageIndexChanged, value); } remove { Events.RemoveHandler(EventPageIndexChanged, value); } }
+		T Fire<T>(object key, T e) where T : EventArgs {
+			Delegate d = Events[key];
+			if(d != null) d.DynamicInvoke(this, e);
+			return e;
+		}
+		#endregion
+
+		#region Data
+		/// <summary>The filtered and sorted rows of every page.</summary>
+		protected internal IList<object> Rows { get { EnsureRows(); return rows; } }
+		void EnsureRows() {
+			if(rows != null) return;
+			rows = new List<object>();
+			if(DataSource == null && string.IsNullOrEmpty(DataSourceID)) return;
+			foreach(object row in DataHelper.Select(this, DataSource, DataSourceID)) rows.Add(row);
+			if(AutoGenerateColumns && Columns.Count == 0 && rows.Count > 0)
+				foreach(string name in DataHelper.GetFieldNames(rows[0])) Columns.Add(new GridViewDataTextColumn { FieldName = name, VisibleIndex = Columns.Count });
+			rows = ApplyFilter(rows);
+			ApplySort(rows);
+		}
+		public override void DataBind() {
+			OnDataBinding(EventArgs.Empty);
+			rows = null;
+			EnsureRows();
+			ChildControlsCreated = false;
+			Fire(EventDataBound, EventArgs.Empty);
+		}
+		/// <summary>Keeps rows matching every "[Field] op value" term of FilterExpression.</summary>
+		List<object> ApplyFilter(List<object> source) {
+			string filter = FilterExpression;
+			if(string.IsNullOrEmpty(filter)) return source;
+			List<Func<object, bool>> terms = new List<Func<object, bool>>();
+			foreach(string part in Regex.Split(filter, @"\s+and\s+", RegexOptions.IgnoreCase)) {
+				Match m = Regex.Match(part.Trim().Trim('(', ')'), @"^\[(?<f>[^\]]+)\]\s*(?<op>=|<>|!=|>=|<=|>|<)\s*(?<v>.+)$");
+				if(!m.Success) throw new FormatException("The filter expression '" + filter + "' is not supported.");
+				string field = m.Groups["f"].Value, op = m.Groups["op"].Value, v = m.Groups["v"].Value.Trim();
+				object expected = v.StartsWith("'") && v.EndsWith("'") ? (object)v.Substring(1, v.Length - 2).Replace("''", "'") : v.ToLowerInvariant() == "true" ? (object)true : v.ToLowerInvariant() == "false" ? (object)false : v.ToLowerInvariant() == "null" ? null : (object)decimal.Parse(v, CultureInfo.InvariantCulture);
+				terms.Add(row => Matches(DataHelper.GetValue(row, field), op, expected));
+			}
+			return source.FindAll(row => terms.TrueForAll(t => t(row)));
+		}
+		static bool Matches(object actual, string op, object expected) {
+			int cmp;
+			if(actual == null || expected == null) cmp = actual == null && expected == null ? 0 : (actual == null ? -1 : 1);
+			else if(actual is bool) cmp = ((bool)actual) == (expected is bool ? (bool)expected : Convert.ToDecimal(expected) != 0) ? 0 : 1;
+			else if(expected is decimal && (actual is IConvertible) && !(actual is string)) cmp = Convert.ToDecimal(actual).CompareTo((decimal)expected);
+			else cmp = string.Compare(Convert.ToString(actual, CultureInfo.InvariantCulture), Convert.ToString(expected, CultureInfo.InvariantCulture), StringComparison.OrdinalIgnoreCase);
+			switch(op) {
+				case "=": return cmp == 0;
+				case "<>": case "!=": return cmp != 0;
+				case ">": return cmp > 0;
+				case "<": return cmp < 0;
+				case ">=": return cmp >= 0;
+				default: return cmp <= 0;
+			}
+		}
+		void ApplySort(List<object> list) {
+			List<GridViewDataColumn> sortColumns = new List<GridViewDataColumn>();
+			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) {
+				GridViewDataColumn d = c as GridViewDataColumn;
+				if(d != null && (d.SortOrder != ColumnSortOrder.None || d.GroupIndex >= 0)) sortColumns.Add(d);
+			}
+			if(sortColumns.Count == 0) return;
+			sortColumns.Sort((a, b) => (a.GroupIndex >= 0 ? a.GroupIndex - 1000 : a.SortIndex).CompareTo(b.GroupIndex >= 0 ? b.GroupIndex - 1000 : b.SortIndex));
+			Comparison<object> compare = (x, y) => {
+				foreach(GridViewDataColumn c in sortColumns) {
+					int r = Comparer.Default.Compare(DataHelper.GetValue(x, c.FieldName), DataHelper.GetValue(y, c.FieldName));
+					if(r != 0) return c.SortOrder == ColumnSortOrder.Descending ? -r : r;
+				}
+				return 0;
+			};
+			object[] arr = list.ToArray();
+			int[] order = new int[arr.Length];
+			for(int i = 0; i < order.Length; i++) order[i] = i;
+			Array.Sort(order, (a, b) => { int r = compare(arr[a], arr[b]); return r != 0 ? r : a.CompareTo(b); });
+			for(int i = 0; i < order.Length; i++) list[i] = arr[order[i]];
+		}
+		int PageSize { get { return SettingsPager.Mode == GridViewPagerMode.ShowAllRecords ? int.MaxValue : Math.Max(1, SettingsPager.PageSize); } }
+		int PageCount { get { return SettingsPager.Mode == GridViewPagerMode.ShowAllRecords ? 1 : Math.Max(1, (Rows.Count + PageSize - 1) / PageSize); } }
+		int FirstVisible { get { return SettingsPager.Mode == GridViewPagerMode.ShowAllRecords ? 0 : Math.Min(PageIndex, PageCount - 1) * PageSize; } }
+		/// <summary>Rows on the current page; visible indexes count from the first row of all pages.</summary>
+		public int VisibleRowCount { get { return Rows.Count; } }
+		internal object GetRow(int visibleIndex) { return visibleIndex >= 0 && visibleIndex < Rows.Count ? Rows[visibleIndex] : null; }
+		internal object GetRowKey(int visibleIndex) { return DataHelper.GetValue(GetRow(visibleIndex), KeyFieldName); }
+		public object GetRowValues(int visibleIndex, params string[] fieldNames) {
+			object row = GetRow(visibleIndex);
+			if(row == null) return null;
+			if(fieldNames.Length == 1) return DataHelper.GetValue(row, fieldNames[0]);
+			object[] values = new object[fieldNames.Length];
+			for(int i = 0; i < values.Length; i++) values[i] = DataHelper.GetValue(row, fieldNames[i]);
+			return values;
+		}
+		public object GetRowValuesByKeyValue(object keyValue, params string[] fieldNames) {
+			int i = FindVisibleIndexByKeyValue(keyValue);
+			return i < 0 ? null : GetRowValues(i, fieldNames);
+		}
+		public int FindVisibleIndexByKeyValue(object keyValue) {
+			for(int i = 0; i < Rows.Count; i++) if(ListEditItemCollection.ValuesEqual(DataHelper.GetValue(Rows[i], KeyFieldName), keyValue)) return i;
+			return -1;
+		}
+		public object GetDataRow(int visibleIndex) { return GetRow(visibleIndex); }
+		/// <summary>For a detail grid: the key of its master row (the Session value a page stored).</summary>
+		public object GetMasterRowKeyValue() {
+			for(Control c = NamingContainer; c != null; c = c.NamingContainer) {
+				GridViewDetailRowTemplateContainer container = c as GridViewDetailRowTemplateContainer;
+				if(container != null) return container.KeyValue;
+			}
+			return null;
+		}
+		public void ExpandRow(int visibleIndex) { ExpandedKey = GetRowKey(visibleIndex); ChildControlsCreated = false; }
+		public void CollapseAll() { ExpandedKey = null; ChildControlsCreated = false; }
+		public void StartEdit(int visibleIndex) { EditingKey = GetRowKey(visibleIndex); IsNewRowEditing = false; ChildControlsCreated = false; }
+		public void AddNewRow() { EditingKey = null; IsNewRowEditing = true; ChildControlsCreated = false; }
+		public void CancelEdit() { EditingKey = null; IsNewRowEditing = false; errorText = null; columnErrors.Clear(); ChildControlsCreated = false; }
+		public void LoadClientLayout(string layoutData) {
+			// The layout is the page index the grid wrote; anything else is ignored.
+			int page;
+			if(!string.IsNullOrEmpty(layoutData) && layoutData.StartsWith("page") && int.TryParse(layoutData.Substring(4), out page)) PageIndex = page;
+		}
+		public string SaveClientLayout() { return "page" + PageIndex; }
+		#endregion
+
+		#region Template controls
+		public Control FindRowCellTemplateControl(int visibleIndex, GridViewDataColumn column, string id) { return FindTemplate("D" + visibleIndex + "_" + (column == null ? "" : column.Index.ToString()), id); }
+		public Control FindEditRowCellTemplateControl(GridViewDataColumn column, string id) { return FindTemplate("E" + (column == null ? "" : column.Index.ToString()), id); }
+		public Control FindDetailRowTemplateControl(int visibleIndex, string id) { return FindTemplate("DR" + visibleIndex, id); }
+		public Control FindTitleTemplateControl(string id) { return FindTemplate("T", id); }
+		Control FindTemplate(string key, string id) {
+			EnsureChildControls();
+			Control container;
+			if(!templateContainers.TryGetValue(key, out container)) return null;
+			if(key.StartsWith("E") && container.Controls.Count == 0) return null;
+			if(string.IsNullOrEmpty(id)) return container;
+			return container.FindControl(id);
+		}
+		#endregion
+
+		#region Rendering
+		protected internal override string GetCssClassNamePrefix() { return "dxgv"; }
+		protected override HtmlTextWriterTag TagKey { get { return HtmlTextWriterTag.Div; } }
+		protected override string GetClientObjectClassName() { return "ASPxClientGridView"; }
+		List<GridViewColumn> VisibleColumns() {
+			List<GridViewColumn> list = new List<GridViewColumn>();
+			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) if(c.Visible && c.VisibleIndex >= 0) list.Add(c);
+			list.Sort((a, b) => a.VisibleIndex != b.VisibleIndex ? a.VisibleIndex.CompareTo(b.VisibleIndex) : a.Index.CompareTo(b.Index));
+			if(list.Count == 0) foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) if(c.Visible) list.Add(c);
+			return list;
+		}
+		string PostBackHref(string argument) { return Page == null ? "#" : Page.ClientScript.GetPostBackClientHyperlink(this, argument); }
+		protected override void CreateControlHierarchy() {
+			templateContainers.Clear();
+			editors.Clear();
+			Table table = new Table();
+			table.ID = "DXMainTable";
+			table.CellSpacing = 0;
+			table.CellPadding = 3;
+			table.GridLines = Settings.GridLines;
+			table.CssClass = GetCssClassNamePrefix("Table");
+			table.Width = Unit.Percentage(100);
+			Controls.Add(table);
+			List<GridViewColumn> cols = VisibleColumns();
+			int span = Math.Max(1, cols.Count);
+			if(Settings.ShowTitlePanel) {
+				TableCell cell = AddFullRow(table, span, GridViewRowType.Title);
+				Styles.TitlePanel.AssignToControl(cell);
+				if(Templates.TitlePanel != null) cell.Controls.Add(Instantiate("T", Templates.TitlePanel, new GridViewTitleTemplateContainer(this)));
+				else cell.Text = HttpUtility.HtmlEncode(SettingsText.Title);
+			}
+			if(Settings.ShowColumnHeaders) {
+				TableRow header = new TableRow { TableSection = TableRowSection.TableHeader };
+				foreach(GridViewColumn c in cols) {
+					TableHeaderCell cell = new TableHeaderCell();
+					Styles.Header.AssignToControl(cell);
+					c.HeaderStyle.AssignToControl(cell);
+					if(!c.Width.IsEmpty) cell.Width = c.Width;
+					if(c.HeaderTemplate != null) cell.Controls.Add(Instantiate("H" + c.Index, c.HeaderTemplate, new GridViewHeaderTemplateContainer(this, c)));
+					else if(c is GridViewCommandColumn && ((GridViewCommandColumn)c).NewButton.Visible)
+						cell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(((GridViewCommandColumn)c).NewButton.Text), NavigateUrl = PostBackHref("ADDNEW") });
+					else cell.Text = HttpUtility.HtmlEncode(c.HeaderText);
+					header.Cells.Add(cell);
+				}
+				table.Rows.Add(header);
+				Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs(header, GridViewRowType.Header, -1, null, null));
+			}
+			if(!string.IsNullOrEmpty(errorText)) {
+				TableCell cell = AddFullRow(table, span, GridViewRowType.EditingErrorRow);
+				cell.CssClass = GetCssClassNamePrefix("EditingErrorRow");
+				cell.ForeColor = System.Drawing.Color.Red;
+				cell.Text = HttpUtility.HtmlEncode(errorText);
+			}
+			if(IsNewRowEditing) AddEditRows(table, cols, span, -1, null);
+			int first = FirstVisible, last = Math.Min(Rows.Count, first == 0 && PageSize == int.MaxValue ? Rows.Count : first + PageSize);
+			object editingKey = EditingKey;
+			for(int i = first; i < last; i++) {
+				object row = Rows[i];
+				object key = DataHelper.GetValue(row, KeyFieldName);
+				if(editingKey != null && ListEditItemCollection.ValuesEqual(key, editingKey)) {
+					if(SettingsEditing.Mode == GridViewEditingMode.Inline) { AddEditRows(table, cols, span, i, row); continue; }
+					AddDataRow(table, cols, i, row, key);
+					AddEditRows(table, cols, span, i, row);
+				}
+				else AddDataRow(table, cols, i, row, key);
+				if(SettingsDetail.ShowDetailRow && Templates.DetailRow != null && ExpandedKey != null && ListEditItemCollection.ValuesEqual(key, ExpandedKey)) {
+					TableCell cell = AddFullRow(table, span, GridViewRowType.Detail);
+					cell.Controls.Add(Instantiate("DR" + i, Templates.DetailRow, new GridViewDetailRowTemplateContainer(this, row, i)));
+				}
+			}
+			if(Rows.Count == 0 && !IsNewRowEditing) {
+				TableCell cell = AddFullRow(table, span, GridViewRowType.EmptyDataRow);
+				Styles.EmptyDataRow.AssignToControl(cell);
+				cell.Text = HttpUtility.HtmlEncode(SettingsText.EmptyDataRow.Length > 0 ? SettingsText.EmptyDataRow : "No data to display");
+			}
+			if(Settings.ShowFooter && TotalSummary.Count > 0) AddFooter(table, cols);
+			if(SettingsPager.Mode == GridViewPagerMode.ShowPager && (PageCount > 1 || SettingsPager.AlwaysShowPager)) {
+				TableCell cell = AddFullRow(table, span, GridViewRowType.PagerBottom);
+				for(int p = 0; p < PageCount; p++) {
+					if(p == PageIndex) cell.Controls.Add(new LiteralControl(" [" + (p + 1) + "] "));
+					else cell.Controls.Add(new HyperLink { Text = (p + 1).ToString(), NavigateUrl = PostBackHref("PAGE:" + p) });
+				}
+				if(SettingsPager.AllButton.Visible) cell.Controls.Add(new HyperLink { Text = " " + HttpUtility.HtmlEncode(SettingsPager.AllButton.Text.Length > 0 ? SettingsPager.AllButton.Text : "All"), NavigateUrl = PostBackHref("PAGE:ALL") });
+			}
+		}
+		TableCell AddFullRow(Table table, int span, GridViewRowType type) {
+			TableRow row = new TableRow();
+			TableCell cell = new TableCell { ColumnSpan = span };
+			row.Cells.Add(cell);
+			table.Rows.Add(row);
+			return cell;
+		}
+		Control Instantiate(string key, ITemplate template, Control container) {
+			container.ID = key;
+			template.InstantiateIn(container);
+			templateContainers[key] = container;
+			return container;
+		}
+		void AddDataRow(Table table, List<GridViewColumn> cols, int visibleIndex, object row, object key) {
+			TableRow tr = new TableRow();
+			Styles.Row.AssignToControl(tr);
+			if(Styles.AlternatingRow.Enabled == DefaultBoolean.True && (visibleIndex - FirstVisible) % 2 == 1) Styles.AlternatingRow.AssignToControl(tr);
+			foreach(GridViewColumn c in cols) {
+				TableCell cell = new TableCell();
+				Styles.Cell.AssignToControl(cell);
+				c.CellStyle.AssignToControl(cell);
+				GridViewDataColumn dc = c as GridViewDataColumn;
+				if(dc != null) {
+					object value = DataHelper.GetValue(row, dc.FieldName);
+					if(dc.DataItemTemplate != null)
+						cell.Controls.Add(Instantiate("D" + visibleIndex + "_" + dc.Index, dc.DataItemTemplate, new GridViewDataItemTemplateContainer(this, row, visibleIndex, dc)));
+					else if(dc is GridViewDataHyperLinkColumn) {
+						HyperLinkProperties p = ((GridViewDataHyperLinkColumn)dc).PropertiesHyperLinkEdit;
+						object textValue = p.TextField.Length > 0 ? DataHelper.GetValue(row, p.TextField) : null;
+						string text = p.Text.Length > 0 ? p.Text : p.TextFormatString.Length > 0 ? string.Format(CultureInfo.CurrentCulture, p.TextFormatString, textValue ?? value) : Convert.ToString(textValue ?? value, CultureInfo.CurrentCulture);
+						cell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(text), NavigateUrl = string.Format(CultureInfo.InvariantCulture, p.NavigateUrlFormatString, value), Target = p.Target });
+					}
+					else {
+						string text = dc.PropertiesEdit.GetDisplayText(value);
+						cell.Text = dc.PropertiesEdit.EncodeHtml ? HttpUtility.HtmlEncode(text) : text;
+					}
+					Fire(EventHtmlDataCellPrepared, new ASPxGridViewTableDataCellEventArgs(cell, dc, visibleIndex, key, row));
+				}
+				else if(c is GridViewCommandColumn) AddCommandLinks(cell, (GridViewCommandColumn)c, key);
+				tr.Cells.Add(cell);
+			}
+			if(SettingsDetail.ShowDetailRow && Templates.DetailRow != null && tr.Cells.Count > 0) {
+				TableCell first = tr.Cells[0];
+				first.Controls.AddAt(0, new HyperLink { Text = ListEditItemCollection.ValuesEqual(key, ExpandedKey) ? "&#9662; " : "&#9656; ", NavigateUrl = PostBackHref("EXPAND:" + KeyString(key)) });
+			}
+			table.Rows.Add(tr);
+			Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs(tr, GridViewRowType.Data, visibleIndex, key, row));
+		}
+		static string KeyString(object key) { return Convert.ToString(key, CultureInfo.InvariantCulture); }
+		void AddCommandLinks(TableCell cell, GridViewCommandColumn c, object key) {
+			if(c.EditButton.Visible) cell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(c.EditButton.Text) + " ", NavigateUrl = PostBackHref("EDIT:" + KeyString(key)) });
+			if(c.DeleteButton.Visible) {
+				HyperLink link = new HyperLink { Text = HttpUtility.HtmlEncode(c.DeleteButton.Text) + " ", NavigateUrl = PostBackHref("DELETE:" + KeyString(key)) };
+				if(SettingsBehavior.ConfirmDelete) link.Attributes["onclick"] = "return confirm('" + SettingsText.ConfirmDelete.Replace("'", "\\'") + "');";
+				cell.Controls.Add(link);
+			}
+			if(c.SelectButton.Visible) cell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(c.SelectButton.Text) + " ", NavigateUrl = PostBackHref("SELECT:" + KeyString(key)) });
+			foreach(GridViewCommandColumnCustomButton b in (IEnumerable<GridViewCommandColumnCustomButton>)c.CustomButtons)
+				if(b.Visible) cell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(b.Text) + " ", NavigateUrl = PostBackHref("CUSTOM:" + b.ID + ":" + KeyString(key)) });
+		}
+		/// <summary>The edit form: caption and editor for each editable column, then Update and Cancel.</summary>
+		void AddEditRows(Table table, List<GridViewColumn> cols, int span, int visibleIndex, object row) {
+			TableCell formCell = AddFullRow(table, span, GridViewRowType.EditForm);
+			Styles.EditForm.AssignToControl(formCell);
+			Table form = new Table { CssClass = GetCssClassNamePrefix("EditForm") };
+			formCell.Controls.Add(form);
+			object key = DataHelper.GetValue(row, KeyFieldName);
+			OrderedDictionary initial = new OrderedDictionary();
+			if(row == null) Fire(EventInitNewRow, new ASPxDataInitNewRowEventArgs(initial));
+			List<GridViewColumn> editCols = new List<GridViewColumn>();
+			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) {
+				GridViewDataColumn dc = c as GridViewDataColumn;
+				if(dc != null && dc.IsEditable && (dc.Visible || dc.EditFormSettings.Visible == DefaultBoolean.True)) editCols.Add(dc);
+			}
+			editCols.Sort((a, b) => (a.VisibleIndex < 0 ? int.MaxValue : a.VisibleIndex).CompareTo(b.VisibleIndex < 0 ? int.MaxValue : b.VisibleIndex));
+			foreach(GridViewDataColumn dc in editCols) {
+				TableRow tr = new TableRow();
+				TableCell caption = new TableCell();
+				Styles.EditFormColumnCaption.AssignToControl(caption);
+				caption.Text = HttpUtility.HtmlEncode(dc.EditFormCaption);
+				tr.Cells.Add(caption);
+				TableCell editorCell = new TableCell();
+				object value = row != null ? DataHelper.GetValue(row, dc.FieldName) : initial[dc.FieldName];
+				if(dc.EditItemTemplate != null)
+					editorCell.Controls.Add(Instantiate("E" + dc.Index, dc.EditItemTemplate, new GridViewEditItemTemplateContainer(this, row, visibleIndex, dc)));
+				else {
+					ASPxEditBase editor = CreateEditor(dc);
+					editor.ID = "DXEditor" + dc.Index;
+					editorCell.Controls.Add(editor);
+					if(!Page_IsPostBackForEditor(editor)) editor.Value = value;
+					editors[dc] = editor;
+					Fire(EventCellEditorInitialize, new ASPxGridViewEditorEventArgs(dc, visibleIndex, editor, key, value));
+				}
+				string error;
+				if(columnErrors.TryGetValue(dc, out error)) editorCell.Controls.Add(new LiteralControl("<span style=\"color:red\"> " + HttpUtility.HtmlEncode(error) + "</span>"));
+				tr.Cells.Add(editorCell);
+				form.Rows.Add(tr);
+			}
+			TableRow buttons = new TableRow();
+			TableCell buttonCell = new TableCell { ColumnSpan = 2 };
+			GridViewCommandColumn cc = null;
+			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) if(c is GridViewCommandColumn) { cc = (GridViewCommandColumn)c; break; }
+			string updateText = cc != null ? cc.UpdateButton.Text : "Update", cancelText = cc != null ? cc.CancelButton.Text : "Cancel";
+			buttonCell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(updateText), NavigateUrl = "javascript:" + (Page == null ? "" : Page.ClientScript.GetPostBackEventReference(this, "UPDATE")) });
+			buttonCell.Controls.Add(new LiteralControl(" "));
+			buttonCell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(cancelText), NavigateUrl = PostBackHref("CANCEL") });
+			buttons.Cells.Add(buttonCell);
+			form.Rows.Add(buttons);
+		}
+		bool Page_IsPostBackForEditor(ASPxEditBase editor) {
+			return Page != null && Page.IsPostBack && Page.Request != null && Page.Request.Form[editor.UniqueID] != null;
+		}
+		static ASPxEditBase CreateEditor(GridViewDataColumn column) {
+			ASPxEdit editor;
+			if(column is GridViewDataDateColumn) {
+				DateEditProperties p = ((GridViewDataDateColumn)column).PropertiesDateEdit;
+				ASPxDateEdit d = new ASPxDateEdit { AllowNull = p.AllowNull, MinDate = p.MinDate, MaxDate = p.MaxDate, NullText = p.NullText };
+				editor = d;
+			}
+			else if(column is GridViewDataComboBoxColumn) {
+				ComboBoxProperties p = ((GridViewDataComboBoxColumn)column).PropertiesComboBox;
+				ASPxComboBox c = new ASPxComboBox { DataSourceID = p.DataSourceID, TextField = p.TextField, ValueField = p.ValueField, ValueType = p.ValueType, DataSource = p.DataSource };
+				foreach(ListEditItem item in (IEnumerable<ListEditItem>)p.Items) c.Items.Add(item.Text, item.Value);
+				editor = c;
+			}
+			else if(column is GridViewDataSpinEditColumn) {
+				SpinEditProperties p = ((GridViewDataSpinEditColumn)column).PropertiesSpinEdit;
+				editor = new ASPxSpinEdit { MinValue = p.MinValue, MaxValue = p.MaxValue, Increment = p.Increment, NumberType = p.NumberType, AllowNull = p.AllowNull };
+			}
+			else if(column is GridViewDataCheckColumn) editor = new ASPxCheckBox();
+			else if(column is GridViewDataMemoColumn) editor = new ASPxMemo { Rows = ((GridViewDataMemoColumn)column).PropertiesMemoEdit.Rows };
+			else {
+				ASPxTextBox t = new ASPxTextBox();
+				TextBoxProperties p = column.PropertiesEdit as TextBoxProperties;
+				if(p != null) { t.MaxLength = p.MaxLength; t.Password = p.Password; t.ConvertEmptyStringToNull = p.ConvertEmptyStringToNull; }
+				editor = t;
+			}
+			EditProperties ep = column.PropertiesEdit as EditProperties;
+			if(ep != null) { editor.ValidationSettings.Assign(ep.ValidationSettings); editor.ValidationSettings.RequiredField.Assign(ep.ValidationSettings.RequiredField); if(!ep.Width.IsEmpty) editor.Width = ep.Width; }
+			return editor;
+		}
+		void AddFooter(Table table, List<GridViewColumn> cols) {
+			TableRow tr = new TableRow { TableSection = TableRowSection.TableFooter };
+			foreach(GridViewColumn c in cols) {
+				TableCell cell = new TableCell();
+				Styles.Footer.AssignToControl(cell);
+				GridViewDataColumn dc = c as GridViewDataColumn;
+				List<string> texts = new List<string>();
+				foreach(ASPxSummaryItem item in (IEnumerable<ASPxSummaryItem>)TotalSummary) {
+					string show = item.ShowInColumn.Length > 0 ? item.ShowInColumn : item.FieldName;
+					if(dc == null || (show != dc.FieldName && show != dc.Name && show != dc.Caption)) continue;
+					object value = CalculateSummary(item);
+					string text = FormatSummary(item, value);
+					texts.Add(Fire(EventSummaryDisplayText, new ASPxGridViewSummaryDisplayTextEventArgs(item, value, text, true)).Text);
+				}
+				cell.Text = HttpUtility.HtmlEncode(string.Join(" ", texts.ToArray()));
+				tr.Cells.Add(cell);
+			}
+			table.Rows.Add(tr);
+		}
+		static string FormatSummary(ASPxSummaryItem item, object value) {
+			if(item.DisplayFormat.Length > 0) return string.Format(CultureInfo.CurrentCulture, item.DisplayFormat, value);
+			string name = item.SummaryType == SummaryItemType.Average ? "Avg" : item.SummaryType.ToString();
+			return item.SummaryType == SummaryItemType.Custom ? Convert.ToString(value, CultureInfo.CurrentCulture) : name + "=" + Convert.ToString(value, CultureInfo.CurrentCulture);
+		}
+		/// <summary>Count, Sum, Min, Max, Average over all filtered rows; Custom asks CustomSummaryCalculate.</summary>
+		public object CalculateSummary(ASPxSummaryItem item) {
+			switch(item.SummaryType) {
+				case SummaryItemType.Count: return Rows.Count;
+				case SummaryItemType.Custom: {
+					CustomSummaryEventArgs e = new CustomSummaryEventArgs(CustomSummaryProcess.Start, item, null, -1, null, true);
+					Fire(EventCustomSummaryCalculate, e);
+					object total = e.TotalValue;
+					for(int i = 0; i < Rows.Count; i++) {
+						object row = Rows[i];
+						e = new CustomSummaryEventArgs(CustomSummaryProcess.Calculate, item, DataHelper.GetValue(row, item.FieldName), i, f => DataHelper.GetValue(row, f), true) { TotalValue = total };
+						Fire(EventCustomSummaryCalculate, e);
+						total = e.TotalValue;
+					}
+					e = new CustomSummaryEventArgs(CustomSummaryProcess.Finalize, item, null, -1, null, true) { TotalValue = total };
+					Fire(EventCustomSummaryCalculate, e);
+					return e.TotalValue;
+				}
+				case SummaryItemType.None: return null;
+			}
+			decimal? acc = null; int n = 0;
+			foreach(object row in Rows) {
+				object v = DataHelper.GetValue(row, item.FieldName);
+				if(v == null) continue;
+				decimal d = Convert.ToDecimal(v, CultureInfo.InvariantCulture);
+				n++;
+				if(acc == null) acc = d;
+				else if(item.SummaryType == SummaryItemType.Min) acc = Math.Min(acc.Value, d);
+				else if(item.SummaryType == SummaryItemType.Max) acc = Math.Max(acc.Value, d);
+				else acc += d;
+			}
+			if(item.SummaryType == SummaryItemType.Average) return n == 0 ? (object)null : acc.Value / n;
+			return acc;
+		}
+		protected override void GetCreateClientObjectScript(System.Text.StringBuilder stb, string localVarName, string clientName) {
+			base.GetCreateClientObjectScript(stb, localVarName, clientName);
+			if(Page == null) return;
+			string pb = Page.ClientScript.GetPostBackEventReference(this, "ARG");
+			Func<string, string> call = arg => pb.Replace("'ARG'", arg);
+			stb.Append(localVarName + ".AddNewRow=function(){" + call("'ADDNEW'") + ";};\n");
+			stb.Append(localVarName + ".UpdateEdit=function(){" + call("'UPDATE'") + ";};\n");
+			stb.Append(localVarName + ".CancelEdit=function(){" + call("'CANCEL'") + ";};\n");
+			stb.Append(localVarName + ".StartEditRow=function(i){" + call("'EDITINDEX:'+i") + ";};\n");
+			stb.Append(localVarName + ".DeleteRow=function(i){" + call("'DELETEINDEX:'+i") + ";};\n");
+			stb.Append(localVarName + ".PerformCallback=function(p){" + call("'CUSTOMCALLBACK:'+(p==null?'':p)") + ";};\n");
+			stb.Append(localVarName + ".Refresh=function(){" + call("'REFRESH'") + ";};\n");
+			foreach(KeyValuePair<string, object> p in jsProperties) stb.Append(localVarName + "['" + p.Key.Replace("'", "\\'") + "']=" + HtmlConvertor.ToJSON(p.Value) + ";\n");
+		}
+		protected override void RenderClientScript(HtmlTextWriter writer) {
+			if(string.IsNullOrEmpty(ClientInstanceName)) ClientInstanceName = ID;
+			base.RenderClientScript(writer);
+		}
+		protected override void OnPreRender(EventArgs e) {
+			base.OnPreRender(e);
+			ASPxClientLayoutArgs args = new ASPxClientLayoutArgs(ClientLayoutMode.Saving, SaveClientLayout());
+			Fire(EventClientLayout, args);
+		}
+		#endregion
+
+		#region Postback commands
+		void IPostBackEventHandler.RaisePostBackEvent(string eventArgument) { RaisePostBackEvent(eventArgument); }
+		protected virtual void RaisePostBackEvent(string arg) {
+			if(arg == null) return;
+			int colon = arg.IndexOf(':');
+			string command = colon < 0 ? arg : arg.Substring(0, colon), value = colon < 0 ? "" : arg.Substring(colon + 1);
+			switch(command) {
+				case "ADDNEW": AddNewRow(); break;
+				case "CANCEL": CancelEdit(); break;
+				case "EDIT": StartEdit(FindVisibleIndexByKeyString(value)); break;
+				case "EDITINDEX": StartEdit(int.Parse(value, CultureInfo.InvariantCulture)); break;
+				case "DELETE": DeleteRow(FindVisibleIndexByKeyString(value)); break;
+				case "DELETEINDEX": DeleteRow(int.Parse(value, CultureInfo.InvariantCulture)); break;
+				case "UPDATE": UpdateEdit(); break;
+				case "EXPAND": { int i = FindVisibleIndexByKeyString(value); if(ListEditItemCollection.ValuesEqual(GetRowKey(i), ExpandedKey)) CollapseAll(); else ExpandRow(i); break; }
+				case "SELECT": { int i = FindVisibleIndexByKeyString(value); if(Selection.IsRowSelected(i)) Selection.UnselectRow(i); else Selection.SelectRow(i); ChildControlsCreated = false; break; }
+				case "PAGE":
+					if(value == "ALL") SettingsPager.Mode = GridViewPagerMode.ShowAllRecords;
+					else PageIndex = int.Parse(value, CultureInfo.InvariantCulture);
+					ChildControlsCreated = false;
+					Fire(EventPageIndexChanged, EventArgs.Empty);
+					break;
+				case "CUSTOMCALLBACK": Fire(EventCustomCallback, new ASPxGridViewCustomCallbackEventArgs(value)); ChildControlsCreated = false; break;
+				case "REFRESH": DataBind(); break;
+			}
+		}
+		int FindVisibleIndexByKeyString(string key) {
+			for(int i = 0; i < Rows.Count; i++) if(KeyString(GetRowKey(i)) == key) return i;
+			return -1;
+		}
+		OrderedDictionary RowValues(object row) {
+			OrderedDictionary values = new OrderedDictionary();
+			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) {
+				GridViewDataColumn dc = c as GridViewDataColumn;
+				if(dc != null && dc.FieldName.Length > 0 && !values.Contains(dc.FieldName)) values[dc.FieldName] = DataHelper.GetValue(row, dc.FieldName);
+			}
+			return values;
+		}
+		OrderedDictionary KeyValues(object key) {
+			OrderedDictionary keys = new OrderedDictionary();
+			if(KeyFieldName.Length > 0) keys[KeyFieldName] = key;
+			return keys;
+		}
+		/// <summary>Deletes a row through the data source view, raising RowDeleting and RowDeleted.</summary>
+		public void DeleteRow(int visibleIndex) {
+			object row = GetRow(visibleIndex);
+			if(row == null) return;
+			OrderedDictionary keys = KeyValues(GetRowKey(visibleIndex)), values = RowValues(row);
+			ASPxDataDeletingEventArgs deleting = Fire(EventRowDeleting, new ASPxDataDeletingEventArgs(keys, values));
+			if(deleting.Cancel) return;
+			Exception error = null; int affected = 0;
+			try {
+				DataSourceView view = DataHelper.GetView(this, DataSourceID);
+				if(view == null) throw new InvalidOperationException("The grid has no DataSourceID to delete through.");
+				view.Delete(keys, values, (n, ex) => { affected = n; error = ex; return true; });
+			}
+			catch(Exception ex) { error = ex; }
+			ASPxDataDeletedEventArgs deleted = Fire(EventRowDeleted, new ASPxDataDeletedEventArgs(affected, error, keys, values));
+			FinishDataChange(error, deleted.ExceptionHandled);
+		}
+		/// <summary>
+		/// Saves the edit form: RowValidating, then RowInserting/RowUpdating and the data source
+		/// view's Insert/Update, then RowInserted/RowUpdated. Errors keep the form open.
+		/// </summary>
+		public void UpdateEdit() {
+			if(!IsEditing) return;
+			EnsureChildControls();
+			bool isNew = IsNewRowEditing;
+			object key = EditingKey;
+			object row = isNew ? null : GetRow(FindVisibleIndexByKeyValue(key));
+			OrderedDictionary keys = KeyValues(key), oldValues = isNew ? new OrderedDictionary() : RowValues(row), newValues = new OrderedDictionary();
+			if(isNew) {
+				OrderedDictionary initial = new OrderedDictionary();
+				Fire(EventInitNewRow, new ASPxDataInitNewRowEventArgs(initial));
+				foreach(DictionaryEntry e in initial) newValues[e.Key] = e.Value;
+			}
+			columnErrors.Clear();
+			foreach(KeyValuePair<GridViewDataColumn, ASPxEditBase> pair in editors) {
+				ASPxEdit edit = pair.Value as ASPxEdit;
+				if(edit != null) {
+					edit.Validate();
+					if(!edit.IsValid) columnErrors[pair.Key] = edit.ErrorText;
+				}
+				newValues[pair.Key.FieldName] = pair.Value.Value;
+			}
+			ASPxDataValidationEventArgs validation = Fire(EventRowValidating, new ASPxDataValidationEventArgs(isNew, keys, oldValues, newValues));
+			foreach(KeyValuePair<GridViewColumn, string> err in validation.Errors) columnErrors[err.Key] = err.Value;
+			if(validation.HasErrors || columnErrors.Count > 0) {
+				errorText = validation.RowError.Length > 0 ? validation.RowError : null;
+				return;
+			}
+			Exception error = null; bool handled;
+			try {
+				DataSourceView view = DataHelper.GetView(this, DataSourceID);
+				if(isNew) {
+					ASPxDataInsertingEventArgs inserting = Fire(EventRowInserting, new ASPxDataInsertingEventArgs(newValues));
+					if(inserting.Cancel) { CancelEdit(); return; }
+					int affected = 0;
+					if(view == null) throw new InvalidOperationException("The grid has no DataSourceID to insert through.");
+					try { view.Insert(newValues, (n, ex) => { affected = n; error = ex; return true; }); } catch(Exception ex) { error = ex; }
+					handled = Fire(EventRowInserted, new ASPxDataInsertedEventArgs(affected, error, newValues)).ExceptionHandled;
+				}
+				else {
+					ASPxDataUpdatingEventArgs updating = Fire(EventRowUpdating, new ASPxDataUpdatingEventArgs(keys, oldValues, newValues));
+					if(updating.Cancel) { CancelEdit(); return; }
+					int affected = 0;
+					if(view == null) throw new InvalidOperationException("The grid has no DataSourceID to update through.");
+					try { view.Update(keys, newValues, oldValues, (n, ex) => { affected = n; error = ex; return true; }); } catch(Exception ex) { error = ex; }
+					handled = Fire(EventRowUpdated, new ASPxDataUpdatedEventArgs(affected, error, keys, oldValues, newValues)).ExceptionHandled;
+				}
+			}
+			catch(Exception ex) { error = ex; handled = false; }
+			FinishDataChange(error, handled);
+		}
+		/// <summary>After a change: on success rebind and close the form; on error show CustomErrorText's text.</summary>
+		void FinishDataChange(Exception error, bool handled) {
+			if(error != null && !handled) {
+				ASPxGridViewCustomErrorTextEventArgs e = Fire(EventCustomErrorText, new ASPxGridViewCustomErrorTextEventArgs(error, GridViewErrorTextKind.General, error.Message));
+				errorText = e.ErrorText;
+				ChildControlsCreated = false;
+				return;
+			}
+			errorText = null;
+			EditingKey = null;
+			IsNewRowEditing = false;
+			DataBind();
+		}
+		#endregion
+	}
+}
