@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using EmployeeVuCommon;
 
 namespace EmployeeVuConfig
 {
@@ -11,9 +12,15 @@ namespace EmployeeVuConfig
         [STAThread]
         static void Main()
         {
+            // The same key as the backup tool's, set before any read or write of the connection
+            // string, so both read what this program saves.
+            Options.OptionKey = "EmployeeVuConfig";
+            // Long scripts keep the window painting between batches.
+            DbManager.DoEvents += (sender, e) => Application.DoEvents();
+
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            var f = new ErrorForm(); f.Configure(new Exception("test")); Application.Run(f);
+            Application.Run(new MainForm());
         }
     }
 }

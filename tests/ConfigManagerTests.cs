@@ -1,0 +1,141 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using EmployeeVuCommon;
+using EmployeeVuConfig;
+using Microsoft.Web.Administration;
+using Xunit;
+
+namespace EmployeeVu.Tests
+{
+    /// <summary>
+    /// The configuration manager's main form, through the jobs its buttons run once their dialogs
+    /// are answered: against the SQL Server stand-in (EMPLOYEEVU_SQL, started by .ci/run) and the
+    /// IIS stand-in (a fresh EMPLOYEEVU_IIS_CONFIG per test). Windows Forms needs a display: .ci/run
+    /// runs the tests under xvfb-run.
+    /// </summary>
+    public class ConfigManagerTests
+    {
+        static readonly string Server = Environment.GetEnvironmentVariable( "EMPLOYEEVU_SQL" ) ?? "127.0.0.1,14330";
+
+        static ConfigManagerTests()
+        {
+            // As in SqlServerTests: AssetManager's folders hang off the entry program, which the
+            // runner's test domain lacks; the backup program's help makes it one.
+            if ( System.Reflection.Assembly.GetEntryAssembly() == null )
+            {
+                TextWriter console = Console.Out;
+                Console.SetOut( TextWriter.Null );
+                try { AppDomain.CurrentDomain.ExecuteAssembly( ToolRunner.PathOf( "EmployeeVuBackup.exe" ), new[] { "/?" } ); }
+                finally { Console.SetOut( console ); }
+            }
+
+            // Integrated sign-in (the administrator's) goes through gss-ntlmssp's user file.
+            if ( string.IsNullOrEmpty( Environment.GetEnvironmentVariable( "NTLM_USER_FILE" ) ) )
+            {
+                string file = Path.Combine( Path.GetTempPath(), "employeevu-ntlm-user" );
+                File.WriteAllText( file, Environment.MachineName + ":" + Environment.UserName + ":signed-in\n" );
+                Environment.SetEnvironmentVariable( "NTLM_USER_FILE", file );
+            }
+
+            // What the program's Main sets.
+            Options.OptionKey = "EmployeeVuConfig";
+        }
+
+        static string TempFolder()
+        {
+            return Directory.CreateDirectory( Path.Combine( Path.GetTempPath(), Path.GetRandomFileName() ) ).FullName;
+        }
+
+        [Fact]
+        public void CreatesADatabaseSavesItsConnectionAndBacksItUp()
+        {
+            string db = "EvCfg" + Guid.NewGuid().ToString( "N" ).Substring( 0, 8 );
+            string file = Path.Combine( TempFolder(), db + ".bak" );
+
+            using ( MainForm form = new MainForm() )
+            {
+                form.UseServer( Server );
+                form.CreateDatabase( db, "Cfg_Secret1", null );
+                form.BackupDatabase( file );
+
+                // The server lists it now, so it can only be opened.
+                Assert.Contains( "already exists", Assert.Throws<ApplicationException>( () => form.CreateDatabase( db, "Cfg_Secret1", null ) ).Message );
+            }
+
+            // The web app's connection: the 'employeevu' login on the new database, readable with
+            // the key the backup tool uses.
+            SqlConnectionStringBuilder saved = new SqlConnectionStringBuilder( Options.GetConnectionString( false ) );
+            Assert.Equal( Server, saved.DataSource );
+            Assert.Equal( db, saved.InitialCatalog );
+            Assert.Equal( "employeevu", saved.UserID );
+            Assert.True( Options.IsDbRole );
+            Assert.Equal( new Version( 1, 0, 0, 0 ), DbManager.VerifyConnection( false, new SqlConnection( saved.ConnectionString ) ) );
+
+            // The creator is the web application's first administrator.
+            using ( SqlConnection cn = new SqlConnection( saved.ConnectionString ) )
+            {
+                cn.Open();
+                Assert.Equal( AppHelper.CurrentUserID, new SqlCommand( "SELECT DomainLogin FROM SysAdminLogins", cn ).ExecuteScalar() );
+            }
+
+            Assert.True( new FileInfo( file ).Length > 0 );
+        }
+
+        [Fact]
+        public void CreateRefusesANameTheScriptsCannotTakeUnquoted()
+        {
+            using ( MainForm form = new MainForm() )
+            {
+                form.UseServer( Server );
+
+                ApplicationException e = Assert.Throws<ApplicationException>( () => form.CreateDatabase( "Ev]; DROP DATABASE x", "Cfg_Secret2", null ) );
+                Assert.Contains( "letters, numbers, and underscores", e.Message );
+            }
+        }
+
+        [Fact]
+        public void DeploysTheWebAppToTheSiteAndRemovesIt()
+        {
+            string config = Path.Combine( TempFolder(), "applicationHost.config" );
+            Environment.SetEnvironmentVariable( "EMPLOYEEVU_IIS_CONFIG", config );
+            string dir = "EvCfg" + Guid.NewGuid().ToString( "N" ).Substring( 0, 8 );
+
+            // Whatever the web assets hold is copied, sub-folders included.
+            string asset = Path.Combine( AssetManager.WebPath, "bin", dir + ".txt" );
+            Directory.CreateDirectory( Path.GetDirectoryName( asset ) );
+            File.WriteAllText( asset, "deployed" );
+            try
+            {
+                using ( MainForm form = new MainForm() )
+                {
+                    string url = form.DeployWebApp( "Default Web Site", dir );
+
+                    Assert.Equal( "http://localhost:8080/" + dir + "/", url );
+                    string appPath = Path.Combine( Path.GetDirectoryName( config ), "wwwroot", dir );
+                    Assert.Equal( "deployed", File.ReadAllText( Path.Combine( appPath, "bin", dir + ".txt" ) ) );
+                    Assert.Equal( appPath, new ServerManager().Sites[ "Default Web Site" ].Applications[ "/" + dir ].VirtualDirectories[ "/" ].PhysicalPath );
+                    Assert.Equal( new[] { "Default Web Site", dir, appPath, url },
+                        new[] { Options.Site, Options.VirtualDir, Options.AppPath, Options.Url } );
+                    Assert.Equal( AssetManager.BasePath, AppHelper.GetRegistryValue( "ConfigPath", null ) );
+
+                    // The name is taken now.
+                    Assert.Throws<ApplicationException>( () => form.DeployWebApp( "Default Web Site", dir ) );
+
+                    form.RemoveWebApp();
+
+                    Assert.False( Directory.Exists( appPath ) );
+                    ServerManager server = new ServerManager();
+                    Assert.Null( server.Sites[ "Default Web Site" ].Applications[ "/" + dir ] );
+                    Assert.Null( server.ApplicationPools[ dir + " AppPool" ] );
+                    Assert.Equal( string.Empty, Options.VirtualDir );
+                    Assert.False( Options.IsWebRole );
+                }
+            }
+            finally
+            {
+                File.Delete( asset );
+            }
+        }
+    }
+}
