@@ -114,7 +114,7 @@ public static class CurrentUser
         {
             // The role is changed only on the in-memory row for this session, not saved to the
             // database.
-            employee.UserRoleID = (int)UserRole.EmployeeAdmin;
+            employee.UserRoleID = (int)UserRole.HrAdmin;
         }
         return employee;
     }
@@ -133,6 +133,6 @@ public static class CurrentUser
     private static object GetAllReportsTable()
     {
         return new GetEmployeesByScopeTableAdapter().GetData(
-            (int)DepartmentDataLocation.DeepView, CurrentUser.EmployeeID, -1, true, true, true);
+            (int)EmployeeScope.AllReports, CurrentUser.EmployeeID, -1, true, true, true);
     }
 }

@@ -153,7 +153,7 @@ public static class EmployeeManager
 			CommonConstant.MinSqlDateTime, "N/A", "N/A");
 
 		new EmployeeWorkScheduleStatusTableAdapter().Insert(inEeRow.EmployeeID,
-				(int)WorkScheduleStatusCode.NotApplicable);
+				(int)WorkflowState.Approved);
 
 		EmployeeDemographicsRow demoRow = new EmployeeDemographicsDataTable().NewEmployeeDemographicsRow();
 		demoRow.SetStringsToEmpty();
@@ -229,8 +229,8 @@ public static class EmployeeManager
 			else
 			{
 				GetEmployeesByScopeDataTable mngr_dt = new GetEmployeesByScopeTableAdapter().GetData(
-					(int)SqlFragment.ReportingGraphFromThisDown, inManager.Value,
-					(int)ValueCode.AllSpecificEmployee, true, false, true);
+					(int)EmployeeScope.AllReports, inManager.Value,
+					-1, true, false, true);
 
 				// Depth is measured as the number of rows from the chosen manager down the
 				// reporting graph; 16 or more is rejected.
@@ -241,8 +241,8 @@ public static class EmployeeManager
 				else if (inEmployeeID != -1)
 				{
 					GetEmployeesByScopeDataTable ic_dt = new GetEmployeesByScopeTableAdapter().GetData(
-						(int)SqlFragment.ReportingGraphICsOnly, inEmployeeID,
-						(int)ValueCode.AllForWithOrganization, true, false, true);
+						(int)EmployeeScope.AllReports, inEmployeeID,
+						-1, true, false, true);
 
 					// A cycle exists if any employee in the employee's IC list also appears in the
 					// manager's graph.
@@ -252,9 +252,9 @@ public static class EmployeeManager
 			}
 		}
 
-		if (inApprovalOptionID == (int)ApprovalOptionCode.Manager && !inManager.HasValue)
+		if (inApprovalOptionID == (int)ApprovalOption.Manager && !inManager.HasValue)
 			Validator.AddError("Manager must be selected when 'Approver' is set to 'Manager'.");
-		else if (inApprovalOptionID == (int)ApprovalOptionCode.SpecificEmployee && !inApprover.HasValue)
+		else if (inApprovalOptionID == (int)ApprovalOption.Other && !inApprover.HasValue)
 			Validator.AddError("Approver must be selected when 'Approver' is set to 'Other employee'.");
 		// Checked even when the approval option ignores the approver, because inApprover can still
 		// be set here.
@@ -280,9 +280,9 @@ public static class EmployeeManager
 		// only when it is a specific other employee.
 		if (inManagerID != null && inApproverID != null 
 			&& inApproverID == inManagerID)
-			inPosRow.ApprovalOptionID = (int)ApprovalOptionCode.Manager;
+			inPosRow.ApprovalOptionID = (int)ApprovalOption.Manager;
 
-		if (inPosRow.ApprovalOptionID != (int)ApprovalOptionCode.SpecificEmployee)
+		if (inPosRow.ApprovalOptionID != (int)ApprovalOption.Other)
 			inPosRow.SetApproverEmployeeIDNull();
 
 		// An empty job title maps to the NA entry. A title not found by description is created on

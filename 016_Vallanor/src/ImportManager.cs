@@ -512,12 +512,12 @@ public class ImportManager
                 // stores in the import table, and it becomes null again here before the save.
                 if (Row.ServiceEnd != DateTime.MinValue)
                     sEnd = Row.ServiceEnd;
-                var empID = EmployeeManager.SaveBasic(-1, -1, Row.EmployeeNumber, Row.LastName, Row.FirstName, Row.Domain, Row.Login, Row.Email, UserRole.User, false, Row.ServiceStart, sEnd);
+                var empID = EmployeeManager.SaveBasic(-1, -1, Row.EmployeeNumber, Row.LastName, Row.FirstName, Row.Domain, Row.Login, Row.Email, UserRole.User, false, Row.ServiceStart, sEnd, null);
                 var posRow = new EeData.EmployeePositionsDataTable().NewEmployeePositionsRow();
                 posRow.EmployeeID = empID;
                 var dirRow = new EeData.EmployeeDirectoryDataTable().NewEmployeeDirectoryRow();
                 dirRow.EmployeeID = empID;
-                EmployeeManager.SaveOrg(Row.Department, null, (int)ApprovalOptions.Both, null, Row.JobTitle, posRow);
+                EmployeeManager.SaveOrg(Row.Department, null, (int)ApprovalOption.Auto, null, Row.JobTitle, posRow);
                 EmployeeManager.SaveDir(Row.OfficeLocation, Row.DeskLocation, Row.WorkPhone, Row.MobilePhone, dirRow);
                 EmployeeManager.SaveNewTimeBased(empID, Row.Calendar, Row.Category, Row.Schedule, Row.Telework);
                 Row.EmployeeID = empID;
@@ -552,11 +552,11 @@ public class ImportManager
                             posRow.ManagerEmployeeID = manID.Value;
                     }
                     if (!posRow.IsApproverEmployeeIDNull())
-                        posRow.ApprovalOptionID = (int)ApprovalOptions.ApproverOnly;
+                        posRow.ApprovalOptionID = (int)ApprovalOption.Other;
                     else if (!posRow.IsManagerEmployeeIDNull())
-                        posRow.ApprovalOptionID = (int)ApprovalOptions.ManagerOnly;
+                        posRow.ApprovalOptionID = (int)ApprovalOption.Manager;
                     else
-                        posRow.ApprovalOptionID = (int)ApprovalOptions.Both;
+                        posRow.ApprovalOptionID = (int)ApprovalOption.Auto;
                     Validator.ResetWatermark("Record " + (i + 1) + ": ");
                     EmployeeManager.ValidateOrg(Row.EmployeeID, manID, posRow.ApprovalOptionID, appID);
                     // A manager or approver pair that fails org validation is not reported; the
@@ -564,7 +564,7 @@ public class ImportManager
                     // saved without them.
                     if (!Validator.IsWatermarkValid)
                     {
-                        posRow.ApprovalOptionID = (int)ApprovalOptions.Both;
+                        posRow.ApprovalOptionID = (int)ApprovalOption.Auto;
                         posRow.SetManagerEmployeeIDNull();
                         posRow.SetApproverEmployeeIDNull();
                     }

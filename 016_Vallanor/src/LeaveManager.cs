@@ -52,7 +52,7 @@ public static class LeaveManager
             // Employees whose approval option is NoApproval skip the approval step: submitting
             // goes straight to finalized.
             if (toStateID == (int)WorkflowState.LeaveRequestSubmitted &&
-                new ViewEmployeeListTableAdapter().GetDataByID(inRequestRow.EmployeeID)[0].ApprovalOptionID == (int)ApprovalOption.NoApproval)
+                new ViewEmployeeListTableAdapter().GetDataByID(inRequestRow.EmployeeID)[0].ApprovalOptionID == (int)ApprovalOption.Auto)
             {
                 toStateID = (int)WorkflowState.LeaveRequestFinalized;
             }
@@ -197,7 +197,7 @@ public static class LeaveManager
     {
         string warnings = null;
         // Checking the request's current balance for problems is pointless once s/he has submitted it.
-        if (inRequestRow.WorkflowStateID < (int)WorkflowState.WorkflowControl)
+        if (inRequestRow.WorkflowStateID < (int)WorkflowState.LeaveRequestSubmitted)
         {
             // We look at the current balances for the selected type, as of the request's start date.
             ViewTimeBalancesDataTable balanceTable = new ViewTimeBalancesTableAdapter().GetDataByEmployeeAndDate(inRequestRow.StartDate,

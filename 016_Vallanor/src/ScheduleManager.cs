@@ -63,7 +63,7 @@ public static class ScheduleManager
                     case WorkflowAction.Edit:
                         // A draft is created only when leaving Published; editing from another
                         // state keeps the draft already there.
-                        if (statusRow.WorkflowStateID == (int) WorkflowState.Published)
+                        if (statusRow.WorkflowStateID == (int) WorkflowState.Approved)
                         {
                             wsAdapter.CreateDraft(inEmployeeID); 
                         }
@@ -85,7 +85,7 @@ public static class ScheduleManager
                 {
                     if (auto)
                     {
-                        newState = (int)WorkflowState.Published;
+                        newState = (int)WorkflowState.Approved;
                     }
                 }
 

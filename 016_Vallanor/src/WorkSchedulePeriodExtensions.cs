@@ -1,5 +1,3 @@
-using DevExpress.Web.ASPxEditors;
-using DevExpress.Web.ASPxGridView;
 
 /// <summary>
 /// Provides utility methods 
