@@ -919,10 +919,10 @@ namespace ASP {
             return @__ctrl;
         }
         
-        private global::ASP.controls_copydeleteschedulecontrol_ascx __BuildControlCopyDeleteSchedulePanel() {
-            global::ASP.controls_copydeleteschedulecontrol_ascx @__ctrl;
+        private global::Vallanor.Controls.CopyDeleteScheduleControl __BuildControlCopyDeleteSchedulePanel() {
+            global::Vallanor.Controls.CopyDeleteScheduleControl @__ctrl;
 
-            @__ctrl = new global::ASP.controls_copydeleteschedulecontrol_ascx();
+            @__ctrl = ((global::Vallanor.Controls.CopyDeleteScheduleControl)(global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Controls/CopyDeleteScheduleControl.ascx", typeof(global::Vallanor.Controls.CopyDeleteScheduleControl))));
             this.CopyDeleteSchedulePanel = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "CopyDeleteSchedulePanel";
@@ -1002,7 +1002,7 @@ namespace ASP {
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
             
-            global::ASP.controls_copydeleteschedulecontrol_ascx __ctrl1 = this.__BuildControlCopyDeleteSchedulePanel();
+            global::Vallanor.Controls.CopyDeleteScheduleControl __ctrl1 = this.__BuildControlCopyDeleteSchedulePanel();
             
             @__parser.AddParsedSubObject(__ctrl1);
             
@@ -1266,10 +1266,10 @@ namespace ASP {
             return @__ctrl;
         }
         
-        private global::ASP.controls_schedulevalidationcontrol_ascx __BuildControlScheduleValidation() {
-            global::ASP.controls_schedulevalidationcontrol_ascx @__ctrl;
+        private global::Vallanor.Controls.ScheduleValidationControl __BuildControlScheduleValidation() {
+            global::Vallanor.Controls.ScheduleValidationControl @__ctrl;
 
-            @__ctrl = new global::ASP.controls_schedulevalidationcontrol_ascx();
+            @__ctrl = ((global::Vallanor.Controls.ScheduleValidationControl)(global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Controls/ScheduleValidationControl.ascx", typeof(global::Vallanor.Controls.ScheduleValidationControl))));
             this.ScheduleValidation = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "ScheduleValidation";
@@ -1316,7 +1316,7 @@ namespace ASP {
             // The two pieces only form valid HTML together.
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t</td>\r\n\t\t\t\t<td>\r\n\t\t\t\t\t&nbsp;\r\n\t\t\t\t</td>\r\n\t\t\t\t<td>\r\n\t\t\t\t\t"));
             
-            global::ASP.controls_schedulevalidationcontrol_ascx __ctrl3 = this.__BuildControlScheduleValidation();
+            global::Vallanor.Controls.ScheduleValidationControl __ctrl3 = this.__BuildControlScheduleValidation();
             
             @__parser.AddParsedSubObject(__ctrl3);
             

@@ -187,7 +187,7 @@ namespace __ASP {
         }
         
         private static object Create_ASP_leaverequests_aspx() {
-            return new global::ASP.leaverequests_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/LeaveRequests.aspx", typeof(global::System.Web.UI.Page));
         }
         
         private static object Create_ASP_employee_aspx() {
@@ -195,15 +195,15 @@ namespace __ASP {
         }
         
         private static object Create_ASP_sessionredirect_aspx() {
-            return new global::ASP.sessionredirect_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/SessionRedirect.aspx", typeof(global::System.Web.UI.Page));
         }
         
         private static object Create_ASP_default_aspx() {
-            return new global::ASP.default_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Default.aspx", typeof(global::System.Web.UI.Page));
         }
         
         private static object Create_ASP_myemployees_aspx() {
-            return new global::ASP.myemployees_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/MyEmployees.aspx", typeof(global::System.Web.UI.Page));
         }
         
         private static object Create_ASP_demographics_aspx() {
@@ -211,7 +211,7 @@ namespace __ASP {
         }
         
         private static object Create_ASP_eula_aspx() {
-            return new global::ASP.eula_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Eula.aspx", typeof(global::System.Web.UI.Page));
         }
         
         private static object Create_ASP_groups_aspx() {
@@ -227,15 +227,15 @@ namespace __ASP {
         }
         
         private static object Create_ASP_closures_aspx() {
-            return new global::ASP.closures_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Closures.aspx", typeof(global::System.Web.UI.Page));
         }
         
         private static object Create_ASP_contact_aspx() {
-            return new global::ASP.contact_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Contact.aspx", typeof(global::System.Web.UI.Page));
         }
         
         private static object Create_ASP_workschedule_aspx() {
-            return new global::ASP.workschedule_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/WorkSchedule.aspx", typeof(global::System.Web.UI.Page));
         }
         
         private static object Create_ASP_directory_aspx() {
@@ -247,7 +247,7 @@ namespace __ASP {
         }
         
         private static object Create_ASP_about_aspx() {
-            return new global::ASP.about_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/About.aspx", typeof(global::System.Web.UI.Page));
         }
     }
 }

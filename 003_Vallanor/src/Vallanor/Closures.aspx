@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" CodeFile="Closures.aspx.cs" Inherits="Vallanor.Closures" Theme="Aqua" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" CodeBehind="Closures.aspx.cs" Inherits="Vallanor.Closures" Theme="Aqua" %>
 <%@ Register Src="~/Controls/CrumbControl.ascx" TagName="CrumbControl" TagPrefix="uc" %>
 <%@ Register Assembly="DevExpress.Web.v10.2" Namespace="DevExpress.Web.ASPxEditors" TagPrefix="dxe" %>
 <%@ Register Assembly="DevExpress.Web.v10.2" Namespace="DevExpress.Web.ASPxGridView" TagPrefix="dxwgv" %>

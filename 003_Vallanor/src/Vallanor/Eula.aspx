@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" CodeFile="Eula.aspx.cs" Inherits="Vallanor.Eula" Theme="Aqua" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" CodeBehind="Eula.aspx.cs" Inherits="Vallanor.Eula" Theme="Aqua" %>
 <%@ Register Assembly="DevExpress.Web.v10.2" Namespace="DevExpress.Web.ASPxEditors" TagPrefix="dxe" %>
 <asp:Content ID="MasterContent" ContentPlaceHolderID="MasterContentHolder" runat="server">
 	<asp:Label ID="DescriptionLabel" runat="server" Text="Please read the following License Agreement. SCROLL DOWN to read the entire agreement." Width="70%"></asp:Label>

@@ -9,14 +9,12 @@ namespace Vallanor
 	using System.Web.UI.WebControls.WebParts;
 	using Vallanor.Controls;
 	using Vallanor.Data;
-	using Vallanor.Data.PayrollDataSetTableAdapters;
-	using Vallanor.Utilities;
 	using DevExpress.Web;
 	using DevExpress.Web.ASPxClasses;
 	using DevExpress.Web.ASPxEditors;
 	using DevExpress.Web.ASPxTabControl;
 
-    public partial class MyEmployees : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
+    public partial class MyEmployees : System.Web.SessionState.IRequiresSessionState
     {
         private const string FormTableStart = "\r\n\t\t\t\t\t\t<table cellpadding=\"0\" cellspacing=\"0\" class=\"formtable\" style=\"width: 100%\">\r\n\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t<td>\r\n\t\t\t\t\t\t\t\t\t";
         private const string FormTableCellBreak = "\r\n\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t<td>\r\n\t\t\t\t\t\t\t\t\t";

@@ -9,6 +9,6 @@ namespace Vallanor {
 	/// <summary>
 	/// Declares no members; whatever it shows comes from its markup and base class.
 	/// </summary>
-	public class SessionRedirect : XBasePage {
+	public partial class SessionRedirect {
 	}
 }

@@ -27,9 +27,9 @@ namespace ASP {
         /// <remarks>
         /// Auto-generated property.
         /// </remarks>
-        protected new global::global_asax ApplicationInstance {
+        protected new global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         
@@ -37,9 +37,9 @@ namespace ASP {
         /// Crumb control.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_crumbcontrol_ascx @__BuildControlCrumb() {
-            global::controls_crumbcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_crumbcontrol_ascx();
+        private global::ASP.controls_crumbcontrol_ascx @__BuildControlCrumb() {
+            global::ASP.controls_crumbcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_crumbcontrol_ascx();
             this.Crumb = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "Crumb";
@@ -224,9 +224,9 @@ namespace ASP {
         /// UserActivity control.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCode()]
-        private global::admin_controls_useractivitycontrol_ascx @__BuildControlUserActivity() {
-            global::admin_controls_useractivitycontrol_ascx @__ctrl;
-            @__ctrl = new global::admin_controls_useractivitycontrol_ascx();
+        private global::ASP.admin_controls_useractivitycontrol_ascx @__BuildControlUserActivity() {
+            global::ASP.admin_controls_useractivitycontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.admin_controls_useractivitycontrol_ascx();
             this.UserActivity = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "UserActivity";
@@ -245,7 +245,7 @@ namespace ASP {
             @__ctrl.ID = "ReadView";
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t"));
-            global::controls_crumbcontrol_ascx @__ctrl1;
+            global::ASP.controls_crumbcontrol_ascx @__ctrl1;
             @__ctrl1 = this.@__BuildControlCrumb();
             @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl(@"
@@ -319,7 +319,7 @@ namespace ASP {
             @__ctrl9 = this.@__BuildControlUserHeader();
             @__parser.AddParsedSubObject(@__ctrl9);
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t\t<br />\r\n\t\t\t"));
-            global::admin_controls_useractivitycontrol_ascx @__ctrl10;
+            global::ASP.admin_controls_useractivitycontrol_ascx @__ctrl10;
             @__ctrl10 = this.@__BuildControlUserActivity();
             @__parser.AddParsedSubObject(@__ctrl10);
             @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n\t\t"));
@@ -655,7 +655,7 @@ namespace __ASP {
         /// Auto-generated method.
         /// </remarks>
         private static object @Create_ASP_admin_sys_eventlog_aspx() {
-            return new global::ASP.admin_sys_eventlog_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Admin/Sys/EventLog.aspx", typeof(global::System.Web.UI.Page));
         }
         
         /// <summary>
@@ -665,7 +665,7 @@ namespace __ASP {
         /// Auto-generated method.
         /// </remarks>
         private static object @Create_ASP_admin_sys_licensing_aspx() {
-            return new global::ASP.admin_sys_licensing_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Admin/Sys/Licensing.aspx", typeof(global::System.Web.UI.Page));
         }
         
         /// <summary>
@@ -675,7 +675,7 @@ namespace __ASP {
         /// Auto-generated method.
         /// </remarks>
         private static object @Create_ASP_admin_sys_sysadmins_aspx() {
-            return new global::ASP.admin_sys_sysadmins_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Admin/Sys/SysAdmins.aspx", typeof(global::System.Web.UI.Page));
         }
         
         /// <summary>
@@ -685,7 +685,7 @@ namespace __ASP {
         /// Auto-generated method.
         /// </remarks>
         private static object @Create_ASP_admin_sys_alerts_aspx() {
-            return new global::ASP.admin_sys_alerts_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Admin/Sys/Alerts.aspx", typeof(global::System.Web.UI.Page));
         }
         
         /// <summary>

@@ -21,7 +21,7 @@ namespace __ASP {
         }
         
         private static object Create_ASP_admin_reports_anniversary_aspx() {
-            return new global::ASP.admin_reports_anniversary_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Admin/Reports/Anniversary.aspx", typeof(global::System.Web.UI.Page));
         }
         
         private static object Create_ASP_admin_reports_leavetime_aspx() {
@@ -29,7 +29,7 @@ namespace __ASP {
         }
         
         private static object Create_ASP_admin_reports_timebalance_aspx() {
-            return new global::ASP.admin_reports_timebalance_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Admin/Reports/TimeBalance.aspx", typeof(global::System.Web.UI.Page));
         }
         
         private static object Create_ASP_admin_reports_demographics_aspx() {

@@ -109,9 +109,9 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private admin_controls_basicdetailscontrol_ascx __BuildControlBasicDetails() {
-            admin_controls_basicdetailscontrol_ascx __ctrl;
-            __ctrl = new admin_controls_basicdetailscontrol_ascx();
+        private global::Vallanor.Admin.Controls.BasicDetailsControl __BuildControlBasicDetails() {
+            global::Vallanor.Admin.Controls.BasicDetailsControl __ctrl;
+            __ctrl = ((global::Vallanor.Admin.Controls.BasicDetailsControl)(global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Admin/Controls/BasicDetailsControl.ascx", typeof(global::Vallanor.Admin.Controls.BasicDetailsControl))));
             this.BasicDetails = __ctrl;
             __ctrl.InitializeAsUserControl(this.Page);
             __ctrl.ID = "BasicDetails";
@@ -119,9 +119,9 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private admin_controls_organizationcontrol_ascx __BuildControlOrganization() {
-            admin_controls_organizationcontrol_ascx __ctrl;
-            __ctrl = new admin_controls_organizationcontrol_ascx();
+        private global::Vallanor.Admin.Controls.OrganizationControl __BuildControlOrganization() {
+            global::Vallanor.Admin.Controls.OrganizationControl __ctrl;
+            __ctrl = ((global::Vallanor.Admin.Controls.OrganizationControl)(global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Admin/Controls/OrganizationControl.ascx", typeof(global::Vallanor.Admin.Controls.OrganizationControl))));
             this.Organization = __ctrl;
             __ctrl.InitializeAsUserControl(this.Page);
             __ctrl.ID = "Organization";
@@ -1454,11 +1454,11 @@ namespace ASP {
             __ctrl1 = this.__BuildControlCrumb();
             __parser.AddParsedSubObject(__ctrl1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t<br />\r\n\t"));
-            admin_controls_basicdetailscontrol_ascx __ctrl2;
+            global::Vallanor.Admin.Controls.BasicDetailsControl __ctrl2;
             __ctrl2 = this.__BuildControlBasicDetails();
             __parser.AddParsedSubObject(__ctrl2);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t"));
-            admin_controls_organizationcontrol_ascx __ctrl3;
+            global::Vallanor.Admin.Controls.OrganizationControl __ctrl3;
             __ctrl3 = this.__BuildControlOrganization();
             __parser.AddParsedSubObject(__ctrl3);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t<table class=\"formtable\" style=\"width: 100%\">\r\n\t\t<tr>\r\n\t\t\t<td st" +

@@ -96,9 +96,9 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_crumbcontrol_ascx @__BuildControlCrumb() {
-            global::controls_crumbcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_crumbcontrol_ascx();
+        private global::ASP.controls_crumbcontrol_ascx @__BuildControlCrumb() {
+            global::ASP.controls_crumbcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_crumbcontrol_ascx();
             // The field is assigned before the control is initialised, so the base class can reach
             // Crumb as soon as the tree is built.
             this.Crumb = @__ctrl;
@@ -763,7 +763,7 @@ namespace ASP {
             
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t"));
             
-            global::controls_crumbcontrol_ascx @__ctrl1;
+            global::ASP.controls_crumbcontrol_ascx @__ctrl1;
             @__ctrl1 = this.@__BuildControlCrumb();
             @__parser.AddParsedSubObject(@__ctrl1);
             

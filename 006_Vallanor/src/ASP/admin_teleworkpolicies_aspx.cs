@@ -42,16 +42,16 @@ namespace ASP {
         /// <summary>
         /// Typed access to the application object defined in Global.asax.
         /// </summary>
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)Context.ApplicationInstance);
+                return ((global::ASP.global_asax)Context.ApplicationInstance);
             }
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_crumbcontrol_ascx @__BuildControlCrumb() {
-            global::controls_crumbcontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_crumbcontrol_ascx();
+        private global::ASP.controls_crumbcontrol_ascx @__BuildControlCrumb() {
+            global::ASP.controls_crumbcontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_crumbcontrol_ascx();
             
             #line 12 "Admin\TeleworkPolicies.aspx"
             this.Crumb = @__ctrl;
@@ -1424,7 +1424,7 @@ namespace ASP {
             #line hidden
             
             #line 12 "Admin\TeleworkPolicies.aspx"
-            global::controls_crumbcontrol_ascx @__ctrl1;
+            global::ASP.controls_crumbcontrol_ascx @__ctrl1;
             
             #line default
             #line hidden

@@ -26,15 +26,15 @@ namespace __ASP {
         }
 
         private static object Create_ASP_admin_employeecategories_aspx() {
-            return new ASP.admin_employeecategories_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Admin/EmployeeCategories.aspx", typeof(global::System.Web.UI.Page));
         }
 
         private static object Create_ASP_admin_officelocations_aspx() {
-            return new ASP.admin_officelocations_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Admin/OfficeLocations.aspx", typeof(global::System.Web.UI.Page));
         }
 
         private static object Create_ASP_admin_bulkassign_aspx() {
-            return new ASP.admin_bulkassign_aspx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Admin/BulkAssign.aspx", typeof(global::System.Web.UI.Page));
         }
 
         private static object Create_ASP_admin_options_aspx() {

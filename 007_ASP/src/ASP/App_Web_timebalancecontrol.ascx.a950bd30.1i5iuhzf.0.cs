@@ -21,8 +21,8 @@ namespace ASP {
     #line 1 "/Controls/TimeBalanceControl.ascx"
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Security.Permissions.AspNetHostingPermission(global::System.Security.Permissions.SecurityAction.Assert, Level=global::System.Security.Permissions.AspNetHostingPermissionLevel.Minimal)]
-    [global::System.Security.Permissions.AspNetHostingPermission(global::System.Security.Permissions.SecurityAction.Deny, Level=global::System.Security.Permissions.AspNetHostingPermissionLevel.Medium)]
+    [global::System.Web.AspNetHostingPermission(global::System.Security.Permissions.SecurityAction.Assert, Level=global::System.Web.AspNetHostingPermissionLevel.Minimal)]
+    [global::System.Web.AspNetHostingPermission(global::System.Security.Permissions.SecurityAction.Deny, Level=global::System.Web.AspNetHostingPermissionLevel.Medium)]
     public class controls_timebalancecontrol_ascx : Vallanor.Controls.TimeBalanceControl {
         
         /// <summary>

@@ -7,7 +7,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
     using System.Web.Security;
-    using EmployeeVu;
     
     
     public class controls_workflowbuttoncontrol_ascx : Vallanor.Controls.WorkflowButtonControl {

@@ -19,7 +19,7 @@ namespace __ASP {
         /// does not build.
         /// </summary>
         private static object Create_ASP_controls_copydeleteschedulecontrol_ascx() {
-            return new controls_copydeleteschedulecontrol_ascx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Controls/CopyDeleteScheduleControl.ascx", typeof(global::Vallanor.Controls.CopyDeleteScheduleControl));
         }
         
         private static object Create_ASP_controls_crumbcontrol_ascx() {
@@ -39,7 +39,7 @@ namespace __ASP {
         }
         
         private static object Create_ASP_controls_schedulevalidationcontrol_ascx() {
-            return new controls_schedulevalidationcontrol_ascx();
+            return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Controls/ScheduleValidationControl.ascx", typeof(global::Vallanor.Controls.ScheduleValidationControl));
         }
         
         private static object Create_ASP_controls_schedulechangecontrol_ascx() {

@@ -67,9 +67,9 @@ namespace ASP {
         ///BuildControlEmployeeList()+EmployeeListControl
         ///</summary>
         [System.Diagnostics.DebuggerNonUserCode()]
-        private global::ASP.controls_employeelistcontrol_ascx @__BuildControlEmployeeList() {
-            global::ASP.controls_employeelistcontrol_ascx @__ctrl;
-            @__ctrl = new global::ASP.controls_employeelistcontrol_ascx();
+        private global::Vallanor.Controls.EmployeeListControl @__BuildControlEmployeeList() {
+            global::Vallanor.Controls.EmployeeListControl @__ctrl;
+            @__ctrl = ((global::Vallanor.Controls.EmployeeListControl)(global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Controls/EmployeeListControl.ascx", typeof(global::Vallanor.Controls.EmployeeListControl))));
             this.EmployeeList = @__ctrl;
             @__ctrl.InitializeAsUserControl(this.Page);
             @__ctrl.ID = "EmployeeList";
@@ -91,7 +91,7 @@ namespace ASP {
             // The markup between the breadcrumb and the list is kept as one literal, so the br tag
             // puts the list below the trail.
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t<br />\r\n\t"));
-            global::ASP.controls_employeelistcontrol_ascx @__ctrl2 = this.@__BuildControlEmployeeList();
+            global::Vallanor.Controls.EmployeeListControl @__ctrl2 = this.@__BuildControlEmployeeList();
             @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n"));
         }

@@ -6,7 +6,7 @@ namespace Vallanor.Admin {
         /// <summary>
         /// Crumb control.
         /// </summary>
-        protected global::controls_crumbcontrol_ascx Crumb;
+        protected global::ASP.controls_crumbcontrol_ascx Crumb;
         
         /// <summary>
         /// DescriptionLabel control.

@@ -37,9 +37,9 @@ namespace ASP {
         /// <summary>
         /// This cast requires the running application class to be global_asax.
         /// </summary>
-        protected global::global_asax @ApplicationInstance {
+        protected global::ASP.global_asax @ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         

@@ -11,7 +11,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using Vallanor.Admin.Controls;
-    using Vallanor.Admin.MasterPages;
     using Vallanor.Data;
     using DevExpress.Web.ASPxClasses;
     using DevExpress.Web.ASPxClasses.Internal;

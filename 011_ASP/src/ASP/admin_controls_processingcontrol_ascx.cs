@@ -41,9 +41,9 @@ namespace ASP {
         /// ApplicationInstance casts the running application object to global_asax. This holds only
         /// while that class is the application type.
         /// </summary>
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         
@@ -764,9 +764,9 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
-        private global::controls_exportercontrol_ascx @__BuildControlExporter() {
-            global::controls_exportercontrol_ascx @__ctrl;
-            @__ctrl = new global::controls_exportercontrol_ascx();
+        private global::ASP.controls_exportercontrol_ascx @__BuildControlExporter() {
+            global::ASP.controls_exportercontrol_ascx @__ctrl;
+            @__ctrl = new global::ASP.controls_exportercontrol_ascx();
             base.Exporter = @__ctrl;
             // The exporter is initialized as a user control on this page before its properties are
             // set and before it is added to the tree.
@@ -801,7 +801,7 @@ namespace ASP {
                         "<tr>\r\n\t\t\t\t\t\t\t\t\t\t\t\t\t<td>\r\n\t\t\t\t\t\t\t\t\t\t\t\t\t\t&nbsp;</td>\r\n\t\t\t\t\t\t\t\t\t" +
                         "\t\t\t</tr>\r\n\t\t\t\t\t\t\t\t\t\t\t\t<tr>\r\n\t\t\t\t\t\t\t\t\t\t\t\t\t<td align=\"right" +
                         "\">\r\n\t\t\t\t\t\t\t\t\t\t\t\t\t\t"));
-            global::controls_exportercontrol_ascx @__ctrl3;
+            global::ASP.controls_exportercontrol_ascx @__ctrl3;
             @__ctrl3 = this.@__BuildControlExporter();
             @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t\t\t\t\t\t</tr>\r\n</table>\r\n\r\n\r\n"));

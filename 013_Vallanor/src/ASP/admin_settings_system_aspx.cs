@@ -12,7 +12,6 @@ namespace ASP {
     using System.Web.UI.MobileControls;
     using System.Web.Mail;
     using Vallanor.Admin.Controls;
-    using Vallanor.Reports.Controls;
     using Vallanor.Admin.Settings;
     
     

@@ -41,8 +41,8 @@ namespace Vallanor
 			sb.AppendLine("SQL: " + sysTable.GetSqlVersion());
 			sb.AppendLine("OS: " + Environment.OSVersion + (Environment.Is64BitOperatingSystem ? " (X64)" : String.Empty));
 			this.DiagMemo.Text = sb.ToString();
-			this.ExportButton.Visible = this.CurrentUser.IsAtLeast(UserRole.HrAdmin);
-			this.HiddenExportButton.Visible = this.CurrentUser.IsAtLeast(UserRole.HrAdmin);
+			this.ExportButton.Visible = CurrentUser.IsAtLeast(UserRole.HrAdmin);
+			this.HiddenExportButton.Visible = CurrentUser.IsAtLeast(UserRole.HrAdmin);
 		}
 
 		/// <summary>

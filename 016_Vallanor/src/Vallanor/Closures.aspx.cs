@@ -7,7 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using DevExpress.Web.ASPxEditors;
 
-using Vallanor.Data.EeData;
+using static Vallanor.Data.EeData;
 using Vallanor.Data.EeDataTableAdapters;
 
 namespace Vallanor

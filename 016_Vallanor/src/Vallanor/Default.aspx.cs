@@ -15,7 +15,7 @@ namespace Vallanor
 			if (!(this.IsPostBack))
 			{
 				// The home view always shows the signed-in user's own employee record.
-				this.EmployeeView.Configure(this.CurrentUser.EmployeeID, EmployeeViewMode.Home);
+				this.EmployeeView.Configure(CurrentUser.EmployeeID, EmployeeViewMode.Home);
 			}
 		}
 	}

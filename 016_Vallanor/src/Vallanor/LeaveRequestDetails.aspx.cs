@@ -4,12 +4,11 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Vallanor.Data.CorData;
-using Vallanor.Data.EeData;
+using static Vallanor.Data.CorData;
+using static Vallanor.Data.EeData;
 using Vallanor.Data.EeDataTableAdapters;
-using Vallanor.Data.PcyData;
+using static Vallanor.Data.PcyData;
 using Vallanor.Data.PcyDataTableAdapters;
-using Vallanor.Data.CorData.ExtensionMethods;
 using Vallanor.Data.CorDataTableAdapters;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView.Export;
@@ -154,8 +153,8 @@ namespace Vallanor
 
 			NotesLabel.Text = ViewRequestRow.Notes == string.Empty ? "N/A" : ViewRequestRow.Notes.FormatForWeb();
 
-			// Visibility is only chosen during submission, so states up to Created show "Not set".
-			if (ViewRequestRow.WorkflowStateID > (int)WorkflowState.Created)
+			// Visibility is only chosen during submission, so states up to the unsubmitted one show "Not set".
+			if (ViewRequestRow.WorkflowStateID > (int)WorkflowState.LeaveRequestInactive)
 			{
 				VisibleLabel.Text = ViewRequestRow.IsPublic ? "Is visible to others in public calendars" : "Is NOT visible to others in public calendars";
 			}

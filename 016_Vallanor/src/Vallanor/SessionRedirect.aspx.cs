@@ -6,7 +6,7 @@ namespace Vallanor
     /// <summary>
     /// Page that forwards the user to another page after a short delay
     /// </summary>
-    public class SessionRedirect : CommonPage
+    public partial class SessionRedirect : CommonPage
     {
         #region Page Events
 

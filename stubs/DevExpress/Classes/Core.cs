@@ -7,6 +7,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Text;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -88,9 +89,69 @@ namespace DevExpress.Web.ASPxClasses {
 		protected virtual void TrackViewState() {
 			tracking = true;
 			if(viewState != null) ((IStateManager)viewState).TrackViewState();
+			TrackNested(this);
 		}
-		protected virtual object SaveViewState() { return viewState == null ? null : ((IStateManager)viewState).SaveViewState(); }
-		protected virtual void LoadViewState(object state) { if(state != null) ((IStateManager)ViewState).LoadViewState(state); }
+		protected virtual object SaveViewState() {
+			object own = viewState == null ? null : ((IStateManager)viewState).SaveViewState(), nested = SaveNested(this);
+			return nested == null ? own : new Triplet(NestedMark, own, nested);
+		}
+		protected virtual void LoadViewState(object state) {
+			Triplet t = state as Triplet;
+			if(t != null && NestedMark.Equals(t.First)) { LoadNested(this, t.Third); state = t.Second; }
+			if(state != null) ((IStateManager)ViewState).LoadViewState(state);
+		}
+		/// <summary>Marks every value (and those of nested settings) to be saved: for objects made after tracking began.</summary>
+		internal virtual void SetDirty() {
+			ViewState.SetDirty(true);
+			foreach(PropertyInfo p in StateProperties(GetType())) { StateManager m = p.GetValue(this, null) as StateManager; if(m != null) m.SetDirty(); }
+		}
+
+		#region Nested state
+		// Settings objects and item lists travel in view state with their owner (a control, a
+		// settings object or an item): the public properties marked PersistenceMode.InnerProperty
+		// whose type is a StateManager, so what code sets or adds on the first load survives postbacks.
+		internal const string NestedMark = "dxn";
+		static readonly Dictionary<Type, PropertyInfo[]> stateProperties = new Dictionary<Type, PropertyInfo[]>();
+		internal static PropertyInfo[] StateProperties(Type type) {
+			lock(stateProperties) {
+				PropertyInfo[] result;
+				if(stateProperties.TryGetValue(type, out result)) return result;
+				SortedDictionary<string, PropertyInfo> found = new SortedDictionary<string, PropertyInfo>(StringComparer.Ordinal);
+				foreach(PropertyInfo p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance)) {
+					PersistenceModeAttribute a = (PersistenceModeAttribute)Attribute.GetCustomAttribute(p, typeof(PersistenceModeAttribute));
+					PropertyInfo seen;
+					if(a == null || a.Mode == PersistenceMode.Attribute || !p.CanRead || p.GetIndexParameters().Length > 0 || !typeof(StateManager).IsAssignableFrom(p.PropertyType)) continue;
+					if(!found.TryGetValue(p.Name, out seen) || seen.DeclaringType.IsAssignableFrom(p.DeclaringType)) found[p.Name] = p;
+				}
+				result = new PropertyInfo[found.Count];
+				found.Values.CopyTo(result, 0);
+				return stateProperties[type] = result;
+			}
+		}
+		static IStateManager Nested(object owner, PropertyInfo p) { return p.GetValue(owner, null) as IStateManager; }
+		internal static void TrackNested(object owner) {
+			foreach(PropertyInfo p in StateProperties(owner.GetType())) { IStateManager m = Nested(owner, p); if(m != null && !m.IsTrackingViewState) m.TrackViewState(); }
+		}
+		internal static object SaveNested(object owner) {
+			PropertyInfo[] props = StateProperties(owner.GetType());
+			object[] states = null;
+			for(int i = 0; i < props.Length; i++) {
+				IStateManager m = Nested(owner, props[i]);
+				object s = m == null ? null : m.SaveViewState();
+				if(s != null) (states ?? (states = new object[props.Length]))[i] = s;
+			}
+			return states;
+		}
+		internal static void LoadNested(object owner, object state) {
+			PropertyInfo[] props = StateProperties(owner.GetType());
+			object[] states = state as object[];
+			if(states == null) return;
+			for(int i = 0; i < states.Length && i < props.Length; i++) {
+				IStateManager m = states[i] == null ? null : Nested(owner, props[i]);
+				if(m != null) m.LoadViewState(states[i]);
+			}
+		}
+		#endregion
 	}
 
 	/// <summary>
@@ -117,6 +178,8 @@ namespace DevExpress.Web.ASPxClasses {
 	/// <summary>An element of a Collection: menu item, tab, group, column.</summary>
 	public class CollectionItem : StateManager, IWebControlObject {
 		internal Collection collection;
+		/// <summary>Added by code after tracking began: view state keeps its type to make it again.</summary>
+		internal bool addedByCode;
 		public Collection Collection { get { return collection; } }
 		public int Index { get { return collection == null ? -1 : collection.IndexOfItem(this); } }
 		public virtual bool Visible {
@@ -176,12 +239,17 @@ namespace DevExpress.Web.ASPxClasses {
 			if(item.collection != null && item.collection != this) item.collection.Remove(item);
 			item.collection = this;
 			items.Insert(index, item);
-			if(IsTrackingViewState) ((IStateManager)item).TrackViewState();
+			if(IsTrackingViewState) {
+				((IStateManager)item).TrackViewState();
+				item.SetDirty();
+				item.addedByCode = changed = true;
+			}
 			OnChanged();
 		}
 		protected void Remove(CollectionItem item) {
 			if(items.Remove(item)) {
 				item.collection = null;
+				changed |= IsTrackingViewState;
 				OnChanged();
 			}
 		}
@@ -189,6 +257,7 @@ namespace DevExpress.Web.ASPxClasses {
 		public void RemoveAt(int index) { Remove(items[index]); }
 		public void Clear() {
 			foreach(CollectionItem item in items) item.collection = null;
+			changed |= IsTrackingViewState;
 			items.Clear();
 			OnChanged();
 		}
@@ -197,6 +266,43 @@ namespace DevExpress.Web.ASPxClasses {
 		protected override void TrackViewState() {
 			base.TrackViewState();
 			foreach(IStateManager item in items) item.TrackViewState();
+		}
+		/// <summary>True once items were added or removed after tracking began: the list's length and the added items' types are saved.</summary>
+		bool changed;
+		internal override void SetDirty() {
+			base.SetDirty();
+			changed = true;
+			foreach(CollectionItem item in items) { item.addedByCode = true; item.SetDirty(); }
+		}
+		protected override object SaveViewState() {
+			object own = base.SaveViewState();
+			object[] states = new object[items.Count];
+			bool any = changed || own != null;
+			for(int i = 0; i < items.Count; i++) {
+				object s = ((IStateManager)items[i]).SaveViewState();
+				if(s == null && !items[i].addedByCode) continue;
+				states[i] = new Pair(items[i].addedByCode ? items[i].GetType().AssemblyQualifiedName : null, s);
+				any = true;
+			}
+			return any ? new Triplet(own, changed ? (object)items.Count : null, states) : null;
+		}
+		/// <summary>Restores item values; items code added are made again (replacing one at their place), removed ones dropped from the end.</summary>
+		protected override void LoadViewState(object state) {
+			Triplet t = state as Triplet;
+			if(t == null) { base.LoadViewState(state); return; }
+			base.LoadViewState(t.First);
+			if(t.Second != null) while(items.Count > (int)t.Second) RemoveAt(items.Count - 1);
+			object[] states = (object[])t.Third;
+			for(int i = 0; i < states.Length; i++) {
+				Pair p = states[i] as Pair;
+				if(p == null) continue;
+				if(p.First != null) {
+					CollectionItem item = (CollectionItem)Activator.CreateInstance(Type.GetType((string)p.First, true), true);
+					if(i < items.Count) RemoveAt(i);
+					Insert(Math.Min(i, items.Count), item);
+				}
+				if(p.Second != null && i < items.Count) ((IStateManager)items[i]).LoadViewState(p.Second);
+			}
 		}
 
 		#region IList

@@ -21,6 +21,20 @@ namespace DevExpress.Web.ASPxClasses.Internal {
 			}
 			throw new InvalidOperationException("The DataSourceID of '" + owner.ID + "' must be the ID of a data source control: '" + dataSourceID + "' was not found.");
 		}
+		/// <summary>A control of type T by ID: in the naming containers from the owner outwards, else anywhere on the page.</summary>
+		public static T FindControl<T>(Control owner, string id) where T : Control {
+			if(owner == null || string.IsNullOrEmpty(id)) return null;
+			for(Control c = owner.NamingContainer; c != null; c = c.NamingContainer) { T found = c.FindControl(id) as T; if(found != null) return found; }
+			return owner.Page == null ? null : FindIn<T>(owner.Page, id);
+		}
+		static T FindIn<T>(Control parent, string id) where T : Control {
+			foreach(Control c in parent.Controls) {
+				if(c is T && c.ID == id) return (T)c;
+				T found = FindIn<T>(c, id);
+				if(found != null) return found;
+			}
+			return null;
+		}
 		public static DataSourceView GetView(Control owner, string dataSourceID) {
 			IDataSource ds = FindDataSource(owner, dataSourceID);
 			return ds == null ? null : ds.GetView("");

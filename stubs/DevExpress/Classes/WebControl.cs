@@ -68,7 +68,25 @@ namespace DevExpress.Web.ASPxClasses {
 		protected override void OnPreRender(EventArgs e) {
 			base.OnPreRender(e);
 			RegisterStyleSheets();
+			if(Page != null) Page.ClientScript.RegisterClientScriptBlock(typeof(ASPxWebControl), "dxclient", ClientLibrary, true);
 		}
+		/// <summary>
+		/// The client object base the page scripts call: text, value, enabled and visible state of
+		/// the control's element (its input, id + "_I", for editors).
+		/// </summary>
+		const string ClientLibrary = "if(typeof ASPxClientControl=='undefined'){window.ASPxClientControl=function(id){this.name=id;};(function(p){" +
+			"p.GetMainElement=function(){return document.getElementById(this.name);};" +
+			"p.GetInputElement=function(){return document.getElementById(this.name+'_I')||this.GetMainElement();};" +
+			"var isInput=function(e){return e&&(e.tagName=='INPUT'||e.tagName=='TEXTAREA'||e.tagName=='SELECT');};" +
+			"p.GetText=function(){var e=this.GetInputElement();if(!e)return '';if(e.tagName=='SELECT')return e.selectedIndex<0?'':e.options[e.selectedIndex].text;return isInput(e)?e.value:e.innerText;};" +
+			"p.SetText=function(t){var e=this.GetInputElement();if(!e)return;if(isInput(e))e.value=t==null?'':t;else e.innerText=t==null?'':t;};" +
+			"p.GetValue=function(){var e=this.GetInputElement();if(!isInput(e))return e?e.innerText:null;if(e.type=='checkbox'||e.type=='radio')return e.checked;var v=e.value;return v===''?null:e.type=='number'?Number(v):e.type=='date'?new Date(v):v;};" +
+			"p.SetValue=function(v){var e=this.GetInputElement();if(!e)return;if(e.type=='checkbox'||e.type=='radio'){e.checked=!!v;return;}if(v instanceof Date)v=v.getFullYear()+'-'+('0'+(v.getMonth()+1)).slice(-2)+'-'+('0'+v.getDate()).slice(-2);this.SetText(v);};" +
+			"p.GetChecked=function(){return !!this.GetValue();};p.SetChecked=function(b){this.SetValue(!!b);};" +
+			"p.SetEnabled=function(b){var e=this.GetInputElement();if(e)e.disabled=!b;};p.GetEnabled=function(){var e=this.GetInputElement();return !(e&&e.disabled);};" +
+			"p.SetVisible=function(b){var e=this.GetMainElement();if(e)e.style.display=b?'':'none';};p.GetVisible=function(){var e=this.GetMainElement();return !!e&&e.style.display!='none';};" +
+			"p.Focus=function(){var e=this.GetInputElement();if(e&&e.focus)e.focus();};" +
+			"})(ASPxClientControl.prototype);}";
 
 		#region Property storage
 		protected internal string GetStringProperty(string key, string def) { return ViewStateUtils.GetStringProperty(ViewState, key, def); }
@@ -119,8 +137,18 @@ namespace DevExpress.Web.ASPxClasses {
 		protected internal bool IsLoading() { return loadingDepth > 0; }
 		protected override void LoadViewState(object savedState) {
 			loadingDepth++;
-			try { base.LoadViewState(savedState); }
+			try {
+				Triplet t = savedState as Triplet;
+				if(t != null && StateManager.NestedMark.Equals(t.First)) { base.LoadViewState(t.Second); StateManager.LoadNested(this, t.Third); }
+				else base.LoadViewState(savedState);
+			}
 			finally { loadingDepth--; }
+		}
+		/// <summary>The control's settings objects and item lists (inner properties) take part in view state.</summary>
+		protected override void TrackViewState() { base.TrackViewState(); StateManager.TrackNested(this); }
+		protected override object SaveViewState() {
+			object own = base.SaveViewState(), nested = StateManager.SaveNested(this);
+			return nested == null ? own : new Triplet(StateManager.NestedMark, own, nested);
 		}
 		#endregion
 
@@ -138,7 +166,11 @@ namespace DevExpress.Web.ASPxClasses {
 			StringBuilder stb = new StringBuilder();
 			GetCreateClientObjectScript(stb, "dxo", ClientID);
 			stb.Append("window['" + ClientInstanceName.Replace("'", "\\'") + "']=dxo;\n");
-			writer.Write("<script type=\"text/javascript\">\n(function(){if(typeof ASPxClientControl=='undefined'){window.ASPxClientControl=function(id){this.name=id;this.GetMainElement=function(){return document.getElementById(id);};};}\n");
+			// Handlers set in ClientSideEvents become the object's members; Init runs once the page has loaded.
+			foreach(System.Reflection.PropertyInfo p in StateManager.StateProperties(GetType()))
+				if(p.Name == "ClientSideEvents" && p.GetValue(this, null) is ClientSideEvents) stb.Append(((ClientSideEvents)p.GetValue(this, null)).GetStartupScript("dxo"));
+			stb.Append("if(dxo.Init){var dxi=dxo.Init;window.addEventListener('load',function(){dxi(dxo,{});});}\n");
+			writer.Write("<script type=\"text/javascript\">\n(function(){" + ClientLibrary + "\n");
 			if(GetClientObjectClassName() != "ASPxClientControl")
 				writer.Write("if(typeof " + GetClientObjectClassName() + "=='undefined'){window." + GetClientObjectClassName() + "=ASPxClientControl;}\n");
 			writer.Write(stb.ToString());

@@ -61,7 +61,7 @@ namespace DevExpress.XtraCharts.Web {
 		public string SeriesDataMember { get { return GetStringProperty("SeriesDataMember", ""); } set { SetStringProperty("SeriesDataMember", "", value); } }
 		/// <summary>Reads the bound pivot grid's summaries again.</summary>
 		public void RefreshData() {
-			ASPxPivotGrid pivot = NamingContainer == null ? null : NamingContainer.FindControl(DataSourceID) as ASPxPivotGrid;
+			ASPxPivotGrid pivot = DevExpress.Web.ASPxClasses.Internal.DataHelper.FindControl<ASPxPivotGrid>(this, DataSourceID);
 			data = pivot == null ? null : pivot.GetSummaryRows();
 		}
 		protected override HtmlTextWriterTag TagKey { get { return HtmlTextWriterTag.Div; } }

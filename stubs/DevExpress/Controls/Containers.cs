@@ -127,7 +127,7 @@ namespace DevExpress.Web.ASPxRoundPanel {
 		public string HeaderNavigateUrl { get { return GetStringProperty("HeaderNavigateUrl", ""); } set { SetStringProperty("HeaderNavigateUrl", "", value); } }
 		public bool ShowHeader { get { return GetBoolProperty("ShowHeader", true); } set { SetBoolProperty("ShowHeader", true, value); } }
 		public int GroupBoxCaptionOffsetX { get { return GetIntProperty("GroupBoxCaptionOffsetX", 0); } set { SetIntProperty("GroupBoxCaptionOffsetX", 0, value); } }
-		public int GroupBoxCaptionOffsetY { get { return GetIntProperty("GroupBoxCaptionOffsetY", 0); } set { SetIntProperty("GroupBoxCaptionOffsetY", 0, value); } }
+		public Unit GroupBoxCaptionOffsetY { get { return GetUnitProperty("GroupBoxCaptionOffsetY", Unit.Empty); } set { SetUnitProperty("GroupBoxCaptionOffsetY", Unit.Empty, value); } }
 		public HorizontalAlign HorizontalAlign { get { return ControlStyle.HorizontalAlign; } set { ControlStyle.HorizontalAlign = value; } }
 		public View View { get { return (View)GetEnumProperty("View", View.Standard); } set { SetEnumProperty("View", View.Standard, value); } }
 		public Unit CornerRadius { get { return GetUnitProperty("CornerRadius", Unit.Empty); } set { SetUnitProperty("CornerRadius", Unit.Empty, value); } }
@@ -264,7 +264,7 @@ namespace DevExpress.Web.ASPxPopupControl {
 		protected override void GetCreateClientObjectScript(System.Text.StringBuilder stb, string localVarName, string clientName) {
 			base.GetCreateClientObjectScript(stb, localVarName, clientName);
 			stb.Append(localVarName + ".Show=function(){var e=this.GetMainElement();if(e)e.style.display='';};\n");
-			stb.Append(localVarName + ".Hide=function(){var e=this.GetMainElement();if(e)e.style.display='none';};\n");
+			stb.Append(localVarName + ".Hide=function(){var e=this.GetMainElement();if(e)e.style.display='none';if(this.CloseUp)this.CloseUp(this,{});};\n");
 			stb.Append(localVarName + ".SetContentHtml=function(h){var e=document.getElementById('" + clientName + "_C');if(e)e.innerHTML=h;};\n");
 			stb.Append(ClientSideEvents.GetStartupScript(localVarName));
 		}
@@ -290,7 +290,7 @@ namespace DevExpress.Web.ASPxPopupControl {
 				HeaderStyle.AssignToControl(header);
 				header.RenderBeginTag(writer);
 				if(ShowCloseButton)
-					writer.Write("<a href=\"javascript:void(0)\" style=\"float:right\" onclick=\"var e=document.getElementById('" + ClientID + "');if(e)e.style.display='none';\" title=\"Close\">&#215;</a>");
+					writer.Write("<a href=\"javascript:void(0)\" style=\"float:right\" onclick=\"var e=document.getElementById('" + ClientID + "');if(e)e.style.display='none';" + (ClientInstanceName.Length > 0 ? "var o=window['" + ClientInstanceName.Replace("'", "\\'") + "'];if(o&amp;&amp;o.CloseUp)o.CloseUp(o,{});" : "") + "\" title=\"Close\">&#215;</a>");
 				writer.Write(HttpUtility.HtmlEncode(HeaderText));
 				header.RenderEndTag(writer);
 			}

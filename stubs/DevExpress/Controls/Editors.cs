@@ -592,7 +592,7 @@ namespace DevExpress.Web.ASPxEditors {
 			writer.AddAttribute(HtmlTextWriterAttribute.Value, Text);
 			string click = "";
 			if(!string.IsNullOrEmpty(ClientSideEvents.Click))
-				click = "var e={processOnServer:" + (AutoPostBack ? "true" : "false") + "};(" + ClientSideEvents.Click + ")(this,e);if(!e.processOnServer)return false;";
+				click = "var e={processOnServer:" + (AutoPostBack ? "true" : "false") + "};(" + ClientSideEvents.Click + ")(" + (ClientInstanceName.Length > 0 ? "window['" + ClientInstanceName.Replace("'", "\\'") + "']||" : "") + "new ASPxClientControl(this.id),e);if(!e.processOnServer)return false;";
 			if(AutoPostBack && Page != null && !UseSubmitBehavior)
 				click += Page.ClientScript.GetPostBackEventReference(this, "") + ";return false;";
 			if(click.Length > 0) writer.AddAttribute(HtmlTextWriterAttribute.Onclick, click);

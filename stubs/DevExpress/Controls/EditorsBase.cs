@@ -156,6 +156,8 @@ namespace DevExpress.Web.ASPxEditors {
 		public ListEditItemCollection() { }
 		public ListEditItemCollection(object owner) : base(owner) { }
 		internal ASPxListEditBase Editor { get { return Owner as ASPxListEditBase; } }
+		/// <summary>The editor keeps its items in its own view state.</summary>
+		protected override object SaveViewState() { return null; }
 		public ListEditItem Add(string text) { return Add(text, text); }
 		public ListEditItem Add(string text, object value) { ListEditItem item = new ListEditItem(text, value); Add(item); return item; }
 		public ListEditItem Add(string text, object value, string imageUrl) { ListEditItem item = new ListEditItem(text, value, imageUrl); Add(item); return item; }

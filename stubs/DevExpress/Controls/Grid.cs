@@ -36,7 +36,7 @@ namespace DevExpress.Web.ASPxGridView {
 	}
 
 	[ParseChildren(true), PersistChildren(false), DefaultProperty("Columns")]
-	public class ASPxGridView : ASPxWebControl, IPostBackEventHandler {
+	public class ASPxGridView : ASPxWebControl, IPostBackEventHandler, IPostBackDataHandler, INamingContainer {
 		static readonly object EventRowInserting = new object(), EventRowInserted = new object(), EventRowUpdating = new object(), EventRowUpdated = new object(),
 			EventRowDeleting = new object(), EventRowDeleted = new object(), EventRowValidating = new object(), EventInitNewRow = new object(),
 			EventHtmlRowPrepared = new object(), EventHtmlDataCellPrepared = new object(), EventCustomErrorText = new object(), EventCellEditorInitialize = new object(),
@@ -50,7 +50,7 @@ namespace DevExpress.Web.ASPxGridView {
 		GridViewStyles styles; GridViewEditorStyles stylesEditors; GridViewImages images; EditorImages imagesEditors; FilterControlImages imagesFilterControl;
 		GridViewTemplates templates; ASPxSummaryItemCollection totalSummary, groupSummary; GridViewSelection selection;
 		readonly Dictionary<string, object> jsProperties = new Dictionary<string, object>();
-		List<object> rows;
+		List<object> rows, allRows;
 		readonly Dictionary<GridViewDataColumn, ASPxEditBase> editors = new Dictionary<GridViewDataColumn, ASPxEditBase>();
 		readonly Dictionary<string, Control> templateContainers = new Dictionary<string, Control>();
 		string errorText;
@@ -128,37 +128,94 @@ namespace DevExpress.Web.ASPxGridView {
 			if(rows != null) return;
 			rows = new List<object>();
 			if(DataSource == null && string.IsNullOrEmpty(DataSourceID)) return;
-			foreach(object row in DataHelper.Select(this, DataSource, DataSourceID)) rows.Add(row);
-			if(AutoGenerateColumns && Columns.Count == 0 && rows.Count > 0)
-				foreach(string name in DataHelper.GetFieldNames(rows[0])) Columns.Add(new GridViewDataTextColumn { FieldName = name, VisibleIndex = Columns.Count });
-			rows = ApplyFilter(rows);
-			ApplySort(rows);
+			// Every time the rows are read is a binding: DataBinding before (handlers may change
+			// columns), DataBound after, as the pages' handlers expect.
+			OnDataBinding(EventArgs.Empty);
+			IEnumerable data = DataHelper.Select(this, DataSource, DataSourceID);
+			foreach(object row in data) rows.Add(row);
+			// Columns come from the data's schema, so an empty table still gets its columns.
+			List<string> names = new List<string>();
+			if(data is System.Data.DataView) foreach(System.Data.DataColumn dcol in ((System.Data.DataView)data).Table.Columns) names.Add(dcol.ColumnName);
+			else if(rows.Count > 0) names.AddRange(DataHelper.GetFieldNames(rows[0]));
+			if(AutoGenerateColumns && Columns.Count == 0)
+				foreach(string name in names) Columns.Add(new GridViewDataTextColumn { FieldName = name, VisibleIndex = Columns.Count });
+			allRows = rows;
+			List<object> result = ApplyFilter(rows);
+			ApplySort(result);
+			rows = result;
+			Fire(EventDataBound, EventArgs.Empty);
 		}
 		public override void DataBind() {
-			OnDataBinding(EventArgs.Empty);
 			rows = null;
 			EnsureRows();
 			ChildControlsCreated = false;
-			Fire(EventDataBound, EventArgs.Empty);
 		}
-		/// <summary>Keeps rows matching every "[Field] op value" term of FilterExpression.</summary>
+		/// <summary>
+		/// Keeps rows matching every term of FilterExpression joined with And: "[Field] op value"
+		/// (brackets optional; 'text', numbers, True/False, Null) and StartsWith/EndsWith/Contains([Field], 'text').
+		/// </summary>
 		List<object> ApplyFilter(List<object> source) {
 			string filter = FilterExpression;
 			if(string.IsNullOrEmpty(filter)) return source;
-			List<Func<object, bool>> terms = new List<Func<object, bool>>();
-			foreach(string part in Regex.Split(filter, @"\s+and\s+", RegexOptions.IgnoreCase)) {
-				Match m = Regex.Match(part.Trim().Trim('(', ')'), @"^\[(?<f>[^\]]+)\]\s*(?<op>=|<>|!=|>=|<=|>|<)\s*(?<v>.+)$");
-				if(!m.Success) throw new FormatException("The filter expression '" + filter + "' is not supported.");
-				string field = m.Groups["f"].Value, op = m.Groups["op"].Value, v = m.Groups["v"].Value.Trim();
-				object expected = v.StartsWith("'") && v.EndsWith("'") ? (object)v.Substring(1, v.Length - 2).Replace("''", "'") : v.ToLowerInvariant() == "true" ? (object)true : v.ToLowerInvariant() == "false" ? (object)false : v.ToLowerInvariant() == "null" ? null : (object)decimal.Parse(v, CultureInfo.InvariantCulture);
-				terms.Add(row => Matches(DataHelper.GetValue(row, field), op, expected));
-			}
+			List<Func<object, bool>> terms = ParseFilter(filter);
+			if(terms == null) throw new FormatException("The filter expression '" + filter + "' is not supported.");
 			return source.FindAll(row => terms.TrueForAll(t => t(row)));
 		}
+		static readonly Regex FilterTerm = new Regex(@"^(?:\[(?<f>[^\]]+)\]|(?<f>\w+))\s*(?<op>=|<>|!=|>=|<=|>|<)\s*(?<v>.+)$"),
+			FilterCall = new Regex(@"^(?<fn>StartsWith|EndsWith|Contains)\(\s*(?:\[(?<f>[^\]]+)\]|(?<f>\w+))\s*,\s*'(?<v>(?:[^']|'')*)'\s*\)$", RegexOptions.IgnoreCase);
+		static string[] FilterTerms(string filter) { return Regex.Split(filter.Trim(), @"\s+and\s+", RegexOptions.IgnoreCase); }
+		static Match MatchTerm(string term) { term = term.Trim(); Match m = FilterCall.Match(term); return m.Success ? m : FilterTerm.Match(term.Trim('(', ')').Trim()); }
+		/// <summary>The tests of the filter's terms; null when a term has a form this grid does not read.</summary>
+		static List<Func<object, bool>> ParseFilter(string filter) {
+			List<Func<object, bool>> terms = new List<Func<object, bool>>();
+			foreach(string part in FilterTerms(filter)) {
+				Match m = MatchTerm(part);
+				if(!m.Success) return null;
+				string field = m.Groups["f"].Value, v = m.Groups["v"].Value.Trim();
+				if(m.Groups["fn"].Success) {
+					string fn = m.Groups["fn"].Value.ToLowerInvariant(), text = v.Replace("''", "'");
+					terms.Add(row => {
+						string a = Convert.ToString(DataHelper.GetValue(row, field), CultureInfo.CurrentCulture) ?? "";
+						return fn == "contains" ? a.IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0 : fn == "startswith" ? a.StartsWith(text, StringComparison.CurrentCultureIgnoreCase) : a.EndsWith(text, StringComparison.CurrentCultureIgnoreCase);
+					});
+					continue;
+				}
+				string op = m.Groups["op"].Value, lower = v.ToLowerInvariant();
+				decimal number;
+				object expected;
+				if(v.Length >= 2 && v.StartsWith("'") && v.EndsWith("'")) expected = v.Substring(1, v.Length - 2).Replace("''", "'");
+				else if(lower == "true" || lower == "false") expected = lower == "true";
+				else if(lower == "null") expected = null;
+				else if(decimal.TryParse(v, NumberStyles.Number, CultureInfo.InvariantCulture, out number)) expected = number;
+				else return null;
+				terms.Add(row => Matches(DataHelper.GetValue(row, field), op, expected));
+			}
+			return terms;
+		}
+		static string TermField(string term) { Match m = MatchTerm(term); return m.Success ? m.Groups["f"].Value : null; }
+		/// <summary>The filter with the terms on the field replaced by the given term (none when null).</summary>
+		static string SetFilterTerm(string filter, string field, string term) {
+			List<string> kept = new List<string>();
+			if(!string.IsNullOrEmpty(filter)) foreach(string t in FilterTerms(filter)) if(!string.Equals(TermField(t), field, StringComparison.OrdinalIgnoreCase)) kept.Add(t.Trim());
+			if(term != null) kept.Add(term);
+			return string.Join(" And ", kept.ToArray());
+		}
+		/// <summary>The value a term of the filter gives the field (for =, >= and the text functions), as written.</summary>
+		static string FilterValue(string filter, string field) {
+			if(string.IsNullOrEmpty(filter)) return "";
+			foreach(string t in FilterTerms(filter)) {
+				Match m = MatchTerm(t);
+				if(!m.Success || !string.Equals(m.Groups["f"].Value, field, StringComparison.OrdinalIgnoreCase)) continue;
+				if(m.Groups["fn"].Success || m.Groups["op"].Value == "=" || m.Groups["op"].Value == ">=") return m.Groups["v"].Value.Trim();
+			}
+			return "";
+		}
+		static string Unquote(string v) { return v.Length >= 2 && v.StartsWith("'") && v.EndsWith("'") ? v.Substring(1, v.Length - 2).Replace("''", "'") : v; }
 		static bool Matches(object actual, string op, object expected) {
 			int cmp;
 			if(actual == null || expected == null) cmp = actual == null && expected == null ? 0 : (actual == null ? -1 : 1);
 			else if(actual is bool) cmp = ((bool)actual) == (expected is bool ? (bool)expected : Convert.ToDecimal(expected) != 0) ? 0 : 1;
+			else if(actual is DateTime && expected is string) { DateTime d; cmp = DateTime.TryParse((string)expected, CultureInfo.CurrentCulture, DateTimeStyles.None, out d) ? ((DateTime)actual).CompareTo(d) : 1; }
 			else if(expected is decimal && (actual is IConvertible) && !(actual is string)) cmp = Convert.ToDecimal(actual).CompareTo((decimal)expected);
 			else cmp = string.Compare(Convert.ToString(actual, CultureInfo.InvariantCulture), Convert.ToString(expected, CultureInfo.InvariantCulture), StringComparison.OrdinalIgnoreCase);
 			switch(op) {
@@ -228,16 +285,39 @@ namespace DevExpress.Web.ASPxGridView {
 		public void StartEdit(int visibleIndex) { EditingKey = GetRowKey(visibleIndex); IsNewRowEditing = false; ChildControlsCreated = false; }
 		public void AddNewRow() { EditingKey = null; IsNewRowEditing = true; ChildControlsCreated = false; }
 		public void CancelEdit() { EditingKey = null; IsNewRowEditing = false; errorText = null; columnErrors.Clear(); ChildControlsCreated = false; }
+		/// <summary>Restores what SaveClientLayout wrote (page, filter, sorted columns); other strings and unreadable parts are ignored.</summary>
 		public void LoadClientLayout(string layoutData) {
-			// The layout is the page index the grid wrote; anything else is ignored.
+			string[] parts = (layoutData ?? "").Split('\u0001');
 			int page;
-			if(!string.IsNullOrEmpty(layoutData) && layoutData.StartsWith("page") && int.TryParse(layoutData.Substring(4), out page)) PageIndex = page;
+			if(parts.Length != 3 || !parts[0].StartsWith("page") || !int.TryParse(parts[0].Substring(4), NumberStyles.None, CultureInfo.InvariantCulture, out page)) return;
+			if(parts[1].Length == 0 || ParseFilter(parts[1]) != null) FilterExpression = parts[1];
+			if(parts[2].Length > 0) foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) { GridViewDataColumn d = c as GridViewDataColumn; if(d != null && d.GroupIndex < 0) d.SortOrder = ColumnSortOrder.None; }
+			foreach(string sort in parts[2].Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)) {
+				string[] fd = sort.Split(':');
+				GridViewDataColumn dc = fd.Length == 2 ? Columns[fd[0]] as GridViewDataColumn : null;
+				if(dc == null) continue;
+				dc.SortOrder = fd[1] == "D" ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+			}
+			PageIndex = page;
+			rows = null;
+			ChildControlsCreated = false;
 		}
-		public string SaveClientLayout() { return "page" + PageIndex; }
+		public string SaveClientLayout() {
+			List<string> sorts = new List<string>();
+			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) { GridViewDataColumn d = c as GridViewDataColumn; if(d != null && d.GroupIndex < 0 && d.SortOrder != ColumnSortOrder.None && d.FieldName.Length > 0) sorts.Add(d.FieldName + ":" + (d.SortOrder == ColumnSortOrder.Descending ? "D" : "A")); }
+			return "page" + PageIndex + "\u0001" + FilterExpression + "\u0001" + string.Join(",", sorts.ToArray());
+		}
 		#endregion
 
 		#region Template controls
-		public Control FindRowCellTemplateControl(int visibleIndex, GridViewDataColumn column, string id) { return FindTemplate("D" + visibleIndex + "_" + (column == null ? "" : column.Index.ToString()), id); }
+		public Control FindRowCellTemplateControl(int visibleIndex, GridViewDataColumn column, string id) {
+			if(column != null) return FindTemplate("D" + visibleIndex + "_" + column.Index, id);
+			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) {
+				Control found = c is GridViewDataColumn ? FindTemplate("D" + visibleIndex + "_" + c.Index, id) : null;
+				if(found != null) return found;
+			}
+			return null;
+		}
 		public Control FindEditRowCellTemplateControl(GridViewDataColumn column, string id) { return FindTemplate("E" + (column == null ? "" : column.Index.ToString()), id); }
 		public Control FindDetailRowTemplateControl(int visibleIndex, string id) { return FindTemplate("DR" + visibleIndex, id); }
 		public Control FindTitleTemplateControl(string id) { return FindTemplate("T", id); }
@@ -257,7 +337,7 @@ namespace DevExpress.Web.ASPxGridView {
 		protected override string GetClientObjectClassName() { return "ASPxClientGridView"; }
 		List<GridViewColumn> VisibleColumns() {
 			List<GridViewColumn> list = new List<GridViewColumn>();
-			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) if(c.Visible && c.VisibleIndex >= 0) list.Add(c);
+			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) if(c.Visible && c.VisibleIndex >= 0 && !IsGrouped(c)) list.Add(c);
 			list.Sort((a, b) => a.VisibleIndex != b.VisibleIndex ? a.VisibleIndex.CompareTo(b.VisibleIndex) : a.Index.CompareTo(b.Index));
 			if(list.Count == 0) foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) if(c.Visible) list.Add(c);
 			return list;
@@ -292,12 +372,13 @@ namespace DevExpress.Web.ASPxGridView {
 					if(c.HeaderTemplate != null) cell.Controls.Add(Instantiate("H" + c.Index, c.HeaderTemplate, new GridViewHeaderTemplateContainer(this, c)));
 					else if(c is GridViewCommandColumn && ((GridViewCommandColumn)c).NewButton.Visible)
 						cell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(((GridViewCommandColumn)c).NewButton.Text), NavigateUrl = PostBackHref("ADDNEW") });
-					else cell.Text = HttpUtility.HtmlEncode(c.HeaderText);
+					else AddHeaderContent(cell, c);
 					header.Cells.Add(cell);
 				}
 				table.Rows.Add(header);
 				Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs(header, GridViewRowType.Header, -1, null, null));
 			}
+			if(Settings.ShowFilterRow) AddFilterRow(table, cols);
 			if(!string.IsNullOrEmpty(errorText)) {
 				TableCell cell = AddFullRow(table, span, GridViewRowType.EditingErrorRow);
 				cell.CssClass = GetCssClassNamePrefix("EditingErrorRow");
@@ -307,9 +388,12 @@ namespace DevExpress.Web.ASPxGridView {
 			if(IsNewRowEditing) AddEditRows(table, cols, span, -1, null);
 			int first = FirstVisible, last = Math.Min(Rows.Count, first == 0 && PageSize == int.MaxValue ? Rows.Count : first + PageSize);
 			object editingKey = EditingKey;
+			List<GridViewDataColumn> groupCols = GroupColumns();
+			object[] lastGroup = null;
 			for(int i = first; i < last; i++) {
 				object row = Rows[i];
 				object key = DataHelper.GetValue(row, KeyFieldName);
+				lastGroup = AddGroupRows(table, span, groupCols, row, i, lastGroup);
 				if(editingKey != null && ListEditItemCollection.ValuesEqual(key, editingKey)) {
 					if(SettingsEditing.Mode == GridViewEditingMode.Inline) { AddEditRows(table, cols, span, i, row); continue; }
 					AddDataRow(table, cols, i, row, key);
@@ -336,6 +420,127 @@ namespace DevExpress.Web.ASPxGridView {
 				if(SettingsPager.AllButton.Visible) cell.Controls.Add(new HyperLink { Text = " " + HttpUtility.HtmlEncode(SettingsPager.AllButton.Text.Length > 0 ? SettingsPager.AllButton.Text : "All"), NavigateUrl = PostBackHref("PAGE:ALL") });
 			}
 		}
+		static bool IsGrouped(GridViewColumn c) { GridViewDataColumn d = c as GridViewDataColumn; return d != null && d.GroupIndex >= 0; }
+		List<GridViewDataColumn> GroupColumns() {
+			List<GridViewDataColumn> list = new List<GridViewDataColumn>();
+			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) if(IsGrouped(c)) list.Add((GridViewDataColumn)c);
+			list.Sort((a, b) => a.GroupIndex.CompareTo(b.GroupIndex));
+			return list;
+		}
+		/// <summary>Writes a group row ("Caption: value", expanded) for each grouped field whose value changes at this row.</summary>
+		object[] AddGroupRows(Table table, int span, List<GridViewDataColumn> groupCols, object row, int visibleIndex, object[] last) {
+			if(groupCols.Count == 0) return null;
+			object[] now = new object[groupCols.Count];
+			bool changed = last == null;
+			for(int g = 0; g < now.Length; g++) {
+				now[g] = DataHelper.GetValue(row, groupCols[g].FieldName);
+				if(!changed && ListEditItemCollection.ValuesEqual(now[g], last[g])) continue;
+				changed = true;
+				TableCell cell = AddFullRow(table, span, GridViewRowType.Group);
+				cell.CssClass = GetCssClassNamePrefix("GroupRow");
+				cell.Style["padding-left"] = (4 + 16 * g) + "px";
+				cell.Style["font-weight"] = "bold";
+				cell.Text = HttpUtility.HtmlEncode(groupCols[g].HeaderText + ": " + groupCols[g].PropertiesEdit.GetDisplayText(now[g]));
+				Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs((TableRow)cell.Parent, GridViewRowType.Group, visibleIndex, null, row));
+			}
+			return now;
+		}
+		bool IsSortable(GridViewDataColumn c) {
+			return c.FieldName.Length > 0 && (c.Settings.AllowSort == DefaultBoolean.True || (SettingsBehavior.AllowSort && c.Settings.AllowSort != DefaultBoolean.False));
+		}
+		/// <summary>Header: the caption (a sort link when sortable, with the sort arrow) and a header filter list.</summary>
+		void AddHeaderContent(TableCell cell, GridViewColumn c) {
+			GridViewDataColumn dc = c as GridViewDataColumn;
+			string text = HttpUtility.HtmlEncode(c.HeaderText);
+			if(dc != null && IsSortable(dc))
+				cell.Controls.Add(new HyperLink { Text = text + (dc.SortOrder == ColumnSortOrder.Ascending ? " &#9650;" : dc.SortOrder == ColumnSortOrder.Descending ? " &#9660;" : ""), NavigateUrl = PostBackHref("SORT:" + dc.Index) });
+			else cell.Controls.Add(new LiteralControl(text));
+			if(dc == null || dc.FieldName.Length == 0 || !(dc.Settings.AllowHeaderFilter == DefaultBoolean.True || (Settings.ShowHeaderFilterButton && dc.Settings.AllowHeaderFilter != DefaultBoolean.False))) return;
+			List<object> values = new List<object>();
+			foreach(object row in allRows ?? new List<object>()) {
+				object v = DataHelper.GetValue(row, dc.FieldName);
+				if((v != null || Settings.ShowHeaderFilterBlankItems) && !values.Exists(x => ListEditItemCollection.ValuesEqual(x, v))) values.Add(v);
+			}
+			values.Sort(Comparer.Default.Compare);
+			string current = FilterValue(FilterExpression, dc.FieldName), selected = "";
+			System.Text.StringBuilder sb = new System.Text.StringBuilder("<br /><select name=\"" + ASPxEditBase.Attr(UniqueID + "$HF" + dc.Index) + "\" onchange=\"" + ASPxEditBase.Attr(DataChangeScript()) + "\"><option value=\"\">(All)</option>");
+			foreach(object v in values) {
+				string literal = FilterLiteral(v);
+				bool on = literal == current || (v is bool && current == ((bool)v ? "1" : "0"));
+				if(on) selected = literal;
+				sb.Append("<option value=\"" + ASPxEditBase.Attr(literal) + "\"" + (on ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(dc.PropertiesEdit.GetDisplayText(v)) + "</option>");
+			}
+			sb.Append("</select><input type=\"hidden\" name=\"" + ASPxEditBase.Attr(UniqueID + "$HFO" + dc.Index) + "\" value=\"" + ASPxEditBase.Attr(selected) + "\" />");
+			cell.Controls.Add(new LiteralControl(sb.ToString()));
+		}
+		static string FilterLiteral(object v) {
+			if(v == null) return "Null";
+			if(v is bool) return (bool)v ? "True" : "False";
+			if(v is string || v is DateTime || v is Guid) return "'" + (v is DateTime ? ((DateTime)v).ToString("d", CultureInfo.CurrentCulture) : v.ToString()).Replace("'", "''") + "'";
+			return Convert.ToString(v, CultureInfo.InvariantCulture);
+		}
+		string DataChangeScript() { return Page == null ? "" : Page.ClientScript.GetPostBackEventReference(this, ""); }
+		/// <summary>The filter row: a text box per filterable column (its value read back as a filter term) and Clear in the command column.</summary>
+		void AddFilterRow(Table table, List<GridViewColumn> cols) {
+			TableRow tr = new TableRow();
+			string filter = FilterExpression;
+			foreach(GridViewColumn c in cols) {
+				TableCell cell = new TableCell();
+				Styles.FilterCell.AssignToControl(cell);
+				GridViewDataColumn dc = c as GridViewDataColumn;
+				GridViewCommandColumn cc = c as GridViewCommandColumn;
+				if(dc != null && dc.FieldName.Length > 0 && dc.Settings.AllowAutoFilter != DefaultBoolean.False) {
+					string text = Unquote(FilterValue(filter, dc.FieldName));
+					cell.Controls.Add(new LiteralControl("<input type=\"text\" name=\"" + ASPxEditBase.Attr(UniqueID + "$AF" + dc.Index) + "\" value=\"" + ASPxEditBase.Attr(text) + "\" style=\"width:95%\" onchange=\"" + ASPxEditBase.Attr(DataChangeScript()) + "\" /><input type=\"hidden\" name=\"" + ASPxEditBase.Attr(UniqueID + "$AFO" + dc.Index) + "\" value=\"" + ASPxEditBase.Attr(text) + "\" />"));
+				}
+				else if(cc != null && cc.ClearFilterButton.Visible && filter.Length > 0) cell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(cc.ClearFilterButton.Text), NavigateUrl = PostBackHref("CLEARFILTER") });
+				tr.Cells.Add(cell);
+			}
+			table.Rows.Add(tr);
+			Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs(tr, GridViewRowType.Filter, -1, null, null));
+		}
+		/// <summary>The filter term a filter-row text gives a column: text columns by AutoFilterCondition (BeginsWith by default), dates the whole day, numbers and check states equal.</summary>
+		static string AutoFilterTerm(GridViewDataColumn dc, string v) {
+			if(v.Length == 0) return null;
+			string f = "[" + dc.FieldName + "]", q = "'" + v.Replace("'", "''") + "'";
+			if(dc is GridViewDataCheckColumn) {
+				CheckBoxProperties p = ((GridViewDataCheckColumn)dc).PropertiesCheckEdit;
+				bool on = v.Equals("true", StringComparison.OrdinalIgnoreCase) || v == "1" || v.Equals(p.DisplayTextChecked, StringComparison.CurrentCultureIgnoreCase);
+				return f + " = " + (on ? "True" : "False");
+			}
+			if(dc is GridViewDataDateColumn) {
+				DateTime d;
+				if(!DateTime.TryParse(v, CultureInfo.CurrentCulture, DateTimeStyles.None, out d)) return null;
+				return f + " >= '" + d.Date.ToString("d", CultureInfo.CurrentCulture) + "' And " + f + " < '" + d.Date.AddDays(1).ToString("d", CultureInfo.CurrentCulture) + "'";
+			}
+			if(dc is GridViewDataSpinEditColumn) {
+				decimal n;
+				return decimal.TryParse(v, NumberStyles.Number, CultureInfo.CurrentCulture, out n) ? f + " = " + n.ToString(CultureInfo.InvariantCulture) : null;
+			}
+			switch(dc.Settings.AutoFilterCondition) {
+				case AutoFilterCondition.Contains: return "Contains(" + f + ", " + q + ")";
+				case AutoFilterCondition.EndsWith: return "EndsWith(" + f + ", " + q + ")";
+				case AutoFilterCondition.Equals: return f + " = " + q;
+				default: return "StartsWith(" + f + ", " + q + ")";
+			}
+		}
+		string postedFilter;
+		/// <summary>Reads the filter row and header filter values; a value changed since rendering changes FilterExpression.</summary>
+		bool IPostBackDataHandler.LoadPostData(string postDataKey, NameValueCollection post) {
+			string filter = FilterExpression;
+			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) {
+				GridViewDataColumn dc = c as GridViewDataColumn;
+				if(dc == null) continue;
+				string v = post[UniqueID + "$AF" + dc.Index], old = post[UniqueID + "$AFO" + dc.Index];
+				if(v != null && old != null && v.Trim() != old) filter = SetFilterTerm(filter, dc.FieldName, AutoFilterTerm(dc, v.Trim()));
+				v = post[UniqueID + "$HF" + dc.Index]; old = post[UniqueID + "$HFO" + dc.Index];
+				if(v != null && old != null && v != old) filter = SetFilterTerm(filter, dc.FieldName, v.Length == 0 ? null : "[" + dc.FieldName + "] = " + v);
+			}
+			if(filter == FilterExpression) return false;
+			postedFilter = filter;
+			return true;
+		}
+		void IPostBackDataHandler.RaisePostDataChangedEvent() { FilterExpression = postedFilter; PageIndex = 0; ChildControlsCreated = false; }
 		TableCell AddFullRow(Table table, int span, GridViewRowType type) {
 			TableRow row = new TableRow();
 			TableCell cell = new TableCell { ColumnSpan = span };
@@ -346,10 +551,14 @@ namespace DevExpress.Web.ASPxGridView {
 		Control Instantiate(string key, ITemplate template, Control container) {
 			container.ID = key;
 			template.InstantiateIn(container);
+			// Rows are built from the data on every request, so their templates are bound at once.
+			container.Page = Page;
+			if(Page != null) container.DataBind();
 			templateContainers[key] = container;
 			return container;
 		}
 		void AddDataRow(Table table, List<GridViewColumn> cols, int visibleIndex, object row, object key) {
+			List<ASPxGridViewTableDataCellEventArgs> prepared = new List<ASPxGridViewTableDataCellEventArgs>();
 			TableRow tr = new TableRow();
 			Styles.Row.AssignToControl(tr);
 			if(Styles.AlternatingRow.Enabled == DefaultBoolean.True && (visibleIndex - FirstVisible) % 2 == 1) Styles.AlternatingRow.AssignToControl(tr);
@@ -372,7 +581,7 @@ namespace DevExpress.Web.ASPxGridView {
 						string text = dc.PropertiesEdit.GetDisplayText(value);
 						cell.Text = dc.PropertiesEdit.EncodeHtml ? HttpUtility.HtmlEncode(text) : text;
 					}
-					Fire(EventHtmlDataCellPrepared, new ASPxGridViewTableDataCellEventArgs(cell, dc, visibleIndex, key, row));
+					prepared.Add(new ASPxGridViewTableDataCellEventArgs(cell, dc, visibleIndex, key, row));
 				}
 				else if(c is GridViewCommandColumn) AddCommandLinks(cell, (GridViewCommandColumn)c, key);
 				tr.Cells.Add(cell);
@@ -382,7 +591,9 @@ namespace DevExpress.Web.ASPxGridView {
 				first.Controls.AddAt(0, new HyperLink { Text = ListEditItemCollection.ValuesEqual(key, ExpandedKey) ? "&#9662; " : "&#9656; ", NavigateUrl = PostBackHref("EXPAND:" + KeyString(key)) });
 			}
 			table.Rows.Add(tr);
+			// The row is prepared before its cells, as handlers that shade cells per row expect.
 			Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs(tr, GridViewRowType.Data, visibleIndex, key, row));
+			foreach(ASPxGridViewTableDataCellEventArgs e in prepared) Fire(EventHtmlDataCellPrepared, e);
 		}
 		static string KeyString(object key) { return Convert.ToString(key, CultureInfo.InvariantCulture); }
 		void AddCommandLinks(TableCell cell, GridViewCommandColumn c, object key) {
@@ -403,6 +614,10 @@ namespace DevExpress.Web.ASPxGridView {
 			Table form = new Table { CssClass = GetCssClassNamePrefix("EditForm") };
 			formCell.Controls.Add(form);
 			object key = DataHelper.GetValue(row, KeyFieldName);
+			// The form posted back is rebuilt with what the user entered (e.g. after a validation error).
+			string formKey = row == null ? "new" : KeyString(key);
+			formCell.Controls.Add(new LiteralControl("<input type=\"hidden\" name=\"" + ASPxEditBase.Attr(UniqueID + "$EF") + "\" value=\"" + ASPxEditBase.Attr(formKey) + "\" />"));
+			bool formPosted = Page != null && Page.IsPostBack && Page.Request.Form[UniqueID + "$EF"] == formKey;
 			OrderedDictionary initial = new OrderedDictionary();
 			if(row == null) Fire(EventInitNewRow, new ASPxDataInitNewRowEventArgs(initial));
 			List<GridViewColumn> editCols = new List<GridViewColumn>();
@@ -418,6 +633,8 @@ namespace DevExpress.Web.ASPxGridView {
 				caption.Text = HttpUtility.HtmlEncode(dc.EditFormCaption);
 				tr.Cells.Add(caption);
 				TableCell editorCell = new TableCell();
+				tr.Cells.Add(editorCell);
+				form.Rows.Add(tr);
 				object value = row != null ? DataHelper.GetValue(row, dc.FieldName) : initial[dc.FieldName];
 				if(dc.EditItemTemplate != null)
 					editorCell.Controls.Add(Instantiate("E" + dc.Index, dc.EditItemTemplate, new GridViewEditItemTemplateContainer(this, row, visibleIndex, dc)));
@@ -425,14 +642,13 @@ namespace DevExpress.Web.ASPxGridView {
 					ASPxEditBase editor = CreateEditor(dc);
 					editor.ID = "DXEditor" + dc.Index;
 					editorCell.Controls.Add(editor);
-					if(!Page_IsPostBackForEditor(editor)) editor.Value = value;
+					editor.Value = value;
 					editors[dc] = editor;
 					Fire(EventCellEditorInitialize, new ASPxGridViewEditorEventArgs(dc, visibleIndex, editor, key, value));
+					if(formPosted && editor is IPostBackDataHandler) ((IPostBackDataHandler)editor).LoadPostData(editor.UniqueID, Page.Request.Form);
 				}
 				string error;
 				if(columnErrors.TryGetValue(dc, out error)) editorCell.Controls.Add(new LiteralControl("<span style=\"color:red\"> " + HttpUtility.HtmlEncode(error) + "</span>"));
-				tr.Cells.Add(editorCell);
-				form.Rows.Add(tr);
 			}
 			TableRow buttons = new TableRow();
 			TableCell buttonCell = new TableCell { ColumnSpan = 2 };
@@ -444,9 +660,6 @@ namespace DevExpress.Web.ASPxGridView {
 			buttonCell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(cancelText), NavigateUrl = PostBackHref("CANCEL") });
 			buttons.Cells.Add(buttonCell);
 			form.Rows.Add(buttons);
-		}
-		bool Page_IsPostBackForEditor(ASPxEditBase editor) {
-			return Page != null && Page.IsPostBack && Page.Request != null && Page.Request.Form[editor.UniqueID] != null;
 		}
 		static ASPxEditBase CreateEditor(GridViewDataColumn column) {
 			ASPxEdit editor;
@@ -555,6 +768,7 @@ namespace DevExpress.Web.ASPxGridView {
 		}
 		protected override void OnPreRender(EventArgs e) {
 			base.OnPreRender(e);
+			if(Page != null) Page.RegisterRequiresPostBack(this);
 			ASPxClientLayoutArgs args = new ASPxClientLayoutArgs(ClientLayoutMode.Saving, SaveClientLayout());
 			Fire(EventClientLayout, args);
 		}
@@ -584,6 +798,18 @@ namespace DevExpress.Web.ASPxGridView {
 					break;
 				case "CUSTOMCALLBACK": Fire(EventCustomCallback, new ASPxGridViewCustomCallbackEventArgs(value)); ChildControlsCreated = false; break;
 				case "REFRESH": DataBind(); break;
+				case "CLEARFILTER": FilterExpression = ""; PageIndex = 0; ChildControlsCreated = false; break;
+				case "SORT": {
+					GridViewDataColumn dc = Columns[int.Parse(value, CultureInfo.InvariantCulture)] as GridViewDataColumn;
+					if(dc == null || !IsSortable(dc)) break;
+					ColumnSortOrder next = dc.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+					foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) { GridViewDataColumn d = c as GridViewDataColumn; if(d != null && d.GroupIndex < 0) { d.SortOrder = ColumnSortOrder.None; d.SortIndex = -1; } }
+					dc.SortOrder = next;
+					dc.SortIndex = 0;
+					rows = null;
+					ChildControlsCreated = false;
+					break;
+				}
 			}
 		}
 		int FindVisibleIndexByKeyString(string key) {
@@ -638,6 +864,8 @@ namespace DevExpress.Web.ASPxGridView {
 			}
 			columnErrors.Clear();
 			foreach(KeyValuePair<GridViewDataColumn, ASPxEditBase> pair in editors) {
+				IPostBackDataHandler posted = pair.Value as IPostBackDataHandler;
+				if(posted != null && Page != null && Page.IsPostBack) posted.LoadPostData(pair.Value.UniqueID, Page.Request.Form);
 				ASPxEdit edit = pair.Value as ASPxEdit;
 				if(edit != null) {
 					edit.Validate();
@@ -649,6 +877,7 @@ namespace DevExpress.Web.ASPxGridView {
 			foreach(KeyValuePair<GridViewColumn, string> err in validation.Errors) columnErrors[err.Key] = err.Value;
 			if(validation.HasErrors || columnErrors.Count > 0) {
 				errorText = validation.RowError.Length > 0 ? validation.RowError : null;
+				ChildControlsCreated = false;
 				return;
 			}
 			Exception error = null; bool handled;

@@ -137,7 +137,7 @@ namespace DevExpress.Web.ASPxGridView.Export {
 		public string GridViewID { get { return GetStringProperty("GridViewID", ""); } set { SetStringProperty("GridViewID", "", value); } }
 		public string FileName { get { return GetStringProperty("FileName", ""); } set { SetStringProperty("FileName", "", value); } }
 		public bool Landscape { get { return GetBoolProperty("Landscape", false); } set { SetBoolProperty("Landscape", false, value); } }
-		public ASPxGridView GridView { get { return grid ?? (NamingContainer == null ? null : NamingContainer.FindControl(GridViewID) as ASPxGridView); } set { grid = value; } }
+		public ASPxGridView GridView { get { return grid ?? DataHelper.FindControl<ASPxGridView>(this, GridViewID); } set { grid = value; } }
 		public event ASPxGridViewExportRenderingEventHandler RenderBrick { add { Events.AddHandler(EventRenderBrick, value); } remove { Events.RemoveHandler(EventRenderBrick, value); } }
 		protected override void Render(HtmlTextWriter writer) { }
 		internal IList<string[]> GetRows() {
@@ -265,6 +265,23 @@ namespace DevExpress.Web.ASPxTreeList {
 			list.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));
 			return list;
 		}
+		void WriteSummaryRow(HtmlTextWriter writer, List<TreeListColumn> cols, List<object> rows, int depth) {
+			writer.Write("<tr class=\"" + GetCssClassNamePrefix("GroupFooter") + "\">");
+			for(int i = 0; i < cols.Count; i++) {
+				List<string> texts = new List<string>();
+				foreach(TreeListSummaryItem item in (IEnumerable<TreeListSummaryItem>)Summary) {
+					string show = item.ShowInColumn.Length > 0 ? item.ShowInColumn : item.FieldName;
+					if(show != cols[i].FieldName && show != cols[i].Caption && show != cols[i].Name) continue;
+					List<decimal> values = new List<decimal>();
+					int count = 0;
+					foreach(object row in rows) { object v = DataHelper.GetValue(row, item.FieldName); if(v == null) continue; count++; decimal d; if(decimal.TryParse(Convert.ToString(v, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out d)) values.Add(d); }
+					object value = item.SummaryType == SummaryItemType.Count ? count : values.Count == 0 ? (object)null : item.SummaryType == SummaryItemType.Min ? values.Min() : item.SummaryType == SummaryItemType.Max ? values.Max() : item.SummaryType == SummaryItemType.Average ? values.Average() : values.Sum();
+					texts.Add(item.DisplayFormat.Length > 0 ? string.Format(CultureInfo.CurrentCulture, item.DisplayFormat, value) : Convert.ToString(value, CultureInfo.CurrentCulture));
+				}
+				writer.Write("<td" + (i == 0 ? " style=\"padding-left:" + (4 + 16 * depth) + "px\"" : "") + ">" + HttpUtility.HtmlEncode(string.Join(" ", texts.ToArray())) + "</td>");
+			}
+			writer.Write("</tr>");
+		}
 		protected internal override string GetCssClassNamePrefix() { return "dxtl"; }
 		protected override HtmlTextWriterTag TagKey { get { return HtmlTextWriterTag.Div; } }
 		protected override void RenderContents(HtmlTextWriter writer) {
@@ -275,12 +292,24 @@ namespace DevExpress.Web.ASPxTreeList {
 				foreach(TreeListColumn c in cols) writer.Write("<th>" + HttpUtility.HtmlEncode(c.HeaderText) + "</th>");
 				writer.Write("</tr>");
 			}
-			foreach(KeyValuePair<object, int> row in GetTreeRows()) {
+			IList<KeyValuePair<object, int>> rows = GetTreeRows();
+			for(int r = 0; r < rows.Count; r++) {
 				writer.Write("<tr>");
 				for(int i = 0; i < cols.Count; i++)
-					writer.Write("<td" + (i == 0 ? " style=\"padding-left:" + (4 + 16 * row.Value) + "px\"" : "") + ">" + HttpUtility.HtmlEncode(cols[i].GetText(DataHelper.GetValue(row.Key, cols[i].FieldName))) + "</td>");
+					writer.Write("<td" + (i == 0 ? " style=\"padding-left:" + (4 + 16 * rows[r].Value) + "px\"" : "") + ">" + HttpUtility.HtmlEncode(cols[i].GetText(DataHelper.GetValue(rows[r].Key, cols[i].FieldName))) + "</td>");
 				writer.Write("</tr>");
+				// Group footers: after the last descendant of each node with children, the summaries of its direct children.
+				if(!Settings.ShowGroupFooter) continue;
+				int nextDepth = r + 1 < rows.Count ? rows[r + 1].Value : 0;
+				for(int depth = rows[r].Value - 1; depth >= nextDepth; depth--) {
+					int parent = r;
+					while(rows[parent].Value != depth) parent--;
+					List<object> children = new List<object>();
+					for(int c = parent + 1; c <= r; c++) if(rows[c].Value == depth + 1) children.Add(rows[c].Key);
+					WriteSummaryRow(writer, cols, children, depth + 1);
+				}
 			}
+			if(Settings.ShowFooter) WriteSummaryRow(writer, cols, rows.Select(x => x.Key).ToList(), 0);
 			writer.Write("</table>");
 		}
 	}
@@ -300,7 +329,7 @@ namespace DevExpress.Web.ASPxTreeList.Export {
 		public string FileName { get { return GetStringProperty("FileName", ""); } set { SetStringProperty("FileName", "", value); } }
 		protected override void Render(HtmlTextWriter writer) { }
 		IList<string[]> GetRows() {
-			ASPxTreeList tree = NamingContainer == null ? null : NamingContainer.FindControl(TreeListID) as ASPxTreeList;
+			ASPxTreeList tree = DataHelper.FindControl<ASPxTreeList>(this, TreeListID);
 			if(tree == null) throw new InvalidOperationException("The exporter's TreeListID '" + TreeListID + "' names no tree list.");
 			List<TreeListColumn> cols = tree.VisibleColumns();
 			List<string[]> rows = new List<string[]>();
@@ -481,7 +510,7 @@ namespace DevExpress.Web.ASPxPivotGrid.Export {
 		[PersistenceMode(PersistenceMode.InnerProperty)] public WebPivotGridOptionsPrint OptionsPrint { get { return optionsPrint ?? (optionsPrint = new WebPivotGridOptionsPrint(null)); } }
 		protected override void Render(HtmlTextWriter writer) { }
 		IList<string[]> GetRows() {
-			ASPxPivotGrid grid = NamingContainer == null ? null : NamingContainer.FindControl(ASPxPivotGridID) as ASPxPivotGrid;
+			ASPxPivotGrid grid = DataHelper.FindControl<ASPxPivotGrid>(this, ASPxPivotGridID);
 			if(grid == null) throw new InvalidOperationException("The exporter's ASPxPivotGridID '" + ASPxPivotGridID + "' names no pivot grid.");
 			return grid.GetSummaryRows();
 		}

@@ -1,5 +1,5 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true"
-	CodeFile="BulkAssign.aspx.cs" Inherits="Vallanor.Admin.BulkAssign" Theme="Aqua" %>
+	CodeBehind="BulkAssign.aspx.cs" Inherits="Vallanor.Admin.BulkAssign" Theme="Aqua" %>
 
 <%@ Register Src="~/Controls/CrumbControl.ascx" TagName="CrumbControl" TagPrefix="uc1" %>
 <%@ Register Src="~/Controls/EmployeePickerControl.ascx" TagName="EmployeePickerControl" TagPrefix="uc2" %>

@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Vallanor;
 using Vallanor.Data;
-using Vallanor.Data.EmployeeTableAdapters;
 
 namespace Vallanor.Admin
 {

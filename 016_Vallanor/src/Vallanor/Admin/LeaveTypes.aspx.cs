@@ -9,9 +9,7 @@ using DevExpress.Web.ASPxGridView;
 using DevExpress.Web.Data;
 using DevExpress.Web.ASPxTabControl;
 using Vallanor.Data;
-using Vallanor.Data.AccModelTableAdapters;
 using Vallanor.Data.PcyDataTableAdapters;
-using Vallanor.Data.ReptDataTableAdapters;
 
 namespace Vallanor.Admin
 {

@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using Vallanor.Data;
-using Vallanor.Data.EeData;
+using static Vallanor.Data.EeData;
 using Vallanor.Data.EeDataTableAdapters;
 
 namespace Vallanor.Admin

@@ -96,7 +96,7 @@ namespace Vallanor.Admin {
                 this.StateRow.InProgress = this.ProcessDateEdit.Date;
                 requestsTA.MarkPending(this.StateRow.InProgress);
                 this.StateRow.Modified = App.GetNow();
-                this.StateRow.ModifiedByEmployeeID = this.CurrentUser.EmployeeID;
+                this.StateRow.ModifiedByEmployeeID = CurrentUser.EmployeeID;
 
                 ProcessingStateDataTableAdapter stateTA = new ProcessingStateDataTableAdapter();
                 // The state is saved once before the archive exists and again once it has an ID.
@@ -106,7 +106,7 @@ namespace Vallanor.Admin {
                 this.StateRow.ProcessingArchiveID = this.CreateArchive(this.StateRow.InProgress, this.StateRow.Modified);
                 stateTA.Update(this.StateRow);
 
-                EventManager.Log(EventLevel.Information, "User pre-processed payroll for " + this.StateRow.InProgress.ToShortDateString(), this.CurrentUser.EmployeeID);
+                EventManager.Log(EventLevel.Information, "User pre-processed payroll for " + this.StateRow.InProgress.ToShortDateString(), CurrentUser.EmployeeID);
                 tScope.Complete();
             }
             this.Refresh();
@@ -125,7 +125,7 @@ namespace Vallanor.Admin {
                 Int32 archiveID = this.StateRow.ProcessingArchiveID;
                 this.StateRow.SetInProgressNull();
                 this.StateRow.Modified = App.GetNow();
-                this.StateRow.ModifiedByEmployeeID = this.CurrentUser.EmployeeID;
+                this.StateRow.ModifiedByEmployeeID = CurrentUser.EmployeeID;
                 this.StateRow.SetProcessingArchiveIDNull();
 
                 ProcessingStateDataTableAdapter stateTA = new ProcessingStateDataTableAdapter();
@@ -137,7 +137,7 @@ namespace Vallanor.Admin {
                 ProcessingArchivesTableAdapter archivesTA = new ProcessingArchivesTableAdapter();
                 archivesTA.DeleteByID(archiveID);
 
-                EventManager.Log(EventLevel.Information, "User cancelled payroll processing for " + processDate.ToShortDateString(), this.CurrentUser.EmployeeID);
+                EventManager.Log(EventLevel.Information, "User cancelled payroll processing for " + processDate.ToShortDateString(), CurrentUser.EmployeeID);
                 tScope.Complete();
             }
             this.Refresh();
@@ -148,7 +148,7 @@ namespace Vallanor.Admin {
             Vallanor.Data.CorData.ProcessingArchivesRow archivesRow = archivesDT.NewProcessingArchivesRow();
 
             archivesRow.ProcessDate = inProcessDate;
-            archivesRow.EmployeeID = this.CurrentUser.EmployeeID;
+            archivesRow.EmployeeID = CurrentUser.EmployeeID;
             archivesRow.ProcessedDateTime = inProcessedDateTime;
             archivesRow.ExportFormat = "ARC";
             // An "ARC" archive holds no export bytes. DownloadButton shows its stored rows on
@@ -216,7 +216,7 @@ namespace Vallanor.Admin {
                 LeaveRequestsTableAdapter requestsTA = new LeaveRequestsTableAdapter();
 
                 // insert processed events for requests in pre-process
-                requestsTA.InsertProcessedEvents(this.CurrentUser.EmployeeID, pcName);
+                requestsTA.InsertProcessedEvents(CurrentUser.EmployeeID, pcName);
 
                 // update request state to posted for requests in pre-process
                 new500 = requestsTA.Process((Int32)LeaveRequestState.Posted500, (Int32)LeaveRequestState.Approved);
@@ -234,7 +234,7 @@ namespace Vallanor.Admin {
                 this.StateRow.LastProcessed = this.StateRow.InProgress;
                 this.StateRow.SetInProgressNull();
                 this.StateRow.Modified = App.GetNow();
-                this.StateRow.ModifiedByEmployeeID = this.CurrentUser.EmployeeID;
+                this.StateRow.ModifiedByEmployeeID = CurrentUser.EmployeeID;
                 this.StateRow.SetProcessingArchiveIDNull();
 
                 ProcessingStateDataTableAdapter stateTA = new ProcessingStateDataTableAdapter();
@@ -243,9 +243,9 @@ namespace Vallanor.Admin {
                 // update audit data for the archive
                 ProcessingArchivesTableAdapter archivesTA = new ProcessingArchivesTableAdapter();
                 // The archive is kept. Only its audit fields are updated to this user and time.
-                archivesTA.UpdateMetadata(this.CurrentUser.EmployeeID, this.StateRow.Modified, archiveID);
+                archivesTA.UpdateMetadata(CurrentUser.EmployeeID, this.StateRow.Modified, archiveID);
 
-                EventManager.Log(EventLevel.Information, "User processed payroll for " + inProgress.ToShortDateString(), this.CurrentUser.EmployeeID);
+                EventManager.Log(EventLevel.Information, "User processed payroll for " + inProgress.ToShortDateString(), CurrentUser.EmployeeID);
                 tScope.Complete();
             }
 

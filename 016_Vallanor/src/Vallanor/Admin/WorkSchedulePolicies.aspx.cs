@@ -7,7 +7,7 @@ using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
 using DevExpress.Web.Data;
 using Vallanor.Controls;
-using Vallanor.Data.PcyData;
+using static Vallanor.Data.PcyData;
 using Vallanor.Data.PcyDataTableAdapters;
 
 namespace Vallanor.Admin

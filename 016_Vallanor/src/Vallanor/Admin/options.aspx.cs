@@ -10,7 +10,7 @@ namespace Vallanor.Admin
         protected void Page_Load(object sender, EventArgs e)
         {
             // The grid is configured on every load, postbacks included.
-            OptionsGridView.Configure(customizableList: CustomizableList.None);
+            OptionsGridView.Configure(inCustomizableList: CustomizableList.None);
             if (!IsPostBack)
             {
                 // Exactly one of the Show and Hide actions is shown, and the state column is

@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Vallanor.Data.SysDataTableAdapters;
 using Vallanor.Data;
-using Vallanor.Data.SysData;
+using static Vallanor.Data.SysData;
 
 namespace Vallanor.Controls
 {
@@ -31,7 +31,7 @@ namespace Vallanor.Controls
 			if (!this.IsPostBack)
 			{
 				var pages = new PagesDataTable();
-				var page = this.PageManager.GetCurrentPageRow();
+				var page = PageManager.GetCurrentPageRow();
 
 				// Add myself
 				PagesRow row = pages.NewPagesRow();
@@ -51,7 +51,7 @@ namespace Vallanor.Controls
 
 				while (!page.IsParentPageIDNull())
 				{
-					page = this.PageManager.GetPageRowByID(page.ParentPageID);
+					page = PageManager.GetPageRowByID(page.ParentPageID);
 					// A page seen twice means the parent chain loops; throwing here stops an
 					// endless walk.
 					if (pages.FindByPageID(page.PageID) != null)

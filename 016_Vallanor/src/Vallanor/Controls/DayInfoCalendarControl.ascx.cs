@@ -5,7 +5,7 @@ using System;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
 using DevExpress.Web.ASPxPopupControl;
-using Vallanor.Data.CorData;
+using static Vallanor.Data.CorData;
 using System.Drawing;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -133,7 +133,7 @@ namespace Vallanor.Controls
             // a row exists in the fetched table; if it does not, myRow is null and this throws.
             if (e.Day.DateTime.InRange(MinDate, MaxDate))
             {
-                e.Style.BackColor = DayInfoRenderHelper.GetDayColor(myRow);
+                e.Style.BackColor = DayInfoRenderHelper.GetDayColor(myRow, false);
                 // Dark backgrounds get white text for contrast. Gold is left out even though its
                 // brightness is under 0.7.
                 if (!e.Style.BackColor.IsEmpty) {
@@ -145,9 +145,9 @@ namespace Vallanor.Controls
                 }
                 
                 e.Day.Controls.Add(new LiteralControl(myRow.DayDate.Day.ToString() + "<br/>"));
-                e.Day.Controls.Add(new LiteralControl(DayInfoRenderHelper.GetDayInfoText(myRow) + "&nbsp;"));
+                e.Day.Controls.Add(new LiteralControl(DayInfoRenderHelper.GetDayInfoText(myRow, false, false) + "&nbsp;"));
 
-                DayInfoRenderHelper.InjectStatusImages(e.Day, myRow);
+                DayInfoRenderHelper.InjectStatusImages(e.Day, myRow, false);
                 DayInfoRenderHelper.InjectBreak(e.Day.Controls);
 
                 InjectCaption(e, myRow);

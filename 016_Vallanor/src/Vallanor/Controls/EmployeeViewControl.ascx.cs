@@ -11,13 +11,12 @@ using DevExpress.Web.ASPxMenu;
 using DevExpress.Web.ASPxNavBar;
 using DevExpress.Web.ASPxTabControl;
 
-using Vallanor.Data.EeData;
+using static Vallanor.Data.EeData;
 using Vallanor.Data.EeDataTableAdapters;
-using Vallanor.Data.CorData;
+using static Vallanor.Data.CorData;
 using Vallanor.Data.CorDataTableAdapters;
-using Vallanor.Data.SysData;
+using static Vallanor.Data.SysData;
 using Vallanor.Data.SysDataTableAdapters;
-using Vallanor.Updater;
 
 namespace Vallanor.Controls
 {
@@ -30,12 +29,12 @@ namespace Vallanor.Controls
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            // Both grids are configured with totals on every request, postbacks included.
+            // Both grids are configured on every request, postbacks included.
             var _willTotal = true;
-            ScheduleGridView.Configure(willTotal: _willTotal);
+            ScheduleGridView.Configure();
 
             _willTotal = true;
-            TeleworkGridView.Configure(willTotal: _willTotal);
+            TeleworkGridView.Configure();
 
         }
 

@@ -12,11 +12,10 @@ using DevExpress.Web.ASPxGridView.Export.Helper;
 using DevExpress.Web.ASPxGridView.Rendering;
 using DevExpress.Web.ASPxClasses;
 
-using Vallanor.Data.EeData;
+using static Vallanor.Data.EeData;
 using Vallanor.Data.EeDataTableAdapters;
-using Vallanor.Data.WfData;
+using static Vallanor.Data.WfData;
 using Vallanor.Data.WfDataTableAdapters;
-using Vallanor.Updater;
 
 namespace Vallanor.Controls
 {
@@ -33,7 +32,7 @@ namespace Vallanor.Controls
         {
             bool sortingAllowed = true;
             bool groupingAllowed = true;
-            RequestGridView.Configure(groupingAllowed: groupingAllowed, sortingAllowed: sortingAllowed);
+            RequestGridView.Configure(inEnableSorting: sortingAllowed);
 
             // Do not load state if preset on page load.
             if (!IsPostBack && !_preset)

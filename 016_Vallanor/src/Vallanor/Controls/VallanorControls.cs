@@ -6,8 +6,6 @@ using DevExpress.Web.ASPxGridView;
 
 using Vallanor.Controls;
 using Vallanor.Data;
-using Vallanor.Data.LxDataTableAdapters;
-using Vallanor.Data.LxData;
 
 namespace Vallanor.Controls
 {

@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="EmployeeSummaryControl.ascx.cs" Inherits="Vallanor.Admin.Controls.EmployeeSummaryControl" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="EmployeeSummaryControl.ascx.cs" Inherits="Vallanor.Admin.Controls.EmployeeSummaryControl" %>
 <%@ Register TagPrefix="vallanor" TagName="TimeBalanceControl" Src="~/Controls/TimeBalanceControl.ascx" %>
 
 <table class="formtable" style="width: 100%">

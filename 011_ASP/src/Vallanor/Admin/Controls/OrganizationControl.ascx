@@ -1,4 +1,4 @@
-<%@ Control Language="C#" AutoEventWireup="true" CodeFile="OrganizationControl.ascx.cs" Inherits="Vallanor.Admin.Controls.OrganizationControl" %>
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="OrganizationControl.ascx.cs" Inherits="Vallanor.Admin.Controls.OrganizationControl" %>
 <%@ Register Assembly="DevExpress.Web.v10.2" Namespace="DevExpress.Web.ASPxEditors" TagPrefix="dx" %>
 <%@ Register Src="~/Controls/EmployeePickerControl.ascx" TagName="EmployeePickerControl" TagPrefix="uc1" %>
 <asp:MultiView ID="MainMultiView" runat="server" ActiveViewIndex="0">

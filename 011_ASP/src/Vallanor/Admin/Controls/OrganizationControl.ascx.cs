@@ -12,7 +12,7 @@ using Vallanor.Data.OrgDataTableAdapters;
 
 namespace Vallanor.Admin.Controls
 {
-	public partial class OrganizationControl : System.Web.UI.UserControl
+	public partial class OrganizationControl
 	{
 	}
 }

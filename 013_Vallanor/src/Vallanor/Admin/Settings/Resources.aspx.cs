@@ -12,7 +12,7 @@ namespace Vallanor.Admin.Settings
 	/// <summary>
 	/// Admin page for the links shown in the Help menu's Resources sub-menu.
 	/// </summary>
-	public class Resources : System.Web.UI.Page
+	public partial class Resources
 	{
 		#region Controls
 
@@ -167,29 +167,6 @@ namespace Vallanor.Admin.Settings
 			parameters.Add(new Parameter("Original_Description", TypeCode.String));
 			parameters.Add(new Parameter("Original_Url", TypeCode.String));
 			parameters.Add(new Parameter("Original_Ordinal", TypeCode.Int32));
-		}
-
-		#endregion
-
-        #region ResourceGridView
-
-        /// <summary>
-        /// Every change to the list clears the cached copy so the Help menu reads the new links;
-        /// the menu may still need a page refresh.
-        /// </summary>
-        protected void ResourceGridView_RowDeleted(object sender, DevExpress.Web.Data.ASPxDataDeletedEventArgs e)
-		{
-			new EmployeeWhistle().Clear();
-		}
-
-		protected void ResourceGridView_RowInserted(object sender, DevExpress.Web.Data.ASPxDataInsertedEventArgs e)
-		{
-			new EmployeeWhistle().Clear();
-		}
-
-		protected void ResourceGridView_RowUpdated(object sender, DevExpress.Web.Data.ASPxDataUpdatedEventArgs e)
-		{
-			new EmployeeWhistle().Clear();
 		}
 
 		#endregion

@@ -10,9 +10,8 @@ using System.Web.UI.WebControls.WebParts;
 using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxGridView;
 using DevExpress.Web.ASPxNavBar;
-using Vallanor.Data.EeData;
+using static Vallanor.Data.EeData;
 using Vallanor.Data.EeDataTableAdapters;
-using Vallanor.Utility;
 
 namespace Vallanor.Admin.Controls
 {

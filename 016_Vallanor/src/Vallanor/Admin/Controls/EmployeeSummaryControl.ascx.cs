@@ -3,7 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using Vallanor.Data.EeData;
+using static Vallanor.Data.EeData;
 using System.Web.UI.HtmlControls;
 
 namespace Vallanor.Admin.Controls

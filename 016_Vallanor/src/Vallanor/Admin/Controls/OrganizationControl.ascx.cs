@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using DevExpress.Web.ASPxEditors;
 using Vallanor.Controls;
-using Vallanor.Data.EeData;
+using static Vallanor.Data.EeData;
 using Vallanor.Data.EeDataTableAdapters;
 
 namespace Vallanor.Admin.Controls
@@ -174,7 +174,7 @@ namespace Vallanor.Admin.Controls
          // Panel visibility must match the loaded option here. The SelectedIndexChanged handler
          // only updates it on later changes.
          ApproverPickerPanel.Visible = PosRow.ApprovalOptionID == (int)ApprovalOption.Other;
-         ManagerReqLabel.Visible = PosRow.ApprovalOptionID == (int)ApprovalOption.ManagerRequired;
+         ManagerReqLabel.Visible = PosRow.ApprovalOptionID == (int)ApprovalOption.Manager;
 
          JobTitleSource.SelectParameters["JobTitleID"].DefaultValue = PosRow.JobTitleID.ToString();
          JobTitleCombo.DataBind();
@@ -243,9 +243,9 @@ namespace Vallanor.Admin.Controls
       protected void ApprovalCombo_SelectedIndexChanged( object sender, EventArgs e )
       {
          // Keeps the approver picker visible only for Other, and the manager-required note only
-         // for ManagerRequired.
+         // for Manager.
          ApproverPickerPanel.Visible = ApprovalCombo.Value.ToInt() == (int)ApprovalOption.Other;
-         ManagerReqLabel.Visible = ApprovalCombo.Value.ToInt() == (int)ApprovalOption.ManagerRequired;
+         ManagerReqLabel.Visible = ApprovalCombo.Value.ToInt() == (int)ApprovalOption.Manager;
       }
 
    }

@@ -7,7 +7,7 @@ using System.Drawing;
 using DevExpress.Web.ASPxGridView.Export;
 using DevExpress.Web.ASPxEditors;
 using Vallanor.Data.CorDataTableAdapters;
-using Vallanor.Data.CorData;
+using static Vallanor.Data.CorData;
 
 namespace Vallanor.Admin.Controls
 {

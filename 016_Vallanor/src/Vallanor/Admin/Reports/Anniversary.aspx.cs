@@ -4,7 +4,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using DevExpress.Web.ASPxGridView;
 using DevExpress.Web.ASPxScheduler.Controls;
-using Vallanor.Data.SysData;
+using static Vallanor.Data.SysData;
 
 
 namespace Vallanor.Admin.Reports

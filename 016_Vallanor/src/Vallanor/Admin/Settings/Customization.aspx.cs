@@ -3,7 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using DevExpress.Web.ASPxEditors;
-using Vallanor.Data.SysData;
+using static Vallanor.Data.SysData;
 
 namespace Vallanor.Admin.Settings
 {

@@ -67,7 +67,7 @@ namespace Vallanor.Admin.Sys {
         protected void ClearButton_Command(object sender, CommandEventArgs e) {
             // This deletes only alerts already sent. Unsent alerts stay in the grid.
             new AlertsTableAdapter().DeleteAllSent();
-            EventManager.Log(EventLevel.Information, "User cleared all sent alerts", this.CurrentUser.EmployeeID);
+            EventManager.Log(EventLevel.Information, "User cleared all sent alerts", CurrentUser.EmployeeID);
             this.Refresh();
         }
 

@@ -150,12 +150,12 @@ namespace Vallanor.Admin.Sys {
 
         private void Save() {
             this.StateDataRow.Modified = App.GetNow();
-            this.StateDataRow.ModifiedByEmployeeID = this.CurrentUser.EmployeeID;
+            this.StateDataRow.ModifiedByEmployeeID = CurrentUser.EmployeeID;
             // The cached state row is invalidated after the database update, so the next read
             // picks up the new row.
             new SystemStateDataTableAdapter().Update(this.StateDataRow);
             App.InvalidateStateRow();
-            EventManager.Log(EventLevel.Information, "User changed application state to: " + ((SystemState)this.StateDataRow.SystemStateID).ToString(), this.CurrentUser.EmployeeID);
+            EventManager.Log(EventLevel.Information, "User changed application state to: " + ((SystemState)this.StateDataRow.SystemStateID).ToString(), CurrentUser.EmployeeID);
             this.Refresh();
         }
 

@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="MyEmployees.aspx.cs" Inherits="Vallanor.MyEmployees" %>
