@@ -2,7 +2,8 @@
 // reads its rows from DataSource or DataSourceID, filters them by FilterExpression ("[Field] = x",
 // joined with And), sorts, pages, and edits through the data source view on ordinary postbacks:
 // New/Edit/Delete/Update/Cancel raise InitNewRow, RowValidating, Row*ing and Row*ed with
-// Keys/OldValues/NewValues.
+// Keys/OldValues/NewValues. The filter row, header filters and header clicks (sorting) change
+// FilterExpression and the columns' sort order; grouped columns write group rows.
 using System;
 using System.Collections;
 using System.Collections.Generic;

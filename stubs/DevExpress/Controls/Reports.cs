@@ -2,7 +2,7 @@
 // WebChartControl and the exporters of grid, tree list and pivot grid, with the XtraPrinting
 // export options. The tree list renders its rows indented under their parents; the pivot grid
 // renders Count summaries of its row-area values; the exporters write CSV, an HTML-table .xls and
-// a one-page text PDF. Print layout and chart drawing are plain storage (follow-up issue 8).
+// a text PDF (Helvetica, one line per row, as many pages as needed). Print layout is plain storage.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -71,10 +71,17 @@ namespace DevExpress.XtraPrinting {
 		}
 		/// <summary>A minimal valid PDF: one Helvetica text line per row, new pages as needed.</summary>
 		public static void WritePdf(Stream stream, IList<string[]> rows, bool landscape) {
+			int width = landscape ? 842 : 595, height = landscape ? 595 : 842, maxChars = (width - 72) * 2 / 9;
 			List<string> lines = new List<string>();
-			foreach(string[] row in rows) lines.Add(string.Join("  |  ", row));
+			// A row longer than the page is wide continues on the next lines, indented.
+			foreach(string[] row in rows)
+				for(string line = string.Join("  |  ", row), prefix = ""; ; prefix = "    ") {
+					int n = Math.Min(line.Length, maxChars - prefix.Length);
+					lines.Add(prefix + line.Substring(0, n));
+					line = line.Substring(n);
+					if(line.Length == 0) break;
+				}
 			int perPage = landscape ? 38 : 54, pageCount = Math.Max(1, (lines.Count + perPage - 1) / perPage);
-			int width = landscape ? 842 : 595, height = landscape ? 595 : 842;
 			List<string> objects = new List<string>();
 			StringBuilder kids = new StringBuilder();
 			objects.Add("<< /Type /Catalog /Pages 2 0 R >>");
@@ -154,7 +161,7 @@ namespace DevExpress.Web.ASPxGridView.Export {
 				if(h != null) h(this, e);
 				header[i] = e.Text;
 			}
-			rows.Add(header);
+			if(g.Settings.ShowColumnHeaders) rows.Add(header);
 			for(int r = 0; r < g.VisibleRowCount; r++) {
 				object row = g.GetRow(r);
 				string[] cells = new string[cols.Count];
