@@ -3,7 +3,9 @@
 # SQL Server stand-in, creates the database through DbManager if it is missing, then starts
 # fastcgi-mono-server4 and nginx. Needs the Debian packages mono-complete, nginx-light and
 # mono-fastcgi-server4. Settings (environment): EMPLOYEEVU_WEB_PORT (8080),
-# EMPLOYEEVU_FCGI_PORT (9000), EMPLOYEEVU_RUN (folder for logs and pids, default ./run), and
+# EMPLOYEEVU_FCGI_PORT (9000), EMPLOYEEVU_RUN (folder for logs and pids, default ./run),
+# EMPLOYEEVU_SITE (the site folder, default ./site), EMPLOYEEVU_WEB_SQL_PORT (14331) and
+# EMPLOYEEVU_WEB_SQL_DATA (/tmp/employeevu-webdata), and
 # those of stubs/SqlServer/start.sh. The site has its own SQL Server stand-in instance
 # (127.0.0.1,14331, data in /tmp/employeevu-webdata), apart from the one the tests use, since
 # every database shares the one employeevu login. Stop: web/stop.sh.
@@ -13,7 +15,7 @@ cd "$ROOT"
 WEBPORT=${EMPLOYEEVU_WEB_PORT:-8080}
 FCGIPORT=${EMPLOYEEVU_FCGI_PORT:-9000}
 RUN=${EMPLOYEEVU_RUN:-$ROOT/run}
-SITE=$ROOT/site
+SITE=${EMPLOYEEVU_SITE:-$ROOT/site}
 SQL_ADMIN=${EMPLOYEEVU_SQL_ADMIN:-sa:Passw0rd!}
 export EMPLOYEEVU_SQL_PORT=${EMPLOYEEVU_WEB_SQL_PORT:-14331}
 export EMPLOYEEVU_SQL_DATA=${EMPLOYEEVU_WEB_SQL_DATA:-/tmp/employeevu-webdata}

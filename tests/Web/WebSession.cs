@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
+
+namespace EmployeeVu.Tests
+{
+    /// <summary>
+    /// A browser's part against the started site (web/start.sh; EMPLOYEEVU_WEB, default
+    /// http://127.0.0.1:8080/): signs in with Basic as a DOMAIN\login, keeps cookies, and posts a
+    /// page back with its form fields as a browser would, the master page's CheckField included.
+    /// </summary>
+    class WebSession
+    {
+        public static readonly string BaseUrl = Environment.GetEnvironmentVariable( "EMPLOYEEVU_WEB" ) ?? "http://127.0.0.1:8080/";
+
+        readonly string _authorization;
+        readonly CookieContainer _cookies = new CookieContainer();
+
+        public string Html { get; private set; }
+        public string Url { get; private set; }
+        public HttpStatusCode Status { get; private set; }
+        public byte[] Body { get; private set; }
+        public string ContentType { get; private set; }
+
+        public WebSession( string inLogin )
+        {
+            _authorization = "Basic " + Convert.ToBase64String( Encoding.UTF8.GetBytes( inLogin + ":x" ) );
+        }
+
+        /// <summary>GETs a page (path relative to the site) and follows redirects.</summary>
+        public WebSession Get( string inPath )
+        {
+            return Send( new Uri( new Uri( BaseUrl ), inPath.TrimStart( '/' ) ), null );
+        }
+
+        /// <summary>
+        /// Posts the current page back: every field of its form with its current value, then the
+        /// given ones (null removes a field), with __EVENTTARGET and __EVENTARGUMENT.
+        /// </summary>
+        public WebSession PostBack( string inEventTarget, string inEventArgument = "", IDictionary<string, string> inFields = null )
+        {
+            Dictionary<string, string> form = FormFields();
+            form[ "__EVENTTARGET" ] = inEventTarget ?? "";
+            form[ "__EVENTARGUMENT" ] = inEventArgument ?? "";
+            if ( inFields != null )
+                foreach ( KeyValuePair<string, string> field in inFields )
+                {
+                    if ( field.Value == null )
+                        form.Remove( field.Key );
+                    else
+                        form[ field.Key ] = field.Value;
+                }
+
+            StringBuilder body = new StringBuilder();
+            foreach ( KeyValuePair<string, string> field in form )
+                body.Append( body.Length == 0 ? "" : "&" ).Append( HttpUtility.UrlEncode( field.Key ) ).Append( '=' ).Append( HttpUtility.UrlEncode( field.Value ) );
+
+            Match action = Regex.Match( Html, "<form[^>]*action=\"([^\"]*)\"", RegexOptions.IgnoreCase );
+            Uri target = action.Success ? new Uri( new Uri( Url ), HttpUtility.HtmlDecode( action.Groups[ 1 ].Value ) ) : new Uri( Url );
+            return Send( target, body.ToString() );
+        }
+
+        /// <summary>The full name of the first form field whose name ends with the given suffix.</summary>
+        public string FieldName( string inSuffix )
+        {
+            foreach ( string name in FormFields().Keys )
+                if ( name.EndsWith( inSuffix, StringComparison.Ordinal ) )
+                    return name;
+            Match any = Regex.Match( Html, "name=\"([^\"]*" + Regex.Escape( inSuffix ) + ")\"" );
+            if ( any.Success )
+                return HttpUtility.HtmlDecode( any.Groups[ 1 ].Value );
+            throw new InvalidOperationException( "No field ending with " + inSuffix + " on " + Url );
+        }
+
+        /// <summary>The page's text without tags, for asserting what a user reads.</summary>
+        public string Text
+        {
+            get
+            {
+                string text = Regex.Replace( Html, "<(script|style)[^>]*>.*?</\\1>", " ", RegexOptions.Singleline | RegexOptions.IgnoreCase );
+                text = Regex.Replace( text, "<[^>]*>", " " );
+                return Regex.Replace( HttpUtility.HtmlDecode( text ), "\\s+", " " );
+            }
+        }
+
+        /// <summary>Fields a browser would post: inputs (checked boxes only), selects and text areas.</summary>
+        public Dictionary<string, string> FormFields()
+        {
+            Dictionary<string, string> fields = new Dictionary<string, string>();
+            foreach ( Match input in Regex.Matches( Html, "<input\\b[^>]*>", RegexOptions.IgnoreCase ) )
+            {
+                string name = Attribute( input.Value, "name" );
+                string type = ( Attribute( input.Value, "type" ) ?? "text" ).ToLowerInvariant();
+                if ( name == null || type == "submit" || type == "button" || type == "image" || type == "file" )
+                    continue;
+                if ( ( type == "checkbox" || type == "radio" ) && !Regex.IsMatch( input.Value, "\\bchecked\\b", RegexOptions.IgnoreCase ) )
+                    continue;
+                fields[ name ] = Attribute( input.Value, "value" ) ?? ( type == "checkbox" ? "on" : "" );
+            }
+            foreach ( Match select in Regex.Matches( Html, "<select\\b([^>]*)>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline ) )
+            {
+                string name = Attribute( select.Groups[ 1 ].Value, "name" );
+                Match option = Regex.Match( select.Groups[ 2 ].Value, "<option\\b[^>]*selected[^>]*>", RegexOptions.IgnoreCase );
+                if ( !option.Success )
+                    option = Regex.Match( select.Groups[ 2 ].Value, "<option\\b[^>]*>", RegexOptions.IgnoreCase );
+                if ( name != null && option.Success )
+                    fields[ name ] = Attribute( option.Value, "value" ) ?? "";
+            }
+            foreach ( Match area in Regex.Matches( Html, "<textarea\\b([^>]*)>(.*?)</textarea>", RegexOptions.IgnoreCase | RegexOptions.Singleline ) )
+            {
+                string name = Attribute( area.Groups[ 1 ].Value, "name" );
+                if ( name != null )
+                    fields[ name ] = HttpUtility.HtmlDecode( area.Groups[ 2 ].Value );
+            }
+
+            // The master page's script sets Val2 = Val1 + 1 before a postback.
+            foreach ( string name in new List<string>( fields.Keys ) )
+            {
+                Match check = Regex.Match( fields[ name ], "\"Val1\":(\\d+)" );
+                if ( name.EndsWith( "CheckField", StringComparison.Ordinal ) && check.Success )
+                    fields[ name ] = "{\"Val1\":" + check.Groups[ 1 ].Value + ",\"Val2\":" + ( int.Parse( check.Groups[ 1 ].Value ) + 1 ) + "}";
+            }
+            return fields;
+        }
+
+        static string Attribute( string inTag, string inName )
+        {
+            Match match = Regex.Match( inTag, "\\b" + inName + "\\s*=\\s*(\"([^\"]*)\"|'([^']*)')", RegexOptions.IgnoreCase );
+            return match.Success ? HttpUtility.HtmlDecode( match.Groups[ 2 ].Success ? match.Groups[ 2 ].Value : match.Groups[ 3 ].Value ) : null;
+        }
+
+        WebSession Send( Uri inUrl, string inForm )
+        {
+            for ( int redirects = 0; ; redirects++ )
+            {
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create( inUrl );
+                request.Headers[ HttpRequestHeader.Authorization ] = _authorization;
+                request.CookieContainer = _cookies;
+                request.AllowAutoRedirect = false;
+                request.Timeout = 120000;
+                if ( inForm != null )
+                {
+                    request.Method = "POST";
+                    request.ContentType = "application/x-www-form-urlencoded";
+                    byte[] data = Encoding.UTF8.GetBytes( inForm );
+                    using ( Stream stream = request.GetRequestStream() )
+                        stream.Write( data, 0, data.Length );
+                }
+
+                HttpWebResponse response;
+                try
+                {
+                    response = (HttpWebResponse)request.GetResponse();
+                }
+                catch ( WebException ex ) when ( ex.Response != null )
+                {
+                    response = (HttpWebResponse)ex.Response;
+                }
+
+                using ( response )
+                using ( MemoryStream buffer = new MemoryStream() )
+                {
+                    response.GetResponseStream().CopyTo( buffer );
+                    string location = response.Headers[ "Location" ];
+                    if ( (int)response.StatusCode / 100 == 3 && location != null && redirects < 10 )
+                    {
+                        inUrl = new Uri( inUrl, location );
+                        inForm = null;
+                        continue;
+                    }
+                    Status = response.StatusCode;
+                    Url = inUrl.ToString();
+                    ContentType = response.ContentType;
+                    Body = buffer.ToArray();
+                    Html = Encoding.UTF8.GetString( Body );
+                    return this;
+                }
+            }
+        }
+    }
+}
