@@ -1,8 +1,11 @@
 // Tests of the DevExpress stand-in (stubs/DevExpress) through the parts the app relies on: the
-// menu licence check that stays in force.
+// menu licence check that stays in force, and the Aqua theme's skins applied to the controls.
+extern alias web;
+using System.Collections;
 using System.ComponentModel;
 using System.IO;
 using System.Web.UI;
+using DevExpress.Web.ASPxEditors;
 using DevExpress.Web.ASPxMenu;
 using Xunit;
 
@@ -44,5 +47,19 @@ public class DevExpressTests
 
         Assert.False(clicked);
         Assert.False(LicenseManager.IsValid(typeof(ASPxMenu)));
+    }
+
+    [Fact]
+    public void AquaThemeSkinAppliesToAButton()
+    {
+        // The page framework looks the skin up by control type and SkinID, then applies it.
+        PageTheme theme = new web::ASP.Aqua();
+        IDictionary skins = (IDictionary)typeof(PageTheme).GetProperty("ControlSkins", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(theme);
+        ASPxButton button = new ASPxButton();
+
+        ((ControlSkin)skins[PageTheme.CreateSkinKey(typeof(ASPxButton), "")]).ApplySkin(button);
+
+        Assert.Equal("Aqua", button.CssPostfix);
+        Assert.Equal("~/App_Themes/Aqua/{0}/styles.css", button.CssFilePath);
     }
 }
