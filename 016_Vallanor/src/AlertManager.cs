@@ -470,7 +470,14 @@ public class AlertManager : ScheduledTask
 
         // 30 seconds also bounds the wait on each send in SendAlerts.
         client.Timeout = 30000;
-        client.ServicePoint.MaxIdleTime = 30000;
+        try
+        {
+            client.ServicePoint.MaxIdleTime = 30000;
+        }
+        catch (NotImplementedException)
+        {
+            // Mono's SmtpClient has no ServicePoint; it opens a new connection for every message.
+        }
 
         return client;
     }

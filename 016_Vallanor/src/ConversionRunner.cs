@@ -74,6 +74,9 @@ public class ConversionRunner
 			// Do not allow to run too long (30 seconds)
 			if (_process.WaitForExit(100))
 			{
+				// The timed wait does not wait for the asynchronous standard error reader; this one
+				// does, so the converter's last lines are in the error text.
+				_process.WaitForExit();
 				_exitCode = _process.ExitCode;
 
 				// A nonzero exit code with no error output still gets a message, so Run throws.

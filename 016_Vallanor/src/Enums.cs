@@ -14,9 +14,9 @@ public enum RecordType
     EmployeeWorkSchedulePolicyAssignment = 1300,
     EmployeeTeleworkPolicyAssignment = 1400,
     Employee = 1500,
-    EmployeeCategory = 2100,
-    WorkSchedulePolicy = 2200,
-    TeleworkPolicy = 2300
+    EmployeeCategory = 700,
+    WorkSchedulePolicy = 2800,
+    TeleworkPolicy = 2600
 }
 
 /// <summary>
@@ -108,8 +108,8 @@ public enum EmployeeScope
     Peers = 40,
     ByDepartment = 50,
     ByGroup = 60,
-    BySpecific = 70,
-    AllEmployees = 80
+    AllEmployees = 70,
+    BySpecific = 80
 }
 
 /// <summary>

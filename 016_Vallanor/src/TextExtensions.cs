@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Web;
 
 /// <summary>
-/// String helpers of the web app (Encrypt and Decrypt are in EmployeeVuCommon's StringExtensions).
+/// String helpers of the web app (Encrypt, Decrypt and FormatForWeb are in EmployeeVuCommon's StringExtensions).
 /// </summary>
 public static class TextExtensions
 {
@@ -15,17 +15,6 @@ public static class TextExtensions
 		if (inValue == null || inValue.Length <= inLength)
 			return inValue;
 		return inValue.Substring(0, inLength);
-	}
-
-	/// <summary>
-	/// HTML-encodes the text and turns its line breaks into &lt;br /&gt;, so user text shows as
-	/// typed on a page.
-	/// </summary>
-	public static string FormatForWeb(this string inValue)
-	{
-		if (inValue == null)
-			return null;
-		return HttpUtility.HtmlEncode(inValue).Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", "<br />");
 	}
 
 	/// <summary>

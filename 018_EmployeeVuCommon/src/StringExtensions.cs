@@ -30,6 +30,17 @@ public static class StringExtensions
     }
 
     /// <summary>
+    /// HTML-encodes the text and turns its line breaks into &lt;br /&gt;, so user text shows as
+    /// typed on a page (the alerts page's markup calls it as StringExtensions.FormatForWeb).
+    /// </summary>
+    public static string FormatForWeb( this string inValue )
+    {
+        if ( inValue == null )
+            return null;
+        return System.Net.WebUtility.HtmlEncode( inValue ).Replace( "\r\n", "\n" ).Replace( "\r", "\n" ).Replace( "\n", "<br />" );
+    }
+
+    /// <summary>
     /// AES keyed by the SHA-256 of the key text, with an IV taken from its MD5, so the output
     /// depends only on the text and the key.
     /// </summary>

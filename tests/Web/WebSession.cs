@@ -25,6 +25,7 @@ namespace EmployeeVu.Tests
         public HttpStatusCode Status { get; private set; }
         public byte[] Body { get; private set; }
         public string ContentType { get; private set; }
+        public WebHeaderCollection Headers { get; private set; }
 
         public WebSession( string inLogin )
         {
@@ -57,7 +58,8 @@ namespace EmployeeVu.Tests
 
             StringBuilder body = new StringBuilder();
             foreach ( KeyValuePair<string, string> field in form )
-                body.Append( body.Length == 0 ? "" : "&" ).Append( HttpUtility.UrlEncode( field.Key ) ).Append( '=' ).Append( HttpUtility.UrlEncode( field.Value ) );
+                foreach ( string value in field.Value.Split( MultiValue ) )
+                    body.Append( body.Length == 0 ? "" : "&" ).Append( HttpUtility.UrlEncode( field.Key ) ).Append( '=' ).Append( HttpUtility.UrlEncode( value ) );
 
             Match action = Regex.Match( Html, "<form[^>]*action=\"([^\"]*)\"", RegexOptions.IgnoreCase );
             Uri target = action.Success ? new Uri( new Uri( Url ), HttpUtility.HtmlDecode( action.Groups[ 1 ].Value ) ) : new Uri( Url );
@@ -87,6 +89,9 @@ namespace EmployeeVu.Tests
             }
         }
 
+        /// <summary>Joins the values of one field posted several times (FormFields, PostBack's fields).</summary>
+        public const char MultiValue = '\u0001';
+
         /// <summary>Fields a browser would post: inputs (checked boxes only), selects and text areas.</summary>
         public Dictionary<string, string> FormFields()
         {
@@ -99,7 +104,9 @@ namespace EmployeeVu.Tests
                     continue;
                 if ( ( type == "checkbox" || type == "radio" ) && !Regex.IsMatch( input.Value, "\\bchecked\\b", RegexOptions.IgnoreCase ) )
                     continue;
-                fields[ name ] = Attribute( input.Value, "value" ) ?? ( type == "checkbox" ? "on" : "" );
+                string checkValue = Attribute( input.Value, "value" ) ?? ( type == "checkbox" ? "on" : "" );
+                // Checked boxes sharing one name (a check box list) are all posted.
+                fields[ name ] = type == "checkbox" && fields.ContainsKey( name ) ? fields[ name ] + MultiValue + checkValue : checkValue;
             }
             foreach ( Match select in Regex.Matches( Html, "<select\\b([^>]*)>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline ) )
             {
@@ -133,7 +140,31 @@ namespace EmployeeVu.Tests
             return match.Success ? HttpUtility.HtmlDecode( match.Groups[ 2 ].Success ? match.Groups[ 2 ].Value : match.Groups[ 3 ].Value ) : null;
         }
 
-        WebSession Send( Uri inUrl, string inForm )
+        /// <summary>
+        /// Posts the current page back as multipart/form-data with a file in the given file field
+        /// (an upload button's postback), like PostBack otherwise.
+        /// </summary>
+        public WebSession Upload( string inEventTarget, string inFileField, string inFileName, byte[] inContent )
+        {
+            Dictionary<string, string> form = FormFields();
+            form[ "__EVENTTARGET" ] = inEventTarget;
+            form[ "__EVENTARGUMENT" ] = "";
+            string boundary = "----evupload" + Guid.NewGuid().ToString( "N" );
+            MemoryStream body = new MemoryStream();
+            Action<string> write = text => { byte[] b = Encoding.UTF8.GetBytes( text ); body.Write( b, 0, b.Length ); };
+            foreach ( KeyValuePair<string, string> field in form )
+                foreach ( string value in field.Value.Split( MultiValue ) )
+                    write( "--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field.Key + "\"\r\n\r\n" + value + "\r\n" );
+            write( "--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + inFileField + "\"; filename=\"" + inFileName + "\"\r\nContent-Type: application/octet-stream\r\n\r\n" );
+            body.Write( inContent, 0, inContent.Length );
+            write( "\r\n--" + boundary + "--\r\n" );
+
+            Match action = Regex.Match( Html, "<form[^>]*action=\"([^\"]*)\"", RegexOptions.IgnoreCase );
+            Uri target = action.Success ? new Uri( new Uri( Url ), HttpUtility.HtmlDecode( action.Groups[ 1 ].Value ) ) : new Uri( Url );
+            return Send( target, "", body.ToArray(), "multipart/form-data; boundary=" + boundary );
+        }
+
+        WebSession Send( Uri inUrl, string inForm, byte[] inData = null, string inContentType = "application/x-www-form-urlencoded" )
         {
             for ( int redirects = 0; ; redirects++ )
             {
@@ -145,8 +176,8 @@ namespace EmployeeVu.Tests
                 if ( inForm != null )
                 {
                     request.Method = "POST";
-                    request.ContentType = "application/x-www-form-urlencoded";
-                    byte[] data = Encoding.UTF8.GetBytes( inForm );
+                    request.ContentType = inContentType;
+                    byte[] data = inData ?? Encoding.UTF8.GetBytes( inForm );
                     using ( Stream stream = request.GetRequestStream() )
                         stream.Write( data, 0, data.Length );
                 }
@@ -170,11 +201,13 @@ namespace EmployeeVu.Tests
                     {
                         inUrl = new Uri( inUrl, location );
                         inForm = null;
+                        inData = null;
                         continue;
                     }
                     Status = response.StatusCode;
                     Url = inUrl.ToString();
                     ContentType = response.ContentType;
+                    Headers = response.Headers;
                     Body = buffer.ToArray();
                     Html = Encoding.UTF8.GetString( Body );
                     return this;

@@ -8,7 +8,7 @@ using System.Web.UI.HtmlControls;
 
 namespace Vallanor.Admin
 {
-    public partial class Calendars : System.Web.UI.Page
+    public partial class Calendars : CommonPage
     {
         #region Page Event Handling
 

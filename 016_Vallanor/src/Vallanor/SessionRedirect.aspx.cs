@@ -18,7 +18,7 @@ namespace Vallanor
         {
             string myUrl = HttpUtility.UrlDecode(GetQueryString("url", "~/Default.aspx"));
             if (IsLocalUrl(myUrl) == false) myUrl = "~/Default.aspx";
-            Response.AppendHeader("Refresh", "5;" + myUrl);
+            Response.AppendHeader("Refresh", "5;" + ResolveUrl(myUrl));
         }
 
         /// <summary>

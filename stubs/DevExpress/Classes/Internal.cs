@@ -22,9 +22,12 @@ namespace DevExpress.Web.ASPxClasses.Internal {
 		public static Unit GetUnitProperty(StateBag vs, string key, Unit def) { object o = vs[key]; return o == null ? def : (Unit)o; }
 		public static void SetUnitProperty(StateBag vs, string key, Unit def, Unit value) { SetObjectProperty(vs, key, def, value); }
 		public static object GetObjectProperty(StateBag vs, string key, object def) { object o = vs[key]; return o ?? def; }
-		/// <summary>A value equal to the default is removed, so it is not kept in view state.</summary>
+		/// <summary>
+		/// A value equal to the default is removed before view state is tracked (markup); once
+		/// tracked it is kept, so it overrides a markup value on later postbacks too.
+		/// </summary>
 		public static void SetObjectProperty(StateBag vs, string key, object def, object value) {
-			if(Equals(value, def)) vs.Remove(key);
+			if(Equals(value, def) && !((IStateManager)vs).IsTrackingViewState) vs.Remove(key);
 			else vs[key] = value;
 		}
 	}

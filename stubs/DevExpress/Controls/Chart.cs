@@ -63,7 +63,9 @@ namespace DevExpress.XtraCharts.Web {
 		public void RefreshData() {
 			ASPxPivotGrid pivot = DevExpress.Web.ASPxClasses.Internal.DataHelper.FindControl<ASPxPivotGrid>(this, DataSourceID);
 			data = pivot == null ? null : pivot.GetSummaryRows();
+			argumentColumns = pivot == null ? 0 : pivot.RowAreaFieldCount;
 		}
+		int argumentColumns; // the pivot's row-area columns give the arguments, the rest are series
 		protected override HtmlTextWriterTag TagKey { get { return HtmlTextWriterTag.Div; } }
 		protected override void RenderContents(HtmlTextWriter writer) {
 			if(data == null) RefreshData();
@@ -71,8 +73,7 @@ namespace DevExpress.XtraCharts.Web {
 			writer.Write("<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"" + w + "\" height=\"" + h + "\">");
 			if(data != null && data.Count > 1) {
 				string[] header = data[0];
-				int firstValue = 0;
-				while(firstValue < header.Length && IsArgumentColumn(firstValue)) firstValue++;
+				int firstValue = Math.Min(argumentColumns, header.Length);
 				double max = 1;
 				for(int r = 1; r < data.Count; r++) for(int c = firstValue; c < header.Length; c++) max = Math.Max(max, Number(data[r][c]));
 				string[] colors = { "#1f77b4", "#ff7f0e", "#2ca02c", "#d62728", "#9467bd", "#8c564b" };
@@ -91,10 +92,6 @@ namespace DevExpress.XtraCharts.Web {
 				}
 			}
 			writer.Write("</svg>");
-		}
-		bool IsArgumentColumn(int column) {
-			for(int r = 1; r < data.Count; r++) if(Number(data[r][column]) != 0 || data[r][column] == "0") return false;
-			return data.Count > 1;
 		}
 		static double Number(string s) { double d; return double.TryParse(s, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? d : 0; }
 	}

@@ -77,10 +77,18 @@ namespace DevExpress.Web.ASPxEditors {
 		}
 		/// <summary>Checks the value against ValidationSettings.</summary>
 		public virtual void Validate() {
-			if(!Visible || !IsEnabled) { isValid = true; return; }
+			if(!Visible || !IsEnabled || InHiddenPopup()) { isValid = true; return; }
 			string error = ValidationSettings.Validate(Value);
 			isValid = error == null;
 			if(error != null) errorText = error;
+		}
+		/// <summary>An editor in a popup window that is not shown is invisible on the client, which validates visible editors only.</summary>
+		bool InHiddenPopup() {
+			for(Control c = Parent; c != null; c = c.Parent) {
+				DevExpress.Web.ASPxPopupControl.ASPxPopupControl popup = c as DevExpress.Web.ASPxPopupControl.ASPxPopupControl;
+				if(popup != null && !popup.ShowOnPageLoad) return true;
+			}
+			return false;
 		}
 		string IValidator.ErrorMessage { get { return ErrorText; } set { ErrorText = value; } }
 		/// <summary>The script that posts back when the value changes on the client.</summary>
@@ -322,7 +330,8 @@ namespace DevExpress.Web.ASPxEditors {
 		static readonly object EventSelectedIndexChanged = new object(), EventDataBound = new object();
 		ListEditItemCollection items;
 		readonly List<int> selected = new List<int>();
-		bool bound;
+		bool bound, binding, hasBindingValue;
+		object bindingValue; // a Value set by a binding expression, selected once the items are loaded
 		protected ASPxListEditBase() { }
 		[PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public ListEditItemCollection Items { get { return items ?? (items = new ListEditItemCollection(this)); } }
@@ -352,7 +361,7 @@ namespace DevExpress.Web.ASPxEditors {
 		}
 		public override object Value {
 			get { ListEditItem item = SelectedItem; return item == null ? null : item.Value; }
-			set { EnsureItems(); SelectedIndex = Items.IndexOfValue(value); }
+			set { if(binding) { bindingValue = value; hasBindingValue = true; return; } EnsureItems(); SelectedIndex = Items.IndexOfValue(value); }
 		}
 		public override string Text {
 			get { ListEditItem item = SelectedItem; return item == null ? "" : item.Text; }
@@ -385,8 +394,9 @@ namespace DevExpress.Web.ASPxEditors {
 			if(!bound && (DataSource != null || !string.IsNullOrEmpty(DataSourceID)) && Page != null && !IsLoading()) DataBind();
 		}
 		public override void DataBind() {
-			OnDataBinding(EventArgs.Empty);
-			if(DataSource == null && string.IsNullOrEmpty(DataSourceID)) { bound = true; OnDataBound(EventArgs.Empty); return; }
+			binding = true; hasBindingValue = false;
+			try { OnDataBinding(EventArgs.Empty); } finally { binding = false; }
+			if(DataSource == null && string.IsNullOrEmpty(DataSourceID)) { bound = true; if(hasBindingValue) Value = bindingValue; OnDataBound(EventArgs.Empty); return; }
 			bound = true;
 			object previous = selected.Count > 0 && selected[0] < Items.Count ? Items[selected[0]].Value : null;
 			Items.Clear();
@@ -397,6 +407,7 @@ namespace DevExpress.Web.ASPxEditors {
 				string s = string.IsNullOrEmpty(TextFormatString) ? Convert.ToString(text, CultureInfo.CurrentCulture) : string.Format(CultureInfo.CurrentCulture, TextFormatString, text);
 				Items.Add(new ListEditItem(s, ValueType == null || value == null ? value : DataHelper.ConvertValue(value, ValueType)));
 			}
+			if(hasBindingValue) previous = bindingValue;
 			if(previous != null) { int i = Items.IndexOfValue(previous); if(i >= 0) selected.Add(i); }
 			OnDataBound(EventArgs.Empty);
 		}
@@ -406,6 +417,9 @@ namespace DevExpress.Web.ASPxEditors {
 			EnsureItems();
 			List<int> now = new List<int>();
 			string[] values = form.GetValues(UniqueID);
+			// A single choice is always posted when shown; none posted means it was not shown
+			// (e.g. on an inactive tab page), so it keeps its selection.
+			if(values == null && !MultiSelect) return false;
 			if(values != null)
 				foreach(string v in values) {
 					int i;

@@ -52,6 +52,8 @@ namespace DevExpress.Web.ASPxGridView {
 		GridViewTemplates templates; ASPxSummaryItemCollection totalSummary, groupSummary; GridViewSelection selection;
 		readonly Dictionary<string, object> jsProperties = new Dictionary<string, object>();
 		List<object> rows, allRows;
+		DataSourceView observedView;
+		bool binding;
 		readonly Dictionary<GridViewDataColumn, ASPxEditBase> editors = new Dictionary<GridViewDataColumn, ASPxEditBase>();
 		readonly Dictionary<string, Control> templateContainers = new Dictionary<string, Control>();
 		string errorText;
@@ -131,9 +133,17 @@ namespace DevExpress.Web.ASPxGridView {
 			if(DataSource == null && string.IsNullOrEmpty(DataSourceID)) return;
 			// Every time the rows are read is a binding: DataBinding before (handlers may change
 			// columns), DataBound after, as the pages' handlers expect.
+			binding = true;
 			OnDataBinding(EventArgs.Empty);
 			IEnumerable data = DataHelper.Select(this, DataSource, DataSourceID);
 			foreach(object row in data) rows.Add(row);
+			binding = false;
+			// A change of the data source (its select parameters, an edit) binds the rows again.
+			DataSourceView view = DataSource == null ? DataHelper.GetView(this, DataSourceID) : null;
+			if(view != null && view != observedView) {
+				observedView = view;
+				view.DataSourceViewChanged += (sender, args) => { if(!binding) { rows = null; ChildControlsCreated = false; } };
+			}
 			// Columns come from the data's schema, so an empty table still gets its columns.
 			List<string> names = new List<string>();
 			if(data is System.Data.DataView) foreach(System.Data.DataColumn dcol in ((System.Data.DataView)data).Table.Columns) names.Add(dcol.ColumnName);
@@ -347,6 +357,9 @@ namespace DevExpress.Web.ASPxGridView {
 		protected override void CreateControlHierarchy() {
 			templateContainers.Clear();
 			editors.Clear();
+			// The rows are built and bound from the data on every request; the children's saved
+			// state belongs to the last request's layout (e.g. no edit form), so it is not loaded.
+			ClearChildViewState();
 			Table table = new Table();
 			table.ID = "DXMainTable";
 			table.CellSpacing = 0;
@@ -355,10 +368,12 @@ namespace DevExpress.Web.ASPxGridView {
 			table.CssClass = GetCssClassNamePrefix("Table");
 			table.Width = Unit.Percentage(100);
 			Controls.Add(table);
+			EnsureRows(); // binding first: auto-generated columns come with the rows
 			List<GridViewColumn> cols = VisibleColumns();
 			int span = Math.Max(1, cols.Count);
 			if(Settings.ShowTitlePanel) {
 				TableCell cell = AddFullRow(table, span, GridViewRowType.Title);
+				((TableRow)cell.Parent).TableSection = TableRowSection.TableHeader; // above the column headers
 				Styles.TitlePanel.AssignToControl(cell);
 				if(Templates.TitlePanel != null) cell.Controls.Add(Instantiate("T", Templates.TitlePanel, new GridViewTitleTemplateContainer(this)));
 				else cell.Text = HttpUtility.HtmlEncode(SettingsText.Title);
@@ -403,7 +418,7 @@ namespace DevExpress.Web.ASPxGridView {
 				else AddDataRow(table, cols, i, row, key);
 				if(SettingsDetail.ShowDetailRow && Templates.DetailRow != null && ExpandedKey != null && ListEditItemCollection.ValuesEqual(key, ExpandedKey)) {
 					TableCell cell = AddFullRow(table, span, GridViewRowType.Detail);
-					cell.Controls.Add(Instantiate("DR" + i, Templates.DetailRow, new GridViewDetailRowTemplateContainer(this, row, i)));
+					Instantiate("DR" + i, Templates.DetailRow, new GridViewDetailRowTemplateContainer(this, row, i), cell);
 				}
 			}
 			if(Rows.Count == 0 && !IsNewRowEditing) {
@@ -549,8 +564,10 @@ namespace DevExpress.Web.ASPxGridView {
 			table.Rows.Add(row);
 			return cell;
 		}
-		Control Instantiate(string key, ITemplate template, Control container) {
+		Control Instantiate(string key, ITemplate template, Control container, Control parent = null) {
 			container.ID = key;
+			// In its place before binding, so the postback names of controls in it (a nested grid) are complete.
+			if(parent != null) parent.Controls.Add(container);
 			template.InstantiateIn(container);
 			// Rows are built from the data on every request, so their templates are bound at once.
 			container.Page = Page;
@@ -579,7 +596,7 @@ namespace DevExpress.Web.ASPxGridView {
 						cell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(text), NavigateUrl = string.Format(CultureInfo.InvariantCulture, p.NavigateUrlFormatString, value), Target = p.Target });
 					}
 					else {
-						string text = dc.PropertiesEdit.GetDisplayText(value);
+						string text = ComboDisplayText(dc, value) ?? dc.PropertiesEdit.GetDisplayText(value);
 						cell.Text = dc.PropertiesEdit.EncodeHtml ? HttpUtility.HtmlEncode(text) : text;
 					}
 					prepared.Add(new ASPxGridViewTableDataCellEventArgs(cell, dc, visibleIndex, key, row));
@@ -662,7 +679,19 @@ namespace DevExpress.Web.ASPxGridView {
 			buttons.Cells.Add(buttonCell);
 			form.Rows.Add(buttons);
 		}
+		/// <summary>A combo column bound to a data source shows the TextField of the row whose ValueField holds the cell's value.</summary>
+		string ComboDisplayText(GridViewDataColumn dc, object value) {
+			GridViewDataComboBoxColumn cc = dc as GridViewDataComboBoxColumn;
+			if(cc == null || value == null) return null;
+			ComboBoxProperties p = cc.PropertiesComboBox;
+			if(p.Items.FindByValue(value) != null || (p.DataSourceID.Length == 0 && p.DataSource == null)) return null;
+			foreach(object item in DataHelper.Select(this, p.DataSource, p.DataSourceID))
+				if(Convert.ToString(DataHelper.GetValue(item, p.ValueField), CultureInfo.InvariantCulture) == Convert.ToString(value, CultureInfo.InvariantCulture))
+					return Convert.ToString(DataHelper.GetValue(item, p.TextField), CultureInfo.CurrentCulture);
+			return null;
+		}
 		static ASPxEditBase CreateEditor(GridViewDataColumn column) {
+			if(column is GridViewDataHyperLinkColumn) return new ASPxHyperLink();
 			ASPxEdit editor;
 			if(column is GridViewDataDateColumn) {
 				DateEditProperties p = ((GridViewDataDateColumn)column).PropertiesDateEdit;
@@ -852,6 +881,14 @@ namespace DevExpress.Web.ASPxGridView {
 		/// view's Insert/Update, then RowInserted/RowUpdated. Errors keep the form open.
 		/// </summary>
 		public void UpdateEdit() {
+			if(!IsEditing && Page != null && Page.IsPostBack) {
+				// A grid rebuilt inside another control's template may miss its view state: the
+				// edit form's posted key says which row was being edited.
+				string posted = Page.Request.Form[UniqueID + "$EF"];
+				if(posted == "new") IsNewRowEditing = true;
+				else if(posted != null && FindVisibleIndexByKeyString(posted) >= 0) EditingKey = GetRowKey(FindVisibleIndexByKeyString(posted));
+				ChildControlsCreated = false;
+			}
 			if(!IsEditing) return;
 			EnsureChildControls();
 			bool isNew = IsNewRowEditing;
@@ -865,6 +902,7 @@ namespace DevExpress.Web.ASPxGridView {
 			}
 			columnErrors.Clear();
 			foreach(KeyValuePair<GridViewDataColumn, ASPxEditBase> pair in editors) {
+				if(pair.Value is ASPxStaticEdit) continue; // a hyperlink column only shows its value
 				IPostBackDataHandler posted = pair.Value as IPostBackDataHandler;
 				if(posted != null && Page != null && Page.IsPostBack) posted.LoadPostData(pair.Value.UniqueID, Page.Request.Form);
 				ASPxEdit edit = pair.Value as ASPxEdit;
@@ -873,6 +911,12 @@ namespace DevExpress.Web.ASPxGridView {
 					if(!edit.IsValid) columnErrors[pair.Key] = edit.ErrorText;
 				}
 				newValues[pair.Key.FieldName] = pair.Value.Value;
+			}
+			// Edit item templates give their two-way bound values (<%# Bind("Field") %>).
+			foreach(GridViewColumn c in (IEnumerable<GridViewColumn>)Columns) {
+				GridViewDataColumn dc = c as GridViewDataColumn; Control container;
+				if(dc != null && dc.EditItemTemplate is IBindableTemplate && templateContainers.TryGetValue("E" + dc.Index, out container))
+					foreach(DictionaryEntry e in ((IBindableTemplate)dc.EditItemTemplate).ExtractValues(container)) newValues[e.Key] = e.Value;
 			}
 			ASPxDataValidationEventArgs validation = Fire(EventRowValidating, new ASPxDataValidationEventArgs(isNew, keys, oldValues, newValues));
 			foreach(KeyValuePair<GridViewColumn, string> err in validation.Errors) columnErrors[err.Key] = err.Value;

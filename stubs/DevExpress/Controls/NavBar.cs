@@ -116,6 +116,7 @@ namespace DevExpress.Web.ASPxNavBar {
 		[DefaultValue("")] public string Target { get { return GetStringProperty("Target", ""); } set { SetStringProperty("Target", "", value); } }
 		[DefaultValue(true)] public bool Expanded { get { return GetBoolProperty("Expanded", true); } set { SetBoolProperty("Expanded", true, value); } }
 		[DefaultValue(true)] public bool Enabled { get { return GetBoolProperty("Enabled", true); } set { SetBoolProperty("Enabled", true, value); } }
+		[DefaultValue(true)] public bool ShowHeader { get { return GetBoolProperty("ShowHeader", true); } set { SetBoolProperty("ShowHeader", true, value); } }
 		[DefaultValue(ImagePosition.Left)] public ImagePosition ItemImagePosition { get { return (ImagePosition)GetEnumProperty("ItemImagePosition", ImagePosition.Left); } set { SetEnumProperty("ItemImagePosition", ImagePosition.Left, value); } }
 		[DefaultValue(ItemBulletStyle.None)] public ItemBulletStyle ItemBulletStyle { get { return (ItemBulletStyle)GetEnumProperty("ItemBulletStyle", ItemBulletStyle.None); } set { SetEnumProperty("ItemBulletStyle", ItemBulletStyle.None, value); } }
 		[PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -136,7 +137,7 @@ namespace DevExpress.Web.ASPxNavBar {
 	/// Groups stacked in a column; each has a header and, while expanded, its list of items.
 	/// </summary>
 	[ParseChildren(true), PersistChildren(false), DefaultProperty("Groups")]
-	public class ASPxNavBar : ASPxWebControl, IDataSourceViewSchemaAccessor, IPostBackEventHandler {
+	public class ASPxNavBar : ASPxWebControl, IDataSourceViewSchemaAccessor, IPostBackEventHandler, INamingContainer {
 		static readonly object EventItemClick = new object();
 		static readonly object EventExpandedChanged = new object();
 		NavBarGroupCollection groups;
@@ -258,7 +259,7 @@ namespace DevExpress.Web.ASPxNavBar.Internal {
 			fTable = RenderUtils.CreateTable(true);
 			fTable.Width = Unit.Percentage(100);
 			Controls.Add(fTable);
-			if(NavBar.ShowGroupHeaders) {
+			if(NavBar.ShowGroupHeaders && Group.ShowHeader) {
 				TableCell header = AddRow(NavBar.GetCssClassNamePrefix("GroupHeader"));
 				string href = NavBar.GetHeaderClickHref(Group);
 				string text = HttpUtility.HtmlEncode(Group.Text);

@@ -437,6 +437,8 @@ namespace DevExpress.Web.ASPxPivotGrid {
 			list.Sort((a, b) => a.AreaIndex.CompareTo(b.AreaIndex));
 			return list;
 		}
+		/// <summary>How many leading columns of GetSummaryRows hold row-area values.</summary>
+		public int RowAreaFieldCount { get { return FieldsIn(PivotArea.RowArea).Count; } }
 		/// <summary>The summary table: header row, then one row per row-area value combination.</summary>
 		public IList<string[]> GetSummaryRows() {
 			List<PivotGridField> rowFields = FieldsIn(PivotArea.RowArea), colFields = FieldsIn(PivotArea.ColumnArea), dataFields = FieldsIn(PivotArea.DataArea);

@@ -168,6 +168,11 @@ namespace DevExpress.Web.ASPxTabControl {
 			for(int i = 0; i < TabPages.Count; i++) TabPages[i].Attach();
 		}
 		protected override void CreateChildControls() { TabsChanged(); }
+		/// <summary>With callbacks an inactive page's content loads only when its tab is chosen, so it is not prerendered (nor bound) now.</summary>
+		protected override void OnPreRender(EventArgs e) {
+			if(EnableCallBacks) for(int i = 0; i < TabPages.Count; i++) foreach(Control c in TabPages[i].ContentCollection) c.Visible = i == ActiveTabIndex;
+			base.OnPreRender(e);
+		}
 		protected override void RenderContents(HtmlTextWriter writer) {
 			RenderTabs(writer);
 			WebControl content = new WebControl(HtmlTextWriterTag.Div);

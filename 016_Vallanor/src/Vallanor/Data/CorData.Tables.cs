@@ -1111,6 +1111,7 @@ namespace Vallanor.Data
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), true, false);
                 columnProcessedDateTime = AddColumn("ProcessedDateTime", typeof(DateTime), true, false);
                 columnExportFormat = AddColumn("ExportFormat", typeof(string), true, false);
+                columnExportFormat.MaxLength = 10;
                 columnExportData = AddColumn("ExportData", typeof(byte[]), true, false);
                 SetKey(columnProcessingArchiveID);
             }
@@ -1206,17 +1207,27 @@ namespace Vallanor.Data
                 columnProcessingArchiveDataID = AddColumn("ProcessingArchiveDataID", typeof(int), false, true);
                 columnProcessingArchiveID = AddColumn("ProcessingArchiveID", typeof(int), true, false);
                 columnEmployeeNumber = AddColumn("EmployeeNumber", typeof(string), true, false);
+                columnEmployeeNumber.MaxLength = 50;
                 columnEmployeeFullName = AddColumn("EmployeeFullName", typeof(string), true, false);
+                columnEmployeeFullName.MaxLength = 255;
                 columnDepartment = AddColumn("Department", typeof(string), true, false);
+                columnDepartment.MaxLength = 100;
                 columnCalendar = AddColumn("Calendar", typeof(string), true, false);
+                columnCalendar.MaxLength = 100;
                 columnEmployeeCategory = AddColumn("EmployeeCategory", typeof(string), true, false);
+                columnEmployeeCategory.MaxLength = 100;
                 columnOfficeLocation = AddColumn("OfficeLocation", typeof(string), true, false);
+                columnOfficeLocation.MaxLength = 100;
                 columnLeaveType = AddColumn("LeaveType", typeof(string), true, false);
+                columnLeaveType.MaxLength = 100;
                 columnLeaveTypeSubType = AddColumn("LeaveTypeSubType", typeof(string), true, false);
+                columnLeaveTypeSubType.MaxLength = 100;
                 columnPayrollCode = AddColumn("PayrollCode", typeof(string), true, false);
+                columnPayrollCode.MaxLength = 50;
                 columnStartDate = AddColumn("StartDate", typeof(DateTime), true, false);
                 columnEndDate = AddColumn("EndDate", typeof(DateTime), true, false);
                 columnPreProcessWorkflowState = AddColumn("PreProcessWorkflowState", typeof(string), true, false);
+                columnPreProcessWorkflowState.MaxLength = 100;
                 columnComputedHours = AddColumn("ComputedHours", typeof(decimal), true, false);
                 SetKey(columnProcessingArchiveDataID);
             }
@@ -1480,8 +1491,8 @@ WHERE (@PublicOnly = 0 OR (v.IsPublic = 1 AND v.WorkflowStateID >= 500 AND v.Wor
  OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
  OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp WHERE dp.DepartmentID = @RecordID))
  OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi WHERE gi.EmployeeGroupID = @RecordID))
- OR (@ScopeID = 70 AND e.EmployeeID = @RecordID)
- OR (@ScopeID = 80 AND e.EmployeeID <> 10)
+ OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
+ OR (@ScopeID = 70 AND e.EmployeeID <> 10)
  OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
  AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
  AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
@@ -1585,6 +1596,7 @@ WHERE (@PublicOnly = 0 OR (v.IsPublic = 1 AND v.WorkflowStateID >= 500 AND v.Wor
         protected override string UpdateTable { get { return "ProcessingArchives"; } }
         protected override string[] UpdateKey { get { return new string[] { "ProcessingArchiveID" }; } }
         protected override string UpdateIdentity { get { return "ProcessingArchiveID"; } }
+        public CorData.ProcessingArchivesDataTable GetData() { return GetTable<CorData.ProcessingArchivesDataTable>(@"SELECT * FROM ProcessingArchives ORDER BY ProcessDate DESC"); }
         public CorData.ProcessingArchivesDataTable GetDataByID(int ProcessingArchiveID) { return GetTable<CorData.ProcessingArchivesDataTable>(@"SELECT * FROM ProcessingArchives WHERE ProcessingArchiveID = @ProcessingArchiveID", "ProcessingArchiveID", ProcessingArchiveID); }
         public int DeleteByID(int ProcessingArchiveID) { return Execute(@"DELETE FROM ProcessingArchives WHERE ProcessingArchiveID = @ProcessingArchiveID", "ProcessingArchiveID", ProcessingArchiveID); }
         public int UpdateMetadata(int EmployeeID, DateTime ProcessedDateTime, int Original_ProcessingArchiveID) { return Execute(@"UPDATE ProcessingArchives SET EmployeeID = @EmployeeID, ProcessedDateTime = @ProcessedDateTime WHERE ProcessingArchiveID = @Original_ProcessingArchiveID", "EmployeeID", EmployeeID, "ProcessedDateTime", ProcessedDateTime, "Original_ProcessingArchiveID", Original_ProcessingArchiveID); }

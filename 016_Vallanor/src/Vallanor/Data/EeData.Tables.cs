@@ -449,8 +449,11 @@ namespace Vallanor.Data
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), false, false);
                 columnOfficeLocationID = AddColumn("OfficeLocationID", typeof(int), true, false);
                 columnDeskLocation = AddColumn("DeskLocation", typeof(string), true, false);
+                columnDeskLocation.MaxLength = 100;
                 columnOfficePhone = AddColumn("OfficePhone", typeof(string), true, false);
+                columnOfficePhone.MaxLength = 50;
                 columnMobilePhone = AddColumn("MobilePhone", typeof(string), true, false);
+                columnMobilePhone.MaxLength = 50;
                 SetKey(columnEmployeeID);
             }
             public override DataTable Clone()
@@ -570,24 +573,42 @@ namespace Vallanor.Data
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), true, false);
                 columnEffective = AddColumn("Effective", typeof(DateTime), true, false);
                 columnHomePhone = AddColumn("HomePhone", typeof(string), true, false);
+                columnHomePhone.MaxLength = 50;
                 columnMobilePhone = AddColumn("MobilePhone", typeof(string), true, false);
+                columnMobilePhone.MaxLength = 50;
                 columnHomeEmail = AddColumn("HomeEmail", typeof(string), true, false);
+                columnHomeEmail.MaxLength = 255;
                 columnPhysicalStreet = AddColumn("PhysicalStreet", typeof(string), true, false);
+                columnPhysicalStreet.MaxLength = 255;
                 columnPhysicalCity = AddColumn("PhysicalCity", typeof(string), true, false);
+                columnPhysicalCity.MaxLength = 100;
                 columnPhysicalState = AddColumn("PhysicalState", typeof(string), true, false);
+                columnPhysicalState.MaxLength = 100;
                 columnPhysicalCountry = AddColumn("PhysicalCountry", typeof(string), true, false);
+                columnPhysicalCountry.MaxLength = 100;
                 columnPhysicalZip = AddColumn("PhysicalZip", typeof(string), true, false);
+                columnPhysicalZip.MaxLength = 20;
                 columnMailingIsSame = AddColumn("MailingIsSame", typeof(bool), true, false);
                 columnMailingStreet = AddColumn("MailingStreet", typeof(string), true, false);
+                columnMailingStreet.MaxLength = 255;
                 columnMailingCity = AddColumn("MailingCity", typeof(string), true, false);
+                columnMailingCity.MaxLength = 100;
                 columnMailingState = AddColumn("MailingState", typeof(string), true, false);
+                columnMailingState.MaxLength = 100;
                 columnMailingCountry = AddColumn("MailingCountry", typeof(string), true, false);
+                columnMailingCountry.MaxLength = 100;
                 columnMailingZip = AddColumn("MailingZip", typeof(string), true, false);
+                columnMailingZip.MaxLength = 20;
                 columnEmergencyName = AddColumn("EmergencyName", typeof(string), true, false);
+                columnEmergencyName.MaxLength = 255;
                 columnEmergencyRelationship = AddColumn("EmergencyRelationship", typeof(string), true, false);
+                columnEmergencyRelationship.MaxLength = 100;
                 columnEmergencyMobilePhone = AddColumn("EmergencyMobilePhone", typeof(string), true, false);
+                columnEmergencyMobilePhone.MaxLength = 50;
                 columnEmergencyWorkPhone = AddColumn("EmergencyWorkPhone", typeof(string), true, false);
+                columnEmergencyWorkPhone.MaxLength = 50;
                 columnEmergencyHomePhone = AddColumn("EmergencyHomePhone", typeof(string), true, false);
+                columnEmergencyHomePhone.MaxLength = 50;
                 SetKey(columnEmployeeDemographicID);
             }
             public override DataTable Clone()
@@ -1054,17 +1075,24 @@ namespace Vallanor.Data
             {
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), false, true);
                 columnEmployeeNumber = AddColumn("EmployeeNumber", typeof(string), true, false);
+                columnEmployeeNumber.MaxLength = 50;
                 columnLastName = AddColumn("LastName", typeof(string), true, false);
+                columnLastName.MaxLength = 100;
                 columnFirstName = AddColumn("FirstName", typeof(string), true, false);
+                columnFirstName.MaxLength = 100;
                 columnDomain = AddColumn("Domain", typeof(string), true, false);
+                columnDomain.MaxLength = 100;
                 columnLogin = AddColumn("Login", typeof(string), true, false);
+                columnLogin.MaxLength = 100;
                 columnEmail = AddColumn("Email", typeof(string), true, false);
+                columnEmail.MaxLength = 255;
                 columnUserRoleID = AddColumn("UserRoleID", typeof(int), true, false);
                 columnCompanyStartDate = AddColumn("CompanyStartDate", typeof(DateTime), true, false);
                 columnComputedStartDate = AddColumn("ComputedStartDate", typeof(DateTime), true, false);
                 columnEndDate = AddColumn("EndDate", typeof(DateTime), true, false);
                 columnDisableLogin = AddColumn("DisableLogin", typeof(bool), true, false);
                 columnEulaToken = AddColumn("EulaToken", typeof(string), true, false);
+                columnEulaToken.MaxLength = 500;
                 columnConfirmationRequested = AddColumn("ConfirmationRequested", typeof(DateTime), true, false);
                 columnModified = AddColumn("Modified", typeof(DateTime), true, false);
                 SetKey(columnEmployeeID);
@@ -1182,6 +1210,8 @@ namespace Vallanor.Data
         public partial class ViewEmployeeDirectoryDataTable : TypedTable<ViewEmployeeDirectoryRow>
         {
             private DataColumn columnEmployeeID;
+            private DataColumn columnEmployeeNumber;
+            private DataColumn columnLogin;
             private DataColumn columnFullName;
             private DataColumn columnFirstName;
             private DataColumn columnLastName;
@@ -1208,6 +1238,8 @@ namespace Vallanor.Data
                 InitVars();
             }
             public DataColumn EmployeeIDColumn { get { return columnEmployeeID; } }
+            public DataColumn EmployeeNumberColumn { get { return columnEmployeeNumber; } }
+            public DataColumn LoginColumn { get { return columnLogin; } }
             public DataColumn FullNameColumn { get { return columnFullName; } }
             public DataColumn FirstNameColumn { get { return columnFirstName; } }
             public DataColumn LastNameColumn { get { return columnLastName; } }
@@ -1225,6 +1257,8 @@ namespace Vallanor.Data
             internal void InitVars()
             {
                 columnEmployeeID = Columns["EmployeeID"];
+                columnEmployeeNumber = Columns["EmployeeNumber"];
+                columnLogin = Columns["Login"];
                 columnFullName = Columns["FullName"];
                 columnFirstName = Columns["FirstName"];
                 columnLastName = Columns["LastName"];
@@ -1243,6 +1277,8 @@ namespace Vallanor.Data
             private void InitClass()
             {
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), false, false);
+                columnEmployeeNumber = AddColumn("EmployeeNumber", typeof(string), true, false);
+                columnLogin = AddColumn("Login", typeof(string), true, false);
                 columnFullName = AddColumn("FullName", typeof(string), true, false);
                 columnFirstName = AddColumn("FirstName", typeof(string), true, false);
                 columnLastName = AddColumn("LastName", typeof(string), true, false);
@@ -1276,6 +1312,8 @@ namespace Vallanor.Data
             private readonly ViewEmployeeDirectoryDataTable t;
             internal ViewEmployeeDirectoryRow(DataRowBuilder rb) : base(rb) { t = (ViewEmployeeDirectoryDataTable)Table; }
             public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
+            public string EmployeeNumber { get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); } set { this[t.EmployeeNumberColumn] = value; } }
+            public string Login { get { return TypedValue.Get<string>(this, t.LoginColumn); } set { this[t.LoginColumn] = value; } }
             public string FullName { get { return TypedValue.Get<string>(this, t.FullNameColumn); } set { this[t.FullNameColumn] = value; } }
             public string FirstName { get { return TypedValue.Get<string>(this, t.FirstNameColumn); } set { this[t.FirstNameColumn] = value; } }
             public string LastName { get { return TypedValue.Get<string>(this, t.LastNameColumn); } set { this[t.LastNameColumn] = value; } }
@@ -1290,6 +1328,10 @@ namespace Vallanor.Data
             public string OfficePhone { get { return TypedValue.Get<string>(this, t.OfficePhoneColumn); } set { this[t.OfficePhoneColumn] = value; } }
             public string MobilePhone { get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); } set { this[t.MobilePhoneColumn] = value; } }
             public bool IsActive { get { return TypedValue.Get<bool>(this, t.IsActiveColumn); } set { this[t.IsActiveColumn] = value; } }
+            public bool IsEmployeeNumberNull() { return IsNull(t.EmployeeNumberColumn); }
+            public void SetEmployeeNumberNull() { this[t.EmployeeNumberColumn] = Convert.DBNull; }
+            public bool IsLoginNull() { return IsNull(t.LoginColumn); }
+            public void SetLoginNull() { this[t.LoginColumn] = Convert.DBNull; }
             public bool IsFullNameNull() { return IsNull(t.FullNameColumn); }
             public void SetFullNameNull() { this[t.FullNameColumn] = Convert.DBNull; }
             public bool IsFirstNameNull() { return IsNull(t.FirstNameColumn); }
@@ -1534,6 +1576,7 @@ namespace Vallanor.Data
                 columnEmployeeGroupID = AddColumn("EmployeeGroupID", typeof(int), false, true);
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnEmployeeGroupID);
             }
             public override DataTable Clone()
@@ -1615,7 +1658,7 @@ namespace Vallanor.Data
             private DataColumn columnEmployeeGroupItemID;
             private DataColumn columnEmployeeGroupID;
             private DataColumn columnEmployeeID;
-            private DataColumn columnFullName;
+            private DataColumn columnEmployeeFullName;
             public ViewEmployeeGroupItemsDataTable() : base("ViewEmployeeGroupItems")
             {
                 InitClass();
@@ -1630,20 +1673,20 @@ namespace Vallanor.Data
             public DataColumn EmployeeGroupItemIDColumn { get { return columnEmployeeGroupItemID; } }
             public DataColumn EmployeeGroupIDColumn { get { return columnEmployeeGroupID; } }
             public DataColumn EmployeeIDColumn { get { return columnEmployeeID; } }
-            public DataColumn FullNameColumn { get { return columnFullName; } }
+            public DataColumn EmployeeFullNameColumn { get { return columnEmployeeFullName; } }
             internal void InitVars()
             {
                 columnEmployeeGroupItemID = Columns["EmployeeGroupItemID"];
                 columnEmployeeGroupID = Columns["EmployeeGroupID"];
                 columnEmployeeID = Columns["EmployeeID"];
-                columnFullName = Columns["FullName"];
+                columnEmployeeFullName = Columns["EmployeeFullName"];
             }
             private void InitClass()
             {
                 columnEmployeeGroupItemID = AddColumn("EmployeeGroupItemID", typeof(int), false, false);
                 columnEmployeeGroupID = AddColumn("EmployeeGroupID", typeof(int), true, false);
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), true, false);
-                columnFullName = AddColumn("FullName", typeof(string), true, false);
+                columnEmployeeFullName = AddColumn("EmployeeFullName", typeof(string), true, false);
                 SetKey(columnEmployeeGroupItemID);
             }
             public override DataTable Clone()
@@ -1665,9 +1708,9 @@ namespace Vallanor.Data
             public int EmployeeGroupItemID { get { return TypedValue.Get<int>(this, t.EmployeeGroupItemIDColumn); } set { this[t.EmployeeGroupItemIDColumn] = value; } }
             public int EmployeeGroupID { get { return TypedValue.Get<int>(this, t.EmployeeGroupIDColumn); } set { this[t.EmployeeGroupIDColumn] = value; } }
             public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string FullName { get { return TypedValue.Get<string>(this, t.FullNameColumn); } set { this[t.FullNameColumn] = value; } }
-            public bool IsFullNameNull() { return IsNull(t.FullNameColumn); }
-            public void SetFullNameNull() { this[t.FullNameColumn] = Convert.DBNull; }
+            public string EmployeeFullName { get { return TypedValue.Get<string>(this, t.EmployeeFullNameColumn); } set { this[t.EmployeeFullNameColumn] = value; } }
+            public bool IsEmployeeFullNameNull() { return IsNull(t.EmployeeFullNameColumn); }
+            public void SetEmployeeFullNameNull() { this[t.EmployeeFullNameColumn] = Convert.DBNull; }
         }
         [Serializable]
         public partial class EmployeeWorkScheduleStatusDataTable : TypedTable<EmployeeWorkScheduleStatusRow>
@@ -2601,8 +2644,8 @@ namespace Vallanor.Data.EeDataTableAdapters
  OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
  OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp WHERE dp.DepartmentID = @RecordID))
  OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi WHERE gi.EmployeeGroupID = @RecordID))
- OR (@ScopeID = 70 AND e.EmployeeID = @RecordID)
- OR (@ScopeID = 80 AND e.EmployeeID <> 10)
+ OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
+ OR (@ScopeID = 70 AND e.EmployeeID <> 10)
  OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
  AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
  AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
@@ -2654,6 +2697,10 @@ AND x.Effective = (SELECT MAX(y.Effective) FROM EmployeeDemographics y WHERE y.E
 AND (SELECT COUNT(*) FROM EmployeeCategoryAssignments y WHERE y.EmployeeID = @EmployeeID) > 1", "EmployeeID", EmployeeID); }
         public int Insert(int EmployeeID, DateTime Effective, int EmployeeCategoryID) { return Execute(@"INSERT INTO EmployeeCategoryAssignments (EmployeeID, Effective, EmployeeCategoryID) VALUES (@EmployeeID, @Effective, @EmployeeCategoryID)", "EmployeeID", EmployeeID, "Effective", Effective, "EmployeeCategoryID", EmployeeCategoryID); }
     }
+    public partial class ViewEmployeeCategoryAssignmentsTableAdapter : TableAdapterBase
+    {
+        public EeData.ViewEmployeeCategoryAssignmentsDataTable GetDataByEmployee(int EmployeeID) { return GetTable<EeData.ViewEmployeeCategoryAssignmentsDataTable>(@"SELECT * FROM ViewEmployeeCategoryAssignments WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC", "EmployeeID", EmployeeID); }
+    }
     public partial class ViewEmployeeTeleworkPoliciesTableAdapter : TableAdapterBase
     {
         public EeData.ViewEmployeeTeleworkPoliciesDataTable GetDataByEmployee(int EmployeeID) { return GetTable<EeData.ViewEmployeeTeleworkPoliciesDataTable>(@"SELECT * FROM ViewEmployeeTeleworkPolicies WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC", "EmployeeID", EmployeeID); }
@@ -2693,8 +2740,8 @@ AND (SELECT COUNT(*) FROM EmployeeCategoryAssignments y WHERE y.EmployeeID = @Em
  OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
  OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp WHERE dp.DepartmentID = @RecordID))
  OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi WHERE gi.EmployeeGroupID = @RecordID))
- OR (@ScopeID = 70 AND e.EmployeeID = @RecordID)
- OR (@ScopeID = 80 AND e.EmployeeID <> 10)
+ OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
+ OR (@ScopeID = 70 AND e.EmployeeID <> 10)
  OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
  AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
  AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
@@ -2714,8 +2761,8 @@ AND (SELECT COUNT(*) FROM EmployeeCategoryAssignments y WHERE y.EmployeeID = @Em
  OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
  OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp WHERE dp.DepartmentID = @RecordID))
  OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi WHERE gi.EmployeeGroupID = @RecordID))
- OR (@ScopeID = 70 AND e.EmployeeID = @RecordID)
- OR (@ScopeID = 80 AND e.EmployeeID <> 10)
+ OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
+ OR (@ScopeID = 70 AND e.EmployeeID <> 10)
  OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
  AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
  AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
@@ -2744,7 +2791,7 @@ AND (SELECT COUNT(*) FROM EmployeeCategoryAssignments y WHERE y.EmployeeID = @Em
     }
     public partial class ViewEmployeeGroupItemsTableAdapter : TableAdapterBase
     {
-        public EeData.ViewEmployeeGroupItemsDataTable GetDataByGroup(int EmployeeGroupID) { return GetTable<EeData.ViewEmployeeGroupItemsDataTable>(@"SELECT * FROM ViewEmployeeGroupItems WHERE EmployeeGroupID = @EmployeeGroupID ORDER BY FullName", "EmployeeGroupID", EmployeeGroupID); }
+        public EeData.ViewEmployeeGroupItemsDataTable GetDataByGroup(int EmployeeGroupID) { return GetTable<EeData.ViewEmployeeGroupItemsDataTable>(@"SELECT * FROM ViewEmployeeGroupItems WHERE EmployeeGroupID = @EmployeeGroupID ORDER BY EmployeeFullName", "EmployeeGroupID", EmployeeGroupID); }
     }
     public partial class EmployeeWorkScheduleStatusTableAdapter : TableAdapterBase
     {
@@ -2824,8 +2871,8 @@ AND (@LeaveTypeID IS NULL OR @LeaveTypeID = -1 OR t.LeaveTypeID = @LeaveTypeID) 
  OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
  OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp WHERE dp.DepartmentID = @RecordID))
  OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi WHERE gi.EmployeeGroupID = @RecordID))
- OR (@ScopeID = 70 AND e.EmployeeID = @RecordID)
- OR (@ScopeID = 80 AND e.EmployeeID <> 10)
+ OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
+ OR (@ScopeID = 70 AND e.EmployeeID <> 10)
  OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
  AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
  AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID

@@ -120,6 +120,7 @@ namespace Vallanor.Data
                 columnCalendarID = AddColumn("CalendarID", typeof(int), false, true);
                 columnActive = AddColumn("Active", typeof(bool), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnCalendarID);
             }
             public override DataTable Clone()
@@ -314,6 +315,7 @@ namespace Vallanor.Data
                 columnYear = AddColumn("Year", typeof(int), true, false);
                 columnDayDate = AddColumn("DayDate", typeof(DateTime), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 255;
                 columnMinutes = AddColumn("Minutes", typeof(int), true, false);
                 SetKey(columnCalendarDayID);
             }
@@ -373,6 +375,7 @@ namespace Vallanor.Data
                 columnDepartmentID = AddColumn("DepartmentID", typeof(int), false, true);
                 columnActive = AddColumn("Active", typeof(bool), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnDepartmentID);
             }
             public override DataTable Clone()
@@ -429,6 +432,7 @@ namespace Vallanor.Data
                 columnEmployeeCategoryID = AddColumn("EmployeeCategoryID", typeof(int), false, true);
                 columnActive = AddColumn("Active", typeof(bool), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 columnIsOnPayroll = AddColumn("IsOnPayroll", typeof(bool), true, false);
                 SetKey(columnEmployeeCategoryID);
             }
@@ -484,6 +488,7 @@ namespace Vallanor.Data
                 columnJobTitleID = AddColumn("JobTitleID", typeof(int), false, true);
                 columnActive = AddColumn("Active", typeof(bool), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnJobTitleID);
             }
             public override DataTable Clone()
@@ -544,6 +549,7 @@ namespace Vallanor.Data
                 columnOfficeLocationID = AddColumn("OfficeLocationID", typeof(int), false, true);
                 columnActive = AddColumn("Active", typeof(bool), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnOfficeLocationID);
             }
             public override DataTable Clone()
@@ -602,7 +608,9 @@ namespace Vallanor.Data
             {
                 columnAwayTypeID = AddColumn("AwayTypeID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 columnImageFile = AddColumn("ImageFile", typeof(string), true, false);
+                columnImageFile.MaxLength = 255;
                 columnInUse = AddColumn("InUse", typeof(bool), true, false);
                 columnOrdinal = AddColumn("Ordinal", typeof(int), true, false);
                 SetKey(columnAwayTypeID);
@@ -695,6 +703,7 @@ namespace Vallanor.Data.OrgDataTableAdapters
         protected override string[] UpdateKey { get { return new string[] { "EmployeeCategoryID" }; } }
         protected override string UpdateIdentity { get { return "EmployeeCategoryID"; } }
         public OrgData.EmployeeCategoriesDataTable GetData() { return GetTable<OrgData.EmployeeCategoriesDataTable>(@"SELECT * FROM EmployeeCategories ORDER BY Description"); }
+        public OrgData.EmployeeCategoriesDataTable GetDataByActive() { return GetTable<OrgData.EmployeeCategoriesDataTable>(@"SELECT * FROM EmployeeCategories WHERE Active = 1 ORDER BY Description"); }
         public OrgData.EmployeeCategoriesDataTable GetDataByEditable() { return GetTable<OrgData.EmployeeCategoriesDataTable>(@"SELECT * FROM EmployeeCategories WHERE 1 = 1 ORDER BY Description"); }
         public OrgData.EmployeeCategoriesDataTable GetDataByActiveAndEditable() { return GetTable<OrgData.EmployeeCategoriesDataTable>(@"SELECT * FROM EmployeeCategories WHERE Active = 1 ORDER BY Description"); }
         public OrgData.EmployeeCategoriesDataTable GetDataByActiveOrID(int EmployeeCategoryID) { return GetTable<OrgData.EmployeeCategoriesDataTable>(@"SELECT * FROM EmployeeCategories WHERE Active = 1 OR EmployeeCategoryID = @EmployeeCategoryID ORDER BY Description", "EmployeeCategoryID", EmployeeCategoryID); }

@@ -134,6 +134,7 @@ namespace Vallanor.Data
             {
                 columnAccrualTypeID = AddColumn("AccrualTypeID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnAccrualTypeID);
             }
             public override DataTable Clone()
@@ -197,11 +198,13 @@ namespace Vallanor.Data
             {
                 columnLeaveTypeID = AddColumn("LeaveTypeID", typeof(int), false, true);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 columnAccrualTypeID = AddColumn("AccrualTypeID", typeof(int), true, false);
                 columnIsExtended = AddColumn("IsExtended", typeof(bool), true, false);
                 columnIsPaid = AddColumn("IsPaid", typeof(bool), true, false);
                 columnIsIllness = AddColumn("IsIllness", typeof(bool), true, false);
                 columnPayrollCode = AddColumn("PayrollCode", typeof(string), true, false);
+                columnPayrollCode.MaxLength = 50;
                 SetKey(columnLeaveTypeID);
             }
             public override DataTable Clone()
@@ -261,6 +264,7 @@ namespace Vallanor.Data
                 columnLeaveTypeSubTypeID = AddColumn("LeaveTypeSubTypeID", typeof(int), false, true);
                 columnLeaveTypeID = AddColumn("LeaveTypeID", typeof(int), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnLeaveTypeSubTypeID);
             }
             public override DataTable Clone()
@@ -534,6 +538,7 @@ namespace Vallanor.Data
                 columnTeleworkPolicyID = AddColumn("TeleworkPolicyID", typeof(int), false, true);
                 columnActive = AddColumn("Active", typeof(bool), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 columnWorkSchedulePeriodID = AddColumn("WorkSchedulePeriodID", typeof(int), true, false);
                 columnMaxDays = AddColumn("MaxDays", typeof(int), true, false);
                 columnApprovalRequired = AddColumn("ApprovalRequired", typeof(bool), true, false);
@@ -589,6 +594,7 @@ namespace Vallanor.Data
             {
                 columnWorkSchedulePeriodID = AddColumn("WorkSchedulePeriodID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnWorkSchedulePeriodID);
             }
             public override DataTable Clone()
@@ -656,6 +662,7 @@ namespace Vallanor.Data
                 columnWorkSchedulePolicyID = AddColumn("WorkSchedulePolicyID", typeof(int), false, true);
                 columnActive = AddColumn("Active", typeof(bool), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 columnWorkSchedulePeriodID = AddColumn("WorkSchedulePeriodID", typeof(int), true, false);
                 columnOfficeClosureMinutes = AddColumn("OfficeClosureMinutes", typeof(int), true, false);
                 columnApprovalRequired = AddColumn("ApprovalRequired", typeof(bool), true, false);
@@ -757,6 +764,7 @@ namespace Vallanor.Data
             private DataColumn columnMinutesInDay;
             private DataColumn columnDayCount;
             private DataColumn columnIsDefault;
+            private DataColumn columnDescription;
             public ViewWorkSchedulePolicyRulesDataTable() : base("ViewWorkSchedulePolicyRules")
             {
                 InitClass();
@@ -774,6 +782,7 @@ namespace Vallanor.Data
             public DataColumn MinutesInDayColumn { get { return columnMinutesInDay; } }
             public DataColumn DayCountColumn { get { return columnDayCount; } }
             public DataColumn IsDefaultColumn { get { return columnIsDefault; } }
+            public DataColumn DescriptionColumn { get { return columnDescription; } }
             internal void InitVars()
             {
                 columnWorkSchedulePolicyRuleID = Columns["WorkSchedulePolicyRuleID"];
@@ -782,6 +791,7 @@ namespace Vallanor.Data
                 columnMinutesInDay = Columns["MinutesInDay"];
                 columnDayCount = Columns["DayCount"];
                 columnIsDefault = Columns["IsDefault"];
+                columnDescription = Columns["Description"];
             }
             private void InitClass()
             {
@@ -791,6 +801,7 @@ namespace Vallanor.Data
                 columnMinutesInDay = AddColumn("MinutesInDay", typeof(int), true, false);
                 columnDayCount = AddColumn("DayCount", typeof(int), true, false);
                 columnIsDefault = AddColumn("IsDefault", typeof(bool), true, false);
+                columnDescription = AddColumn("Description", typeof(string), true, false);
                 SetKey(columnWorkSchedulePolicyRuleID);
             }
             public override DataTable Clone()
@@ -815,8 +826,11 @@ namespace Vallanor.Data
             public int MinutesInDay { get { return TypedValue.Get<int>(this, t.MinutesInDayColumn); } set { this[t.MinutesInDayColumn] = value; } }
             public int DayCount { get { return TypedValue.Get<int>(this, t.DayCountColumn); } set { this[t.DayCountColumn] = value; } }
             public bool IsDefault { get { return TypedValue.Get<bool>(this, t.IsDefaultColumn); } set { this[t.IsDefaultColumn] = value; } }
+            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
             public bool IsPolicyNull() { return IsNull(t.PolicyColumn); }
             public void SetPolicyNull() { this[t.PolicyColumn] = Convert.DBNull; }
+            public bool IsDescriptionNull() { return IsNull(t.DescriptionColumn); }
+            public void SetDescriptionNull() { this[t.DescriptionColumn] = Convert.DBNull; }
         }
         [Serializable]
         public partial class ViewWorkSchedulePoliciesUnitsInPeriodDataTable : TypedTable<ViewWorkSchedulePoliciesUnitsInPeriodRow>
@@ -967,7 +981,7 @@ ORDER BY v.IsDefault DESC, v.Description", "CalendarID", CalendarID, "LeaveTypeI
         public int UpdateDefaultRule(int? DefaultPolicyRuleID, int Original_WorkSchedulePolicyID) { return Execute(@"UPDATE WorkSchedulePolicies SET DefaultPolicyRuleID = @DefaultPolicyRuleID WHERE WorkSchedulePolicyID = @Original_WorkSchedulePolicyID", "DefaultPolicyRuleID", DefaultPolicyRuleID, "Original_WorkSchedulePolicyID", Original_WorkSchedulePolicyID); }
         public int DeleteByID(int WorkSchedulePolicyID) { return Execute(@"DELETE FROM WorkSchedulePolicies WHERE WorkSchedulePolicyID = @WorkSchedulePolicyID", "WorkSchedulePolicyID", WorkSchedulePolicyID); }
         public int Insert(bool Active, string Description, int WorkSchedulePeriodID, int OfficeClosureMinutes, bool ApprovalRequired, decimal RateFactor, int? DefaultPolicyRuleID) { return Execute(@"INSERT INTO WorkSchedulePolicies (Active, Description, WorkSchedulePeriodID, OfficeClosureMinutes, ApprovalRequired, RateFactor, DefaultPolicyRuleID) VALUES (@Active, @Description, @WorkSchedulePeriodID, @OfficeClosureMinutes, @ApprovalRequired, @RateFactor, @DefaultPolicyRuleID)", "Active", Active, "Description", Description, "WorkSchedulePeriodID", WorkSchedulePeriodID, "OfficeClosureMinutes", OfficeClosureMinutes, "ApprovalRequired", ApprovalRequired, "RateFactor", RateFactor, "DefaultPolicyRuleID", DefaultPolicyRuleID); }
-        public int Update(bool Active, string Description, int WorkSchedulePeriodID, int OfficeClosureMinutes, bool ApprovalRequired, decimal RateFactor, int? DefaultPolicyRuleID, int Original_WorkSchedulePolicyID, bool Original_Active, string Original_Description, int Original_WorkSchedulePeriodID, int Original_OfficeClosureMinutes, bool Original_ApprovalRequired, decimal Original_RateFactor, int? Original_DefaultPolicyRuleID) { return Execute(@"UPDATE WorkSchedulePolicies SET Active = @Active, Description = @Description, WorkSchedulePeriodID = @WorkSchedulePeriodID, OfficeClosureMinutes = @OfficeClosureMinutes, ApprovalRequired = @ApprovalRequired, RateFactor = @RateFactor, DefaultPolicyRuleID = @DefaultPolicyRuleID WHERE WorkSchedulePolicyID = @Original_WorkSchedulePolicyID", "Active", Active, "Description", Description, "WorkSchedulePeriodID", WorkSchedulePeriodID, "OfficeClosureMinutes", OfficeClosureMinutes, "ApprovalRequired", ApprovalRequired, "RateFactor", RateFactor, "DefaultPolicyRuleID", DefaultPolicyRuleID, "Original_WorkSchedulePolicyID", Original_WorkSchedulePolicyID, "Original_Active", Original_Active, "Original_Description", Original_Description, "Original_WorkSchedulePeriodID", Original_WorkSchedulePeriodID, "Original_OfficeClosureMinutes", Original_OfficeClosureMinutes, "Original_ApprovalRequired", Original_ApprovalRequired, "Original_RateFactor", Original_RateFactor, "Original_DefaultPolicyRuleID", Original_DefaultPolicyRuleID); }
+        public int Update(bool Active, string Description, int WorkSchedulePeriodID, int OfficeClosureMinutes, decimal RateFactor, int? DefaultPolicyRuleID, int Original_WorkSchedulePolicyID, bool Original_Active, string Original_Description, int Original_WorkSchedulePeriodID, int Original_OfficeClosureMinutes, decimal Original_RateFactor, int? Original_DefaultPolicyRuleID) { return Execute(@"UPDATE WorkSchedulePolicies SET Active = @Active, Description = @Description, WorkSchedulePeriodID = @WorkSchedulePeriodID, OfficeClosureMinutes = @OfficeClosureMinutes, RateFactor = @RateFactor, DefaultPolicyRuleID = @DefaultPolicyRuleID WHERE WorkSchedulePolicyID = @Original_WorkSchedulePolicyID", "Active", Active, "Description", Description, "WorkSchedulePeriodID", WorkSchedulePeriodID, "OfficeClosureMinutes", OfficeClosureMinutes, "RateFactor", RateFactor, "DefaultPolicyRuleID", DefaultPolicyRuleID, "Original_WorkSchedulePolicyID", Original_WorkSchedulePolicyID, "Original_Active", Original_Active, "Original_Description", Original_Description, "Original_WorkSchedulePeriodID", Original_WorkSchedulePeriodID, "Original_OfficeClosureMinutes", Original_OfficeClosureMinutes, "Original_RateFactor", Original_RateFactor, "Original_DefaultPolicyRuleID", Original_DefaultPolicyRuleID); }
         public int Delete(int Original_WorkSchedulePolicyID, bool Original_Active, string Original_Description, int Original_WorkSchedulePeriodID, int Original_OfficeClosureMinutes, bool Original_ApprovalRequired, decimal Original_RateFactor, int? Original_DefaultPolicyRuleID) { return Execute(@"DELETE FROM WorkSchedulePolicies WHERE WorkSchedulePolicyID = @Original_WorkSchedulePolicyID", "Original_WorkSchedulePolicyID", Original_WorkSchedulePolicyID, "Original_Active", Original_Active, "Original_Description", Original_Description, "Original_WorkSchedulePeriodID", Original_WorkSchedulePeriodID, "Original_OfficeClosureMinutes", Original_OfficeClosureMinutes, "Original_ApprovalRequired", Original_ApprovalRequired, "Original_RateFactor", Original_RateFactor, "Original_DefaultPolicyRuleID", Original_DefaultPolicyRuleID); }
     }
     public partial class WorkSchedulePolicyRulesTableAdapter : TableAdapterBase

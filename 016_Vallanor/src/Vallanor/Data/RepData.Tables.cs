@@ -84,6 +84,7 @@ namespace Vallanor.Data
                 columnCustomReportID = AddColumn("CustomReportID", typeof(int), false, true);
                 columnCustomReportTypeID = AddColumn("CustomReportTypeID", typeof(int), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 255;
                 columnShowChart = AddColumn("ShowChart", typeof(bool), true, false);
                 columnReportData = AddColumn("ReportData", typeof(string), true, false);
                 SetKey(columnCustomReportID);

@@ -282,14 +282,21 @@ namespace Vallanor.Data
                 columnPageID = AddColumn("PageID", typeof(int), false, false);
                 columnParentPageID = AddColumn("ParentPageID", typeof(int), true, false);
                 columnPath = AddColumn("Path", typeof(string), true, false);
+                columnPath.MaxLength = 255;
                 columnTitle = AddColumn("Title", typeof(string), true, false);
+                columnTitle.MaxLength = 100;
                 columnImagePath = AddColumn("ImagePath", typeof(string), true, false);
+                columnImagePath.MaxLength = 255;
                 columnBookmark = AddColumn("Bookmark", typeof(string), true, false);
+                columnBookmark.MaxLength = 255;
                 columnMinUserRoleID = AddColumn("MinUserRoleID", typeof(int), true, false);
                 columnMaxUserRoleID = AddColumn("MaxUserRoleID", typeof(int), true, false);
                 columnTag1 = AddColumn("Tag1", typeof(string), true, false);
+                columnTag1.MaxLength = 50;
                 columnTag2 = AddColumn("Tag2", typeof(string), true, false);
+                columnTag2.MaxLength = 50;
                 columnTag3 = AddColumn("Tag3", typeof(string), true, false);
+                columnTag3.MaxLength = 50;
                 columnDescription = AddColumn("Description", typeof(string), true, false);
                 columnTaskState = AddColumn("TaskState", typeof(bool), true, false);
                 SetKey(columnPageID);
@@ -455,14 +462,18 @@ namespace Vallanor.Data
                 columnEnableLeaveAlerts = AddColumn("EnableLeaveAlerts", typeof(bool), true, false);
                 columnEnableScheduleAlerts = AddColumn("EnableScheduleAlerts", typeof(bool), true, false);
                 columnSmtpAddress = AddColumn("SmtpAddress", typeof(string), true, false);
+                columnSmtpAddress.MaxLength = 255;
                 columnSmtpPort = AddColumn("SmtpPort", typeof(int), true, false);
                 columnSmtpEnableSsl = AddColumn("SmtpEnableSsl", typeof(bool), true, false);
                 columnSmtpUseCredentials = AddColumn("SmtpUseCredentials", typeof(bool), true, false);
                 columnSmtpUseDefaultCredentials = AddColumn("SmtpUseDefaultCredentials", typeof(bool), true, false);
                 columnSmtpUser = AddColumn("SmtpUser", typeof(string), true, false);
+                columnSmtpUser.MaxLength = 255;
                 columnSmtpPassword = AddColumn("SmtpPassword", typeof(string), true, false);
                 columnSystemEmailAddress = AddColumn("SystemEmailAddress", typeof(string), true, false);
+                columnSystemEmailAddress.MaxLength = 255;
                 columnErrorEmailAddress = AddColumn("ErrorEmailAddress", typeof(string), true, false);
+                columnErrorEmailAddress.MaxLength = 255;
                 columnErrorAlertsHighPriority = AddColumn("ErrorAlertsHighPriority", typeof(bool), true, false);
                 columnSubmitAgreementText = AddColumn("SubmitAgreementText", typeof(string), true, false);
                 columnBusinessAdminContact = AddColumn("BusinessAdminContact", typeof(string), true, false);
@@ -764,7 +775,9 @@ namespace Vallanor.Data
             {
                 columnCultureID = AddColumn("CultureID", typeof(int), false, false);
                 columnCultureShortName = AddColumn("CultureShortName", typeof(string), true, false);
+                columnCultureShortName.MaxLength = 20;
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnCultureID);
             }
             public override DataTable Clone()
@@ -814,6 +827,7 @@ namespace Vallanor.Data
             {
                 columnNameFormatID = AddColumn("NameFormatID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnNameFormatID);
             }
             public override DataTable Clone()
@@ -862,6 +876,7 @@ namespace Vallanor.Data
             {
                 columnServiceYearOptionID = AddColumn("ServiceYearOptionID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnServiceYearOptionID);
             }
             public override DataTable Clone()
@@ -910,6 +925,7 @@ namespace Vallanor.Data
             {
                 columnApprovalOptionID = AddColumn("ApprovalOptionID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnApprovalOptionID);
             }
             public override DataTable Clone()
@@ -964,6 +980,7 @@ namespace Vallanor.Data
             {
                 columnDayOfWeekID = AddColumn("DayOfWeekID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 20;
                 columnIsWorking = AddColumn("IsWorking", typeof(bool), true, false);
                 columnOrdinal = AddColumn("Ordinal", typeof(int), true, false);
                 SetKey(columnDayOfWeekID);
@@ -1134,9 +1151,11 @@ namespace Vallanor.Data
                 columnEventLevelID = AddColumn("EventLevelID", typeof(int), true, false);
                 columnUserEmployeeID = AddColumn("UserEmployeeID", typeof(int), true, false);
                 columnMachine = AddColumn("Machine", typeof(string), true, false);
+                columnMachine.MaxLength = 255;
                 columnRecordTypeID = AddColumn("RecordTypeID", typeof(int), true, false);
                 columnRecordID = AddColumn("RecordID", typeof(int), true, false);
                 columnEventLabel = AddColumn("EventLabel", typeof(string), true, false);
+                columnEventLabel.MaxLength = 255;
                 columnEventDetail = AddColumn("EventDetail", typeof(string), true, false);
                 columnEventData = AddColumn("EventData", typeof(string), true, false);
                 SetKey(columnEventLogID);
@@ -1332,6 +1351,7 @@ namespace Vallanor.Data
             {
                 columnEventLevelID = AddColumn("EventLevelID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 50;
                 SetKey(columnEventLevelID);
             }
             public override DataTable Clone()
@@ -1380,6 +1400,7 @@ namespace Vallanor.Data
             {
                 columnRecordTypeID = AddColumn("RecordTypeID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnRecordTypeID);
             }
             public override DataTable Clone()
@@ -1442,6 +1463,7 @@ namespace Vallanor.Data
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), true, false);
                 columnImported = AddColumn("Imported", typeof(DateTime), true, false);
                 columnImportType = AddColumn("ImportType", typeof(string), true, false);
+                columnImportType.MaxLength = 100;
                 columnRecordCount = AddColumn("RecordCount", typeof(int), true, false);
                 columnRecords = AddColumn("Records", typeof(string), true, false);
                 SetKey(columnImportLogID);
@@ -1591,6 +1613,7 @@ namespace Vallanor.Data
                 columnMailPingDateTime = AddColumn("MailPingDateTime", typeof(DateTime), true, false);
                 columnShowSetupTasks = AddColumn("ShowSetupTasks", typeof(bool), true, false);
                 columnProcessingDateFormat = AddColumn("ProcessingDateFormat", typeof(string), true, false);
+                columnProcessingDateFormat.MaxLength = 50;
                 SetKey(columnInternalStateID);
             }
             public override DataTable Clone()
@@ -1748,7 +1771,9 @@ namespace Vallanor.Data
             {
                 columnLocalResourceID = AddColumn("LocalResourceID", typeof(int), false, true);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 255;
                 columnUrl = AddColumn("Url", typeof(string), true, false);
+                columnUrl.MaxLength = 1000;
                 columnOrdinal = AddColumn("Ordinal", typeof(int), true, false);
                 SetKey(columnLocalResourceID);
             }
@@ -1821,7 +1846,9 @@ namespace Vallanor.Data
             {
                 columnCustomizableListID = AddColumn("CustomizableListID", typeof(int), false, false);
                 columnFieldName = AddColumn("FieldName", typeof(string), false, false);
+                columnFieldName.MaxLength = 100;
                 columnCaption = AddColumn("Caption", typeof(string), true, false);
+                columnCaption.MaxLength = 100;
                 columnVisible = AddColumn("Visible", typeof(bool), true, false);
                 columnDefaultVisible = AddColumn("DefaultVisible", typeof(bool), true, false);
                 columnOrdinal = AddColumn("Ordinal", typeof(int), true, false);
@@ -1896,6 +1923,7 @@ namespace Vallanor.Data
             {
                 columnSystemStateID = AddColumn("SystemStateID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 columnMessage = AddColumn("Message", typeof(string), true, false);
                 SetKey(columnSystemStateID);
             }
@@ -2024,6 +2052,7 @@ namespace Vallanor.Data
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), false, false);
                 columnLastAccessDateTime = AddColumn("LastAccessDateTime", typeof(DateTime), true, false);
                 columnMachine = AddColumn("Machine", typeof(string), true, false);
+                columnMachine.MaxLength = 255;
                 columnUrl = AddColumn("Url", typeof(string), true, false);
                 SetKey(columnEmployeeID);
             }
@@ -2193,11 +2222,13 @@ namespace Vallanor.Data
                 columnQueued = AddColumn("Queued", typeof(DateTime), true, false);
                 columnAlertTypeID = AddColumn("AlertTypeID", typeof(int), true, false);
                 columnFromAddress = AddColumn("FromAddress", typeof(string), true, false);
+                columnFromAddress.MaxLength = 255;
                 columnToAddress = AddColumn("ToAddress", typeof(string), true, false);
                 columnCcAddress = AddColumn("CcAddress", typeof(string), true, false);
                 columnPriority = AddColumn("Priority", typeof(int), true, false);
                 columnIsHtml = AddColumn("IsHtml", typeof(bool), true, false);
                 columnSubject = AddColumn("Subject", typeof(string), true, false);
+                columnSubject.MaxLength = 500;
                 columnBody = AddColumn("Body", typeof(string), true, false);
                 columnRetries = AddColumn("Retries", typeof(int), true, false);
                 columnLastSendAttempt = AddColumn("LastSendAttempt", typeof(DateTime), true, false);
@@ -2414,6 +2445,7 @@ namespace Vallanor.Data
             {
                 columnAlertRecipientTypeID = AddColumn("AlertRecipientTypeID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnAlertRecipientTypeID);
             }
             public override DataTable Clone()
@@ -2462,6 +2494,7 @@ namespace Vallanor.Data
             {
                 columnAlertTypeID = AddColumn("AlertTypeID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnAlertTypeID);
             }
             public override DataTable Clone()
@@ -2563,6 +2596,7 @@ namespace Vallanor.Data
             {
                 columnUserRoleID = AddColumn("UserRoleID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnUserRoleID);
             }
             public override DataTable Clone()
@@ -2646,7 +2680,7 @@ namespace Vallanor.Data.SysDataTableAdapters
     }
     public partial class DistinctYearsTableAdapter : TableAdapterBase
     {
-        public SysData.DistinctYearsDataTable GetData(int CalendarID) { return GetTable<SysData.DistinctYearsDataTable>(@"SELECT DISTINCT [Year] FROM CalendarYears WHERE CalendarID = @CalendarID ORDER BY [Year]", "CalendarID", CalendarID); }
+        public SysData.DistinctYearsDataTable GetData(int CalendarID) { return GetTable<SysData.DistinctYearsDataTable>(@"SELECT CAST(YEAR(c.SystemStartDate) + n.N AS int) AS [Year] FROM Configuration c CROSS JOIN ViewNumbers n WHERE n.N <= YEAR(c.SystemEndDate) - YEAR(c.SystemStartDate) AND YEAR(c.SystemStartDate) + n.N NOT IN (SELECT [Year] FROM CalendarYears WHERE CalendarID = @CalendarID) ORDER BY [Year]", "CalendarID", CalendarID); }
     }
     public partial class EmployeeNumberTableAdapter : TableAdapterBase
     {

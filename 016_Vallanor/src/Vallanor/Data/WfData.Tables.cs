@@ -116,6 +116,7 @@ namespace Vallanor.Data
             {
                 columnWorkflowID = AddColumn("WorkflowID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnWorkflowID);
             }
             public override DataTable Clone()
@@ -174,8 +175,11 @@ namespace Vallanor.Data
                 columnWorkflowStateID = AddColumn("WorkflowStateID", typeof(int), false, false);
                 columnRecordTypeID = AddColumn("RecordTypeID", typeof(int), true, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 columnImageFile = AddColumn("ImageFile", typeof(string), true, false);
+                columnImageFile.MaxLength = 255;
                 columnImageFileBig = AddColumn("ImageFileBig", typeof(string), true, false);
+                columnImageFileBig.MaxLength = 255;
                 SetKey(columnWorkflowStateID);
             }
             public override DataTable Clone()
@@ -231,6 +235,7 @@ namespace Vallanor.Data
             {
                 columnWorkflowActionID = AddColumn("WorkflowActionID", typeof(int), false, false);
                 columnDescription = AddColumn("Description", typeof(string), true, false);
+                columnDescription.MaxLength = 100;
                 SetKey(columnWorkflowActionID);
             }
             public override DataTable Clone()
@@ -303,6 +308,7 @@ namespace Vallanor.Data
                 columnWorkflowActionID = AddColumn("WorkflowActionID", typeof(int), true, false);
                 columnUserRoleID = AddColumn("UserRoleID", typeof(int), true, false);
                 columnEventDescription = AddColumn("EventDescription", typeof(string), true, false);
+                columnEventDescription.MaxLength = 255;
                 SetKey(columnWorkflowTransitionID);
             }
             public override DataTable Clone()

@@ -713,6 +713,10 @@ LEFT JOIN WorkSchedulePolicies wsp ON wsp.WorkSchedulePolicyID = c.WorkScheduleP
 LEFT JOIN EmployeeDirectory dir ON dir.EmployeeID = e.EmployeeID LEFT JOIN OfficeLocations ol ON ol.OfficeLocationID = dir.OfficeLocationID
 LEFT JOIN EmployeeWorkScheduleStatus wst ON wst.EmployeeID = e.EmployeeID LEFT JOIN WorkflowStates wss ON wss.WorkflowStateID = wst.WorkflowStateID
 GO
+CREATE VIEW [ViewEmployeeCategoryAssignments] AS
+SELECT a.EmployeeCategoryAssignmentID, a.EmployeeID, a.Effective, a.EmployeeCategoryID, c.Description AS EmployeeCategory
+FROM EmployeeCategoryAssignments a LEFT JOIN EmployeeCategories c ON c.EmployeeCategoryID = a.EmployeeCategoryID
+GO
 CREATE VIEW [ViewEmployeeTeleworkPolicies] AS
 SELECT a.EmployeeTeleworkPolicyID, a.EmployeeID, a.Effective, a.TeleworkPolicyID, p.Description AS TeleworkPolicy, p.MaxDays
 FROM EmployeeTeleworkPolicies a LEFT JOIN TeleworkPolicies p ON p.TeleworkPolicyID = a.TeleworkPolicyID
@@ -725,7 +729,7 @@ CREATE VIEW [ViewEmployeeCalendars] AS
 SELECT a.EmployeeCalendarID, a.EmployeeID, a.Effective, a.CalendarID, c.Description AS Calendar FROM EmployeeCalendars a LEFT JOIN Calendars c ON c.CalendarID = a.CalendarID
 GO
 CREATE VIEW [ViewEmployeeDirectory] AS
-SELECT e.EmployeeID, n.FullName, e.FirstName, e.LastName, e.Email, p.DepartmentID, d.Description AS Department, jt.Description AS JobTitle, mn.FullName AS ManagerFullName,
+SELECT e.EmployeeID, e.EmployeeNumber, e.Login, n.FullName, e.FirstName, e.LastName, e.Email, p.DepartmentID, d.Description AS Department, jt.Description AS JobTitle, mn.FullName AS ManagerFullName,
 dir.OfficeLocationID, ol.Description AS OfficeLocation, dir.DeskLocation, dir.OfficePhone, dir.MobilePhone,
 CAST(CASE WHEN e.EndDate IS NULL OR e.EndDate >= GETDATE() THEN 1 ELSE 0 END AS bit) AS IsActive
 FROM Employees e JOIN ViewEmployeeNames n ON n.EmployeeID = e.EmployeeID LEFT JOIN EmployeePositions p ON p.EmployeeID = e.EmployeeID
@@ -739,7 +743,7 @@ ISNULL(p.DepartmentID, -1) AS DepartmentID, d.Description AS Department, p.Manag
 FROM Employees e JOIN ViewEmployeeNames n ON n.EmployeeID = e.EmployeeID LEFT JOIN EmployeePositions p ON p.EmployeeID = e.EmployeeID LEFT JOIN Departments d ON d.DepartmentID = p.DepartmentID
 GO
 CREATE VIEW [ViewEmployeeGroupItems] AS
-SELECT i.EmployeeGroupItemID, i.EmployeeGroupID, i.EmployeeID, n.FullName FROM EmployeeGroupItems i JOIN ViewEmployeeNames n ON n.EmployeeID = i.EmployeeID
+SELECT i.EmployeeGroupItemID, i.EmployeeGroupID, i.EmployeeID, n.FullName AS EmployeeFullName FROM EmployeeGroupItems i JOIN ViewEmployeeNames n ON n.EmployeeID = i.EmployeeID
 GO
 CREATE VIEW [ViewEmployeeDemographics] AS
 SELECT e.EmployeeID, e.EmployeeNumber, n.FullName, d.Description AS Department, e.EndDate, m.Effective, m.HomePhone, m.MobilePhone, m.HomeEmail, m.PhysicalStreet, m.PhysicalCity,
@@ -788,7 +792,8 @@ FROM LeaveTypes t JOIN CalendarLeaveTypes c ON c.LeaveTypeID = t.LeaveTypeID
 GO
 CREATE VIEW [ViewWorkSchedulePolicyRules] AS
 SELECT r.WorkSchedulePolicyRuleID, r.WorkSchedulePolicyID, p.Description AS Policy, r.MinutesInDay, r.DayCount,
-CAST(CASE WHEN p.DefaultPolicyRuleID = r.WorkSchedulePolicyRuleID THEN 1 ELSE 0 END AS bit) AS IsDefault
+CAST(CASE WHEN p.DefaultPolicyRuleID = r.WorkSchedulePolicyRuleID THEN 1 ELSE 0 END AS bit) AS IsDefault,
+CONCAT(r.DayCount, ' day(s) of ', r.MinutesInDay, ' minutes') AS Description
 FROM WorkSchedulePolicyRules r JOIN WorkSchedulePolicies p ON p.WorkSchedulePolicyID = r.WorkSchedulePolicyID
 GO
 CREATE VIEW [ViewWorkSchedulePoliciesUnitsInPeriod] AS
@@ -917,9 +922,9 @@ INSERT INTO [RecordTypes] ([RecordTypeID], [Description]) VALUES (1200, N'Employ
 INSERT INTO [RecordTypes] ([RecordTypeID], [Description]) VALUES (1300, N'Employee Work Schedule Policy Assignment')
 INSERT INTO [RecordTypes] ([RecordTypeID], [Description]) VALUES (1400, N'Employee Telework Policy Assignment')
 INSERT INTO [RecordTypes] ([RecordTypeID], [Description]) VALUES (1500, N'Employee')
-INSERT INTO [RecordTypes] ([RecordTypeID], [Description]) VALUES (2100, N'Employee Category')
-INSERT INTO [RecordTypes] ([RecordTypeID], [Description]) VALUES (2200, N'Work Schedule Policy')
-INSERT INTO [RecordTypes] ([RecordTypeID], [Description]) VALUES (2300, N'Telework Policy')
+INSERT INTO [RecordTypes] ([RecordTypeID], [Description]) VALUES (700, N'Employee Category')
+INSERT INTO [RecordTypes] ([RecordTypeID], [Description]) VALUES (2800, N'Work Schedule Policy')
+INSERT INTO [RecordTypes] ([RecordTypeID], [Description]) VALUES (2600, N'Telework Policy')
 GO
 -- Workflow states: leave requests (100..1000), work schedules (2100..2300; the descriptions
 -- are the status item names of the schedule view), calendar years (3100, 3200).

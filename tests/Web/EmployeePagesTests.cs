@@ -1,0 +1,341 @@
+extern alias web;
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Security.Principal;
+using System.Text.RegularExpressions;
+using System.Web;
+using System.Web.SessionState;
+using EmployeeVuCommon;
+using web::Vallanor.Data;
+using web::Vallanor.Data.OrgDataTableAdapters;
+using web::Vallanor.Data.PcyDataTableAdapters;
+using Xunit;
+using ApprovalOption = web::ApprovalOption;
+using CalendarYearState = web::CalendarYearState;
+using EmployeeManager = web::EmployeeManager;
+using UserRole = web::UserRole;
+
+namespace EmployeeVu.Tests
+{
+    /// <summary>
+    /// The started site's database (web/start.sh: EMPLOYEEVU_WEB_SQL_PORT, default 14331) with a
+    /// manager and an employee reporting to him, unique logins, made through the app's managers as
+    /// the site's sysadmin login; this year's and next year's default calendar published; an accruing
+    /// leave type of that calendar.
+    /// </summary>
+    public class EmployeePagesFixture
+    {
+        public readonly string Suffix = Guid.NewGuid().ToString( "N" ).Substring( 0, 6 );
+        public readonly string ManagerLogin, EmployeeLogin, LeaveType;
+        public readonly int ManagerID, EmployeeID;
+
+        public EmployeePagesFixture()
+        {
+            new System.Transactions.TransactionScope().Dispose();
+            string port = Environment.GetEnvironmentVariable( "EMPLOYEEVU_WEB_SQL_PORT" ) ?? "14331";
+            TableAdapterBase.ConnectionString = DbManager.BuildConnectionString( "127.0.0.1," + port, "EmployeeVu", "EmployeeVu_1" );
+            SignIn( @"EMPLOYEEVU\admin" );
+            // Configuration rows are cached across databases (see AlertsImportTests).
+            web::ConfigManager.InvalidateConfigRow();
+            ManagerID = Add( "boss" + Suffix, UserRole.Manager, null );
+            EmployeeID = Add( "clerk" + Suffix, UserRole.User, ManagerID );
+            ManagerLogin = @"EMPLOYEEVU\boss" + Suffix;
+            EmployeeLogin = @"EMPLOYEEVU\clerk" + Suffix;
+            for ( int year = DateTime.Today.Year; year <= DateTime.Today.Year + 1; year++ )
+                if ( new CalendarYearsTableAdapter().GetDataByCalendarAndYear( 10, year ).Count == 0 )
+                {
+                    OrgData.CalendarYearsDataTable years = new OrgData.CalendarYearsDataTable();
+                    OrgData.CalendarYearsRow row = years.NewCalendarYearsRow();
+                    row.CalendarID = 10;
+                    row.Year = year;
+                    row.CalendarYearStateID = (int)CalendarYearState.Published;
+                    years.AddCalendarYearsRow( row );
+                    new CalendarYearsTableAdapter().Update( years );
+                }
+            LeaveType = "Trip" + Suffix;
+            // Accrued: 80 hours a year for the default category (Annual Accrual, AccrualTypes 20).
+            new LeaveTypesTableAdapter().Insert( LeaveType, 20, false, true, false, "T" + Suffix );
+            foreach ( PcyData.LeaveTypesRow type in new LeaveTypesTableAdapter().GetData() )
+                if ( type.Description == LeaveType )
+                {
+                    new CalendarLeaveTypesTableAdapter().Insert( 10, type.LeaveTypeID, false );
+                    new LeaveTypePoliciesTableAdapter().Insert( type.LeaveTypeID, 10, 0, 80, false, 0 );
+                }
+            web::ConfigManager.InvalidateConfigRow();
+            HttpContext.Current = null;
+        }
+
+        /// <summary>A session signed in as the login, the EULA accepted (each user accepts it once).</summary>
+        internal WebSession Open( string inLogin, string inPath )
+        {
+            WebSession web = new WebSession( inLogin ).Get( inPath );
+            if ( web.Url.EndsWith( "Eula.aspx" ) )
+                web.PostBack( web.FieldName( "$AcceptButton" ) ).Get( inPath );
+            return web;
+        }
+
+        static int Add( string inLogin, UserRole inRole, int? inManagerID )
+        {
+            int id = EmployeeManager.SaveBasic( -1, -1, "N" + inLogin, inLogin, "Pat", "EMPLOYEEVU", inLogin, inLogin + "@example.com",
+                inRole, false, new DateTime( DateTime.Today.Year - 1, 1, 1 ), null, null );
+            EeData.EmployeePositionsRow position = new EeData.EmployeePositionsDataTable().NewEmployeePositionsRow();
+            position.EmployeeID = id;
+            EmployeeManager.SaveOrg( 10, inManagerID, (int)( inManagerID.HasValue ? ApprovalOption.Manager : ApprovalOption.Auto ), null, "Clerk", position );
+            EmployeeManager.SaveNewTimeBased( id, 10, 10, 10, 10 );
+            return id;
+        }
+
+        class NamedIdentity : WindowsIdentity
+        {
+            readonly string _name;
+            public NamedIdentity( string inName ) : base( inName ) { _name = inName; }
+            public override string Name { get { return _name; } }
+        }
+
+        static void SignIn( string inLogin )
+        {
+            HttpContext context = new HttpContext( new HttpRequest( "", "http://127.0.0.1/Default.aspx", "" ), new HttpResponse( new StringWriter() ) );
+            SessionStateUtility.AddHttpSessionStateToContext( context, new HttpSessionStateContainer( Guid.NewGuid().ToString(),
+                new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false ) );
+            context.User = new WindowsPrincipal( new NamedIdentity( inLogin ) );
+            HttpContext.Current = context;
+        }
+    }
+
+    /// <summary>The employee page jobs W1..W8 against the started site, as the fixture's employee and manager.</summary>
+    [Collection( "WebDatabase" )]
+    public class EmployeePagesTests : IClassFixture<EmployeePagesFixture>
+    {
+        const string Content = "ctl00$MasterContentHolder$";
+        const string View = Content + "EmployeeView$";
+        readonly EmployeePagesFixture _f;
+        public EmployeePagesTests( EmployeePagesFixture inFixture ) { _f = inFixture; }
+
+        string Employee { get { return "clerk" + _f.Suffix + ", Pat"; } }
+
+        /// <summary>The weekday on or after the 8th of this month: shown by the month calendars.</summary>
+        static DateTime ThisMonth( DayOfWeek inDay )
+        {
+            DateTime day = new DateTime( DateTime.Today.Year, DateTime.Today.Month, 8 );
+            while ( day.DayOfWeek != inDay ) day = day.AddDays( 1 );
+            return day;
+        }
+
+        /// <summary>The n-th Wednesday of March next year (a published year).</summary>
+        static DateTime NextMarch( int inWeek )
+        {
+            DateTime day = new DateTime( DateTime.Today.Year + 1, 3, 1 );
+            while ( day.DayOfWeek != DayOfWeek.Wednesday ) day = day.AddDays( 1 );
+            return day.AddDays( 7 * ( inWeek - 1 ) );
+        }
+
+        /// <summary>A date as the site writes it.</summary>
+        static string Date( DateTime inDay ) { return inDay.ToString( "M/d/yyyy", CultureInfo.InvariantCulture ); }
+
+        /// <summary>Presses the submit button with the given caption (workflow buttons, popups).</summary>
+        static WebSession Press( WebSession inWeb, string inCaption )
+        {
+            Match button = Regex.Match( inWeb.Html, "name=\"([^\"]+)\" value=\"" + Regex.Escape( inCaption ) + "\"" );
+            Assert.True( button.Success, "No button " + inCaption + " on " + inWeb.Url );
+            return inWeb.PostBack( button.Groups[ 1 ].Value );
+        }
+
+        /// <summary>Clicks the employee view's action (navbar item) whose text starts with the given text.</summary>
+        static WebSession Action( WebSession inWeb, string inText )
+        {
+            Match item = Regex.Match( inWeb.Html, "ActionNavBar&#39;,&#39;(CLICK:\\d+_\\d+)&#39;\\)\">" + Regex.Escape( HttpUtility.HtmlEncode( inText ) ) );
+            Assert.True( item.Success, "No action " + inText + " on " + inWeb.Url );
+            return inWeb.PostBack( View + "ActionNavBar", item.Groups[ 1 ].Value );
+        }
+
+        /// <summary>A new leave request of the fixture's employee for a whole day, saved; its id.</summary>
+        string NewRequest( DateTime inDay )
+        {
+            WebSession web = _f.Open( _f.EmployeeLogin, "LeaveRequestDetails.aspx?date=" + inDay.Ticks + "&employee=" + _f.EmployeeID );
+            Assert.Contains( "New Leave Request", web.Text );
+            Assert.Contains( _f.LeaveType, web.Text );
+            web.PostBack( Content + "SaveButton" );
+            Assert.Contains( "Not Submitted", web.Text );
+            return Regex.Match( web.Url, "id=(\\d+)" ).Groups[ 1 ].Value;
+        }
+
+        [Fact]
+        public void HomeShowsTheEmployeesCalendarAndBalancesAndMarksAnAwayDay()
+        {
+            WebSession web = _f.Open( _f.EmployeeLogin, "Default.aspx" );
+            Assert.Contains( "Home for " + Employee, web.Text );
+            Assert.Contains( "Manager: boss" + _f.Suffix + ", Pat", web.Text );
+            Assert.Contains( "Request Leave", web.Text );
+            // 80 hours a year of 8-hour days.
+            Assert.Matches( _f.LeaveType + " 10.00", web.Text );
+
+            DateTime day = ThisMonth( DayOfWeek.Thursday );
+            web.PostBack( View + "ViewTab", "TAB:1" );
+            Assert.DoesNotContain( "Out of Office", web.Text );
+            web.PostBack( View + "DayInfoCalendar$DayInfoCalendar", "SEL:" + day.ToString( "yyyyMMdd" ) );
+            Assert.Contains( day.Day + " Out of Office", web.Text );
+        }
+
+        [Fact]
+        public void WorkScheduleDraftIsSubmittedAndApprovedByTheManager()
+        {
+            WebSession web = _f.Open( _f.EmployeeLogin, "WorkSchedule.aspx" );
+            Assert.Contains( "Schedule is: APPROVED", web.Text );
+            Action( web, "Edit schedule" );
+            Assert.Contains( "Schedule is: IN DRAFT", web.Text );
+            // One press takes the 8-hour Wednesday to the policy's next length: none.
+            DateTime day = ThisMonth( DayOfWeek.Wednesday );
+            web.PostBack( View + "DayInfoCalendar$DayInfoCalendar", "SEL:" + day.ToString( "yyyyMMdd" ) );
+            Assert.Contains( day.Day + " Not Working 0 hour(s)", web.Text );
+            Action( web, "Review & submit" );
+            Assert.Contains( Date( day ) + " From 8 to 0 hour(s)", web.Text );
+            Assert.Contains( "does not have the minimum expected hours (missing 8 hour(s))", web.Text );
+            Press( web, "Submit" );
+            Assert.Contains( "Schedule is: SUBMITTED", web.Text );
+
+            WebSession boss = _f.Open( _f.ManagerLogin, "WorkSchedule.aspx?id=" + _f.EmployeeID );
+            Action( boss, "Review & approve" );
+            Press( boss, "Approve" );
+            Assert.Contains( "Schedule is: APPROVED", boss.Text );
+            Assert.Contains( day.Day + " Not Working 0 hour(s)", boss.Text );
+        }
+
+        [Fact]
+        public void ScheduleDraftWeekIsCopiedOntoTheNextTwoButNotOntoItself()
+        {
+            WebSession web = _f.Open( _f.EmployeeLogin, "WorkSchedule.aspx" );
+            if ( !web.Text.Contains( "IN DRAFT" ) )
+                Action( web, "Edit schedule" );
+            DateTime from = ThisMonth( DayOfWeek.Monday );
+            web.PostBack( View + "DayInfoCalendar$DayInfoCalendar", "SEL:" + from.AddDays( 1 ).ToString( "yyyyMMdd" ) );
+            string panel = View + "CopyDeleteSchedulePanel$";
+            Func<int, int, Dictionary<string, string>> dates = ( inTo, inToEnd ) => new Dictionary<string, string> {
+                { panel + "FromStartDateEdit", from.ToString( "yyyy-MM-dd" ) }, { panel + "FromEndDateEdit", from.AddDays( 6 ).ToString( "yyyy-MM-dd" ) },
+                { panel + "ToStartDateEdit", from.AddDays( inTo ).ToString( "yyyy-MM-dd" ) }, { panel + "ToEndDateEdit", from.AddDays( inToEnd ).ToString( "yyyy-MM-dd" ) } };
+
+            Action( web, "Copy and repeat" );
+            web.PostBack( View + "ConfirmButton", "", dates( 3, 13 ) );
+            Assert.Contains( "To Start date cannot be before, or the same as, From End date.", web.Text );
+            web.PostBack( View + "ConfirmButton", "", dates( 7, 20 ) );
+            Assert.Contains( from.AddDays( 8 ).Day + " Not Working 0 hour(s)", web.Text );
+            Assert.Contains( from.AddDays( 15 ).Day + " Not Working 0 hour(s)", web.Text );
+            Action( web, "Undo" );
+            Assert.Contains( "Schedule is: APPROVED", web.Text );
+            Assert.Contains( from.AddDays( 15 ).Day + " 8 hour(s)", web.Text );
+        }
+
+        [Fact]
+        public void LeaveRequestListShowsTheDirectReportsRequestsWhenTheScopeChanges()
+        {
+            NewRequest( NextMarch( 2 ) );
+            WebSession web = _f.Open( _f.ManagerLogin, "LeaveRequests.aspx" );
+            Assert.Contains( "Scope: Me My direct reports", web.Text );
+            Assert.DoesNotContain( Employee, web.Text );
+            string scope = web.FieldName( "$ScopeCombo" );
+            web.PostBack( scope, "", new Dictionary<string, string> { { scope, "1" } } );
+            Assert.Contains( Employee + " N" + "clerk" + _f.Suffix + " " + Date( NextMarch( 2 ) ), web.Text );
+        }
+
+        [Fact]
+        public void LeaveRequestIsCreatedSubmittedAndApprovedByTheManager()
+        {
+            string id = NewRequest( NextMarch( 1 ) );
+            WebSession web = _f.Open( _f.EmployeeLogin, "LeaveRequestDetails.aspx?id=" + id );
+            Press( web, "Submit" );
+            Assert.Contains( "Submission", web.Text );
+            web.PostBack( Content + "SubmitButton" );
+            Assert.Contains( "Pending Approval", web.Text );
+
+            WebSession boss = _f.Open( _f.ManagerLogin, "LeaveRequestDetails.aspx?id=" + id );
+            Press( boss, "Approve" );
+            boss.PostBack( Content + "ApproveButton", "", new Dictionary<string, string> { { Content + "CommentsMemo", "enjoy" } } );
+            Assert.Contains( "Leave Request for " + Employee + " Approved", boss.Text );
+            Assert.Contains( "User approved; Comments: enjoy", boss.Text );
+        }
+
+        [Fact]
+        public void RejectedRequestIsEditedAndThenDeleted()
+        {
+            string id = NewRequest( NextMarch( 3 ) );
+            WebSession web = _f.Open( _f.EmployeeLogin, "LeaveRequestDetails.aspx?id=" + id );
+            Press( web, "Submit" );
+            web.PostBack( Content + "SubmitButton" );
+            WebSession boss = _f.Open( _f.ManagerLogin, "LeaveRequestDetails.aspx?id=" + id );
+            Press( boss, "Reject" );
+            boss.PostBack( Content + "ApproveButton", "", new Dictionary<string, string> { { Content + "CommentsMemo", "busy" } } );
+            Assert.Contains( "Rejected", boss.Text );
+
+            // Half of the day instead: the single-day form's end hours follow the start hours.
+            web.Get( "LeaveRequestDetails.aspx?id=" + id );
+            Press( web, "Edit" );
+            web.PostBack( Content + "SaveButton", "", new Dictionary<string, string> { { Content + "StartHoursSpin", "4" }, { Content + "EndHoursSpin", "4" } } );
+            Assert.Contains( "Total: 4.00 hour(s)", web.Text );
+            Press( web, "Delete" );
+            Assert.EndsWith( "/LeaveRequests.aspx", web.Url );
+            Assert.DoesNotContain( Date( NextMarch( 3 ) ), web.Text );
+        }
+
+        [Fact]
+        public void DirectoryListsEmployeesAndExportsThemAsCsv()
+        {
+            WebSession web = _f.Open( _f.EmployeeLogin, "Directory.aspx" );
+            Assert.Contains( "Nclerk" + _f.Suffix + " " + Employee, web.Text );
+            web.PostBack( Content + "Exporter$ExportButton", "", new Dictionary<string, string> { { Content + "Exporter$FormatCombo", "1" } } );
+            web.PostBack( Content + "Exporter$HiddenExportButton" );
+            Assert.Contains( "csv", web.ContentType );
+            Assert.Contains( "Nclerk" + _f.Suffix + ",\"" + Employee + "\",,clerk" + _f.Suffix + ",", web.Html );
+        }
+
+        [Fact]
+        public void ManagerSeesTheEmployeesSummaryAndBalancesInHours()
+        {
+            WebSession web = _f.Open( _f.ManagerLogin, "Employee.aspx?id=" + _f.EmployeeID );
+            Assert.Contains( "Summary for " + Employee, web.Text );
+            Assert.Contains( _f.LeaveType + " 10.00", web.Text );
+            web.PostBack( View + "TimeBalance$TimeFormatButton" );
+            Assert.Contains( _f.LeaveType + " 80.00", web.Text );
+        }
+
+        [Fact]
+        public void EmployeeIsRefusedAnotherEmployeesView()
+        {
+            WebSession web = _f.Open( _f.EmployeeLogin, "Employee.aspx?id=" + _f.ManagerID );
+            Assert.EndsWith( "/Error.aspx", web.Url );
+            Assert.Contains( "You do not have access to this record or feature.", web.Text );
+        }
+
+        [Fact]
+        public void GroupIsAddedAndGivenAMember()
+        {
+            const string grid = Content + "GroupGridView";
+            string name = "Team" + _f.Suffix;
+            WebSession web = _f.Open( _f.ManagerLogin, "Groups.aspx" );
+            web.PostBack( grid, "ADDNEW" );
+            web.PostBack( grid, "UPDATE", new Dictionary<string, string> { { web.FieldName( "$DXEditor1" ), name } } );
+            Assert.Contains( name + " Edit Members", web.Text );
+
+            // The members link of the group's row.
+            Func<string> members = () => Regex.Match( web.Html, Regex.Escape( name ) + "(?:(?!</tr>).)*?__doPostBack\\(&#39;([^&]+MemberLinkButton)&#39;", RegexOptions.Singleline ).Groups[ 1 ].Value;
+            web.PostBack( members() );
+            Assert.Contains( "Group Members - " + name, web.Text );
+            web.PostBack( Content + "AddButton", "", new Dictionary<string, string> { { Content + "EmployeeList", _f.EmployeeID.ToString() } } );
+            web.PostBack( Content + "SaveButton" );
+            web.PostBack( members() );
+            Assert.Matches( "name=\"" + Regex.Escape( Content ) + "GroupMemberList\"[^>]*>\\s*<option value=\"" + _f.EmployeeID + "\">", web.Html );
+        }
+
+        [Fact]
+        public void MyEmployeesShowsTheTeamCalendarTheListAndTheBalances()
+        {
+            WebSession web = _f.Open( _f.ManagerLogin, "MyEmployees.aspx" );
+            Assert.Contains( "Team Calendar", web.Text );
+            Assert.Contains( Employee, web.Text );
+            web.PostBack( Content + "MainPageControl", "TAB:1" );
+            Assert.Contains( "Nclerk" + _f.Suffix + " clerk" + _f.Suffix + " Pat", web.Text );
+            web.PostBack( Content + "MainPageControl", "TAB:2" );
+            Assert.Contains( Employee + " " + _f.LeaveType + " 10.00", web.Text );
+        }
+    }
+}
