@@ -15,7 +15,6 @@ using web::Vallanor.Data.EeDataTableAdapters;
 using web::Vallanor.Data.PcyDataTableAdapters;
 using web::Vallanor.Data.SysDataTableAdapters;
 using Xunit;
-using AccrualType = web::AccrualType;
 using AlertManager = web::AlertManager;
 using App = web::App;
 using ConfigManager = web::ConfigManager;
@@ -184,7 +183,6 @@ namespace EmployeeVu.Tests
                 finally
                 {
                     site.StopAlerts();
-                    AppDomain.Unload( domain );
                 }
                 Assert.Contains( "Auth: mailer:Mail_Secret1", message );
                 Assert.Contains( "To: boss@example.com", message );

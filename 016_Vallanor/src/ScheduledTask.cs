@@ -83,7 +83,6 @@ public abstract class ScheduledTask
                 return;
             }
             _exception = null;
-            System.IO.File.AppendAllText("/tmp/sched-debug.log", DateTime.Now + " tick " + GetType().Name + "\n");
             try
             {
                 if (App.StateRow.SystemStateID != (int)Vallanor.Data.SystemState.UnderMaintenance)
@@ -97,7 +96,6 @@ public abstract class ScheduledTask
             }
             catch(Exception ex)
             {
-                System.IO.File.AppendAllText("/tmp/sched-debug.log", DateTime.Now + " " + ex + "\n");
                 _interval = _backupInterval;
                 if(!_loggedError)
                 {

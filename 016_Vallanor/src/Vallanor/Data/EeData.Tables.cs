@@ -133,6 +133,7 @@ namespace Vallanor.Data
             private DataColumn columnDeskLocation;
             private DataColumn columnOfficePhone;
             private DataColumn columnMobilePhone;
+            private DataColumn columnServiceYears;
             public ViewEmployeesDetailedDataTable() : base("ViewEmployeesDetailed")
             {
                 InitClass();
@@ -189,6 +190,7 @@ namespace Vallanor.Data
             public DataColumn DeskLocationColumn { get { return columnDeskLocation; } }
             public DataColumn OfficePhoneColumn { get { return columnOfficePhone; } }
             public DataColumn MobilePhoneColumn { get { return columnMobilePhone; } }
+            public DataColumn ServiceYearsColumn { get { return columnServiceYears; } }
             internal void InitVars()
             {
                 columnEmployeeID = Columns["EmployeeID"];
@@ -236,6 +238,7 @@ namespace Vallanor.Data
                 columnDeskLocation = Columns["DeskLocation"];
                 columnOfficePhone = Columns["OfficePhone"];
                 columnMobilePhone = Columns["MobilePhone"];
+                columnServiceYears = Columns["ServiceYears"];
             }
             private void InitClass()
             {
@@ -284,6 +287,7 @@ namespace Vallanor.Data
                 columnDeskLocation = AddColumn("DeskLocation", typeof(string), true, false);
                 columnOfficePhone = AddColumn("OfficePhone", typeof(string), true, false);
                 columnMobilePhone = AddColumn("MobilePhone", typeof(string), true, false);
+                columnServiceYears = AddColumn("ServiceYears", typeof(int), true, false);
                 SetKey(columnEmployeeID);
             }
             public override DataTable Clone()
@@ -347,6 +351,7 @@ namespace Vallanor.Data
             public string DeskLocation { get { return TypedValue.Get<string>(this, t.DeskLocationColumn); } set { this[t.DeskLocationColumn] = value; } }
             public string OfficePhone { get { return TypedValue.Get<string>(this, t.OfficePhoneColumn); } set { this[t.OfficePhoneColumn] = value; } }
             public string MobilePhone { get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); } set { this[t.MobilePhoneColumn] = value; } }
+            public int ServiceYears { get { return TypedValue.Get<int>(this, t.ServiceYearsColumn); } set { this[t.ServiceYearsColumn] = value; } }
             public bool IsEmployeeNumberNull() { return IsNull(t.EmployeeNumberColumn); }
             public void SetEmployeeNumberNull() { this[t.EmployeeNumberColumn] = Convert.DBNull; }
             public bool IsFirstNameNull() { return IsNull(t.FirstNameColumn); }
@@ -411,6 +416,8 @@ namespace Vallanor.Data
             public void SetOfficePhoneNull() { this[t.OfficePhoneColumn] = Convert.DBNull; }
             public bool IsMobilePhoneNull() { return IsNull(t.MobilePhoneColumn); }
             public void SetMobilePhoneNull() { this[t.MobilePhoneColumn] = Convert.DBNull; }
+            public bool IsServiceYearsNull() { return IsNull(t.ServiceYearsColumn); }
+            public void SetServiceYearsNull() { this[t.ServiceYearsColumn] = Convert.DBNull; }
         }
         [Serializable]
         public partial class EmployeeDirectoryDataTable : TypedTable<EmployeeDirectoryRow>

@@ -2762,6 +2762,9 @@ WHERE ((@Original_MailGuid IS NULL AND MailGuid IS NULL) OR MailGuid = @Original
         protected override string[] UpdateKey { get { return new string[] { "LocalResourceID" }; } }
         protected override string UpdateIdentity { get { return "LocalResourceID"; } }
         public SysData.LocalResourcesDataTable GetData() { return GetTable<SysData.LocalResourcesDataTable>(@"SELECT * FROM LocalResources ORDER BY Ordinal, LocalResourceID"); }
+        public int Insert(string Description, string Url, int Ordinal) { return Execute(@"INSERT INTO LocalResources (Description, Url, Ordinal) VALUES (@Description, @Url, @Ordinal)", "Description", Description, "Url", Url, "Ordinal", Ordinal); }
+        public int Update(string Description, string Url, int Ordinal, int Original_LocalResourceID, string Original_Description, string Original_Url, int Original_Ordinal) { return Execute(@"UPDATE LocalResources SET Description = @Description, Url = @Url, Ordinal = @Ordinal WHERE LocalResourceID = @Original_LocalResourceID", "Description", Description, "Url", Url, "Ordinal", Ordinal, "Original_LocalResourceID", Original_LocalResourceID, "Original_Description", Original_Description, "Original_Url", Original_Url, "Original_Ordinal", Original_Ordinal); }
+        public int Delete(int Original_LocalResourceID, string Original_Description, string Original_Url, int Original_Ordinal) { return Execute(@"DELETE FROM LocalResources WHERE LocalResourceID = @Original_LocalResourceID", "Original_LocalResourceID", Original_LocalResourceID, "Original_Description", Original_Description, "Original_Url", Original_Url, "Original_Ordinal", Original_Ordinal); }
     }
     public partial class CustomizableListFieldsTableAdapter : TableAdapterBase
     {

@@ -703,7 +703,8 @@ p.ManagerEmployeeID, mn.FullName AS ManagerFullName, ISNULL(p.ApprovalOptionID, 
 p.ApproverEmployeeID, an.FullName AS ApproverFullName, an.FullName AS Approver,
 ISNULL(c.CalendarID, -1) AS CalendarID, cal.Description AS Calendar, ISNULL(c.EmployeeCategoryID, -1) AS EmployeeCategoryID, cat.Description AS EmployeeCategory,
 ISNULL(c.WorkSchedulePolicyID, -1) AS WorkSchedulePolicyID, wsp.Description AS WorkSchedulePolicy, ISNULL(c.TeleworkPolicyID, -1) AS TeleworkPolicyID, tp.Description AS TeleworkPolicy,
-dir.OfficeLocationID, ol.Description AS OfficeLocation, dir.DeskLocation, dir.OfficePhone, dir.MobilePhone
+dir.OfficeLocationID, ol.Description AS OfficeLocation, dir.DeskLocation, dir.OfficePhone, dir.MobilePhone,
+CAST(YEAR(GETDATE()) - YEAR(e.CompanyStartDate) AS int) AS ServiceYears
 FROM Employees e JOIN ViewEmployeeNames n ON n.EmployeeID = e.EmployeeID LEFT JOIN UserRoles ur ON ur.UserRoleID = e.UserRoleID
 LEFT JOIN EmployeePositions p ON p.EmployeeID = e.EmployeeID LEFT JOIN Departments d ON d.DepartmentID = p.DepartmentID LEFT JOIN JobTitles jt ON jt.JobTitleID = p.JobTitleID
 LEFT JOIN ViewEmployeeNames mn ON mn.EmployeeID = p.ManagerEmployeeID LEFT JOIN ViewEmployeeNames an ON an.EmployeeID = p.ApproverEmployeeID
@@ -815,7 +816,7 @@ FROM (SELECT a.*,
  DATEDIFF(day, '2001-01-01', a.DayDate) / (7 * ISNULL(tp.WorkSchedulePeriodID, 1)) AS TeleworkPeriodID,
  ad.AwayTypeID, awt.Description AS AwayType, awt.ImageFile AS AwayImageFile
  FROM (SELECT s.*, e.CompanyStartDate, e.ComputedStartDate AS EmpStart, e.EndDate AS EmpEnd, (SELECT MAX(x.CalendarID) FROM EmployeeCalendars x WHERE x.EmployeeID = s.EmployeeID AND x.Effective = (SELECT MAX(y.Effective) FROM EmployeeCalendars y WHERE y.EmployeeID = s.EmployeeID AND y.Effective <= s.DayDate)) AS CalID, (SELECT MAX(x.EmployeeCategoryID) FROM EmployeeCategoryAssignments x WHERE x.EmployeeID = s.EmployeeID AND x.Effective = (SELECT MAX(y.Effective) FROM EmployeeCategoryAssignments y WHERE y.EmployeeID = s.EmployeeID AND y.Effective <= s.DayDate)) AS CatID, (SELECT MAX(x.WorkSchedulePolicyID) FROM EmployeeWorkSchedulePolicies x WHERE x.EmployeeID = s.EmployeeID AND x.Effective = (SELECT MAX(y.Effective) FROM EmployeeWorkSchedulePolicies y WHERE y.EmployeeID = s.EmployeeID AND y.Effective <= s.DayDate)) AS WspID, (SELECT MAX(x.TeleworkPolicyID) FROM EmployeeTeleworkPolicies x WHERE x.EmployeeID = s.EmployeeID AND x.Effective = (SELECT MAX(y.Effective) FROM EmployeeTeleworkPolicies y WHERE y.EmployeeID = s.EmployeeID AND y.Effective <= s.DayDate)) AS TpID FROM (SELECT * FROM LeaveRequestDates) s JOIN Employees e ON e.EmployeeID = s.EmployeeID) a LEFT JOIN CalendarDays cd ON cd.CalendarID = a.CalID AND cd.DayDate = a.DayDate
- LEFT JOIN DaysOfWeek dw ON dw.DayOfWeekID = DATEPART(weekday, a.DayDate) - 1
+ LEFT JOIN DaysOfWeek dw ON dw.DayOfWeekID = DATEPART(weekday, a.DayDate)
  LEFT JOIN WorkSchedulePolicies wsp ON wsp.WorkSchedulePolicyID = a.WspID LEFT JOIN WorkSchedulePolicyRules dr ON dr.WorkSchedulePolicyRuleID = wsp.DefaultPolicyRuleID
  LEFT JOIN TeleworkPolicies tp ON tp.TeleworkPolicyID = a.TpID
  LEFT JOIN WorkSchedule ws ON ws.EmployeeID = a.EmployeeID AND ws.DayDate = a.DayDate AND ws.IsDraft = 0
@@ -1040,13 +1041,13 @@ INSERT INTO [Cultures] ([CultureID], [CultureShortName], [Description]) VALUES (
 INSERT INTO [Cultures] ([CultureID], [CultureShortName], [Description]) VALUES (30, N'en-CA', N'English (Canada)')
 INSERT INTO [Cultures] ([CultureID], [CultureShortName], [Description]) VALUES (40, N'fr-CA', N'French (Canada)')
 GO
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (0, N'Sunday', 0, 0)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (1, N'Monday', 1, 1)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (2, N'Tuesday', 1, 2)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (3, N'Wednesday', 1, 3)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (4, N'Thursday', 1, 4)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (5, N'Friday', 1, 5)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (6, N'Saturday', 0, 6)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (1, N'Sunday', 0, 0)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (2, N'Monday', 1, 1)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (3, N'Tuesday', 1, 2)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (4, N'Wednesday', 1, 3)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (5, N'Thursday', 1, 4)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (6, N'Friday', 1, 5)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (7, N'Saturday', 0, 6)
 GO
 INSERT INTO [NameFormats] ([NameFormatID], [Description]) VALUES (10, N'Last, First')
 INSERT INTO [NameFormats] ([NameFormatID], [Description]) VALUES (20, N'First Last')
@@ -1054,7 +1055,7 @@ GO
 INSERT INTO [ServiceYearOptions] ([ServiceYearOptionID], [Description]) VALUES (10, N'Company start date')
 INSERT INTO [ServiceYearOptions] ([ServiceYearOptionID], [Description]) VALUES (20, N'Computed start date')
 GO
-INSERT INTO [Configuration] ([ConfigurationID], [CultureID], [SystemStartDate], [SystemEndDate], [FirstDayOfWeekID], [NameFormatID], [ServiceYearOptionID], [EnableDemographics], [EnableDirectory], [EnableOrgTree], [EnableLeaveAlerts], [EnableScheduleAlerts], [SmtpAddress], [SmtpPort], [SmtpEnableSsl], [SmtpUseCredentials], [SmtpUseDefaultCredentials], [SmtpUser], [SmtpPassword], [SystemEmailAddress], [ErrorEmailAddress], [ErrorAlertsHighPriority], [SubmitAgreementText], [BusinessAdminContact], [TechnicalAdminContact]) VALUES (10, 10, N'2020-01-01', N'2030-12-31', 1, 10, 10, 1, 1, 1, 1, 1, N'', 25, 0, 0, 0, N'', N'', N'', N'', 0, N'', N'', N'')
+INSERT INTO [Configuration] ([ConfigurationID], [CultureID], [SystemStartDate], [SystemEndDate], [FirstDayOfWeekID], [NameFormatID], [ServiceYearOptionID], [EnableDemographics], [EnableDirectory], [EnableOrgTree], [EnableLeaveAlerts], [EnableScheduleAlerts], [SmtpAddress], [SmtpPort], [SmtpEnableSsl], [SmtpUseCredentials], [SmtpUseDefaultCredentials], [SmtpUser], [SmtpPassword], [SystemEmailAddress], [ErrorEmailAddress], [ErrorAlertsHighPriority], [SubmitAgreementText], [BusinessAdminContact], [TechnicalAdminContact]) VALUES (10, 10, N'2020-01-01', N'2030-12-31', 2, 10, 10, 1, 1, 1, 1, 1, N'', 25, 0, 0, 0, N'', N'', N'', N'', 0, N'', N'', N'')
 GO
 -- Customizable list fields: 100 directory, 200 manager employee list, 300 HR employee list,
 -- 400 processing export (Length pads the text export).

@@ -1,0 +1,500 @@
+extern alias web;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Text;
+using System.Text.RegularExpressions;
+using EmployeeVuCommon;
+using web::Vallanor.Data;
+using web::Vallanor.Data.CorDataTableAdapters;
+using web::Vallanor.Data.EeDataTableAdapters;
+using web::Vallanor.Data.OrgDataTableAdapters;
+using web::Vallanor.Data.PcyDataTableAdapters;
+using Xunit;
+
+namespace EmployeeVu.Tests
+{
+    /// <summary>
+    /// For the admin page jobs A5..A13 on the started site: an employee imported through the
+    /// import page's raw text, an approved leave day of today for a new leave type, and a calendar
+    /// of its own (unique names).
+    /// </summary>
+    public class AdminPagesFixture
+    {
+        public const string Admin = @"EMPLOYEEVU\admin", Content = "ctl00$MasterContentHolder$";
+        public readonly string Suffix = Guid.NewGuid().ToString( "N" ).Substring( 0, 6 );
+        public readonly string Number, LeaveType, Calendar;
+        public readonly int EmployeeID, CalendarID;
+
+        public AdminPagesFixture()
+        {
+            Number = "A" + Suffix;
+            WebSession web = Open( "Admin/Import.aspx" ).PostBack( Content + "RawButton" );
+            web.PostBack( Content + "UploadButton", "", new Dictionary<string, string> { { Content + "TypeCombo", "0" }, { Content + "RawBox",
+                "EmployeeNumber\tLastName\tFirstName\tDomain\tLogin\tEmail\tServiceStart\tServiceEnd\tDepartment\tManager\tApprover\tCalendar\tCategory\tSchedule\tTelework\tJobTitle\tOfficeLocation\tDeskLocation\tWorkPhone\tMobilePhone\r\n" +
+                Number + "\tAdm" + Suffix + "\tAnn\tEMPLOYEEVU\tann" + Suffix + "\tann" + Suffix + "@example.com\t2024-01-02\t\t\t\t\tDefault\tDefault\tDefault (40 hours a week)\tNo Telework\t\t\t\t\t" } } );
+            web.PostBack( Content + "SaveButton" );
+            Assert.Contains( "1 record(s) SUCCESSFULLY imported", web.Text );
+
+            Db();
+            EmployeeID = ( (EeData.ViewEmployeeListRow)new ViewEmployeeListTableAdapter().GetData().Select( "EmployeeNumber = '" + Number + "'" )[ 0 ] ).EmployeeID;
+            LeaveType = "Lt" + Suffix;
+            new LeaveTypesTableAdapter().Insert( LeaveType, 20, false, true, false, "P" + Suffix );
+            int leaveTypeID = ( (PcyData.LeaveTypesRow)new LeaveTypesTableAdapter().GetData().Select( "Description = '" + LeaveType + "'" )[ 0 ] ).LeaveTypeID;
+            CorData.LeaveRequestsDataTable requests = new CorData.LeaveRequestsDataTable();
+            CorData.LeaveRequestsRow request = requests.NewLeaveRequestsRow();
+            request.EmployeeID = EmployeeID;
+            request.LeaveTypeID = leaveTypeID;
+            request.WorkflowStateID = 500; // approved
+            request.StartDate = request.EndDate = request.Modified = DateTime.Today;
+            request.IsIllness = request.ProcessPending = false;
+            request.IsPublic = true;
+            requests.AddLeaveRequestsRow( request );
+            new LeaveRequestsTableAdapter().Update( requests );
+            CorData.LeaveRequestDatesDataTable dates = new CorData.LeaveRequestDatesDataTable();
+            dates.AddLeaveRequestDatesRow( FillDate( dates.NewLeaveRequestDatesRow(), request.LeaveRequestID, leaveTypeID ) );
+            new LeaveRequestDatesTableAdapter().Update( dates );
+
+            // Credits need a published calendar year (as the employee pages' fixture publishes it).
+            if ( new CalendarYearsTableAdapter().GetDataByCalendarAndYear( 10, DateTime.Today.Year ).Count == 0 )
+            {
+                OrgData.CalendarYearsDataTable years = new OrgData.CalendarYearsDataTable();
+                OrgData.CalendarYearsRow year = years.NewCalendarYearsRow();
+                year.CalendarID = 10;
+                year.Year = DateTime.Today.Year;
+                year.CalendarYearStateID = 3200; // published
+                years.AddCalendarYearsRow( year );
+                new CalendarYearsTableAdapter().Update( years );
+            }
+            Calendar = "Cal" + Suffix;
+            new CalendarsTableAdapter().Insert( true, Calendar );
+            CalendarID = ( (OrgData.CalendarsRow)new CalendarsTableAdapter().GetDataByEditable().Select( "Description = '" + Calendar + "'" )[ 0 ] ).CalendarID;
+        }
+
+        CorData.LeaveRequestDatesRow FillDate( CorData.LeaveRequestDatesRow inRow, int inRequestID, int inLeaveTypeID )
+        {
+            inRow.LeaveRequestID = inRequestID;
+            inRow.EmployeeID = EmployeeID;
+            inRow.DayDate = DateTime.Today;
+            inRow.LeaveTypeID = inLeaveTypeID;
+            inRow.WorkflowStateID = 500;
+            inRow.Minutes = 480;
+            inRow.Processed = false;
+            return inRow;
+        }
+
+        /// <summary>The site's database for the TableAdapters (other test classes point them elsewhere).</summary>
+        public static void Db()
+        {
+            string port = Environment.GetEnvironmentVariable( "EMPLOYEEVU_WEB_SQL_PORT" ) ?? "14331";
+            TableAdapterBase.ConnectionString = DbManager.BuildConnectionString( "127.0.0.1," + port, "EmployeeVu", "EmployeeVu_1" );
+        }
+
+        /// <summary>A page as the built-in administrator, the EULA accepted.</summary>
+        internal static WebSession Open( string inPath )
+        {
+            WebSession web = new WebSession( Admin ).Get( inPath );
+            if ( web.Url.EndsWith( "Eula.aspx" ) )
+                web.PostBack( web.FieldName( "$AcceptButton" ) ).Get( inPath );
+            return web;
+        }
+    }
+
+    /// <summary>The admin page jobs A5..A13 and the DevExpress behaviour they run through.</summary>
+    [Collection( "WebDatabase" )]
+    public class AdminPagesTests : IClassFixture<AdminPagesFixture>
+    {
+        const string Content = AdminPagesFixture.Content;
+        readonly AdminPagesFixture _f;
+        public AdminPagesTests( AdminPagesFixture inFixture ) { _f = inFixture; }
+
+        static WebSession Open( string inPath ) { return AdminPagesFixture.Open( inPath ); }
+
+        static Dictionary<string, string> Fields( params string[] inPairs )
+        {
+            Dictionary<string, string> fields = new Dictionary<string, string>();
+            for ( int i = 0; i < inPairs.Length; i += 2 )
+                fields[ inPairs[ i ] ] = inPairs[ i + 1 ];
+            return fields;
+        }
+
+        /// <summary>Adds a row in a grid's edit form: the editors by column index ("=text": a combo's item), then Update.</summary>
+        static WebSession AddRow( WebSession inWeb, string inGrid, params string[] inEditorValues )
+        {
+            inWeb.PostBack( inGrid, "ADDNEW" );
+            Dictionary<string, string> fields = new Dictionary<string, string>();
+            for ( int i = 0; i < inEditorValues.Length; i += 2 )
+            {
+                string name = inGrid + "$DXEditor" + inEditorValues[ i ], value = inEditorValues[ i + 1 ];
+                fields[ name ] = value.StartsWith( "=" ) ? Option( inWeb, name, value.Substring( 1 ) ) : value;
+            }
+            return inWeb.PostBack( inGrid, "UPDATE", fields );
+        }
+
+        /// <summary>The option value of a select's item with the given text.</summary>
+        static string Option( WebSession inWeb, string inSelect, string inText )
+        {
+            Match select = Regex.Match( inWeb.Html, "<select[^>]*name=\"" + Regex.Escape( inSelect ) + "\".*?</select>", RegexOptions.Singleline );
+            Match option = Regex.Match( select.Value, "<option value=\"([^\"]*)\"[^>]*>" + Regex.Escape( System.Web.HttpUtility.HtmlEncode( inText ) ) + "</option>" );
+            Assert.True( option.Success, "No option " + inText + " in " + inSelect );
+            return option.Groups[ 1 ].Value;
+        }
+
+        /// <summary>The export control's two steps: the export button, then the hidden download button.</summary>
+        static WebSession Export( WebSession inWeb, string inPrefix, string inFormat )
+        {
+            inWeb.PostBack( inPrefix + "ExportButton", "", Fields( inPrefix + "FormatCombo", Option( inWeb, inPrefix + "FormatCombo", inFormat ) ) );
+            return inWeb.PostBack( inPrefix + "HiddenExportButton" );
+        }
+
+        static void AssertPdf( WebSession inWeb, string inText )
+        {
+            string pdf = Encoding.ASCII.GetString( inWeb.Body );
+            Assert.StartsWith( "%PDF-", pdf );
+            Assert.Contains( "xref", pdf );
+            Assert.Contains( "trailer", pdf );
+            Assert.Contains( inText, pdf );
+        }
+
+        static void AssertXls( WebSession inWeb, string inText )
+        {
+            string xls = Encoding.UTF8.GetString( inWeb.Body );
+            Assert.Matches( "<table|<Workbook", xls );
+            Assert.Contains( inText, xls );
+        }
+
+        // A5
+        [Fact]
+        public void CalendarYearIsCreatedAndItsDaysEditedWhilePublishingStaysWithTheUnlicensedMenu()
+        {
+            WebSession web = Open( "Admin/Calendars.aspx" );
+            Assert.Contains( _f.Calendar, web.Text );
+            web.Get( "Admin/CalendarDays.aspx?id=" + _f.CalendarID );
+            Assert.Contains( _f.Calendar + " - New Year", web.Text );
+            web.PostBack( Content + "SaveButton" );
+            Assert.Contains( "You must select a year.", web.Text );
+
+            // The years offered are those of the system date range not yet defined.
+            string year = Regex.Match( web.Html, "YearCombo.*?<option value=\"0\">(\\d+)</option>", RegexOptions.Singleline ).Groups[ 1 ].Value;
+            web.PostBack( Content + "SaveButton", "", Fields( Content + "YearCombo", "0" ) );
+            Assert.EndsWith( "CalendarDays.aspx?id=" + _f.CalendarID + "&year=" + year, web.Url );
+            Assert.Contains( "This year has not been published", web.Text );
+
+            AddRow( web, Content + "DayGridView", "1", year + "-12-24", "2", "Closure " + _f.Suffix, "3", "240" );
+            Assert.Contains( "12/24/" + year + " Closure " + _f.Suffix + " 240", web.Text );
+
+            // Publish and Revert are items of an ASPxMenu, whose licence check refuses it: no item
+            // events, so the year stays in draft.
+            Assert.Contains( "ASPxMenu is not licensed.", web.Text );
+            web.PostBack( Content + "MainMenu", "CLICK:0" );
+            Assert.Contains( "This year has not been published", web.Text );
+            web.Get( "Admin/Calendars.aspx" );
+            Assert.Contains( _f.Calendar + " " + year + " (In Draft)", web.Text );
+        }
+
+        // A6 departments; issue 7: a grid edit reaching the page's RowUpdating (its values trimmed) and the TableAdapter
+        [Fact]
+        public void DepartmentIsAddedAndRenamedInTheGrid()
+        {
+            string grid = Content + "DeptGridView", name = "Dept " + _f.Suffix;
+            WebSession web = AddRow( Open( "Admin/Departments.aspx" ), grid, "1", "on", "2", "  " + name + "  " );
+            AdminPagesFixture.Db();
+            OrgData.DepartmentsRow row = (OrgData.DepartmentsRow)new DepartmentsTableAdapter().GetDataByEditable().Select( "Description = '" + name + "'" )[ 0 ];
+
+            web.PostBack( grid, "EDIT:" + row.DepartmentID );
+            Assert.Equal( name, web.FormFields()[ grid + "$DXEditor2" ] );
+            web.PostBack( grid, "UPDATE", Fields( grid + "$DXEditor2", name + " B " ) );
+            Assert.Contains( "Active " + name + " B", web.Text );
+            Assert.Single( new DepartmentsTableAdapter().GetDataByEditable().Select( "Description = '" + name + " B'" ) );
+        }
+
+        // A6 job titles, office locations, telework policies: one row each
+        [Fact]
+        public void JobTitleOfficeLocationAndTeleworkPolicyAreAdded()
+        {
+            WebSession web = AddRow( Open( "Admin/JobTitles.aspx" ), Content + "TitleGridView", "1", "on", "2", "Title " + _f.Suffix );
+            Assert.Contains( "Active Title " + _f.Suffix, web.Text );
+            web = AddRow( web.Get( "Admin/OfficeLocations.aspx" ), Content + "LocationGridView", "1", "on", "2", "Office " + _f.Suffix );
+            Assert.Contains( "Active Office " + _f.Suffix, web.Text );
+            AddRow( web.Get( "Admin/TeleworkPolicies.aspx" ), Content + "PolicyGridView", "1", "on", "2", "Telework " + _f.Suffix, "3", "=Two Weeks", "4", "3" );
+            Assert.Contains( "Active Telework " + _f.Suffix + " Two Weeks 3", web.Text );
+        }
+
+        // A6 leave types + sub-types, employee categories + leave-type policies (detail-row grids)
+        [Fact]
+        public void LeaveTypeGetsASubTypeAndAPolicyInTheDefaultCategory()
+        {
+            string type = "Type " + _f.Suffix, grid = Content + "LeaveTypeGridView";
+            WebSession web = Open( "Admin/LeaveTypes.aspx" );
+            AddRow( web, grid, "1", type, "2", "=Annual Accrual", "6", "T" + _f.Suffix );
+            Assert.Contains( type + " Annual Accrual", web.Text );
+            AdminPagesFixture.Db();
+            int typeID = ( (PcyData.LeaveTypesRow)new LeaveTypesTableAdapter().GetData().Select( "Description = '" + type + "'" )[ 0 ] ).LeaveTypeID;
+            web.PostBack( grid, "EXPAND:" + typeID );
+            string subGrid = Regex.Match( web.Html, "__doPostBack\\('([^']*SubTypeGridView)','ADDNEW'\\)" ).Groups[ 1 ].Value;
+            AddRow( web, subGrid, "1", "Sub " + _f.Suffix );
+            Assert.Contains( "Edit Delete Sub " + _f.Suffix, web.Text );
+
+            grid = Content + "CatGridView";
+            web.Get( "Admin/EmployeeCategories.aspx" ).PostBack( grid, "EXPAND:10" );
+            string policyGrid = Regex.Match( web.Html, "__doPostBack\\('([^']*PolicyGridView)','ADDNEW'\\)" ).Groups[ 1 ].Value;
+            web.PostBack( policyGrid, "ADDNEW" );
+            web.PostBack( policyGrid, "UPDATE", Fields( policyGrid + "$DXEditor1", Option( web, policyGrid + "$DXEditor1", type ),
+                policyGrid + "$DXEditor2", "0", policyGrid + "$DXEditor3", "12", policyGrid + "$DXEditor5", "0" ) );
+            Assert.Contains( type + " 0 12", web.Text );
+        }
+
+        // A6 work schedule policies + rules: activating needs a default rule (RowValidating)
+        [Fact]
+        public void WorkSchedulePolicyGetsARuleAndIsActivatedWithItAsDefault()
+        {
+            string grid = Content + "PolicyGridView", name = "Shifts " + _f.Suffix;
+            WebSession web = Open( "Admin/WorkSchedulePolicies.aspx" );
+            AddRow( web, grid, "2", name, "3", "=One Week", "4", "0", "5", "1" );
+            Assert.Contains( "Unchecked " + name + " One Week", web.Text );
+            AdminPagesFixture.Db();
+            int id = ( (PcyData.WorkSchedulePoliciesRow)new WorkSchedulePoliciesTableAdapter().GetData().Select( "Description = '" + name + "'" )[ 0 ] ).WorkSchedulePolicyID;
+
+            // The new row's form hid the Active column for this page's life, so the page is opened again.
+            web.Get( "Admin/WorkSchedulePolicies.aspx" ).PostBack( grid, "EDIT:" + id );
+            web.PostBack( grid, "UPDATE", Fields( grid + "$DXEditor1", "on" ) );
+            Assert.Contains( "You cannot activate a work schedule policy without a default rule.", web.Text );
+            web.PostBack( grid, "CANCEL" ).PostBack( grid, "EXPAND:" + id );
+            string rules = Regex.Match( web.Html, "__doPostBack\\('([^']*RuleGridView)','ADDNEW'\\)" ).Groups[ 1 ].Value;
+            AddRow( web, rules, "1", "4", "2", "600" );
+            Assert.Contains( "Edit Delete 4 600", web.Text );
+
+            web.PostBack( grid, "EDIT:" + id );
+            string combo = web.FieldName( "$DefaultCombo" );
+            web.PostBack( grid, "UPDATE", Fields( grid + "$DXEditor1", "on", combo, Option( web, combo, "4 day(s) of 600 minutes" ) ) );
+            Assert.Contains( "Checked " + name + " One Week 0 1.0000 4 day(s) of 600 minutes", web.Text );
+        }
+
+        // A7
+        [Fact]
+        public void ImportPageSavesTimeCreditsFromRawText()
+        {
+            WebSession web = Open( "Admin/Import.aspx" ).PostBack( Content + "RawButton" );
+            web.PostBack( Content + "UploadButton", "", Fields( Content + "TypeCombo", Option( web, Content + "TypeCombo", "Time credits/debits" ),
+                Content + "RawBox", "EmployeeNumber\tEffective\tLeaveType\tMinutes\r\n" + _f.Number + "\t" + DateTime.Today.ToString( "yyyy-MM-dd" ) + "\t" + _f.LeaveType + "\t960" ) );
+            Assert.Contains( _f.Number + " " + DateTime.Today.ToString( "yyyy-MM-dd" ) + " " + _f.LeaveType + " 960", web.Text );
+            web.PostBack( Content + "SaveButton" );
+            Assert.Contains( "1 record(s) SUCCESSFULLY imported", web.Text );
+            AdminPagesFixture.Db();
+            Assert.Equal( 960, new EmployeeTimeBalancesTableAdapter().GetDataByEmployee( _f.EmployeeID )[ 0 ].BalanceMinutes );
+        }
+
+        // A8
+        [Fact]
+        public void ProcessingExportsThePreProcessedRequestsThenProcessesAndArchivesThem()
+        {
+            WebSession web = Open( "Admin/Processing.aspx" );
+            if ( web.Html.Contains( Content + "ProcessButton" ) )
+                web.PostBack( Content + "CancelButton" );
+            web.PostBack( Content + "ProcessDateEdit", "", Fields( Content + "ProcessDateEdit", DateTime.Today.ToString( "yyyy-MM-dd" ) ) );
+            Assert.Matches( "Approved: [1-9]\\d* new request\\(s\\)", web.Text );
+            web.PostBack( Content + "PendingButton" );
+            Assert.Contains( "In Progress: " + DateTime.Today.ToString( "M/d/yyyy" ), web.Text );
+
+            Export( web, Content + "ProcessingPanel$Exporter$", "Comma Separated (.csv)" );
+            Assert.Contains( _f.Number + ",\"Adm" + _f.Suffix + ", Ann\"", Encoding.UTF8.GetString( web.Body ) );
+
+            web.Get( "Admin/Processing.aspx" ).PostBack( Content + "ProcessButton" );
+            Assert.Matches( "Approved: [1-9]\\d* new request\\(s\\) processed", web.Text );
+            web.Get( "Admin/Processing.aspx" );
+            Assert.Contains( "Last Processed: " + DateTime.Today.ToString( "M/d/yyyy" ) + " In Progress: N/A", web.Text );
+            web.PostBack( Content + "ProcessingPages", "TAB:1" );
+            web.PostBack( Content + "ArchiveGridView$D0_2$DownloadButton" );
+            Assert.Contains( _f.Number, web.Text );
+        }
+
+        // A9
+        [Fact]
+        public void SetupTaskCheckboxIsKeptAndResetWithTheOthers()
+        {
+            WebSession web = Open( "Admin/Options.aspx" );
+            Match show = Regex.Match( web.Html, "(CLICK:\\d+_\\d+)&#39;\\)\">Show setup checkboxes" );
+            if ( show.Success )
+                web.PostBack( Content + "ActionBar", show.Groups[ 1 ].Value );
+            string box = Content + "OptionsGridView$D0_1$StateBox";
+            web.PostBack( box, "", Fields( box, "on" ) );
+            Assert.Matches( "name=\"" + Regex.Escape( box ) + "\" checked", web.Html );
+            web.Get( "Admin/Options.aspx" ).PostBack( Content + "ActionBar", Regex.Match( web.Html, "(CLICK:\\d+_\\d+)&#39;\\)\">Reset all setup checkboxes" ).Groups[ 1 ].Value );
+            Assert.DoesNotMatch( "StateBox\" checked", web.Html );
+        }
+
+        // A10 leave time pivot + chart + export; issue 8: the pivot's .xls and PDF
+        [Fact]
+        public void LeaveTimePivotSummarisesTheLeaveDaysChartsAndExportsThem()
+        {
+            WebSession web = Open( "Admin/Reports/LeaveTime.aspx" );
+            Assert.Matches( "Year Quarter Month Week Hours Days\\* (\\d+ Q\\d \\d+ \\d+ [\\d.]+ \\d+ )*" + DateTime.Today.Year, web.Text );
+            web.PostBack( Content + "ShowChartButton" );
+            Assert.Contains( "Hide chart", web.Text );
+            Assert.Matches( "<svg[^>]*><polyline[^>]*><title>Hours</title>", web.Html );
+
+            Export( web, Content, "Excel (.xls)" );
+            Assert.Equal( "application/xls", web.ContentType );
+            AssertXls( web, "<th>Hours</th>" );
+            Export( web.Get( "Admin/Reports/LeaveTime.aspx" ), Content, "PDF (.pdf)" );
+            AssertPdf( web, "Hours" );
+        }
+
+        // issue 7: the report combo's AutoPostBack reaches ReportCombo_SelectedIndexChanged
+        [Fact]
+        public void SavedLeaveTimeReportIsLoadedByTheReportCombo()
+        {
+            string name = "Report " + _f.Suffix;
+            WebSession web = Open( "Admin/Reports/LeaveTime.aspx" ).PostBack( Content + "ShowChartButton" ).PostBack( Content + "SaveButton" );
+            web.PostBack( Content + "SaveReportButton", "", Fields( Content + "NameBox", name ) );
+            web.Get( "Admin/Reports/LeaveTime.aspx" );
+            Assert.Contains( "Show chart", web.Text );
+            Assert.DoesNotContain( "DeleteButton", web.Html );
+            web.PostBack( Content + "ReportCombo", "", Fields( Content + "ReportCombo", Option( web, Content + "ReportCombo", name ) ) );
+            Assert.Contains( "Hide chart", web.Text );
+            Assert.Contains( Content + "DeleteButton", web.Html );
+            web.PostBack( Content + "DeleteButton" );
+            Assert.DoesNotContain( name, web.Text );
+        }
+
+        // A10 time balance export; issue 8: .xls, PDF and CSV of a grid
+        [Fact]
+        public void TimeBalanceExportWritesTheEmployeesBalancesAsCsvXlsAndPdf()
+        {
+            string exporter = Content + "Exporter$";
+            WebSession web = Open( "Admin/Reports/TimeBalance.aspx" );
+            Dictionary<string, string> all = Fields( Content + "BalancePicker$ScopeCombo", Option( web, Content + "BalancePicker$ScopeCombo", "All employees" ),
+                Content + "FormatCombo", Option( web, Content + "FormatCombo", "Hours" ) );
+            all[ exporter + "FormatCombo" ] = Option( web, exporter + "FormatCombo", "Comma Separated (.csv)" );
+            web.PostBack( exporter + "ExportButton", "", all ).PostBack( exporter + "HiddenExportButton" );
+            Assert.Equal( "application/csv", web.ContentType );
+            Assert.Matches( _f.Number + ",\"Adm" + _f.Suffix + ", Ann\",.*," + _f.LeaveType + ",", Encoding.UTF8.GetString( web.Body ) );
+
+            all[ exporter + "FormatCombo" ] = Option( web.Get( "Admin/Reports/TimeBalance.aspx" ), exporter + "FormatCombo", "Excel (.xls)" );
+            web.PostBack( exporter + "ExportButton", "", all ).PostBack( exporter + "HiddenExportButton" );
+            AssertXls( web, "<td>" + _f.Number + "</td>" );
+            all[ exporter + "FormatCombo" ] = Option( web.Get( "Admin/Reports/TimeBalance.aspx" ), exporter + "FormatCombo", "PDF (.pdf)" );
+            web.PostBack( exporter + "ExportButton", "", all ).PostBack( exporter + "HiddenExportButton" );
+            AssertPdf( web, _f.Number );
+        }
+
+        // A10 anniversary and demographics
+        [Fact]
+        public void AnniversaryAndDemographicsReportsListTheEmployee()
+        {
+            WebSession web = Open( "Admin/Reports/Anniversary.aspx" );
+            web.PostBack( Content + "MonthCombo", "", Fields( Content + "MonthCombo", Option( web, Content + "MonthCombo", "January" ) ) );
+            Assert.Matches( _f.Number + " Adm" + _f.Suffix + ", Ann \\d+ 1/2/2024", web.Text );
+
+            web.Get( "Admin/Reports/Demographics.aspx" );
+            Export( web, Content + "Exporter$", "Comma Separated (.csv)" );
+            Assert.Contains( _f.Number + ",\"Adm" + _f.Suffix + ", Ann\"", Encoding.UTF8.GetString( web.Body ) );
+        }
+
+        // A11 general and customization (the previous values are put back)
+        [Fact]
+        public void GeneralAndCustomizationSettingsAreSaved()
+        {
+            string alert = Content + "NewEmloyeeAlertBox", contact = Content + "BusinessAdminBox";
+            WebSession web = Open( "Admin/Settings/General.aspx" );
+            string before = web.FormFields()[ alert ];
+            web.PostBack( Content + "SaveButton", "", Fields( alert, "hr" + _f.Suffix + "@example.com" ) );
+            Assert.EndsWith( "/Admin/Options.aspx", web.Url );
+            Assert.Equal( "hr" + _f.Suffix + "@example.com", web.Get( "Admin/Settings/General.aspx" ).FormFields()[ alert ] );
+            web.PostBack( Content + "SaveButton", "", Fields( alert, "not an address" ) );
+            Assert.Contains( "'not an address' specified for the New Employee alert does not appear to be valid.", web.Text );
+            web.Get( "Admin/Settings/General.aspx" ).PostBack( Content + "SaveButton", "", Fields( alert, before ) );
+
+            web.Get( "Admin/Settings/Customization.aspx" );
+            Dictionary<string, string> form = web.FormFields();
+            web.PostBack( Content + "SaveButton", "", Fields( contact, "Call desk " + _f.Suffix ) );
+            Assert.Contains( "Call desk " + _f.Suffix, web.Get( "Contact.aspx" ).Text );
+            web.Get( "Admin/Settings/Customization.aspx" );
+            // The column lists (check box lists) are kept as they were.
+            Assert.Equal( form[ Content + "AdminColList" ], web.FormFields()[ Content + "AdminColList" ] );
+            web.PostBack( Content + "SaveButton", "", Fields( contact, form[ contact ] ) );
+        }
+
+        // A11 resources
+        [Fact]
+        public void ResourceLinkIsAddedAndDeleted()
+        {
+            string grid = Content + "ResourceGridView", name = "Policies " + _f.Suffix;
+            WebSession web = AddRow( Open( "Admin/Settings/Resources.aspx" ), grid, "1", name, "2", "http://intranet.example/" + _f.Suffix, "3", "9" );
+            Assert.Contains( name + " http://intranet.example/" + _f.Suffix + " 9", web.Text );
+            web.PostBack( grid, "DELETE:" + Regex.Match( web.Html, "DELETE:(\\d+)&#39;\\)\">Delete</a></td><td[^>]*>" + name ).Groups[ 1 ].Value );
+            Assert.DoesNotContain( name, web.Text );
+        }
+
+        // A11 system (SMTP) and A12 the alert queue (the previous SMTP settings are put back)
+        [Fact]
+        public void SmtpTestMessageIsQueuedAndShownInTheAlertLog()
+        {
+            string host = Content + "SmtpHostBox", port = Content + "SmtpPortSpin", error = Content + "SmtpErrorAddressBox", to = "ops" + _f.Suffix + "@example.com";
+            WebSession web = Open( "Admin/Settings/System.aspx" );
+            Dictionary<string, string> before = web.FormFields();
+            web.PostBack( Content + "SmtpTestButton", "", Fields( error, "" ) );
+            Assert.Contains( "An error address is required to send a test email.", web.Text );
+            web.PostBack( Content + "SmtpTestButton", "", Fields( host, "127.0.0.1", port, "9", error, to ) );
+            Assert.Contains( "A test email was queued for " + to + ".", web.Text );
+            // The working days (a check box list) are kept.
+            Assert.Equal( before[ Content + "DayList" ], web.Get( "Admin/Settings/System.aspx" ).FormFields()[ Content + "DayList" ] );
+            web.PostBack( Content + "SaveButton", "", Fields( host, before[ host ], port, before[ port ], error, before[ error ] ) );
+
+            web.Get( "Admin/Sys/Alerts.aspx" );
+            Assert.Contains( "Error null@localhost " + to, web.Text );
+            web.PostBack( Regex.Match( web.Html, "<tr[^>]*>(?:(?!</tr>).)*" + Regex.Escape( to ) + "(?:(?!</tr>).)*__doPostBack\\(&#39;([^&]*ViewAlertButton)", RegexOptions.Singleline ).Groups[ 1 ].Value );
+            Assert.Contains( "To: " + to + " Cc: Subject: EmployeeVu - Test Email Body: This is a test email sent from the EmployeeVu system settings.", web.Text );
+        }
+
+        // A13 application state
+        [Fact]
+        public void ApplicationStateWarnsUsersAndGoesBackOnline()
+        {
+            WebSession web = Open( "Admin/Sys/ApplicationState.aspx" ).PostBack( Content + "WarnButton" );
+            Assert.Contains( "New System State: Going Offline", web.Text );
+            web.PostBack( Content + "SaveButton", "", Fields( Content + "MessageMemo", "Back at noon " + _f.Suffix ) );
+            Assert.Contains( "Current System State: Going Offline Status Message: Back at noon " + _f.Suffix, web.Text );
+            Assert.Contains( "Back at noon " + _f.Suffix, new WebSession( AdminPagesFixture.Admin ).Get( "Admin/Options.aspx" ).Text );
+            web.PostBack( Content + "OnlineButton" );
+            Assert.Contains( "Current System State: Online Status Message: N/A", web.Text );
+        }
+
+        // A13 event log and user activity
+        [Fact]
+        public void EventLogShowsAnEventsDetailAndUserActivityTheAdministrator()
+        {
+            WebSession web = Open( "Admin/Sys/EventLog.aspx" );
+            Match detail = Regex.Match( web.Html, "__doPostBack\\(&#39;([^&]*DetailButton)&#39;" );
+            web.PostBack( detail.Groups[ 1 ].Value );
+            Assert.Matches( "Date/Time: \\S+ \\S+ [AP]M Event Level: \\w+ User: .* Event Label: ", web.Text );
+
+            web.Get( "Admin/Sys/UserActivity.aspx" );
+            web.PostBack( Content + "UserActivityPanel$RangeCombo", "", Fields( Content + "UserActivityPanel$RangeCombo", Option( web, Content + "UserActivityPanel$RangeCombo", "All" ) ) );
+            Assert.Contains( "Administrator, System", web.Text );
+        }
+
+        // A13 licensing: the app's licence check stays in force
+        [Fact]
+        public void UploadedLicenceIsRefused()
+        {
+            WebSession web = Open( "Admin/Sys/Licensing.aspx" );
+            Assert.Contains( "Type: FREE", web.Text );
+            web.Upload( Content + "UploadButton", Content + "LicenseUploader", "license.key", Encoding.ASCII.GetBytes( "Commercial|1|Test Site|100|2099-12-31;c2lnbmF0dXJl" ) );
+            Assert.Contains( "The license key could not be validated.", web.Text );
+            Assert.Contains( "Type: FREE", web.Get( "Admin/Sys/Licensing.aspx" ).Text );
+        }
+
+        // A13 sys admins
+        [Fact]
+        public void SysAdminLoginIsAddedAndRemoved()
+        {
+            string grid = Content + "SysAdminGridView", login = @"EMPLOYEEVU\ops" + _f.Suffix;
+            WebSession web = AddRow( Open( "Admin/Sys/SysAdmins.aspx" ), grid, "1", login );
+            Assert.Contains( "Edit Delete " + login, web.Text );
+            web.PostBack( grid, "DELETE:" + login );
+            Assert.DoesNotContain( login, web.Text );
+            Assert.Contains( @"EMPLOYEEVU\admin", web.Text );
+        }
+    }
+}
