@@ -26,8 +26,9 @@ python3 web/assemble.py "$SITE" || exit 1
 stubs/SqlServer/start.sh || exit 1
 
 # The database the configuration manager would create (DbManager.RunCreateScript), made here
-# through Mono's csharp shell. AssetManager finds the scripts next to the entry program, so the
-# shell runs from a copy beside the configuration manager.
+# through Mono's csharp shell, with the settings it saves (ConfigPath: the folder of
+# EmployeeVuConvert.exe, which the import page runs). AssetManager finds the scripts next to the
+# entry program, so the shell runs from a copy beside the configuration manager.
 TOOLS=$ROOT/019_EmployeeVuConfig/bin/Debug
 cp /usr/lib/mono/4.5/csharp.exe "$TOOLS/csharp.exe"
 mono "$TOOLS/csharp.exe" -r:"$TOOLS/EmployeeVuCommon.dll" -r:System.Data -e "
@@ -37,6 +38,7 @@ if (!EmployeeVuCommon.DbManager.GetDatabaseList(admin).Contains(\"EmployeeVu\"))
     System.Console.WriteLine(\"Database EmployeeVu created.\");
 }
 EmployeeVuCommon.DbManager.RunResetScript(admin, \"EmployeeVu_1\");
+EmployeeVuCommon.AppHelper.SaveRegistryValue(\"ConfigPath\", EmployeeVuCommon.AssetManager.BasePath);
 EmployeeVuCommon.Options.OptionKey = \"EmployeeVuConfig\";
 EmployeeVuCommon.Options.SaveConnectionString(EmployeeVuCommon.DbManager.BuildConnectionString(\"127.0.0.1,$EMPLOYEEVU_SQL_PORT\", \"EmployeeVu\", \"EmployeeVu_1\"));
 " || exit 1
