@@ -20,23 +20,7 @@ namespace EmployeeVu.Tests
 
         static ConfigManagerTests()
         {
-            // As in SqlServerTests: AssetManager's folders hang off the entry program, which the
-            // runner's test domain lacks; the backup program's help makes it one.
-            if ( System.Reflection.Assembly.GetEntryAssembly() == null )
-            {
-                TextWriter console = Console.Out;
-                Console.SetOut( TextWriter.Null );
-                try { AppDomain.CurrentDomain.ExecuteAssembly( ToolRunner.PathOf( "EmployeeVuBackup.exe" ), new[] { "/?" } ); }
-                finally { Console.SetOut( console ); }
-            }
-
-            // Integrated sign-in (the administrator's) goes through gss-ntlmssp's user file.
-            if ( string.IsNullOrEmpty( Environment.GetEnvironmentVariable( "NTLM_USER_FILE" ) ) )
-            {
-                string file = Path.Combine( Path.GetTempPath(), "employeevu-ntlm-user" );
-                File.WriteAllText( file, Environment.MachineName + ":" + Environment.UserName + ":signed-in\n" );
-                Environment.SetEnvironmentVariable( "NTLM_USER_FILE", file );
-            }
+            ToolRunner.PrepareDatabaseTools();
 
             // What the program's Main sets.
             Options.OptionKey = "EmployeeVuConfig";

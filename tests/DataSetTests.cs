@@ -46,20 +46,7 @@ namespace EmployeeVu.Tests
 
         static DataSetTests()
         {
-            // As in SqlServerTests: DbManager reads its scripts next to the entry program.
-            if ( System.Reflection.Assembly.GetEntryAssembly() == null )
-            {
-                TextWriter console = Console.Out;
-                Console.SetOut( TextWriter.Null );
-                try { AppDomain.CurrentDomain.ExecuteAssembly( ToolRunner.PathOf( "EmployeeVuBackup.exe" ), new[] { "/?" } ); }
-                finally { Console.SetOut( console ); }
-            }
-            if ( string.IsNullOrEmpty( Environment.GetEnvironmentVariable( "NTLM_USER_FILE" ) ) )
-            {
-                string file = Path.Combine( Path.GetTempPath(), "employeevu-ntlm-user" );
-                File.WriteAllText( file, Environment.MachineName + ":" + Environment.UserName + ":signed-in\n" );
-                Environment.SetEnvironmentVariable( "NTLM_USER_FILE", file );
-            }
+            ToolRunner.PrepareDatabaseTools();
             // System.Transactions reads its settings once; under a request context Mono would look
             // for a web configuration, so that happens here, before any test signs in.
             new System.Transactions.TransactionScope().Dispose();

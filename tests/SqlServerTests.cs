@@ -18,23 +18,7 @@ namespace EmployeeVu.Tests
 
         static SqlServerTests()
         {
-            // DbManager reads its scripts next to the entry program, and the xunit runner's test
-            // domain has none: running the backup program's help once in this domain makes it
-            // the entry program, as it is when DbManager runs inside the tools.
-            if ( System.Reflection.Assembly.GetEntryAssembly() == null )
-            {
-                TextWriter console = Console.Out;
-                Console.SetOut( TextWriter.Null );
-                try { AppDomain.CurrentDomain.ExecuteAssembly( ToolRunner.PathOf( "EmployeeVuBackup.exe" ), new[] { "/?" } ); }
-                finally { Console.SetOut( console ); }
-            }
-
-            if ( string.IsNullOrEmpty( Environment.GetEnvironmentVariable( "NTLM_USER_FILE" ) ) )
-            {
-                string file = Path.Combine( Path.GetTempPath(), "employeevu-ntlm-user" );
-                File.WriteAllText( file, Environment.MachineName + ":" + Environment.UserName + ":signed-in\n" );
-                Environment.SetEnvironmentVariable( "NTLM_USER_FILE", file );
-            }
+            ToolRunner.PrepareDatabaseTools();
         }
 
         static string NewName()

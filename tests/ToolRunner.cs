@@ -1,4 +1,6 @@
+using System;
 using System.Diagnostics;
+using System.Reflection;
 using System.IO;
 using System.Text;
 
@@ -18,6 +20,30 @@ namespace EmployeeVu.Tests
         public static string PathOf( string inExeName )
         {
             return Path.Combine( Path.GetDirectoryName( typeof( ToolRunner ).Assembly.Location ), inExeName );
+        }
+
+        /// <summary>
+        /// What DbManager needs inside the test runner: its scripts lie next to the entry program,
+        /// which the runner's test domain lacks, so the backup program's help runs once in this
+        /// domain to make it one (as when DbManager runs inside the tools); and the integrated
+        /// (administrator's) sign-in goes through gss-ntlmssp's user file naming the OS user.
+        /// </summary>
+        public static void PrepareDatabaseTools()
+        {
+            if ( Assembly.GetEntryAssembly() == null )
+            {
+                TextWriter console = Console.Out;
+                Console.SetOut( TextWriter.Null );
+                try { AppDomain.CurrentDomain.ExecuteAssembly( PathOf( "EmployeeVuBackup.exe" ), new[] { "/?" } ); }
+                finally { Console.SetOut( console ); }
+            }
+
+            if ( string.IsNullOrEmpty( Environment.GetEnvironmentVariable( "NTLM_USER_FILE" ) ) )
+            {
+                string file = Path.Combine( Path.GetTempPath(), "employeevu-ntlm-user" );
+                File.WriteAllText( file, Environment.MachineName + ":" + Environment.UserName + ":signed-in\n" );
+                Environment.SetEnvironmentVariable( "NTLM_USER_FILE", file );
+            }
         }
 
         static string Quote( string inArg )

@@ -281,6 +281,8 @@ namespace EmployeeVu.Tests
         public void DirectoryListsEmployeesAndExportsThemAsCsv()
         {
             WebSession web = _f.Open( _f.EmployeeLogin, "Directory.aspx" );
+            // Other tests add employees, so the grid's filter row (full name) finds this one.
+            web.PostBack( Content + "DirectoryGridView", "", new Dictionary<string, string> { { Content + "DirectoryGridView$AF1", "clerk" + _f.Suffix } } );
             Assert.Contains( "Nclerk" + _f.Suffix + " " + Employee, web.Text );
             web.PostBack( Content + "Exporter$ExportButton", "", new Dictionary<string, string> { { Content + "Exporter$FormatCombo", "1" } } );
             web.PostBack( Content + "Exporter$HiddenExportButton" );
