@@ -10,6 +10,7 @@ using web::Vallanor.Data.CorDataTableAdapters;
 using web::Vallanor.Data.EeDataTableAdapters;
 using web::Vallanor.Data.OrgDataTableAdapters;
 using web::Vallanor.Data.PcyDataTableAdapters;
+using web::Vallanor.Data.SysDataTableAdapters;
 using Xunit;
 
 namespace EmployeeVu.Tests
@@ -495,6 +496,62 @@ namespace EmployeeVu.Tests
             web.PostBack( grid, "DELETE:" + login );
             Assert.DoesNotContain( login, web.Text );
             Assert.Contains( @"EMPLOYEEVU\admin", web.Text );
+        }
+
+        // A12 the alert log's actions: an error's details, delete, clear the sent alerts, stop and start the sender
+        [Fact]
+        public void AlertLogShowsAnErrorDeletesAndClearsAlertsAndStopsAndStartsTheSender()
+        {
+            string sent = "sent" + _f.Suffix + "@example.com", failed = "failed" + _f.Suffix + "@example.com", button = Content + "StartStopButton";
+            AdminPagesFixture.Db();
+            new AlertsTableAdapter().Insert( DateTime.Now, 20, "hr@example.com", sent, null, 0, false, "Sent", "Body", null, null, DateTime.Now, null );
+            new AlertsTableAdapter().Insert( DateTime.Now, 20, "hr@example.com", failed, null, 0, false, "Failed", "Body", 0, DateTime.Now, null, "Refused " + _f.Suffix );
+            WebSession web = Open( "Admin/Sys/Alerts.aspx" );
+            // The postback target of a link in the grid row showing the address.
+            Func<string, string, string> link = ( inAddress, inLink ) => Regex.Match( web.Html, "<tr[^>]*>(?=(?:(?!</tr>).)*" + Regex.Escape( inAddress ) +
+                ")(?:(?!</tr>).)*__doPostBack\\(&#39;([^&]*" + inLink + ")&#39;", RegexOptions.Singleline ).Groups[ 1 ].Value;
+            web.PostBack( link( failed, "ErrorLink" ) );
+            Assert.Contains( "Retries 0 Error Refused " + _f.Suffix, web.Text );
+            web.PostBack( link( failed, "DeleteButton" ) );
+            // Only the grid is rebound (the hidden popups keep the deleted alert's details).
+            Assert.Equal( "", link( failed, "ViewAlertButton" ) );
+            Assert.NotEqual( "", link( sent, "ViewAlertButton" ) );
+            web.PostBack( Content + "ClearButton" );
+            Assert.DoesNotContain( sent, web.Text );
+
+            // Global.asax started the sender; stopping disables alerts, starting enables them again.
+            Assert.Contains( "value=\"Stop Sending Alerts\"", web.Html );
+            web.PostBack( button );
+            Assert.Contains( "value=\"Start Sending Alerts\"", web.Html );
+            Assert.False( new InternalStateTableAdapter().GetMailEnabled().Value );
+            web.PostBack( button );
+            Assert.Contains( "value=\"Stop Sending Alerts\"", web.Html );
+            Assert.True( new InternalStateTableAdapter().GetMailEnabled().Value );
+        }
+
+        // A7 undo: an employee imported through the preview and save is removed by undoing its import
+        [Fact]
+        public void ImportedEmployeeIsPreviewedSavedAndUndone()
+        {
+            string number = "U" + _f.Suffix;
+            WebSession web = Open( "Admin/Import.aspx" ).PostBack( Content + "RawButton" );
+            web.PostBack( Content + "UploadButton", "", Fields( Content + "TypeCombo", Option( web, Content + "TypeCombo", "New employees" ), Content + "RawBox",
+                "EmployeeNumber\tLastName\tFirstName\tDomain\tLogin\tEmail\tServiceStart\tServiceEnd\tDepartment\tManager\tApprover\tCalendar\tCategory\tSchedule\tTelework\tJobTitle\tOfficeLocation\tDeskLocation\tWorkPhone\tMobilePhone\r\n" +
+                number + "\tUndo" + _f.Suffix + "\tUma\tEMPLOYEEVU\tuma" + _f.Suffix + "\tuma" + _f.Suffix + "@example.com\t2024-01-02\t\t\t\t\tDefault\tDefault\tDefault (40 hours a week)\tNo Telework\t\t\t\t\t" ) );
+            Assert.Contains( number + " Undo" + _f.Suffix + " Uma EMPLOYEEVU uma" + _f.Suffix + " uma" + _f.Suffix + "@example.com 2024-01-02", web.Text );
+            web.PostBack( Content + "SaveButton" );
+            Assert.Contains( "1 record(s) SUCCESSFULLY imported", web.Text );
+
+            AdminPagesFixture.Db();
+            int id = ( (EeData.ViewEmployeeListRow)new ViewEmployeeListTableAdapter().GetData().Select( "EmployeeNumber = '" + number + "'" )[ 0 ] ).EmployeeID;
+            SysData.ViewImportLogDataTable logs = new ViewImportLogTableAdapter().GetData();
+            int row = logs.Rows.IndexOf( logs.Select( "Records = '" + id + "'" )[ 0 ] );
+            web.PostBack( Content + "UndoViewButton" );
+            Assert.Contains( "Imports over the last 90 days", web.Text );
+            web.PostBack( Content + "UndoGridView$D" + row + "_4$UndoButton" );
+            Assert.Contains( "1 record(s) successfully removed.", web.Text );
+            Assert.Empty( new ViewEmployeeListTableAdapter().GetData().Select( "EmployeeNumber = '" + number + "'" ) );
+            Assert.Empty( new ViewImportLogTableAdapter().GetData().Select( "Records = '" + id + "'" ) );
         }
     }
 }
