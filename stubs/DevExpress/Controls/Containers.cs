@@ -218,10 +218,10 @@ namespace DevExpress.Web.ASPxPopupControl {
 	/// <summary>
 	/// A window over the page: header text and a close button above its content (content controls,
 	/// or Text/ContentHtml). It is written hidden unless ShowOnPageLoad; the client object's Show
-	/// and Hide switch it.
+	/// and Hide switch it, and a hidden field brings that state back to ShowOnPageLoad on postback.
 	/// </summary>
 	[ParseChildren(true), PersistChildren(false)]
-	public class ASPxPopupControl : ASPxContentContainerControl {
+	public class ASPxPopupControl : ASPxContentContainerControl, IPostBackDataHandler {
 		ContentControlCollection contentCollection;
 		PopupControlClientSideEvents clientSideEvents;
 		AppearanceStyle headerStyle;
@@ -261,10 +261,20 @@ namespace DevExpress.Web.ASPxPopupControl {
 		public void SetContentHtml(string html) { ContentHtml = html; }
 		protected internal override string GetCssClassNamePrefix() { return "dxpc"; }
 		protected override string GetClientObjectClassName() { return "ASPxClientPopupControl"; }
+		protected override void OnInit(EventArgs e) {
+			base.OnInit(e);
+			if(Page != null) Page.RegisterRequiresPostBack(this);
+		}
+		bool IPostBackDataHandler.LoadPostData(string postDataKey, System.Collections.Specialized.NameValueCollection postCollection) {
+			string shown = postCollection[UniqueID + "$WS"];
+			if(shown != null) ShowOnPageLoad = shown == "1";
+			return false;
+		}
+		void IPostBackDataHandler.RaisePostDataChangedEvent() { }
 		protected override void GetCreateClientObjectScript(System.Text.StringBuilder stb, string localVarName, string clientName) {
 			base.GetCreateClientObjectScript(stb, localVarName, clientName);
-			stb.Append(localVarName + ".Show=function(){var e=this.GetMainElement();if(e)e.style.display='';};\n");
-			stb.Append(localVarName + ".Hide=function(){var e=this.GetMainElement();if(e)e.style.display='none';if(this.CloseUp)this.CloseUp(this,{});};\n");
+			stb.Append(localVarName + ".Show=function(){var e=this.GetMainElement();if(e)e.style.display='';var s=document.getElementById('" + clientName + "_WS');if(s)s.value='1';};\n");
+			stb.Append(localVarName + ".Hide=function(){var e=this.GetMainElement();if(e)e.style.display='none';var s=document.getElementById('" + clientName + "_WS');if(s)s.value='0';if(this.CloseUp)this.CloseUp(this,{});};\n");
 			stb.Append(localVarName + ".SetContentHtml=function(h){var e=document.getElementById('" + clientName + "_C');if(e)e.innerHTML=h;};\n");
 			stb.Append(ClientSideEvents.GetStartupScript(localVarName));
 		}
@@ -290,10 +300,11 @@ namespace DevExpress.Web.ASPxPopupControl {
 				HeaderStyle.AssignToControl(header);
 				header.RenderBeginTag(writer);
 				if(ShowCloseButton)
-					writer.Write("<a href=\"javascript:void(0)\" style=\"float:right\" onclick=\"var e=document.getElementById('" + ClientID + "');if(e)e.style.display='none';" + (ClientInstanceName.Length > 0 ? "var o=window['" + ClientInstanceName.Replace("'", "\\'") + "'];if(o&amp;&amp;o.CloseUp)o.CloseUp(o,{});" : "") + "\" title=\"Close\">&#215;</a>");
+					writer.Write("<a href=\"javascript:void(0)\" style=\"float:right\" onclick=\"var e=document.getElementById('" + ClientID + "');if(e)e.style.display='none';var s=document.getElementById('" + ClientID + "_WS');if(s)s.value='0';" + (ClientInstanceName.Length > 0 ? "var o=window['" + ClientInstanceName.Replace("'", "\\'") + "'];if(o&amp;&amp;o.CloseUp)o.CloseUp(o,{});" : "") + "\" title=\"Close\">&#215;</a>");
 				writer.Write(HttpUtility.HtmlEncode(HeaderText));
 				header.RenderEndTag(writer);
 			}
+			writer.Write("<input type=\"hidden\" id=\"" + ClientID + "_WS\" name=\"" + HttpUtility.HtmlAttributeEncode(UniqueID + "$WS") + "\" value=\"" + (ShowOnPageLoad ? "1" : "0") + "\" />");
 			WebControl content = new WebControl(HtmlTextWriterTag.Div);
 			content.Attributes["id"] = ClientID + "_C";
 			content.CssClass = GetCssClassNamePrefix("Content");
