@@ -67,8 +67,8 @@ namespace EmployeeVu.Tests
             public override string Name { get { return _name; } }
         }
 
-        /// <summary>A request of its own (new session) signed in as the login.</summary>
-        static void SignIn( string inLogin )
+        /// <summary>A request of its own (new session) signed in as the login (the web tests' fixtures use it too).</summary>
+        internal static void SignIn( string inLogin )
         {
             HttpContext context = new HttpContext( new HttpRequest( "", "http://127.0.0.1/Default.aspx", "" ), new HttpResponse( new StringWriter() ) );
             SessionStateUtility.AddHttpSessionStateToContext( context, new HttpSessionStateContainer( Guid.NewGuid().ToString(),

@@ -2,11 +2,8 @@ extern alias web;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
-using System.Security.Principal;
 using System.Text.RegularExpressions;
 using System.Web;
-using System.Web.SessionState;
 using EmployeeVuCommon;
 using web::Vallanor.Data;
 using web::Vallanor.Data.OrgDataTableAdapters;
@@ -36,7 +33,7 @@ namespace EmployeeVu.Tests
             new System.Transactions.TransactionScope().Dispose();
             string port = Environment.GetEnvironmentVariable( "EMPLOYEEVU_WEB_SQL_PORT" ) ?? "14331";
             TableAdapterBase.ConnectionString = DbManager.BuildConnectionString( "127.0.0.1," + port, "EmployeeVu", "EmployeeVu_1" );
-            SignIn( @"EMPLOYEEVU\admin" );
+            DataSetTests.SignIn( @"EMPLOYEEVU\admin" );
             // Configuration rows are cached across databases (see AlertsImportTests).
             web::ConfigManager.InvalidateConfigRow();
             ManagerID = Add( "boss" + Suffix, UserRole.Manager, null );
@@ -87,21 +84,6 @@ namespace EmployeeVu.Tests
             return id;
         }
 
-        class NamedIdentity : WindowsIdentity
-        {
-            readonly string _name;
-            public NamedIdentity( string inName ) : base( inName ) { _name = inName; }
-            public override string Name { get { return _name; } }
-        }
-
-        static void SignIn( string inLogin )
-        {
-            HttpContext context = new HttpContext( new HttpRequest( "", "http://127.0.0.1/Default.aspx", "" ), new HttpResponse( new StringWriter() ) );
-            SessionStateUtility.AddHttpSessionStateToContext( context, new HttpSessionStateContainer( Guid.NewGuid().ToString(),
-                new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false ) );
-            context.User = new WindowsPrincipal( new NamedIdentity( inLogin ) );
-            HttpContext.Current = context;
-        }
     }
 
     /// <summary>The employee page jobs W1..W8 against the started site, as the fixture's employee and manager.</summary>
