@@ -194,8 +194,8 @@ namespace EmployeeVu.Tests
             web.PostBack( View + "DayInfoCalendar$DayInfoCalendar", "SEL:" + from.AddDays( 1 ).ToString( "yyyyMMdd" ) );
             string panel = View + "CopyDeleteSchedulePanel$";
             Func<int, int, Dictionary<string, string>> dates = ( inTo, inToEnd ) => new Dictionary<string, string> {
-                { panel + "FromStartDateEdit", from.ToString( "yyyy-MM-dd" ) }, { panel + "FromEndDateEdit", from.AddDays( 6 ).ToString( "yyyy-MM-dd" ) },
-                { panel + "ToStartDateEdit", from.AddDays( inTo ).ToString( "yyyy-MM-dd" ) }, { panel + "ToEndDateEdit", from.AddDays( inToEnd ).ToString( "yyyy-MM-dd" ) } };
+                { panel + "FromStartDateEdit", Date( from ) }, { panel + "FromEndDateEdit", Date( from.AddDays( 6 ) ) },
+                { panel + "ToStartDateEdit", Date( from.AddDays( inTo ) ) }, { panel + "ToEndDateEdit", Date( from.AddDays( inToEnd ) ) } };
 
             Action( web, "Copy and repeat" );
             web.PostBack( View + "ConfirmButton", "", dates( 3, 13 ) );

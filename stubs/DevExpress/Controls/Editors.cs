@@ -1,5 +1,6 @@
 // Stand-in for DevExpress ASPx v10.2 (ASPxEditors): the editor controls. Each renders a plain HTML
-// input (text box, textarea, select, checkbox, date and number inputs), reads its posted value
+// input (text box, textarea, select, checkbox; dates and numbers as text inputs, which a partial
+// postback sends, unlike date and number inputs), reads its posted value
 // back on postback, raises its change events, and with AutoPostBack posts back on change.
 // Editors with validation rules are page validators, so a button that causes validation raises
 // its Click and Command only when they pass.
@@ -102,11 +103,12 @@ namespace DevExpress.Web.ASPxEditors {
 				writer.Write("<span class=\"dxeErrorText\" style=\"color:red\"> " + HttpUtility.HtmlEncode(ErrorText) + "</span>");
 		}
 		protected abstract void RenderInput(HtmlTextWriter writer);
-		protected string InputAttributes(string extra) {
+		protected string InputAttributes(string extra, string style = null) {
 			string s = " name=\"" + Attr(UniqueID) + "\" id=\"" + Attr(ClientID) + "_I\"";
 			if(!IsInputEnabled) s += " disabled=\"disabled\"";
 			if(ReadOnly) s += " readonly=\"readonly\"";
-			if(!Width.IsEmpty) s += " style=\"width:100%\"";
+			if(!Width.IsEmpty) style = "width:100%" + (style == null ? "" : ";" + style);
+			if(style != null) s += " style=\"" + style + "\"";
 			return s + (extra ?? "");
 		}
 	}
@@ -164,9 +166,8 @@ namespace DevExpress.Web.ASPxEditors {
 			string extra = ChangeAttribute();
 			if(Rows > 0) extra += " rows=\"" + Rows + "\"";
 			if(Columns > 0) extra += " cols=\"" + Columns + "\"";
-			if(!Height.IsEmpty) extra += " style=\"width:100%;height:" + Height + "\"";
 			if(!string.IsNullOrEmpty(NullText)) extra += " placeholder=\"" + Attr(NullText) + "\"";
-			writer.Write("<textarea" + InputAttributes(extra) + ">" + HttpUtility.HtmlEncode(Text) + "</textarea>");
+			writer.Write("<textarea" + InputAttributes(extra, Height.IsEmpty ? null : "height:" + Height) + ">" + HttpUtility.HtmlEncode(Text) + "</textarea>");
 		}
 	}
 	public abstract class ASPxButtonEditBase : ASPxTextBoxBase {
@@ -191,7 +192,7 @@ namespace DevExpress.Web.ASPxEditors {
 		protected override string InputType { get { return "color"; } }
 	}
 
-	/// <summary>Date entry: an HTML date input; Date/Value hold the date (null when empty and AllowNull).</summary>
+	/// <summary>Date entry: a text input in the short date format; Date/Value hold the date (null when empty).</summary>
 	[ValidationProperty("Value"), DefaultEvent("DateChanged")]
 	public class ASPxDateEdit : ASPxDropDownEditBase {
 		static readonly object EventDateChanged = new object();
@@ -215,31 +216,25 @@ namespace DevExpress.Web.ASPxEditors {
 			object newValue = null;
 			DateTime d;
 			if(posted.Trim().Length > 0) {
-				if(DateTime.TryParseExact(posted.Trim(), "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d)
-					|| DateTime.TryParse(posted.Trim(), CultureInfo.CurrentCulture, DateTimeStyles.None, out d)) {
+				if(DateTime.TryParse(posted.Trim(), CultureInfo.CurrentCulture, DateTimeStyles.None, out d)) {
 					if(MinDate != DateTime.MinValue && d < MinDate) d = MinDate;
 					if(MaxDate != DateTime.MinValue && d > MaxDate) d = MaxDate;
 					newValue = d;
 				}
 				else return false;
 			}
-			else if(!AllowNull) return false;
 			if(Equals(newValue, Value)) return false;
 			Value = newValue;
 			return true;
 		}
 		protected override void RenderInput(HtmlTextWriter writer) {
-			object v = Value;
-			string extra = " type=\"date\" value=\"" + (v == null ? "" : ((DateTime)v).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)) + "\"" + ChangeAttribute();
-			if(MinDate != DateTime.MinValue) extra += " min=\"" + MinDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "\"";
-			if(MaxDate != DateTime.MinValue) extra += " max=\"" + MaxDate.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "\"";
-			if(!AllowNull) extra += " required=\"required\"";
+			string extra = " type=\"text\" value=\"" + Attr(Text) + "\"" + ChangeAttribute();
 			if(!string.IsNullOrEmpty(NullText)) extra += " placeholder=\"" + Attr(NullText) + "\"";
 			writer.Write("<input" + InputAttributes(extra) + " />");
 		}
 	}
 
-	/// <summary>Number entry: an HTML number input; Number/Value hold the decimal.</summary>
+	/// <summary>Number entry: a text input in DisplayFormatString; Number/Value hold the decimal.</summary>
 	[ValidationProperty("Value")]
 	public class ASPxSpinEdit : ASPxButtonEditBase {
 		static readonly object EventNumberChanged = new object();
@@ -266,8 +261,7 @@ namespace DevExpress.Web.ASPxEditors {
 			object newValue = null;
 			if(posted.Trim().Length > 0) {
 				decimal d;
-				if(!decimal.TryParse(posted.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out d)
-					&& !decimal.TryParse(posted.Trim(), NumberStyles.Number, CultureInfo.CurrentCulture, out d)) return false;
+				if(!decimal.TryParse(posted.Trim(), NumberStyles.Number, CultureInfo.CurrentCulture, out d)) return false;
 				if(MinValue != 0m || MaxValue != 0m) d = Math.Min(Math.Max(d, MinValue), MaxValue);
 				newValue = Round(d);
 			}
@@ -278,9 +272,8 @@ namespace DevExpress.Web.ASPxEditors {
 		}
 		protected override void RenderInput(HtmlTextWriter writer) {
 			object v = GetObjectProperty("Number", null);
-			string extra = " type=\"number\" value=\"" + (v == null ? "" : ((decimal)v).ToString(CultureInfo.InvariantCulture)) + "\"" + ChangeAttribute();
-			extra += " step=\"" + (NumberType == SpinEditNumberType.Integer ? Math.Max(1m, decimal.Round(Increment)) : Increment).ToString(CultureInfo.InvariantCulture) + "\"";
-			if(MinValue != 0m || MaxValue != 0m) extra += " min=\"" + MinValue.ToString(CultureInfo.InvariantCulture) + "\" max=\"" + MaxValue.ToString(CultureInfo.InvariantCulture) + "\"";
+			string text = v == null ? "" : DisplayFormatString.Length == 0 ? Text : DisplayFormatString.Contains("{") ? string.Format(CultureInfo.CurrentCulture, DisplayFormatString, v) : ((decimal)v).ToString(DisplayFormatString, CultureInfo.CurrentCulture);
+			string extra = " type=\"text\" value=\"" + Attr(text) + "\"" + ChangeAttribute();
 			writer.Write("<input" + InputAttributes(extra) + " />");
 		}
 	}
