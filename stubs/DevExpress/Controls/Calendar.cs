@@ -102,9 +102,9 @@ namespace DevExpress.Web.ASPxEditors {
 				TableCell cell = new TableCell { ColumnSpan = columns, HorizontalAlign = HorizontalAlign.Center };
 				HeaderStyle.AssignToControl(cell);
 				TopSectionStyle.AssignToControl(cell);
-				if(EnableMonthNavigation && !ReadOnly) cell.Controls.Add(new HyperLink { Text = "&#171; ", NavigateUrl = Href("MONTH:-1") });
+				if(EnableMonthNavigation && IsInputEnabled) cell.Controls.Add(new HyperLink { Text = "&#171; ", NavigateUrl = Href("MONTH:-1") });
 				cell.Controls.Add(new LiteralControl(HttpUtility.HtmlEncode(month.ToString("MMMM yyyy", CultureInfo.CurrentCulture))));
-				if(EnableMonthNavigation && !ReadOnly) cell.Controls.Add(new HyperLink { Text = " &#187;", NavigateUrl = Href("MONTH:1") });
+				if(EnableMonthNavigation && IsInputEnabled) cell.Controls.Add(new HyperLink { Text = " &#187;", NavigateUrl = Href("MONTH:1") });
 				header.Cells.Add(cell);
 				table.Rows.Add(header);
 			}
@@ -169,7 +169,8 @@ namespace DevExpress.Web.ASPxEditors {
 		}
 		protected override void RenderInput(HtmlTextWriter writer) { RenderChildren(writer); }
 		void IPostBackEventHandler.RaisePostBackEvent(string eventArgument) {
-			if(eventArgument == null || ReadOnly || !IsInputEnabled) return;
+			// Read-only blocks selecting a day, not moving between months.
+			if(eventArgument == null || !IsInputEnabled) return;
 			if(eventArgument.StartsWith("MONTH:")) {
 				int delta = int.Parse(eventArgument.Substring(6), CultureInfo.InvariantCulture);
 				VisibleDate = new DateTime(VisibleDate.Year, VisibleDate.Month, 1).AddMonths(delta);
@@ -177,7 +178,7 @@ namespace DevExpress.Web.ASPxEditors {
 				EventHandler h = (EventHandler)Events[EventVisibleMonthChanged];
 				if(h != null) h(this, EventArgs.Empty);
 			}
-			else if(eventArgument.StartsWith("SEL:") || eventArgument == "CLEAR") {
+			else if(!ReadOnly && (eventArgument.StartsWith("SEL:") || eventArgument == "CLEAR")) {
 				DateTime d = DateTime.MinValue;
 				if(eventArgument != "CLEAR" && !DateTime.TryParseExact(eventArgument.Substring(4), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) return;
 				if(d != DateTime.MinValue && !InRange(d)) return;
