@@ -324,6 +324,7 @@ namespace DevExpress.Web.ASPxEditors {
 		ListEditItemCollection items;
 		readonly List<int> selected = new List<int>();
 		bool bound, binding, hasBindingValue;
+		DataSourceView observedView;
 		object bindingValue; // a Value set by a binding expression, selected once the items are loaded
 		protected ASPxListEditBase() { }
 		[PersistenceMode(PersistenceMode.InnerProperty), DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
@@ -382,9 +383,18 @@ namespace DevExpress.Web.ASPxEditors {
 		protected virtual void OnDataBound(EventArgs e) { EventHandler h = (EventHandler)Events[EventDataBound]; if(h != null) h(this, e); }
 		protected override void RaiseChanged() { base.RaiseChanged(); OnSelectedIndexChanged(EventArgs.Empty); }
 
-		/// <summary>Binds the data source once, the first time items are needed.</summary>
+		/// <summary>Binds the data source the first time items are needed, and again after its view changes.</summary>
 		protected void EnsureItems() {
 			if(!bound && (DataSource != null || !string.IsNullOrEmpty(DataSourceID)) && Page != null && !IsLoading()) DataBind();
+		}
+		protected override void OnLoad(EventArgs e) {
+			base.OnLoad(e);
+			// A change of the DataSourceID view (its select parameters) binds the items again.
+			DataSourceView view = DataSource == null && DataSourceID.Length > 0 && Page != null ? DataHelper.GetView(this, DataSourceID) : null;
+			if(view != null && view != observedView) {
+				observedView = view;
+				view.DataSourceViewChanged += (sender, args) => bound = false;
+			}
 		}
 		public override void DataBind() {
 			binding = true; hasBindingValue = false;
@@ -402,6 +412,7 @@ namespace DevExpress.Web.ASPxEditors {
 			}
 			if(hasBindingValue) previous = bindingValue;
 			if(previous != null) { int i = Items.IndexOfValue(previous); if(i >= 0) selected.Add(i); }
+			bound = true; // the select itself may have reported the view changed
 			OnDataBound(EventArgs.Empty);
 		}
 		protected override void OnPreRender(EventArgs e) { EnsureItems(); base.OnPreRender(e); }
