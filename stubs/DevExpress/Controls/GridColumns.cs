@@ -116,8 +116,8 @@ namespace DevExpress.Web.ASPxGridView {
 		public ColumnSortOrder SortOrder { get { return (ColumnSortOrder)GetEnumProperty("SortOrder", ColumnSortOrder.None); } set { SetEnumProperty("SortOrder", ColumnSortOrder.None, value); } }
 		[PersistenceMode(PersistenceMode.InnerProperty)] public GridColumnEditFormSettings EditFormSettings { get { return editFormSettings ?? (editFormSettings = new GridColumnEditFormSettings()); } }
 		[PersistenceMode(PersistenceMode.InnerProperty)] public GridViewDataColumnSettings Settings { get { return settings ?? (settings = new GridViewDataColumnSettings()); } }
-		/// <summary>The caption the edit form shows: EditFormSettings.Caption, else the column caption.</summary>
-		public string EditFormCaption { get { string c = EditFormSettings.Caption; return c.Length > 0 ? c : (Caption.Length > 0 ? Caption : FieldName); } }
+		/// <summary>The caption the edit form shows: EditFormSettings.Caption, else the column's heading.</summary>
+		public string EditFormCaption { get { string c = EditFormSettings.Caption; return c.Length > 0 ? c : HeaderText; } }
 		internal override string HeaderText { get { return Caption.Length > 0 ? Caption : (Name.Length > 0 ? Name : SplitName(FieldName)); } }
 		static string SplitName(string s) {
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
