@@ -86,7 +86,7 @@ namespace DevExpress.Web.ASPxGridView {
 		public string DataSourceID { get { return GetStringProperty("DataSourceID", ""); } set { SetStringProperty("DataSourceID", "", value); rows = null; } }
 		[Browsable(false)] public object DataSource { get { return dataSource; } set { dataSource = value; rows = null; } }
 		object dataSource;
-		public string FilterExpression { get { return GetStringProperty("FilterExpression", ""); } set { SetStringProperty("FilterExpression", "", value); rows = null; } }
+		public string FilterExpression { get { return GetStringProperty("FilterExpression", ""); } set { SetStringProperty("FilterExpression", "", value); rows = null; ChildControlsCreated = false; } }
 		public bool EnableCallBacks { get { return GetBoolProperty("EnableCallBacks", true); } set { SetBoolProperty("EnableCallBacks", true, value); } }
 		public bool EnableRowsCache { get { return GetBoolProperty("EnableRowsCache", true); } set { SetBoolProperty("EnableRowsCache", true, value); } }
 		public int PageIndex { get { return GetIntProperty("PageIndex", 0); } set { SetIntProperty("PageIndex", 0, Math.Max(0, value)); } }
