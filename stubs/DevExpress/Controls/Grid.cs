@@ -729,7 +729,7 @@ namespace DevExpress.Web.ASPxGridView {
 				List<string> texts = new List<string>();
 				foreach(ASPxSummaryItem item in (IEnumerable<ASPxSummaryItem>)TotalSummary) {
 					string show = item.ShowInColumn.Length > 0 ? item.ShowInColumn : item.FieldName;
-					if(dc == null || (show != dc.FieldName && show != dc.Name && show != dc.Caption)) continue;
+					if(dc == null || (show != dc.FieldName && show != dc.Name && show != dc.HeaderText)) continue;
 					object value = CalculateSummary(item);
 					string text = FormatSummary(item, value);
 					texts.Add(Fire(EventSummaryDisplayText, new ASPxGridViewSummaryDisplayTextEventArgs(item, value, text, true)).Text);
