@@ -865,7 +865,8 @@ namespace DevExpress.Web.ASPxGridView {
 			if(row == null) return;
 			OrderedDictionary keys = KeyValues(GetRowKey(visibleIndex)), values = RowValues(row);
 			ASPxDataDeletingEventArgs deleting = Fire(EventRowDeleting, new ASPxDataDeletingEventArgs(keys, values));
-			if(deleting.Cancel) return;
+			// A handler that cancels may have deleted the row its own way: the rows are read again.
+			if(deleting.Cancel) { DataBind(); return; }
 			Exception error = null; int affected = 0;
 			try {
 				DataSourceView view = DataHelper.GetView(this, DataSourceID);
