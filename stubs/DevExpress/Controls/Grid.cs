@@ -56,6 +56,7 @@ namespace DevExpress.Web.ASPxGridView {
 		bool binding;
 		readonly Dictionary<GridViewDataColumn, ASPxEditBase> editors = new Dictionary<GridViewDataColumn, ASPxEditBase>();
 		readonly Dictionary<string, Control> templateContainers = new Dictionary<string, Control>();
+		readonly List<Action> prepareRows = new List<Action>(); // the Html*Prepared events of the rows built, raised just before rendering
 		string errorText;
 		Dictionary<GridViewColumn, string> columnErrors = new Dictionary<GridViewColumn, string>();
 
@@ -357,6 +358,7 @@ namespace DevExpress.Web.ASPxGridView {
 		protected override void CreateControlHierarchy() {
 			templateContainers.Clear();
 			editors.Clear();
+			prepareRows.Clear();
 			// The rows are built and bound from the data on every request; the children's saved
 			// state belongs to the last request's layout (e.g. no edit form), so it is not loaded.
 			ClearChildViewState();
@@ -392,7 +394,7 @@ namespace DevExpress.Web.ASPxGridView {
 					header.Cells.Add(cell);
 				}
 				table.Rows.Add(header);
-				Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs(header, GridViewRowType.Header, -1, null, null));
+				prepareRows.Add(() => Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs(header, GridViewRowType.Header, -1, null, null)));
 			}
 			if(Settings.ShowFilterRow) AddFilterRow(table, cols);
 			if(!string.IsNullOrEmpty(errorText)) {
@@ -457,7 +459,7 @@ namespace DevExpress.Web.ASPxGridView {
 				cell.Style["padding-left"] = (4 + 16 * g) + "px";
 				cell.Style["font-weight"] = "bold";
 				cell.Text = HttpUtility.HtmlEncode(groupCols[g].HeaderText + ": " + groupCols[g].PropertiesEdit.GetDisplayText(now[g]));
-				Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs((TableRow)cell.Parent, GridViewRowType.Group, visibleIndex, null, row));
+				prepareRows.Add(() => Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs((TableRow)cell.Parent, GridViewRowType.Group, visibleIndex, null, row)));
 			}
 			return now;
 		}
@@ -513,7 +515,7 @@ namespace DevExpress.Web.ASPxGridView {
 				tr.Cells.Add(cell);
 			}
 			table.Rows.Add(tr);
-			Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs(tr, GridViewRowType.Filter, -1, null, null));
+			prepareRows.Add(() => Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs(tr, GridViewRowType.Filter, -1, null, null)));
 		}
 		/// <summary>The filter term a filter-row text gives a column: text columns by AutoFilterCondition (BeginsWith by default), dates the whole day, numbers and check states equal.</summary>
 		static string AutoFilterTerm(GridViewDataColumn dc, string v) {
@@ -610,8 +612,10 @@ namespace DevExpress.Web.ASPxGridView {
 			}
 			table.Rows.Add(tr);
 			// The row is prepared before its cells, as handlers that shade cells per row expect.
-			Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs(tr, GridViewRowType.Data, visibleIndex, key, row));
-			foreach(ASPxGridViewTableDataCellEventArgs e in prepared) Fire(EventHtmlDataCellPrepared, e);
+			prepareRows.Add(() => {
+				Fire(EventHtmlRowPrepared, new ASPxGridViewTableRowEventArgs(tr, GridViewRowType.Data, visibleIndex, key, row));
+				foreach(ASPxGridViewTableDataCellEventArgs e in prepared) Fire(EventHtmlDataCellPrepared, e);
+			});
 		}
 		static string KeyString(object key) { return Convert.ToString(key, CultureInfo.InvariantCulture); }
 		void AddCommandLinks(TableCell cell, GridViewCommandColumn c, object key) {
@@ -791,6 +795,15 @@ namespace DevExpress.Web.ASPxGridView {
 			stb.Append(localVarName + ".PerformCallback=function(p){" + call("'CUSTOMCALLBACK:'+(p==null?'':p)") + ";};\n");
 			stb.Append(localVarName + ".Refresh=function(){" + call("'REFRESH'") + ";};\n");
 			foreach(KeyValuePair<string, object> p in jsProperties) stb.Append(localVarName + "['" + p.Key.Replace("'", "\\'") + "']=" + HtmlConvertor.ToJSON(p.Value) + ";\n");
+		}
+		/// <summary>
+		/// The rows are prepared (HtmlRowPrepared, HtmlDataCellPrepared) once, just before they are
+		/// rendered: a hierarchy built earlier in the request and rebuilt since raises nothing.
+		/// </summary>
+		protected override void PrepareControlHierarchy() {
+			base.PrepareControlHierarchy();
+			foreach(Action prepare in prepareRows) prepare();
+			prepareRows.Clear();
 		}
 		protected override void RenderClientScript(HtmlTextWriter writer) {
 			if(string.IsNullOrEmpty(ClientInstanceName)) ClientInstanceName = ID;
