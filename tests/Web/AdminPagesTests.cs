@@ -263,7 +263,7 @@ namespace EmployeeVu.Tests
             web.PostBack( grid, "CANCEL" ).PostBack( grid, "EXPAND:" + id );
             string rules = Regex.Match( web.Html, "__doPostBack\\('([^']*RuleGridView)','ADDNEW'\\)" ).Groups[ 1 ].Value;
             AddRow( web, rules, "1", "4", "2", "600" );
-            Assert.Contains( "Edit Delete 4 600", web.Text );
+            Assert.Contains( "Edit Delete 4 600 4 day(s) 40 hour(s)", web.Text );
 
             web.PostBack( grid, "EDIT:" + id );
             string combo = web.FieldName( "$DefaultCombo" );

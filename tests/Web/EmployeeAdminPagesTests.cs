@@ -230,13 +230,13 @@ namespace EmployeeVu.Tests
             Assert.Contains( "delegation of approvals while away", web.Text );
             string scope = "DelegatePicker$ScopeCombo";
             web.PostBack( C + scope, "", Fields( scope, EmployeeAdminPagesFixture.Option( web, scope, "All employees" ) ) );
-            web.PostBack( C + "SaveButton", "", Fields( "DelegationEnabledCheck", "on", "DelegationStartDateEdit", "2030-01-07", "DelegationEndDateEdit", "2030-01-11",
+            web.PostBack( C + "SaveButton", "", Fields( "DelegationEnabledCheck", "on", "DelegationStartDateEdit", "1/7/2030", "DelegationEndDateEdit", "1/11/2030",
                 "DelegatePicker$EmployeeCombo", EmployeeAdminPagesFixture.Option( web, "DelegatePicker$EmployeeCombo", _f.Clerk ) ) );
             Assert.DoesNotContain( "Preferences.aspx", web.Url );
 
             web.Get( "Preferences.aspx" );
             Assert.Matches( "DelegationEnabledCheck[^>]*checked", web.Html );
-            Assert.Contains( "value=\"2030-01-07\"", web.Html );
+            Assert.Contains( "value=\"1/7/2030\"", web.Html );
             Assert.Matches( "selected=\"selected\">" + _f.Clerk, web.Html );
         }
 
@@ -244,7 +244,7 @@ namespace EmployeeVu.Tests
         public void PreferencesRefuseDelegationWithoutDelegateOrWithReversedDates()
         {
             WebSession web = EmployeeAdminPagesFixture.Open( _f.ClerkLogin, "Preferences.aspx" );
-            web.PostBack( C + "SaveButton", "", Fields( "DelegationEnabledCheck", "on", "DelegationStartDateEdit", "2030-02-07", "DelegationEndDateEdit", "2030-02-01",
+            web.PostBack( C + "SaveButton", "", Fields( "DelegationEnabledCheck", "on", "DelegationStartDateEdit", "2/7/2030", "DelegationEndDateEdit", "2/1/2030",
                 "DelegatePicker$EmployeeCombo", EmployeeAdminPagesFixture.Option( web, "DelegatePicker$EmployeeCombo", "N/A" ) ) );
             Assert.EndsWith( "Preferences.aspx", web.Url );
             Assert.Contains( "You must select a delegate when delegation is enabled.", web.Text );
