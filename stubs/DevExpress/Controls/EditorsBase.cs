@@ -338,6 +338,11 @@ namespace DevExpress.Web.ASPxEditors {
 		public string TextFormatString { get { return GetStringProperty("TextFormatString", ""); } set { SetStringProperty("TextFormatString", "", value); } }
 		public string Target { get { return GetStringProperty("Target", ""); } set { SetStringProperty("Target", "", value); } }
 		public string ImageUrl { get { return GetStringProperty("ImageUrl", ""); } set { SetStringProperty("ImageUrl", "", value); } }
+		/// <summary>The link's text in a row: Text, else TextField's value (or the field's), through TextFormatString.</summary>
+		internal string GetLinkText(object row, object value) {
+			object textValue = TextField.Length > 0 ? DataHelper.GetValue(row, TextField) : null;
+			return Text.Length > 0 ? Text : TextFormatString.Length > 0 ? string.Format(CultureInfo.CurrentCulture, TextFormatString, textValue ?? value) : Convert.ToString(textValue ?? value, CultureInfo.CurrentCulture);
+		}
 	}
 	public class BinaryImageEditProperties : EditPropertiesBase { }
 	#endregion

@@ -591,9 +591,7 @@ namespace DevExpress.Web.ASPxGridView {
 						cell.Controls.Add(Instantiate("D" + visibleIndex + "_" + dc.Index, dc.DataItemTemplate, new GridViewDataItemTemplateContainer(this, row, visibleIndex, dc)));
 					else if(dc is GridViewDataHyperLinkColumn) {
 						HyperLinkProperties p = ((GridViewDataHyperLinkColumn)dc).PropertiesHyperLinkEdit;
-						object textValue = p.TextField.Length > 0 ? DataHelper.GetValue(row, p.TextField) : null;
-						string text = p.Text.Length > 0 ? p.Text : p.TextFormatString.Length > 0 ? string.Format(CultureInfo.CurrentCulture, p.TextFormatString, textValue ?? value) : Convert.ToString(textValue ?? value, CultureInfo.CurrentCulture);
-						cell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(text), NavigateUrl = string.Format(CultureInfo.InvariantCulture, p.NavigateUrlFormatString, value), Target = p.Target });
+						cell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(p.GetLinkText(row, value)), NavigateUrl = string.Format(CultureInfo.InvariantCulture, p.NavigateUrlFormatString, value), Target = p.Target });
 					}
 					else {
 						string text = ComboDisplayText(dc, value) ?? dc.PropertiesEdit.GetDisplayText(value);

@@ -167,7 +167,8 @@ namespace DevExpress.Web.ASPxGridView.Export {
 				string[] cells = new string[cols.Count];
 				for(int i = 0; i < cols.Count; i++) {
 					object value = DataHelper.GetValue(row, cols[i].FieldName);
-					ASPxGridViewExportRenderingEventArgs e = new ASPxGridViewExportRenderingEventArgs(GridViewRowType.Data, cols[i], r, row, value, cols[i].PropertiesEdit.GetDisplayText(value));
+					HyperLinkProperties link = cols[i].PropertiesEdit as HyperLinkProperties;
+					ASPxGridViewExportRenderingEventArgs e = new ASPxGridViewExportRenderingEventArgs(GridViewRowType.Data, cols[i], r, row, value, link != null ? link.GetLinkText(row, value) : cols[i].PropertiesEdit.GetDisplayText(value));
 					if(h != null) h(this, e);
 					cells[i] = e.Text;
 				}
