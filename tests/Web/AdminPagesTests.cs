@@ -333,8 +333,9 @@ namespace EmployeeVu.Tests
             web.PostBack( Content + "ShowChartButton" );
             Assert.Contains( "Hide chart", web.Text );
             Assert.Matches( "<svg[^>]*><polyline[^>]*><title>Hours</title>", web.Html );
+            Assert.Equal( "image/png", web.PostBack( Content + "LeaveChart", "EXPORT:png" ).ContentType );
 
-            Export( web, Content, "Excel (.xls)" );
+            Export( web.Get( "Admin/Reports/LeaveTime.aspx" ), Content, "Excel (.xls)" );
             Assert.Equal( "application/xls", web.ContentType );
             AssertXls( web, "<th>Hours</th>" );
             Export( web.Get( "Admin/Reports/LeaveTime.aspx" ), Content, "PDF (.pdf)" );
@@ -345,14 +346,17 @@ namespace EmployeeVu.Tests
         [Fact]
         public void SavedLeaveTimeReportIsLoadedByTheReportCombo()
         {
-            string name = "Report " + _f.Suffix;
-            WebSession web = Open( "Admin/Reports/LeaveTime.aspx" ).PostBack( Content + "ShowChartButton" ).PostBack( Content + "SaveButton" );
+            string name = "Report " + _f.Suffix, pivot = Content + "LeavePivotGrid";
+            WebSession web = Open( "Admin/Reports/LeaveTime.aspx" ).PostBack( pivot, "AREA:16:Hidden" ).PostBack( pivot, "PREFILTER:[Hours] < 0" );
+            web.PostBack( Content + "ShowChartButton" ).PostBack( Content + "SaveButton" );
             web.PostBack( Content + "SaveReportButton", "", Fields( Content + "NameBox", name ) );
             web.Get( "Admin/Reports/LeaveTime.aspx" );
             Assert.Contains( "Show chart", web.Text );
             Assert.DoesNotContain( "DeleteButton", web.Html );
             web.PostBack( Content + "ReportCombo", "", Fields( Content + "ReportCombo", Option( web, Content + "ReportCombo", name ) ) );
             Assert.Contains( "Hide chart", web.Text );
+            // Week hidden, no rows left by the prefilter
+            Assert.Contains( "<th>Month</th></tr></table>", web.Html );
             Assert.Contains( Content + "DeleteButton", web.Html );
             web.PostBack( Content + "DeleteButton" );
             Assert.DoesNotContain( name, web.Text );
@@ -386,6 +390,8 @@ namespace EmployeeVu.Tests
             WebSession web = Open( "Admin/Reports/Anniversary.aspx" );
             web.PostBack( Content + "MonthCombo", "", Fields( Content + "MonthCombo", Option( web, Content + "MonthCombo", "January" ) ) );
             Assert.Matches( _f.Number + " Adm" + _f.Suffix + ", Ann \\d+ 1/2/2024", web.Text );
+            Export( web, Content + "Exporter$", "Comma Separated (.csv)" );
+            Assert.Contains( _f.Number + ",\"Adm" + _f.Suffix, Encoding.UTF8.GetString( web.Body ) );
 
             web.Get( "Admin/Reports/Demographics.aspx" );
             Export( web, Content + "Exporter$", "Comma Separated (.csv)" );

@@ -170,11 +170,11 @@ namespace DevExpress.Web.ASPxClasses {
 			foreach(System.Reflection.PropertyInfo p in StateManager.StateProperties(GetType()))
 				if(p.Name == "ClientSideEvents" && p.GetValue(this, null) is ClientSideEvents) stb.Append(((ClientSideEvents)p.GetValue(this, null)).GetStartupScript("dxo"));
 			stb.Append("if(dxo.Init){var dxi=dxo.Init;window.addEventListener('load',function(){dxi(dxo,{});});}\n");
-			writer.Write("<script type=\"text/javascript\">\n(function(){" + ClientLibrary + "\n");
-			if(GetClientObjectClassName() != "ASPxClientControl")
-				writer.Write("if(typeof " + GetClientObjectClassName() + "=='undefined'){window." + GetClientObjectClassName() + "=ASPxClientControl;}\n");
-			writer.Write(stb.ToString());
-			writer.Write("})();\n</script>");
+			string script = "(function(){" + ClientLibrary + "\n" + (GetClientObjectClassName() != "ASPxClientControl" ? "if(typeof " + GetClientObjectClassName() + "=='undefined'){window." + GetClientObjectClassName() + "=ASPxClientControl;}\n" : "") + stb + "})();\n";
+			// The browser runs no script written into a panel that a partial postback updates: the script manager sends it.
+			ScriptManager manager = Page == null ? null : ScriptManager.GetCurrent(Page);
+			if(manager != null && manager.IsInAsyncPostBack) ScriptManager.RegisterStartupScript(this, typeof(ASPxWebControl), ClientID, script, true);
+			else writer.Write("<script type=\"text/javascript\">\n" + script + "</script>");
 		}
 		#endregion
 

@@ -203,6 +203,16 @@ namespace DevExpress.Web.ASPxGridView {
 			}
 			return terms;
 		}
+		/// <summary>A test of a criteria text: groups of FilterExpression's terms joined with Or; null when unreadable.</summary>
+		internal static Func<object, bool> ParseCriteria(string criteria) {
+			List<List<Func<object, bool>>> groups = new List<List<Func<object, bool>>>();
+			foreach(string group in Regex.Split(criteria.Trim(), @"\s+or\s+", RegexOptions.IgnoreCase)) {
+				List<Func<object, bool>> terms = ParseFilter(group);
+				if(terms == null) return null;
+				groups.Add(terms);
+			}
+			return row => groups.Exists(terms => terms.TrueForAll(t => t(row)));
+		}
 		static string TermField(string term) { Match m = MatchTerm(term); return m.Success ? m.Groups["f"].Value : null; }
 		/// <summary>The filter with the terms on the field replaced by the given term (none when null).</summary>
 		static string SetFilterTerm(string filter, string field, string term) {

@@ -422,16 +422,21 @@ namespace DevExpress.Web.ASPxPivotGrid {
 	/// <summary>
 	/// Summaries of data rows by row-area and column-area field values (Count, Sum, Min, Max,
 	/// Average of the data-area fields), written as an HTML table. SaveLayout/LoadLayout keep the
-	/// fields' areas and indexes.
+	/// fields' areas, indexes and visibility and the prefilter. The client object shows a field
+	/// list (a field moved to another area or hidden on postback) and a prefilter (a criteria text
+	/// as FilterExpression is written, groups joined with Or, that the data rows must meet).
 	/// </summary>
 	[ParseChildren(true), PersistChildren(false)]
-	public class ASPxPivotGrid : ASPxWebControl {
+	public class ASPxPivotGrid : ASPxWebControl, IPostBackEventHandler {
 		PivotGridFieldCollection fields; PivotGridWebOptionsChartDataSource optionsChartDataSource; PivotGridWebOptionsPager optionsPager;
 		[PersistenceMode(PersistenceMode.InnerProperty)] public PivotGridFieldCollection Fields { get { return fields ?? (fields = new PivotGridFieldCollection(this)); } }
 		[PersistenceMode(PersistenceMode.InnerProperty)] public PivotGridWebOptionsChartDataSource OptionsChartDataSource { get { return optionsChartDataSource ?? (optionsChartDataSource = new PivotGridWebOptionsChartDataSource()); } }
 		[PersistenceMode(PersistenceMode.InnerProperty)] public PivotGridWebOptionsPager OptionsPager { get { return optionsPager ?? (optionsPager = new PivotGridWebOptionsPager()); } }
 		public string DataSourceID { get { return GetStringProperty("DataSourceID", ""); } set { SetStringProperty("DataSourceID", "", value); } }
 		[Browsable(false)] public object DataSource { get; set; }
+		string Prefilter { get { return GetStringProperty("Prefilter", ""); } set { SetStringProperty("Prefilter", "", value); } }
+		bool fieldListShown, prefilterShown;
+		string prefilterError;
 		List<PivotGridField> FieldsIn(PivotArea area) {
 			List<PivotGridField> list = new List<PivotGridField>();
 			foreach(PivotGridField f in (IEnumerable<PivotGridField>)Fields) if(f.Visible && f.Area == area) list.Add(f);
@@ -444,18 +449,26 @@ namespace DevExpress.Web.ASPxPivotGrid {
 		public IList<string[]> GetSummaryRows() {
 			List<PivotGridField> rowFields = FieldsIn(PivotArea.RowArea), colFields = FieldsIn(PivotArea.ColumnArea), dataFields = FieldsIn(PivotArea.DataArea);
 			List<object> data = new List<object>();
-			foreach(object row in DataHelper.Select(this, DataSource, DataSourceID)) data.Add(row);
+			Func<object, bool> prefilter = Prefilter.Length > 0 ? ASPxGridView.ASPxGridView.ParseCriteria(Prefilter) : null;
+			foreach(object row in DataHelper.Select(this, DataSource, DataSourceID)) if(prefilter == null || prefilter(row)) data.Add(row);
 			Func<object, List<PivotGridField>, string> keyOf = (row, fs) => string.Join("\u0001", fs.ConvertAll(f => f.ValueFormat.Format(f.GetGroupValue(row))).ToArray());
-			SortedDictionary<string, object> rowKeys = new SortedDictionary<string, object>(StringComparer.CurrentCulture), colKeys = new SortedDictionary<string, object>(StringComparer.CurrentCulture);
-			foreach(object row in data) { rowKeys[keyOf(row, rowFields)] = row; colKeys[keyOf(row, colFields)] = row; }
+			Dictionary<string, object> rowSeen = new Dictionary<string, object>(), colSeen = new Dictionary<string, object>();
+			foreach(object row in data) { rowSeen[keyOf(row, rowFields)] = row; colSeen[keyOf(row, colFields)] = row; }
+			// Sorted by the fields' values (month 7 before month 10), not by their texts.
+			Func<Dictionary<string, object>, List<PivotGridField>, List<string>> sorted = (seen, fs) => {
+				List<string> keys = new List<string>(seen.Keys);
+				keys.Sort((a, b) => fs.Select(f => Comparer.Default.Compare(f.GetGroupValue(seen[a]), f.GetGroupValue(seen[b]))).FirstOrDefault(c => c != 0));
+				return keys;
+			};
+			List<string> rowKeys = sorted(rowSeen, rowFields), colKeys = sorted(colSeen, colFields);
 			List<string[]> result = new List<string[]>();
 			List<string> header = rowFields.ConvertAll(f => f.Caption.Length > 0 ? f.Caption : f.FieldName);
-			foreach(string ck in colKeys.Keys) foreach(PivotGridField df in dataFields) header.Add((ck.Length > 0 ? ck.Replace("\u0001", " ") + " " : "") + (df.Caption.Length > 0 ? df.Caption : df.FieldName));
+			foreach(string ck in colKeys) foreach(PivotGridField df in dataFields) header.Add((ck.Length > 0 ? ck.Replace("\u0001", " ") + " " : "") + (df.Caption.Length > 0 ? df.Caption : df.FieldName));
 			result.Add(header.ToArray());
-			foreach(string rk in rowKeys.Keys) {
+			foreach(string rk in rowKeys) {
 				List<string> cells = new List<string>(rk.Split('\u0001'));
 				if(rowFields.Count == 0) cells.Clear();
-				foreach(string ck in colKeys.Keys)
+				foreach(string ck in colKeys)
 					foreach(PivotGridField df in dataFields) {
 						List<object> matching = data.FindAll(r => keyOf(r, rowFields) == rk && keyOf(r, colFields) == ck);
 						cells.Add(df.CellFormat.Format(Summarize(df, matching)));
@@ -476,16 +489,18 @@ namespace DevExpress.Web.ASPxPivotGrid {
 				default: return values.Sum();
 			}
 		}
-		/// <summary>The fields' areas and indexes as "name=area,index;" text.</summary>
+		/// <summary>The fields' areas, indexes and visibility as "name=area,index,visible;" text, then a line with the prefilter.</summary>
 		public string SaveLayout() {
 			StringBuilder sb = new StringBuilder();
 			foreach(PivotGridField f in (IEnumerable<PivotGridField>)Fields) sb.Append((f.ID.Length > 0 ? f.ID : f.FieldName) + "=" + f.Area + "," + f.AreaIndex + "," + (f.Visible ? 1 : 0) + ";");
-			return sb.ToString();
+			return sb.Append("\n" + Prefilter).ToString();
 		}
 		/// <summary>Restores what SaveLayout wrote; entries it cannot read are skipped.</summary>
 		public void LoadLayout(string layout) {
 			if(string.IsNullOrEmpty(layout)) return;
-			foreach(string entry in layout.Split(';')) {
+			int line = layout.IndexOf('\n');
+			Prefilter = line < 0 ? "" : layout.Substring(line + 1);
+			foreach(string entry in (line < 0 ? layout : layout.Substring(0, line)).Split(';')) {
 				int eq = entry.IndexOf('=');
 				if(eq <= 0) continue;
 				PivotGridField f = Fields[entry.Substring(0, eq)];
@@ -496,9 +511,56 @@ namespace DevExpress.Web.ASPxPivotGrid {
 				if(parts.Length > 2) f.Visible = parts[2] != "0";
 			}
 		}
+		void IPostBackEventHandler.RaisePostBackEvent(string eventArgument) {
+			string[] arg = (eventArgument ?? "").Split(new[] { ':' }, 3);
+			PivotArea area;
+			if(arg[0] == "AREA" && arg.Length == 3) {
+				// A field moved to an area goes after the fields there; "Hidden" hides it.
+				fieldListShown = true;
+				PivotGridField f = Fields[int.Parse(arg[1], CultureInfo.InvariantCulture)];
+				if(arg[2] == "Hidden") f.Visible = false;
+				else if(Enum.TryParse(arg[2], out area) && (f.AllowedAreas & (PivotGridAllowedAreas)(1 << (int)area)) != 0) {
+					f.AreaIndex = FieldsIn(area).Where(o => o != f).Select(o => o.AreaIndex + 1).DefaultIfEmpty(0).Max();
+					f.Area = area;
+					f.Visible = true;
+				}
+			}
+			else if(arg[0] == "PREFILTER") {
+				string criteria = eventArgument.Substring(arg[0].Length + 1).Trim();
+				prefilterShown = true;
+				if(criteria.Length == 0 || ASPxGridView.ASPxGridView.ParseCriteria(criteria) != null) Prefilter = criteria;
+				else prefilterError = criteria;
+			}
+		}
+		protected override void GetCreateClientObjectScript(StringBuilder stb, string localVarName, string clientName) {
+			base.GetCreateClientObjectScript(stb, localVarName, clientName);
+			stb.Append(localVarName + ".Panel=function(p,v){var e=document.getElementById(this.name+p);if(v!=null)e.style.display=v?'':'none';return e.style.display!='none';};\n");
+			stb.Append(localVarName + ".GetCustomizationFieldsVisibility=function(){return this.Panel('_FL');};" + localVarName + ".SetCustomizationFieldsVisibility=function(v){this.Panel('_FL',v!==false);};\n");
+			stb.Append(localVarName + ".IsPrefilterVisible=function(){return this.Panel('_PF');};" + localVarName + ".ShowPrefilter=function(){this.Panel('_PF',true);};\n");
+		}
 		protected internal override string GetCssClassNamePrefix() { return "dxpg"; }
 		protected override HtmlTextWriterTag TagKey { get { return HtmlTextWriterTag.Div; } }
+		void RenderPanel(HtmlTextWriter writer, string suffix, bool shown, string title) {
+			writer.Write("<div id=\"" + ClientID + suffix + "\" style=\"border:1px solid #888;padding:4px;margin-bottom:6px" + (shown ? "" : ";display:none") + "\"><b>" + title + "</b> <a href=\"javascript:void(0)\" onclick=\"document.getElementById('" + ClientID + suffix + "').style.display='none'\" title=\"Close\">&#215;</a><br />");
+		}
 		protected override void RenderContents(HtmlTextWriter writer) {
+			string postBack = Page == null ? "" : Page.ClientScript.GetPostBackEventReference(this, "ARG");
+			RenderPanel(writer, "_FL", fieldListShown, "Field List");
+			string[] areas = { "RowArea", "ColumnArea", "FilterArea", "DataArea" };
+			for(int i = 0; i < Fields.Count; i++) {
+				PivotGridField f = Fields[i];
+				writer.Write(HttpUtility.HtmlEncode(f.Caption.Length > 0 ? f.Caption : f.FieldName) + " <select onchange=\"" + HttpUtility.HtmlAttributeEncode(postBack.Replace("'ARG'", "'AREA:" + i + ":'+this.value")) + "\">");
+				for(int a = 0; a < areas.Length; a++)
+					if((f.AllowedAreas & (PivotGridAllowedAreas)(1 << a)) != 0) writer.Write("<option value=\"" + areas[a] + "\"" + (f.Visible && (int)f.Area == a ? " selected" : "") + ">" + areas[a].Replace("Area", "") + "</option>");
+				writer.Write("<option value=\"Hidden\"" + (f.Visible ? "" : " selected") + ">Hidden</option></select><br />");
+			}
+			writer.Write("</div>");
+			RenderPanel(writer, "_PF", prefilterShown, "Prefilter");
+			string apply = HttpUtility.HtmlAttributeEncode(postBack.Replace("'ARG'", "'PREFILTER:'+document.getElementById('" + ClientID + "_PFT').value") + ";return false;");
+			writer.Write("<input type=\"text\" id=\"" + ClientID + "_PFT\" size=\"60\" value=\"" + HttpUtility.HtmlAttributeEncode(prefilterError ?? Prefilter) + "\" onkeydown=\"if(event.keyCode==13){" + apply + "}\" /> ");
+			writer.Write("<a href=\"javascript:void(0)\" onclick=\"" + apply + "\">Apply</a> <a href=\"javascript:void(0)\" onclick=\"document.getElementById('" + ClientID + "_PFT').value='';" + apply + "\">Clear</a><br />");
+			if(prefilterError != null) writer.Write("<span style=\"color:red\">The criteria can't be read.</span><br />");
+			writer.Write("For example: [State] = 'Approved' And [Hours] &gt;= 4 Or [IsIllness] = True. Fields: " + HttpUtility.HtmlEncode(string.Join(", ", ((IEnumerable<PivotGridField>)Fields).Select(f => "[" + f.FieldName + "]").Distinct().ToArray())) + "</div>");
 			IList<string[]> rows = GetSummaryRows();
 			writer.Write("<table cellspacing=\"0\" cellpadding=\"3\" border=\"1\" style=\"border-collapse:collapse\">");
 			for(int r = 0; r < rows.Count; r++) {
