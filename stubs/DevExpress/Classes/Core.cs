@@ -330,7 +330,6 @@ namespace DevExpress.Web.ASPxClasses {
 		public void Remove(T item) { base.Remove(item); }
 		public int IndexOf(T item) { return base.IndexOf(item); }
 		public bool Contains(T item) { return base.IndexOf(item) >= 0; }
-		public int GetVisibleCount() { return GetVisibleItemCount(); }
 		protected override Type GetKnownType() { return typeof(T); }
 		IEnumerator<T> IEnumerable<T>.GetEnumerator() {
 			for(int i = 0; i < Count; i++) yield return this[i];

@@ -22,7 +22,6 @@ namespace DevExpress.Web.ASPxEditors {
 		public bool IsSelected { get; private set; }
 		public bool IsToday { get; private set; }
 		public bool IsWeekend { get; private set; }
-		public bool IsSelectable { get { return Enabled; } }
 	}
 	public class DayRenderEventArgs : EventArgs {
 		public DayRenderEventArgs(CalendarDayCell day, Style style, string text) { Day = day; Style = style; Text = text; }

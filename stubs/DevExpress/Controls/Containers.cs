@@ -32,7 +32,6 @@ namespace DevExpress.Web.ASPxClasses {
 		/// <summary>Settable, because markup sets it on content controls.</summary>
 		public new bool SupportsDisabledAttribute { get; set; }
 		public void SetAttribute(string name, string value) { Attributes[name] = value; }
-		public string GetAttribute(string name) { return Attributes[name]; }
 	}
 
 	/// <summary>

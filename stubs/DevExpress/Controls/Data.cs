@@ -27,7 +27,6 @@ namespace DevExpress.Data {
 		public bool IsTotalSummary { get; private set; }
 		public bool IsGroupSummary { get { return !IsTotalSummary; } }
 		public object TotalValue { get; set; }
-		public bool TotalValueReady { get; set; }
 		public object GetValue(string fieldName) { return getValue == null ? null : getValue(fieldName); }
 	}
 	public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);

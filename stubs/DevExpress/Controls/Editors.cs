@@ -344,7 +344,6 @@ namespace DevExpress.Web.ASPxEditors {
 		[TypeConverter(typeof(TypeNameConverter))] public Type ValueType { get { return (Type)GetObjectProperty("ValueType", typeof(string)); } set { SetObjectProperty("ValueType", typeof(string), value); } }
 		public bool EnableIncrementalFiltering { get { return GetBoolProperty("EnableIncrementalFiltering", false); } set { SetBoolProperty("EnableIncrementalFiltering", false, value); } }
 		public IncrementalFilteringMode IncrementalFilteringMode { get { return (IncrementalFilteringMode)GetEnumProperty("IncrementalFilteringMode", IncrementalFilteringMode.StartsWith); } set { SetEnumProperty("IncrementalFilteringMode", IncrementalFilteringMode.StartsWith, value); } }
-		public bool EnableSynchronization { get; set; }
 		protected virtual bool MultiSelect { get { return false; } }
 
 		public int SelectedIndex {

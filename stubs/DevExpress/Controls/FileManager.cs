@@ -1,5 +1,6 @@
 // Stand-in for DevExpress ASPx v10.2: ASPxFileManager and the helpers its 014 fragments call
-// (settings, events, FileManagerHelper with its data part, the container and the move popup).
+// (settings, action arguments, FileManagerHelper with its data part, the container and the move
+// popup), and the styles and images the Aqua skin sets.
 // Folders come from the disk under Settings.RootFolder; the fragments do the editing.
 using System;
 using System.Collections;
@@ -47,39 +48,10 @@ namespace DevExpress.Web.ASPxFileManager {
 		public bool Cancel { get; set; }
 		public string ErrorText { get; set; }
 	}
-	public class FileManagerItemDeleteEventArgs : FileManagerActionEventArgsBase {
-		public FileManagerItemDeleteEventArgs(FileManagerItem item) { Item = item; }
-		public FileManagerItem Item { get; private set; }
-	}
-	public class FileManagerItemRenameEventArgs : FileManagerActionEventArgsBase {
-		public FileManagerItemRenameEventArgs(string newName, FileManagerItem item) { NewName = newName; Item = item; }
-		public string NewName { get; private set; }
-		public FileManagerItem Item { get; private set; }
-	}
-	public class FileManagerItemMoveEventArgs : FileManagerActionEventArgsBase {
-		public FileManagerItemMoveEventArgs(FileManagerFolder destinationFolder, FileManagerItem item) { DestinationFolder = destinationFolder; Item = item; }
-		public FileManagerFolder DestinationFolder { get; private set; }
-		public FileManagerItem Item { get; private set; }
-	}
-	public class FileManagerFolderCreateEventArgs : FileManagerActionEventArgsBase {
-		public FileManagerFolderCreateEventArgs(string name, FileManagerFolder parentFolder) { Name = name; ParentFolder = parentFolder; }
-		public string Name { get; private set; }
-		public FileManagerFolder ParentFolder { get; private set; }
-	}
-	public class FileManagerFileUploadEventArgs : FileManagerActionEventArgsBase {
-		public FileManagerFileUploadEventArgs(FileManagerFile file) { File = file; }
-		public FileManagerFile File { get; private set; }
-	}
-	public class FileManagerThumbnailCreateEventArgs : EventArgs {
-		public FileManagerThumbnailCreateEventArgs(FileManagerFile file, ImageProperties thumbnailImage) { File = file; ThumbnailImage = thumbnailImage; }
-		public FileManagerFile File { get; private set; }
-		public ImageProperties ThumbnailImage { get; private set; }
-	}
 
 	public abstract class FileManagerItemStyleBase : AppearanceStyle {
 		Margins margins;
 		FileManagerItemStateStyle selectionActive, selectionInactive;
-		protected FileManagerItemStyleBase() { }
 		public Margins Margins { get { return margins ?? (margins = new Margins()); } }
 		public FileManagerItemStateStyle SelectionActiveStyle { get { return selectionActive ?? (selectionActive = CreateSelectionActiveStyle()); } }
 		public FileManagerItemStateStyle SelectionInactiveStyle { get { return selectionInactive ?? (selectionInactive = CreateSelectionInactiveStyle()); } }
@@ -90,17 +62,11 @@ namespace DevExpress.Web.ASPxFileManager {
 		public FileManagerFileStyle File { get { return GetStyle<FileManagerFileStyle>("File"); } }
 		public FileManagerFolderStyle Folder { get { return GetStyle<FileManagerFolderStyle>("Folder"); } }
 		public FileManagerFolderContainerStyle FolderContainer { get { return GetStyle<FileManagerFolderContainerStyle>("FolderContainer"); } }
-		public FileManagerFileContainerStyle FileContainer { get { return GetStyle<FileManagerFileContainerStyle>("FileContainer"); } }
 		public FileManagerToolbarStyle Toolbar { get { return GetStyle<FileManagerToolbarStyle>("Toolbar"); } }
-		public FileManagerPanelStyle UploadPanel { get { return GetStyle<FileManagerPanelStyle>("UploadPanel"); } }
-		public FileManagerHighlightStyle Highlight { get { return GetStyle<FileManagerHighlightStyle>("Highlight"); } }
 		public AppearanceStyle Control { get { return GetStyle("Control"); } }
 	}
 	public class FileManagerImages : ImagesBase {
-		public FileManagerImages() { }
 		public FileManagerImages(ISkinOwner owner) : base(owner) { }
-		public ImageProperties FileAreaFolder { get { return GetImage("fmFolder"); } }
-		public ImageProperties NoThumbnail { get { return GetImage("fmNoThumbnail"); } }
 		internal ImageProperties Get(string name) { return GetImage(name); }
 	}
 
@@ -110,8 +76,6 @@ namespace DevExpress.Web.ASPxFileManager {
 	/// </summary>
 	[ParseChildren(true), PersistChildren(false)]
 	public class ASPxFileManager : ASPxWebControl {
-		static readonly object EventItemDeleting = new object(), EventItemRenaming = new object(), EventItemMoving = new object(),
-			EventFolderCreating = new object(), EventFileUploading = new object(), EventThumbnailCreate = new object();
 		FileManagerSettings settings;
 		FileManagerSettingsEditing settingsEditing;
 		FileManagerSettingsToolbar settingsToolbar;
@@ -176,23 +140,13 @@ namespace DevExpress.Web.ASPxFileManager {
 			}
 		}
 
-		public event EventHandler<FileManagerItemDeleteEventArgs> ItemDeleting { add { Events.AddHandler(EventItemDeleting, value); } remove { Events.RemoveHandler(EventItemDeleting, value); } }
-		public event EventHandler<FileManagerItemRenameEventArgs> ItemRenaming { add { Events.AddHandler(EventItemRenaming, value); } remove { Events.RemoveHandler(EventItemRenaming, value); } }
-		public event EventHandler<FileManagerItemMoveEventArgs> ItemMoving { add { Events.AddHandler(EventItemMoving, value); } remove { Events.RemoveHandler(EventItemMoving, value); } }
-		public event EventHandler<FileManagerFolderCreateEventArgs> FolderCreating { add { Events.AddHandler(EventFolderCreating, value); } remove { Events.RemoveHandler(EventFolderCreating, value); } }
-		public event EventHandler<FileManagerFileUploadEventArgs> FileUploading { add { Events.AddHandler(EventFileUploading, value); } remove { Events.RemoveHandler(EventFileUploading, value); } }
-		public event EventHandler<FileManagerThumbnailCreateEventArgs> CustomThumbnail { add { Events.AddHandler(EventThumbnailCreate, value); } remove { Events.RemoveHandler(EventThumbnailCreate, value); } }
-		T Raise<T>(object key, T e) where T : EventArgs {
-			EventHandler<T> h = (EventHandler<T>)Events[key];
-			if(h != null) h(this, e);
-			return e;
-		}
-		protected internal FileManagerActionEventArgsBase RaiseItemDeleting(FileManagerItem item) { return Raise(EventItemDeleting, new FileManagerItemDeleteEventArgs(item)); }
-		protected internal FileManagerActionEventArgsBase RaiseItemRenaming(string newName, FileManagerItem item) { return Raise(EventItemRenaming, new FileManagerItemRenameEventArgs(newName, item)); }
-		protected internal FileManagerActionEventArgsBase RaiseItemMoving(FileManagerFolder destination, FileManagerItem item) { return Raise(EventItemMoving, new FileManagerItemMoveEventArgs(destination, item)); }
-		protected internal FileManagerActionEventArgsBase RaiseFolderCreating(string name, FileManagerFolder parent) { return Raise(EventFolderCreating, new FileManagerFolderCreateEventArgs(name, parent)); }
-		protected internal FileManagerActionEventArgsBase RaiseFileUploading(FileManagerFile file) { return Raise(EventFileUploading, new FileManagerFileUploadEventArgs(file)); }
-		protected internal ImageProperties RaiseThumbnailCreate(FileManagerFile file) { return Raise(EventThumbnailCreate, new FileManagerThumbnailCreateEventArgs(file, new ImageProperties())).ThumbnailImage; }
+		// No page handles the file manager's events, so every action goes ahead with the default thumbnail.
+		protected internal FileManagerActionEventArgsBase RaiseItemDeleting(FileManagerItem item) { return new FileManagerActionEventArgsBase(); }
+		protected internal FileManagerActionEventArgsBase RaiseItemRenaming(string newName, FileManagerItem item) { return new FileManagerActionEventArgsBase(); }
+		protected internal FileManagerActionEventArgsBase RaiseItemMoving(FileManagerFolder destination, FileManagerItem item) { return new FileManagerActionEventArgsBase(); }
+		protected internal FileManagerActionEventArgsBase RaiseFolderCreating(string name, FileManagerFolder parent) { return new FileManagerActionEventArgsBase(); }
+		protected internal FileManagerActionEventArgsBase RaiseFileUploading(FileManagerFile file) { return new FileManagerActionEventArgsBase(); }
+		protected internal ImageProperties RaiseThumbnailCreate(FileManagerFile file) { return new ImageProperties(); }
 
 		protected internal override string GetCssClassNamePrefix() { return "dxfm"; }
 		protected override bool HasRootTag() { return false; }
@@ -209,7 +163,6 @@ namespace DevExpress.Web.ASPxFileManager.Internal {
 		FileManagerEditHelper edit;
 		FileManagerThumbnailHelper thumbnails;
 		public FileManagerHelper(ASPxFileManager fileManager) { this.fileManager = fileManager; }
-		public ASPxFileManager FileManager { get { return fileManager; } }
 		public FileManagerClientStateHelper ClientState { get { return clientState ?? (clientState = new FileManagerClientStateHelper(fileManager)); } }
 		public FileManagerDataHelper Data { get { return data ?? (data = new FileManagerDataHelper(fileManager)); } }
 		public FileManagerEditHelper Edit { get { return edit ?? (edit = new FileManagerEditHelper(fileManager)); } }

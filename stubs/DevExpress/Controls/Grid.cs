@@ -32,7 +32,6 @@ namespace DevExpress.Web.ASPxGridView {
 		public void UnselectAll() { Keys.Clear(); }
 		public void SelectRow(int visibleIndex) { object k = grid.GetRowKey(visibleIndex); if(!Keys.Contains(k)) Keys.Add(k); }
 		public void UnselectRow(int visibleIndex) { Keys.Remove(grid.GetRowKey(visibleIndex)); }
-		public void SelectRowByKey(object key) { if(!Keys.Contains(key)) Keys.Add(key); }
 		public bool IsRowSelected(int visibleIndex) { return Keys.Contains(grid.GetRowKey(visibleIndex)); }
 	}
 
@@ -42,7 +41,7 @@ namespace DevExpress.Web.ASPxGridView {
 			EventRowDeleting = new object(), EventRowDeleted = new object(), EventRowValidating = new object(), EventInitNewRow = new object(),
 			EventHtmlRowPrepared = new object(), EventHtmlDataCellPrepared = new object(), EventCustomErrorText = new object(), EventCellEditorInitialize = new object(),
 			EventSummaryDisplayText = new object(), EventCustomSummaryCalculate = new object(), EventDataBound = new object(), EventClientLayout = new object(),
-			EventCustomCallback = new object(), EventPageIndexChanged = new object(), EventStartRowEditing = new object(), EventCancelRowEditing = new object();
+			EventStartRowEditing = new object(), EventCancelRowEditing = new object();
 
 		GridViewColumnCollection columns;
 		ASPxGridViewSettings settings; ASPxGridViewBehaviorSettings settingsBehavior; ASPxGridViewDetailSettings settingsDetail;
@@ -115,8 +114,6 @@ namespace DevExpress.Web.ASPxGridView {
 		public event CustomSummaryEventHandler CustomSummaryCalculate { add { Events.AddHandler(EventCustomSummaryCalculate, value); } remove { Events.RemoveHandler(EventCustomSummaryCalculate, value); } }
 		public event EventHandler DataBound { add { Events.AddHandler(EventDataBound, value); } remove { Events.RemoveHandler(EventDataBound, value); } }
 		public event ASPxClientLayoutHandler ClientLayout { add { Events.AddHandler(EventClientLayout, value); } remove { Events.RemoveHandler(EventClientLayout, value); } }
-		public event ASPxGridViewCustomCallbackEventHandler CustomCallback { add { Events.AddHandler(EventCustomCallback, value); } remove { Events.RemoveHandler(EventCustomCallback, value); } }
-		public event EventHandler PageIndexChanged { add { Events.AddHandler(EventPageIndexChanged, value); } remove { Events.RemoveHandler(EventPageIndexChanged, value); } }
 		T Fire<T>(object key, T e) where T : EventArgs {
 			Delegate d = Events[key];
 			if(d != null) d.DynamicInvoke(this, e);
@@ -292,7 +289,6 @@ namespace DevExpress.Web.ASPxGridView {
 			for(int i = 0; i < Rows.Count; i++) if(ListEditItemCollection.ValuesEqual(DataHelper.GetValue(Rows[i], KeyFieldName), keyValue)) return i;
 			return -1;
 		}
-		public object GetDataRow(int visibleIndex) { return GetRow(visibleIndex); }
 		/// <summary>For a detail grid: the key of its master row (the Session value a page stored).</summary>
 		public object GetMasterRowKeyValue() {
 			for(Control c = NamingContainer; c != null; c = c.NamingContainer) {
@@ -341,7 +337,6 @@ namespace DevExpress.Web.ASPxGridView {
 		}
 		public Control FindEditRowCellTemplateControl(GridViewDataColumn column, string id) { return FindTemplate("E" + (column == null ? "" : column.Index.ToString()), id); }
 		public Control FindDetailRowTemplateControl(int visibleIndex, string id) { return FindTemplate("DR" + visibleIndex, id); }
-		public Control FindTitleTemplateControl(string id) { return FindTemplate("T", id); }
 		Control FindTemplate(string key, string id) {
 			EnsureChildControls();
 			Control container;
@@ -796,7 +791,6 @@ namespace DevExpress.Web.ASPxGridView {
 			stb.Append(localVarName + ".CancelEdit=function(){" + call("'CANCEL'") + ";};\n");
 			stb.Append(localVarName + ".StartEditRow=function(i){" + call("'EDITINDEX:'+i") + ";};\n");
 			stb.Append(localVarName + ".DeleteRow=function(i){" + call("'DELETEINDEX:'+i") + ";};\n");
-			stb.Append(localVarName + ".PerformCallback=function(p){" + call("'CUSTOMCALLBACK:'+(p==null?'':p)") + ";};\n");
 			stb.Append(localVarName + ".Refresh=function(){" + call("'REFRESH'") + ";};\n");
 			foreach(KeyValuePair<string, object> p in jsProperties) stb.Append(localVarName + "['" + p.Key.Replace("'", "\\'") + "']=" + HtmlConvertor.ToJSON(p.Value) + ";\n");
 		}
@@ -832,9 +826,7 @@ namespace DevExpress.Web.ASPxGridView {
 					if(value == "ALL") SettingsPager.Mode = GridViewPagerMode.ShowAllRecords;
 					else PageIndex = int.Parse(value, CultureInfo.InvariantCulture);
 					ChildControlsCreated = false;
-					Fire(EventPageIndexChanged, EventArgs.Empty);
 					break;
-				case "CUSTOMCALLBACK": Fire(EventCustomCallback, new ASPxGridViewCustomCallbackEventArgs(value)); ChildControlsCreated = false; break;
 				case "REFRESH": DataBind(); break;
 				case "CLEARFILTER": FilterExpression = ""; PageIndex = 0; ChildControlsCreated = false; break;
 				case "SORT": {

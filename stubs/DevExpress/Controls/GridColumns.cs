@@ -33,7 +33,6 @@ namespace DevExpress.Web.ASPxGridView {
 	public enum GridViewRowType { Data, Group, Preview, Detail, InlineEdit, EditForm, EditingErrorRow, EmptyDataRow, Filter, Footer, GroupFooter, Header, Title, PagerTop, PagerBottom }
 	public enum AutoFilterCondition { Default, BeginsWith, EndsWith, Contains, DoesNotContain, Equals, Less, LessOrEqual, Greater, GreaterOrEqual, NotEqual, Like }
 	public enum ColumnCommandButtonType { Link, Button, Image }
-	public enum GridViewCustomColumnSortOrder { }
 
 	public class GridViewCellStyle : AppearanceStyle { }
 	public class GridViewHeaderStyle : AppearanceStyle { }
@@ -97,8 +96,6 @@ namespace DevExpress.Web.ASPxGridView {
 		[PersistenceMode(PersistenceMode.InnerProperty)] public GridViewFooterStyle FooterCellStyle { get { return footerCellStyle ?? (footerCellStyle = new GridViewFooterStyle()); } }
 		[PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(GridViewHeaderTemplateContainer)), Browsable(false)]
 		public ITemplate HeaderTemplate { get; set; }
-		[PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(GridViewHeaderTemplateContainer)), Browsable(false)]
-		public ITemplate FooterTemplate { get; set; }
 		public ASPxGridView Grid { get { return OwnerControl as ASPxGridView; } }
 		internal virtual string HeaderText { get { return Caption.Length > 0 ? Caption : Name; } }
 		public override string ToString() { return HeaderText; }
@@ -372,15 +369,10 @@ namespace DevExpress.Web.ASPxGridView {
 		public bool IsTotalSummary { get; private set; }
 		public bool IsGroupSummary { get { return !IsTotalSummary; } }
 	}
-	public class ASPxGridViewCustomCallbackEventArgs : EventArgs {
-		public ASPxGridViewCustomCallbackEventArgs(string parameters) { Parameters = parameters; }
-		public string Parameters { get; private set; }
-	}
 	public delegate void ASPxGridViewTableRowEventHandler(object sender, ASPxGridViewTableRowEventArgs e);
 	public delegate void ASPxGridViewTableDataCellEventHandler(object sender, ASPxGridViewTableDataCellEventArgs e);
 	public delegate void ASPxGridViewCustomErrorTextEventHandler(object sender, ASPxGridViewCustomErrorTextEventArgs e);
 	public delegate void ASPxGridViewEditorEventHandler(object sender, ASPxGridViewEditorEventArgs e);
 	public delegate void ASPxGridViewSummaryDisplayTextEventHandler(object sender, ASPxGridViewSummaryDisplayTextEventArgs e);
-	public delegate void ASPxGridViewCustomCallbackEventHandler(object sender, ASPxGridViewCustomCallbackEventArgs e);
 	#endregion
 }

@@ -50,11 +50,6 @@ namespace DevExpress.XtraPivotGrid {
 		protected void OnChanged() { if(optionsChanged != null) optionsChanged(this, EventArgs.Empty); }
 		public virtual bool UsePrintAppearance { get { return usePrintAppearance; } set { if(usePrintAppearance != value) { usePrintAppearance = value; OnChanged(); } } }
 		public virtual PivotGridPageSettings PageSettings { get { return pageSettings; } }
-		public bool PrintColumnHeaders { get; set; } = true;
-		public bool PrintDataHeaders { get; set; } = true;
-		public bool PrintRowHeaders { get; set; } = true;
-		public bool PrintHorzLines { get; set; } = true;
-		public bool PrintVertLines { get; set; } = true;
 	}
 	/// <summary>The printed elements of a pivot grid; names match WebPrintAppearance's.</summary>
 	public class PivotGridAppearancesPrint {

@@ -32,10 +32,8 @@ namespace DevExpress.XtraPrinting {
 	public class XlsExportOptions {
 		public XlsExportOptions() { ExportHyperlinks = true; SheetName = "Sheet1"; }
 		public bool ExportHyperlinks { get; set; }
-		public bool ShowGridLines { get; set; }
 		public string SheetName { get; set; }
 	}
-	public class PdfExportOptions { }
 	public class BrickStyle {
 		public Color BackColor { get; set; }
 		public Color ForeColor { get; set; }
