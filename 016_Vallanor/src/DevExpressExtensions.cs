@@ -121,7 +121,8 @@ public static class DevExpressExtensions
         bool inActiveFlag = false, bool inEdit = false, bool inAdd = false, bool inDelete = false, 
         bool inEnablePaging = false, bool inEnableSorting = false,
         CustomizableList inCustomizableList = CustomizableList.None, bool inNested = false, 
-        bool inDisableActiveDefault = false, bool inAllCustomFields = false)
+        bool inDisableActiveDefault = false, bool inAllCustomFields = false,
+        bool willTotal = false, bool groupingAllowed = false, bool sortingAllowed = false)
     {        
         bool hasCommandColumn = inEdit || inAdd || inDelete;
         if (hasCommandColumn)
@@ -192,8 +193,11 @@ public static class DevExpressExtensions
             inGridView.Styles.Row.VerticalAlign = VerticalAlign.Top;
 
             inGridView.SettingsBehavior.AllowDragDrop = false;
-            inGridView.SettingsBehavior.AllowGroup = false;
-            if (!inEnableSorting)
+            if (!groupingAllowed)
+            {
+                inGridView.SettingsBehavior.AllowGroup = false;
+            }
+            if (!inEnableSorting && !sortingAllowed)
             {
                 inGridView.SettingsBehavior.AllowSort = false;
             }
@@ -203,6 +207,8 @@ public static class DevExpressExtensions
             }
             inGridView.Settings.ShowHeaderFilterBlankItems = false;
             inGridView.SettingsBehavior.AllowDragDrop = false;
+            // Footer totals show only when the caller asks for them.
+            inGridView.Settings.ShowFooter = willTotal;
 
             if (inActiveFlag)
             {

@@ -29,12 +29,12 @@ namespace Vallanor.Controls
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            // Both grids are configured on every request, postbacks included.
+            // Both grids are configured with totals on every request, postbacks included.
             var _willTotal = true;
-            ScheduleGridView.Configure();
+            ScheduleGridView.Configure(willTotal: _willTotal);
 
             _willTotal = true;
-            TeleworkGridView.Configure();
+            TeleworkGridView.Configure(willTotal: _willTotal);
 
         }
 

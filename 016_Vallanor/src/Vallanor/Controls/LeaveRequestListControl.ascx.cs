@@ -32,7 +32,7 @@ namespace Vallanor.Controls
         {
             bool sortingAllowed = true;
             bool groupingAllowed = true;
-            RequestGridView.Configure(inEnableSorting: sortingAllowed);
+            RequestGridView.Configure(groupingAllowed: groupingAllowed, sortingAllowed: sortingAllowed);
 
             // Do not load state if preset on page load.
             if (!IsPostBack && !_preset)
