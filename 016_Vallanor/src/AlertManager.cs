@@ -4,6 +4,7 @@ using System.Data;
 using System.Net;
 using System.Net.Mail;
 using System.Threading;
+using DevExpress.Data.Filtering;
 using Vallanor.Data;
 using Vallanor.Data.PcyDataTableAdapters;
 using Vallanor.Data.SysDataTableAdapters;

@@ -8,6 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using static Vallanor.Data.SysData;
 using Vallanor.Data.SysDataTableAdapters;
+using DevExpress.Web.ASPxEditors;
 
 using static Vallanor.Data.CorData;
 using Vallanor.Data.CorDataTableAdapters;

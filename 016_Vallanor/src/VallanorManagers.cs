@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Transactions;
 using System.Net.Mail;
 
+using Vallanor.Admin;
 using Vallanor.Data;
 using Vallanor.Data.CorDataTableAdapters;
 using static Vallanor.Data.CorData;

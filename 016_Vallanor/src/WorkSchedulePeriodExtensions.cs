@@ -1,3 +1,5 @@
+using DevExpress.Web.ASPxEditors;
+using DevExpress.Web.ASPxGridView;
 
 /// <summary>
 /// Provides utility methods 

@@ -5,6 +5,7 @@ using System.Data;
 using EeData = Vallanor.Data.EeData;
 using EeDataTableAdapters = Vallanor.Data.EeDataTableAdapters;
 
+using DevExpress.Web.ASPxScheduler;
 
 namespace Vallanor.Data.Adapters
 {
