@@ -49,7 +49,7 @@ public static class LeaveManager
         // This also covers errors added earlier in the request, not only the date checks above.
         if (Validator.IsValid)
         {
-            // Employees whose approval option is NoApproval skip the approval step: submitting
+            // Employees whose approval option is Auto skip the approval step: submitting
             // goes straight to finalized.
             if (toStateID == (int)WorkflowState.LeaveRequestSubmitted &&
                 new ViewEmployeeListTableAdapter().GetDataByID(inRequestRow.EmployeeID)[0].ApprovalOptionID == (int)ApprovalOption.Auto)

@@ -61,7 +61,7 @@ public static class ScheduleManager
                 switch (inAction)
                 {
                     case WorkflowAction.Edit:
-                        // A draft is created only when leaving Published; editing from another
+                        // A draft is created only when leaving Approved; editing from another
                         // state keeps the draft already there.
                         if (statusRow.WorkflowStateID == (int) WorkflowState.Approved)
                         {
@@ -80,7 +80,7 @@ public static class ScheduleManager
                 }
 
                 // The state still follows the looked-up transition, except that an auto-approved
-                // submission lands on Published rather than Submitted.
+                // submission lands on Approved rather than Submitted.
                 if (newState == (int)WorkflowState.Submitted)
                 {
                     if (auto)

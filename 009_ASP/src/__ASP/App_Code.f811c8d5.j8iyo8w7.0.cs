@@ -15,8 +15,9 @@ namespace __ASP {
         }
         
         /// <summary>
-        /// Every type created below needs an accessible parameterless constructor, or this class
-        /// does not build.
+        /// Every type created below with new needs an accessible parameterless constructor, or this
+        /// class does not build. The copy/delete schedule and schedule validation controls have no
+        /// precompiled class: they are compiled from their markup.
         /// </summary>
         private static object Create_ASP_controls_copydeleteschedulecontrol_ascx() {
             return global::System.Web.Compilation.BuildManager.CreateInstanceFromVirtualPath("~/Controls/CopyDeleteScheduleControl.ascx", typeof(global::Vallanor.Controls.CopyDeleteScheduleControl));
