@@ -1,5 +1,5 @@
 // Stands in for SQL Server's T-SQL parser: splits a batch into statements and translates the
-// T-SQL forms listed in /work/notes/sql-contract.md to SQLite (names, literals, TOP, CAST and
+// T-SQL forms described in this folder's README.md to SQLite (names, literals, TOP, CAST and
 // CONVERT, date functions, CREATE TABLE column types and identity columns).
 using System;
 using System.Collections.Generic;
