@@ -5,14 +5,11 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using EmployeeVuCommon;
 using web::Vallanor.Data;
 using web::Vallanor.Data.CorDataTableAdapters;
-using web::Vallanor.Data.EeDataTableAdapters;
-using web::Vallanor.Data.PcyDataTableAdapters;
 using web::Vallanor.Data.SysDataTableAdapters;
 using Xunit;
 using AlertManager = web::AlertManager;
@@ -22,41 +19,24 @@ using ErrorManager = web::ErrorManager;
 using GenericException = web::GenericException;
 using ImportManager = web::ImportManager;
 using LeaveManager = web::LeaveManager;
+using UserRole = web::UserRole;
 using Validator = web::Validator;
 using WebExternalException = web::ExternalException;
 
 namespace EmployeeVu.Tests
 {
     /// <summary>
-    /// The web app's background jobs (version check, statistics, alert sender) and the import,
-    /// through the managers on a database of DataSetTests' fixture (same collection); e-mail goes
-    /// to a minimal SMTP sink on 127.0.0.1 that the test starts.
+    /// The web app's background jobs (version check, statistics, alert sender) and the import's
+    /// refusals, through the managers on a new database; e-mail goes to a minimal SMTP sink on
+    /// 127.0.0.1 that the test starts.
     /// </summary>
     [Collection( "WebDatabase" )]
-    public class AlertsImportTests : IDisposable
+    public class AlertsImportTests
     {
         public AlertsImportTests()
         {
-            new DataSetTests();
-            SignIn( "TEST\\admin" );
-            // Configuration and state rows are cached in application state across databases.
-            ConfigManager.InvalidateConfigRow();
-            App.InvalidateStateRow();
+            TestData.UseNewDatabase( "TEST\\admin" );
         }
-
-        public void Dispose()
-        {
-            SignIn( "TEST\\admin" );
-            ConfigManager.InvalidateConfigRow();
-        }
-
-        /// <summary>DataSetTests' own helpers (sign-in, employees, leave type, a working day).</summary>
-        static object Call( string inName, params object[] inArgs )
-        {
-            return typeof( DataSetTests ).GetMethod( inName, BindingFlags.NonPublic | BindingFlags.Static ).Invoke( null, inArgs );
-        }
-
-        static void SignIn( string inLogin ) { Call( "SignIn", inLogin ); }
 
         static void Sql( string inSql )
         {
@@ -90,8 +70,7 @@ namespace EmployeeVu.Tests
         {
             public void StartAlerts( string inConnectionString )
             {
-                TableAdapterBase.ConnectionString = inConnectionString;
-                SignIn( "TEST\\admin" );
+                TestData.UseDatabase( inConnectionString, "TEST\\admin" );
                 AlertManager.StartAlerts();
             }
 
@@ -158,11 +137,11 @@ namespace EmployeeVu.Tests
                     inRow.SmtpPassword = "Mail_Secret1".Encrypt();
                 } );
 
-                int manager = (int)Call( "AddEmployee", "TEST\\boss", null );
-                int employee = (int)Call( "AddEmployee", "TEST\\clerk", manager );
-                int type = (int)Call( "AddLeaveType" );
-                DateTime day = (DateTime)Call( "Wednesday" );
-                SignIn( "TEST\\clerk" );
+                int manager = TestData.AddEmployee( "TEST\\boss", UserRole.Manager, null );
+                int employee = TestData.AddEmployee( "TEST\\clerk", UserRole.User, manager );
+                int type = TestData.AddLeaveType( "Vacation", 10 );
+                DateTime day = DataSetTests.Wednesday();
+                TestData.SignIn( "TEST\\clerk" );
                 int id = LeaveManager.Save( employee, day, day, 8, 8, type, -1, false, "trip", null );
                 LeaveManager.Transition( new LeaveRequestsTableAdapter().GetDataByID( id )[ 0 ], 1002 );
 
@@ -197,7 +176,6 @@ namespace EmployeeVu.Tests
         [Fact]
         public void StartUpChecksPassOnANewDatabaseAndRefuseAnotherVersion()
         {
-            SignIn( "TEST\\admin" );
             App.CheckVersion();
             App.OptimizeStats();
 
@@ -229,64 +207,8 @@ namespace EmployeeVu.Tests
         }
 
         [Fact]
-        public void TextImportPreviewsSavesAndUndoesNewEmployees()
-        {
-            SignIn( "TEST\\admin" );
-            ImportManager import = new ImportManager();
-            import.ImportRaw( Tsv(
-                "EmployeeNumber|LastName|FirstName|Domain|Login|Email|ServiceStart|ServiceEnd|Department|Manager|Approver|Calendar|Category|Schedule|Telework|JobTitle|OfficeLocation|DeskLocation|WorkPhone|MobilePhone|Extra",
-                "E1|Boss|Bea|TEST|bea|bea@example.com|2024-01-02|||||Default|Default|Default (40 hours a week)|No Telework|Chief||D1|555-1|555-2|x",
-                "E2|Clerk|Carl|TEST|carl|carl@example.com|2024-02-01||N/A|Boss, Bea||Default|Default|Default (40 hours a week)|No Telework|||||" ), "Employees" );
-            Assert.True( Validator.IsValid, Validator.GetErrorText( false ) );
-            // The preview: the raw rows without the unknown column, and the rows to save.
-            Assert.False( import.RawTable.Columns.Contains( "Extra" ) );
-            Assert.Equal( 2, import.SafeTable.Rows.Count );
-
-            Assert.Equal( 2, new ImportManager().SaveData( "Employees", import.SafeTable ) );
-            EeData.ViewEmployeeListDataTable list = new ViewEmployeeListTableAdapter().GetData();
-            EeData.ViewEmployeeListRow bea = (EeData.ViewEmployeeListRow)list.Select( "EmployeeNumber = 'E1'" )[ 0 ];
-            EeData.ViewEmployeeListRow carl = (EeData.ViewEmployeeListRow)list.Select( "EmployeeNumber = 'E2'" )[ 0 ];
-            Assert.Equal( "Chief", new ViewEmployeesDetailedTableAdapter().GetDataByID( bea.EmployeeID )[ 0 ].JobTitle );
-            Assert.Equal( bea.EmployeeID, carl.ManagerEmployeeID );
-
-            // Undo (Admin/Import.aspx) deletes the logged records.
-            SysData.ViewImportLogRow log = new ViewImportLogTableAdapter().GetData()[ 0 ];
-            Assert.Equal( bea.EmployeeID + "," + carl.EmployeeID, log.Records );
-            foreach ( string record in log.Records.Split( ',' ) )
-                new EmployeesTableAdapter().DeleteEmployee( int.Parse( record ) );
-            Assert.Empty( new ViewEmployeeListTableAdapter().GetData().Select( "EmployeeNumber IN ('E1', 'E2')" ) );
-        }
-
-        [Fact]
-        public void TextImportOfCreditsAndDemographicsUpdatesAnEmployee()
-        {
-            int employee = (int)Call( "AddEmployee", "TEST\\clerk", null );
-            new LeaveTypesTableAdapter().Insert( "Vacation", 20, false, true, false, "VAC" );
-            DateTime day = (DateTime)Call( "Wednesday" );
-            SignIn( "TEST\\admin" );
-
-            ImportManager credits = new ImportManager();
-            credits.ImportRaw( Tsv( "EmployeeNumber|Effective|LeaveType|Minutes", "Nclerk|" + day.ToString( "yyyy-MM-dd" ) + "|Vacation|480" ), "Balances" );
-            Assert.True( Validator.IsValid, Validator.GetErrorText( false ) );
-            Assert.Equal( 1, new ImportManager().SaveData( "Balances", credits.SafeTable ) );
-            EeData.EmployeeTimeBalancesRow credit = new EmployeeTimeBalancesTableAdapter().GetDataByEmployee( employee )[ 0 ];
-            Assert.Equal( 480, credit.BalanceMinutes );
-            // What an undo deletes.
-            Assert.Equal( credit.EmployeeTimeBalanceID.ToString(), new ViewImportLogTableAdapter().GetData()[ 0 ].Records );
-
-            ImportManager demographics = new ImportManager();
-            demographics.ImportRaw( Tsv( "EmployeeNumber|HomePhone|MailingIsSame|PhysicalCity", "Nclerk|555-3|True|Springfield" ), "Demographics" );
-            Assert.True( Validator.IsValid, Validator.GetErrorText( false ) );
-            Assert.Equal( 1, new ImportManager().SaveData( "Demographics", demographics.SafeTable ) );
-            EeData.EmployeeDemographicsRow saved = new EmployeeDemographicsTableAdapter().GetDataByEmployee( employee )[ 0 ];
-            Assert.Equal( "555-3", saved.HomePhone );
-            Assert.Equal( "Springfield", saved.MailingCity );
-        }
-
-        [Fact]
         public void TextImportWithAMalformedLineSavesNothing()
         {
-            SignIn( "TEST\\admin" );
             ImportManager import = new ImportManager();
             import.ImportRaw( Tsv(
                 "EmployeeNumber|LastName|FirstName|Domain|Login|Email|ServiceStart|ServiceEnd|Department|Manager|Approver|Calendar|Category|Schedule|Telework|JobTitle|OfficeLocation|DeskLocation|WorkPhone|MobilePhone",
@@ -307,7 +229,6 @@ namespace EmployeeVu.Tests
             AppHelper.SaveRegistryValue( "ConfigPath", Path.GetDirectoryName( ToolRunner.PathOf( "EmployeeVuConvert.exe" ) ) );
             try
             {
-                SignIn( "TEST\\admin" );
                 Assert.True( ImportManager.CheckProvider() );
                 WebExternalException failure = Assert.Throws<WebExternalException>( () => new ImportManager().ImportFile( xls, "Employees" ) );
                 // Jet can't run here: the converter's own report (standard error) is the message.

@@ -32,7 +32,7 @@ namespace EmployeeVu.Tests
         }
 
         [Fact]
-        public void CreatesADatabaseSavesItsConnectionAndBacksItUp()
+        public void CreatesADatabaseSavesItsConnectionBacksItUpAndRestoresIt()
         {
             string db = "EvCfg" + Guid.NewGuid().ToString( "N" ).Substring( 0, 8 );
             string file = Path.Combine( TempFolder(), db + ".bak" );
@@ -45,6 +45,12 @@ namespace EmployeeVu.Tests
 
                 // The server lists it now, so it can only be opened.
                 Assert.Contains( "already exists", Assert.Throws<ApplicationException>( () => form.CreateDatabase( db, "Cfg_Secret1", null ) ).Message );
+
+                // An administrator added after the backup is gone once it is restored; the
+                // database is optimized as the form's Optimize does it.
+                DbManager.RunAddUserScript( DbManager.GetConnection( Server, db ), "DOMAIN\\later" );
+                form.RestoreDatabase( file );
+                DbManager.RunOptimizeScript( DbManager.GetConnection( Server, db ) );
             }
 
             // The web app's connection: the 'employeevu' login on the new database, readable with
@@ -56,10 +62,11 @@ namespace EmployeeVu.Tests
             Assert.True( Options.IsDbRole );
             Assert.Equal( new Version( 1, 0, 0, 0 ), DbManager.VerifyConnection( false, new SqlConnection( saved.ConnectionString ) ) );
 
-            // The creator is the web application's first administrator.
+            // The creator is the web application's first administrator, and after the restore the only one.
             using ( SqlConnection cn = new SqlConnection( saved.ConnectionString ) )
             {
                 cn.Open();
+                Assert.Equal( 1, Convert.ToInt32( new SqlCommand( "SELECT COUNT(*) FROM SysAdminLogins", cn ).ExecuteScalar() ) );
                 Assert.Equal( AppHelper.CurrentUserID, new SqlCommand( "SELECT DomainLogin FROM SysAdminLogins", cn ).ExecuteScalar() );
             }
 

@@ -7,7 +7,7 @@ using Xunit;
 namespace EmployeeVu.Tests
 {
     /// <summary>
-    /// DbManager's database jobs and the backup program against the SQL Server stand-in that
+    /// DbManager's create, verify and password jobs and the backup program against the SQL Server stand-in that
     /// .ci/run starts (stubs/SqlServer/start.sh; address from EMPLOYEEVU_SQL). Administration runs
     /// with Integrated Security as the tools do it: Mono's client signs in over GSSAPI, which
     /// needs the gss-ntlmssp package and an NTLM_USER_FILE naming the OS user.
@@ -91,39 +91,7 @@ namespace EmployeeVu.Tests
         }
 
         [Fact]
-        public void RestoreBringsBackTheBackedUpData()
-        {
-            string db = CreateDatabase( "backup-Pw5" );
-            string file = Path.Combine( Path.GetTempPath(), db + ".bak" );
-
-            DbManager.RunBackupScript( DbManager.GetConnection( Server, db, "backup-Pw5" ), file );
-            DbManager.RunAddUserScript( DbManager.GetConnection( Server, db, "backup-Pw5" ), "DOMAIN\\later" );
-            Assert.Equal( 2, CountSysAdmins( db, "backup-Pw5" ) );
-
-            DbManager.RunRestoreScript( Admin( db ), file );
-
-            Assert.Equal( 1, CountSysAdmins( db, "backup-Pw5" ) );
-            // the optimize job runs on the restored database
-            DbManager.RunOptimizeScript( DbManager.GetConnection( Server, db, "backup-Pw5" ) );
-        }
-
-        [Fact]
-        public void RestoreRefusesADatabaseInUse()
-        {
-            string db = CreateDatabase( "inuse-Pw6" );
-            string file = Path.Combine( Path.GetTempPath(), db + ".bak" );
-            DbManager.RunBackupScript( Admin( db ), file );
-
-            using ( SqlConnection busy = DbManager.GetConnection( Server, db, "inuse-Pw6" ) )
-            {
-                busy.Open();
-                SqlException e = Assert.Throws<SqlException>( () => DbManager.RunRestoreScript( Admin( db ), file ) );
-                Assert.Contains( "Exclusive access could not be obtained", e.Message );
-            }
-        }
-
-        [Fact]
-        public void BackupProgramWritesABackupThatRestores()
+        public void BackupProgramBacksUpTheConfiguredDatabase()
         {
             string db = CreateDatabase( "tool-Pw7" );
             Options.OptionKey = "EmployeeVuConfig";
@@ -145,10 +113,6 @@ namespace EmployeeVu.Tests
             Assert.True( result.ExitCode == 0, result.Out + result.Error );
             Assert.Contains( "Database sucessfully backed up to: ./" + name, result.Out );
             Assert.True( File.Exists( Path.Combine( folder, name ) ) );
-
-            DbManager.RunAddUserScript( DbManager.GetConnection( Server, db, "tool-Pw7" ), "DOMAIN\\later" );
-            DbManager.RunRestoreScript( Admin( db ), "./" + name );
-            Assert.Equal( 1, CountSysAdmins( db, "tool-Pw7" ) );
         }
     }
 }

@@ -56,9 +56,9 @@ namespace WindowsAuth
 
         /// <summary>
         /// Mono's WindowsIdentity forgets a name that is not a local account, so the name is kept
-        /// here.
+        /// here. The tests sign in in-process with it.
         /// </summary>
-        class NamedWindowsIdentity : WindowsIdentity
+        public class NamedWindowsIdentity : WindowsIdentity
         {
             readonly string _name;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Text.RegularExpressions;
-using EmployeeVuCommon;
 using web::Vallanor.Data;
 using web::Vallanor.Data.CorDataTableAdapters;
 using web::Vallanor.Data.EeDataTableAdapters;
@@ -12,92 +11,59 @@ using web::Vallanor.Data.OrgDataTableAdapters;
 using web::Vallanor.Data.PcyDataTableAdapters;
 using web::Vallanor.Data.SysDataTableAdapters;
 using Xunit;
+using LeaveManager = web::LeaveManager;
+using static EmployeeVu.Tests.WebSession;
 
 namespace EmployeeVu.Tests
 {
     /// <summary>
     /// For the admin page jobs A5..A13 on the started site: an employee imported through the
-    /// import page's raw text, an approved leave day of today for a new leave type, and a calendar
-    /// of its own (unique names).
+    /// import page's raw text, who takes an (auto-approved) leave day of the last working day up
+    /// to today, of a new leave type; and a calendar of its own (unique names).
     /// </summary>
     public class AdminPagesFixture
     {
-        public const string Admin = @"EMPLOYEEVU\admin", Content = "ctl00$MasterContentHolder$";
         public readonly string Suffix = Guid.NewGuid().ToString( "N" ).Substring( 0, 6 );
         public readonly string Number, LeaveType, Calendar;
         public readonly int EmployeeID, CalendarID;
+        public readonly DateTime Day = DateTime.Today;
 
         public AdminPagesFixture()
         {
             Number = "A" + Suffix;
-            WebSession web = Open( "Admin/Import.aspx" ).PostBack( Content + "RawButton" );
-            web.PostBack( Content + "UploadButton", "", new Dictionary<string, string> { { Content + "TypeCombo", "0" }, { Content + "RawBox",
-                "EmployeeNumber\tLastName\tFirstName\tDomain\tLogin\tEmail\tServiceStart\tServiceEnd\tDepartment\tManager\tApprover\tCalendar\tCategory\tSchedule\tTelework\tJobTitle\tOfficeLocation\tDeskLocation\tWorkPhone\tMobilePhone\r\n" +
-                Number + "\tAdm" + Suffix + "\tAnn\tEMPLOYEEVU\tann" + Suffix + "\tann" + Suffix + "@example.com\t2024-01-02\t\t\t\t\tDefault\tDefault\tDefault (40 hours a week)\tNo Telework\t\t\t\t\t" } } );
-            web.PostBack( Content + "SaveButton" );
-            Assert.Contains( "1 record(s) SUCCESSFULLY imported", web.Text );
+            Assert.Contains( "1 record(s) SUCCESSFULLY imported", ImportEmployee( Number, "Adm" + Suffix, "Ann", "ann" + Suffix ).PostBack( Content + "SaveButton" ).Text );
 
-            Db();
+            TestData.UseSite();
             EmployeeID = ( (EeData.ViewEmployeeListRow)new ViewEmployeeListTableAdapter().GetData().Select( "EmployeeNumber = '" + Number + "'" )[ 0 ] ).EmployeeID;
             LeaveType = "Lt" + Suffix;
-            new LeaveTypesTableAdapter().Insert( LeaveType, 20, false, true, false, "P" + Suffix );
-            int leaveTypeID = ( (PcyData.LeaveTypesRow)new LeaveTypesTableAdapter().GetData().Select( "Description = '" + LeaveType + "'" )[ 0 ] ).LeaveTypeID;
-            CorData.LeaveRequestsDataTable requests = new CorData.LeaveRequestsDataTable();
-            CorData.LeaveRequestsRow request = requests.NewLeaveRequestsRow();
-            request.EmployeeID = EmployeeID;
-            request.LeaveTypeID = leaveTypeID;
-            request.WorkflowStateID = 500; // approved
-            request.StartDate = request.EndDate = request.Modified = DateTime.Today;
-            request.IsIllness = request.ProcessPending = false;
-            request.IsPublic = true;
-            requests.AddLeaveRequestsRow( request );
-            new LeaveRequestsTableAdapter().Update( requests );
-            CorData.LeaveRequestDatesDataTable dates = new CorData.LeaveRequestDatesDataTable();
-            dates.AddLeaveRequestDatesRow( FillDate( dates.NewLeaveRequestDatesRow(), request.LeaveRequestID, leaveTypeID ) );
-            new LeaveRequestDatesTableAdapter().Update( dates );
+            int leaveTypeID = TestData.AddLeaveType( LeaveType, 20 );
+            while ( Day.DayOfWeek == DayOfWeek.Saturday || Day.DayOfWeek == DayOfWeek.Sunday )
+                Day = Day.AddDays( -1 );
+            // Leave and credits need a published calendar year.
+            TestData.PublishYear( 10, Day.Year );
+            TestData.PublishYear( 10, DateTime.Today.Year );
+            TestData.SignIn( @"EMPLOYEEVU\ann" + Suffix );
+            int request = LeaveManager.Save( EmployeeID, Day, Day, 8, 8, leaveTypeID, -1, false, null, null );
+            LeaveManager.Transition( new LeaveRequestsTableAdapter().GetDataByID( request )[ 0 ], 1002 );
 
-            // Credits need a published calendar year (as the employee pages' fixture publishes it).
-            if ( new CalendarYearsTableAdapter().GetDataByCalendarAndYear( 10, DateTime.Today.Year ).Count == 0 )
-            {
-                OrgData.CalendarYearsDataTable years = new OrgData.CalendarYearsDataTable();
-                OrgData.CalendarYearsRow year = years.NewCalendarYearsRow();
-                year.CalendarID = 10;
-                year.Year = DateTime.Today.Year;
-                year.CalendarYearStateID = 3200; // published
-                years.AddCalendarYearsRow( year );
-                new CalendarYearsTableAdapter().Update( years );
-            }
             Calendar = "Cal" + Suffix;
             new CalendarsTableAdapter().Insert( true, Calendar );
             CalendarID = ( (OrgData.CalendarsRow)new CalendarsTableAdapter().GetDataByEditable().Select( "Description = '" + Calendar + "'" )[ 0 ] ).CalendarID;
         }
 
-        CorData.LeaveRequestDatesRow FillDate( CorData.LeaveRequestDatesRow inRow, int inRequestID, int inLeaveTypeID )
+        /// <summary>Admin/Import.aspx's preview of raw lines ('|' between fields) of the import type; its Save imports them.</summary>
+        internal static WebSession Import( string inType, params string[] inLines )
         {
-            inRow.LeaveRequestID = inRequestID;
-            inRow.EmployeeID = EmployeeID;
-            inRow.DayDate = DateTime.Today;
-            inRow.LeaveTypeID = inLeaveTypeID;
-            inRow.WorkflowStateID = 500;
-            inRow.Minutes = 480;
-            inRow.Processed = false;
-            return inRow;
+            WebSession web = Open( Admin, "Admin/Import.aspx" ).PostBack( Content + "RawButton" );
+            return web.PostBack( Content + "UploadButton", "", Fields( Content + "TypeCombo", web.Option( Content + "TypeCombo", inType ),
+                Content + "RawBox", string.Join( "\r\n", inLines ).Replace( '|', '\t' ) ) );
         }
 
-        /// <summary>The site's database for the TableAdapters (other test classes point them elsewhere).</summary>
-        public static void Db()
+        /// <summary>The preview of a new employee of the EMPLOYEEVU domain from 2024-01-02, with the default calendar and policies.</summary>
+        internal static WebSession ImportEmployee( string inNumber, string inLastName, string inFirstName, string inLogin )
         {
-            string port = Environment.GetEnvironmentVariable( "EMPLOYEEVU_WEB_SQL_PORT" ) ?? "14331";
-            TableAdapterBase.ConnectionString = DbManager.BuildConnectionString( "127.0.0.1," + port, "EmployeeVu", "EmployeeVu_1" );
-        }
-
-        /// <summary>A page as the built-in administrator, the EULA accepted.</summary>
-        internal static WebSession Open( string inPath )
-        {
-            WebSession web = new WebSession( Admin ).Get( inPath );
-            if ( web.Url.EndsWith( "Eula.aspx" ) )
-                web.PostBack( web.FieldName( "$AcceptButton" ) ).Get( inPath );
-            return web;
+            return Import( "New employees", "EmployeeNumber|LastName|FirstName|Domain|Login|Email|ServiceStart|ServiceEnd|Department|Manager|Approver|Calendar|Category|Schedule|Telework|JobTitle|OfficeLocation|DeskLocation|WorkPhone|MobilePhone",
+                inNumber + "|" + inLastName + "|" + inFirstName + "|EMPLOYEEVU|" + inLogin + "|" + inLogin + "@example.com|2024-01-02|||||Default|Default|Default (40 hours a week)|No Telework|||||" );
         }
     }
 
@@ -105,19 +71,10 @@ namespace EmployeeVu.Tests
     [Collection( "WebDatabase" )]
     public class AdminPagesTests : IClassFixture<AdminPagesFixture>
     {
-        const string Content = AdminPagesFixture.Content;
         readonly AdminPagesFixture _f;
         public AdminPagesTests( AdminPagesFixture inFixture ) { _f = inFixture; }
 
-        static WebSession Open( string inPath ) { return AdminPagesFixture.Open( inPath ); }
-
-        static Dictionary<string, string> Fields( params string[] inPairs )
-        {
-            Dictionary<string, string> fields = new Dictionary<string, string>();
-            for ( int i = 0; i < inPairs.Length; i += 2 )
-                fields[ inPairs[ i ] ] = inPairs[ i + 1 ];
-            return fields;
-        }
+        static WebSession Open( string inPath ) { return WebSession.Open( Admin, inPath ); }
 
         /// <summary>Adds a row in a grid's edit form: the editors by column index ("=text": a combo's item), then Update.</summary>
         static WebSession AddRow( WebSession inWeb, string inGrid, params string[] inEditorValues )
@@ -127,24 +84,15 @@ namespace EmployeeVu.Tests
             for ( int i = 0; i < inEditorValues.Length; i += 2 )
             {
                 string name = inGrid + "$DXEditor" + inEditorValues[ i ], value = inEditorValues[ i + 1 ];
-                fields[ name ] = value.StartsWith( "=" ) ? Option( inWeb, name, value.Substring( 1 ) ) : value;
+                fields[ name ] = value.StartsWith( "=" ) ? inWeb.Option( name, value.Substring( 1 ) ) : value;
             }
             return inWeb.PostBack( inGrid, "UPDATE", fields );
-        }
-
-        /// <summary>The option value of a select's item with the given text.</summary>
-        static string Option( WebSession inWeb, string inSelect, string inText )
-        {
-            Match select = Regex.Match( inWeb.Html, "<select[^>]*name=\"" + Regex.Escape( inSelect ) + "\".*?</select>", RegexOptions.Singleline );
-            Match option = Regex.Match( select.Value, "<option value=\"([^\"]*)\"[^>]*>" + Regex.Escape( System.Web.HttpUtility.HtmlEncode( inText ) ) + "</option>" );
-            Assert.True( option.Success, "No option " + inText + " in " + inSelect );
-            return option.Groups[ 1 ].Value;
         }
 
         /// <summary>The export control's two steps: the export button, then the hidden download button.</summary>
         static WebSession Export( WebSession inWeb, string inPrefix, string inFormat )
         {
-            inWeb.PostBack( inPrefix + "ExportButton", "", Fields( inPrefix + "FormatCombo", Option( inWeb, inPrefix + "FormatCombo", inFormat ) ) );
+            inWeb.PostBack( inPrefix + "ExportButton", "", Fields( inPrefix + "FormatCombo", inWeb.Option( inPrefix + "FormatCombo", inFormat ) ) );
             return inWeb.PostBack( inPrefix + "HiddenExportButton" );
         }
 
@@ -199,7 +147,7 @@ namespace EmployeeVu.Tests
         {
             string grid = Content + "DeptGridView", name = "Dept " + _f.Suffix;
             WebSession web = AddRow( Open( "Admin/Departments.aspx" ), grid, "1", "on", "2", "  " + name + "  " );
-            AdminPagesFixture.Db();
+            TestData.UseSite();
             OrgData.DepartmentsRow row = (OrgData.DepartmentsRow)new DepartmentsTableAdapter().GetDataByEditable().Select( "Description = '" + name + "'" )[ 0 ];
 
             web.PostBack( grid, "EDIT:" + row.DepartmentID );
@@ -229,7 +177,7 @@ namespace EmployeeVu.Tests
             WebSession web = Open( "Admin/LeaveTypes.aspx" );
             AddRow( web, grid, "1", type, "2", "=Annual Accrual", "6", "T" + _f.Suffix );
             Assert.Contains( type + " Annual Accrual", web.Text );
-            AdminPagesFixture.Db();
+            TestData.UseSite();
             int typeID = ( (PcyData.LeaveTypesRow)new LeaveTypesTableAdapter().GetData().Select( "Description = '" + type + "'" )[ 0 ] ).LeaveTypeID;
             web.PostBack( grid, "EXPAND:" + typeID );
             string subGrid = Regex.Match( web.Html, "__doPostBack\\('([^']*SubTypeGridView)','ADDNEW'\\)" ).Groups[ 1 ].Value;
@@ -240,7 +188,7 @@ namespace EmployeeVu.Tests
             web.Get( "Admin/EmployeeCategories.aspx" ).PostBack( grid, "EXPAND:10" );
             string policyGrid = Regex.Match( web.Html, "__doPostBack\\('([^']*PolicyGridView)','ADDNEW'\\)" ).Groups[ 1 ].Value;
             web.PostBack( policyGrid, "ADDNEW" );
-            web.PostBack( policyGrid, "UPDATE", Fields( policyGrid + "$DXEditor1", Option( web, policyGrid + "$DXEditor1", type ),
+            web.PostBack( policyGrid, "UPDATE", Fields( policyGrid + "$DXEditor1", web.Option( policyGrid + "$DXEditor1", type ),
                 policyGrid + "$DXEditor2", "0", policyGrid + "$DXEditor3", "12", policyGrid + "$DXEditor5", "0" ) );
             Assert.Contains( type + " 0 12", web.Text );
         }
@@ -253,7 +201,7 @@ namespace EmployeeVu.Tests
             WebSession web = Open( "Admin/WorkSchedulePolicies.aspx" );
             AddRow( web, grid, "2", name, "3", "=One Week", "4", "0", "5", "1" );
             Assert.Contains( "Unchecked " + name + " One Week", web.Text );
-            AdminPagesFixture.Db();
+            TestData.UseSite();
             int id = ( (PcyData.WorkSchedulePoliciesRow)new WorkSchedulePoliciesTableAdapter().GetData().Select( "Description = '" + name + "'" )[ 0 ] ).WorkSchedulePolicyID;
 
             // The new row's form hid the Active column for this page's life, so the page is opened again.
@@ -267,22 +215,25 @@ namespace EmployeeVu.Tests
 
             web.PostBack( grid, "EDIT:" + id );
             string combo = web.FieldName( "$DefaultCombo" );
-            web.PostBack( grid, "UPDATE", Fields( grid + "$DXEditor1", "on", combo, Option( web, combo, "4 day(s) of 600 minutes" ) ) );
+            web.PostBack( grid, "UPDATE", Fields( grid + "$DXEditor1", "on", combo, web.Option( combo, "4 day(s) of 600 minutes" ) ) );
             Assert.Contains( "Checked " + name + " One Week 0 1.0000 4 day(s) of 600 minutes", web.Text );
         }
 
-        // A7
+        // A7 credits and demographics
         [Fact]
-        public void ImportPageSavesTimeCreditsFromRawText()
+        public void ImportPageSavesTimeCreditsAndDemographicsFromRawText()
         {
-            WebSession web = Open( "Admin/Import.aspx" ).PostBack( Content + "RawButton" );
-            web.PostBack( Content + "UploadButton", "", Fields( Content + "TypeCombo", Option( web, Content + "TypeCombo", "Time credits/debits" ),
-                Content + "RawBox", "EmployeeNumber\tEffective\tLeaveType\tMinutes\r\n" + _f.Number + "\t" + DateTime.Today.ToString( "yyyy-MM-dd" ) + "\t" + _f.LeaveType + "\t960" ) );
-            Assert.Contains( _f.Number + " " + DateTime.Today.ToString( "yyyy-MM-dd" ) + " " + _f.LeaveType + " 960", web.Text );
-            web.PostBack( Content + "SaveButton" );
-            Assert.Contains( "1 record(s) SUCCESSFULLY imported", web.Text );
-            AdminPagesFixture.Db();
+            string day = DateTime.Today.ToString( "yyyy-MM-dd" );
+            WebSession web = AdminPagesFixture.Import( "Time credits/debits", "EmployeeNumber|Effective|LeaveType|Minutes", _f.Number + "|" + day + "|" + _f.LeaveType + "|960" );
+            Assert.Contains( _f.Number + " " + day + " " + _f.LeaveType + " 960", web.Text );
+            Assert.Contains( "1 record(s) SUCCESSFULLY imported", web.PostBack( Content + "SaveButton" ).Text );
+            web = AdminPagesFixture.Import( "Employee demographics", "EmployeeNumber|HomePhone|MailingIsSame|PhysicalCity", _f.Number + "|555-3|True|Springfield" );
+            Assert.Contains( "1 record(s) SUCCESSFULLY imported", web.PostBack( Content + "SaveButton" ).Text );
+            TestData.UseSite();
             Assert.Equal( 960, new EmployeeTimeBalancesTableAdapter().GetDataByEmployee( _f.EmployeeID )[ 0 ].BalanceMinutes );
+            EeData.EmployeeDemographicsRow saved = new EmployeeDemographicsTableAdapter().GetDataByEmployee( _f.EmployeeID )[ 0 ];
+            Assert.Equal( "555-3", saved.HomePhone );
+            Assert.Equal( "Springfield", saved.MailingCity );
         }
 
         // A8
@@ -329,7 +280,7 @@ namespace EmployeeVu.Tests
         public void LeaveTimePivotSummarisesTheLeaveDaysChartsAndExportsThem()
         {
             WebSession web = Open( "Admin/Reports/LeaveTime.aspx" );
-            Assert.Matches( "Year Quarter Month Week Hours Days\\* (\\d+ Q\\d \\d+ \\d+ [\\d.]+ \\d+ )*" + DateTime.Today.Year, web.Text );
+            Assert.Matches( "Year Quarter Month Week Hours Days\\* (\\d+ Q\\d \\d+ \\d+ [\\d.]+ \\d+ )*" + _f.Day.Year, web.Text );
             web.PostBack( Content + "ShowChartButton" );
             Assert.Contains( "Hide chart", web.Text );
             Assert.Matches( "<svg[^>]*><polyline[^>]*><title>Hours</title>", web.Html );
@@ -351,7 +302,7 @@ namespace EmployeeVu.Tests
             web.Get( "Admin/Reports/LeaveTime.aspx" );
             Assert.Contains( "Show chart", web.Text );
             Assert.DoesNotContain( "DeleteButton", web.Html );
-            web.PostBack( Content + "ReportCombo", "", Fields( Content + "ReportCombo", Option( web, Content + "ReportCombo", name ) ) );
+            web.PostBack( Content + "ReportCombo", "", Fields( Content + "ReportCombo", web.Option( Content + "ReportCombo", name ) ) );
             Assert.Contains( "Hide chart", web.Text );
             Assert.Contains( Content + "DeleteButton", web.Html );
             web.PostBack( Content + "DeleteButton" );
@@ -364,17 +315,17 @@ namespace EmployeeVu.Tests
         {
             string exporter = Content + "Exporter$";
             WebSession web = Open( "Admin/Reports/TimeBalance.aspx" );
-            Dictionary<string, string> all = Fields( Content + "BalancePicker$ScopeCombo", Option( web, Content + "BalancePicker$ScopeCombo", "All employees" ),
-                Content + "FormatCombo", Option( web, Content + "FormatCombo", "Hours" ) );
-            all[ exporter + "FormatCombo" ] = Option( web, exporter + "FormatCombo", "Comma Separated (.csv)" );
+            Dictionary<string, string> all = Fields( Content + "BalancePicker$ScopeCombo", web.Option( Content + "BalancePicker$ScopeCombo", "All employees" ),
+                Content + "FormatCombo", web.Option( Content + "FormatCombo", "Hours" ) );
+            all[ exporter + "FormatCombo" ] = web.Option( exporter + "FormatCombo", "Comma Separated (.csv)" );
             web.PostBack( exporter + "ExportButton", "", all ).PostBack( exporter + "HiddenExportButton" );
             Assert.Equal( "application/csv", web.ContentType );
             Assert.Matches( _f.Number + ",\"Adm" + _f.Suffix + ", Ann\",.*," + _f.LeaveType + ",", Encoding.UTF8.GetString( web.Body ) );
 
-            all[ exporter + "FormatCombo" ] = Option( web.Get( "Admin/Reports/TimeBalance.aspx" ), exporter + "FormatCombo", "Excel (.xls)" );
+            all[ exporter + "FormatCombo" ] = web.Get( "Admin/Reports/TimeBalance.aspx" ).Option( exporter + "FormatCombo", "Excel (.xls)" );
             web.PostBack( exporter + "ExportButton", "", all ).PostBack( exporter + "HiddenExportButton" );
             AssertXls( web, "<td>" + _f.Number + "</td>" );
-            all[ exporter + "FormatCombo" ] = Option( web.Get( "Admin/Reports/TimeBalance.aspx" ), exporter + "FormatCombo", "PDF (.pdf)" );
+            all[ exporter + "FormatCombo" ] = web.Get( "Admin/Reports/TimeBalance.aspx" ).Option( exporter + "FormatCombo", "PDF (.pdf)" );
             web.PostBack( exporter + "ExportButton", "", all ).PostBack( exporter + "HiddenExportButton" );
             AssertPdf( web, _f.Number );
         }
@@ -384,7 +335,7 @@ namespace EmployeeVu.Tests
         public void AnniversaryAndDemographicsReportsListTheEmployee()
         {
             WebSession web = Open( "Admin/Reports/Anniversary.aspx" );
-            web.PostBack( Content + "MonthCombo", "", Fields( Content + "MonthCombo", Option( web, Content + "MonthCombo", "January" ) ) );
+            web.PostBack( Content + "MonthCombo", "", Fields( Content + "MonthCombo", web.Option( Content + "MonthCombo", "January" ) ) );
             Assert.Matches( _f.Number + " Adm" + _f.Suffix + ", Ann \\d+ 1/2/2024", web.Text );
 
             web.Get( "Admin/Reports/Demographics.aspx" );
@@ -456,7 +407,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( "New System State: Going Offline", web.Text );
             web.PostBack( Content + "SaveButton", "", Fields( Content + "MessageMemo", "Back at noon " + _f.Suffix ) );
             Assert.Contains( "Current System State: Going Offline Status Message: Back at noon " + _f.Suffix, web.Text );
-            Assert.Contains( "Back at noon " + _f.Suffix, new WebSession( AdminPagesFixture.Admin ).Get( "Admin/Options.aspx" ).Text );
+            Assert.Contains( "Back at noon " + _f.Suffix, new WebSession( Admin ).Get( "Admin/Options.aspx" ).Text );
             web.PostBack( Content + "OnlineButton" );
             Assert.Contains( "Current System State: Online Status Message: N/A", web.Text );
         }
@@ -471,7 +422,7 @@ namespace EmployeeVu.Tests
             Assert.Matches( "Date/Time: \\S+ \\S+ [AP]M Event Level: \\w+ User: .* Event Label: ", web.Text );
 
             web.Get( "Admin/Sys/UserActivity.aspx" );
-            web.PostBack( Content + "UserActivityPanel$RangeCombo", "", Fields( Content + "UserActivityPanel$RangeCombo", Option( web, Content + "UserActivityPanel$RangeCombo", "All" ) ) );
+            web.PostBack( Content + "UserActivityPanel$RangeCombo", "", Fields( Content + "UserActivityPanel$RangeCombo", web.Option( Content + "UserActivityPanel$RangeCombo", "All" ) ) );
             Assert.Contains( "Administrator, System", web.Text );
         }
 
@@ -503,7 +454,7 @@ namespace EmployeeVu.Tests
         public void AlertLogShowsAnErrorDeletesAndClearsAlertsAndStopsAndStartsTheSender()
         {
             string sent = "sent" + _f.Suffix + "@example.com", failed = "failed" + _f.Suffix + "@example.com", button = Content + "StartStopButton";
-            AdminPagesFixture.Db();
+            TestData.UseSite();
             new AlertsTableAdapter().Insert( DateTime.Now, 20, "hr@example.com", sent, null, 0, false, "Sent", "Body", null, null, DateTime.Now, null );
             new AlertsTableAdapter().Insert( DateTime.Now, 20, "hr@example.com", failed, null, 0, false, "Failed", "Body", 0, DateTime.Now, null, "Refused " + _f.Suffix );
             WebSession web = Open( "Admin/Sys/Alerts.aspx" );
@@ -534,15 +485,12 @@ namespace EmployeeVu.Tests
         public void ImportedEmployeeIsPreviewedSavedAndUndone()
         {
             string number = "U" + _f.Suffix;
-            WebSession web = Open( "Admin/Import.aspx" ).PostBack( Content + "RawButton" );
-            web.PostBack( Content + "UploadButton", "", Fields( Content + "TypeCombo", Option( web, Content + "TypeCombo", "New employees" ), Content + "RawBox",
-                "EmployeeNumber\tLastName\tFirstName\tDomain\tLogin\tEmail\tServiceStart\tServiceEnd\tDepartment\tManager\tApprover\tCalendar\tCategory\tSchedule\tTelework\tJobTitle\tOfficeLocation\tDeskLocation\tWorkPhone\tMobilePhone\r\n" +
-                number + "\tUndo" + _f.Suffix + "\tUma\tEMPLOYEEVU\tuma" + _f.Suffix + "\tuma" + _f.Suffix + "@example.com\t2024-01-02\t\t\t\t\tDefault\tDefault\tDefault (40 hours a week)\tNo Telework\t\t\t\t\t" ) );
+            WebSession web = AdminPagesFixture.ImportEmployee( number, "Undo" + _f.Suffix, "Uma", "uma" + _f.Suffix );
             Assert.Contains( number + " Undo" + _f.Suffix + " Uma EMPLOYEEVU uma" + _f.Suffix + " uma" + _f.Suffix + "@example.com 2024-01-02", web.Text );
             web.PostBack( Content + "SaveButton" );
             Assert.Contains( "1 record(s) SUCCESSFULLY imported", web.Text );
 
-            AdminPagesFixture.Db();
+            TestData.UseSite();
             int id = ( (EeData.ViewEmployeeListRow)new ViewEmployeeListTableAdapter().GetData().Select( "EmployeeNumber = '" + number + "'" )[ 0 ] ).EmployeeID;
             SysData.ViewImportLogDataTable logs = new ViewImportLogTableAdapter().GetData();
             int row = logs.Rows.IndexOf( logs.Select( "Records = '" + id + "'" )[ 0 ] );

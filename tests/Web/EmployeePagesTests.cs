@@ -4,23 +4,18 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Web;
-using EmployeeVuCommon;
 using web::Vallanor.Data;
-using web::Vallanor.Data.OrgDataTableAdapters;
 using web::Vallanor.Data.PcyDataTableAdapters;
 using Xunit;
-using ApprovalOption = web::ApprovalOption;
-using CalendarYearState = web::CalendarYearState;
-using EmployeeManager = web::EmployeeManager;
+using static EmployeeVu.Tests.WebSession;
 using UserRole = web::UserRole;
 
 namespace EmployeeVu.Tests
 {
     /// <summary>
-    /// The started site's database (web/start.sh: EMPLOYEEVU_WEB_SQL_PORT, default 14331) with a
-    /// manager and an employee reporting to him, unique logins, made through the app's managers as
-    /// the site's sysadmin login; this year's and next year's default calendar published; an accruing
-    /// leave type of that calendar.
+    /// On the started site's database, made through the app's managers as its administrator: a
+    /// manager and an employee reporting to him (unique logins); this year's and next year's default
+    /// calendar published; a leave type of that calendar accruing 80 hours a year.
     /// </summary>
     public class EmployeePagesFixture
     {
@@ -30,67 +25,24 @@ namespace EmployeeVu.Tests
 
         public EmployeePagesFixture()
         {
-            new System.Transactions.TransactionScope().Dispose();
-            string port = Environment.GetEnvironmentVariable( "EMPLOYEEVU_WEB_SQL_PORT" ) ?? "14331";
-            TableAdapterBase.ConnectionString = DbManager.BuildConnectionString( "127.0.0.1," + port, "EmployeeVu", "EmployeeVu_1" );
-            DataSetTests.SignIn( @"EMPLOYEEVU\admin" );
-            // Configuration rows are cached across databases (see AlertsImportTests).
-            web::ConfigManager.InvalidateConfigRow();
-            ManagerID = Add( "boss" + Suffix, UserRole.Manager, null );
-            EmployeeID = Add( "clerk" + Suffix, UserRole.User, ManagerID );
+            TestData.UseSite();
             ManagerLogin = @"EMPLOYEEVU\boss" + Suffix;
             EmployeeLogin = @"EMPLOYEEVU\clerk" + Suffix;
-            for ( int year = DateTime.Today.Year; year <= DateTime.Today.Year + 1; year++ )
-                if ( new CalendarYearsTableAdapter().GetDataByCalendarAndYear( 10, year ).Count == 0 )
-                {
-                    OrgData.CalendarYearsDataTable years = new OrgData.CalendarYearsDataTable();
-                    OrgData.CalendarYearsRow row = years.NewCalendarYearsRow();
-                    row.CalendarID = 10;
-                    row.Year = year;
-                    row.CalendarYearStateID = (int)CalendarYearState.Published;
-                    years.AddCalendarYearsRow( row );
-                    new CalendarYearsTableAdapter().Update( years );
-                }
+            ManagerID = TestData.AddEmployee( ManagerLogin, UserRole.Manager, null );
+            EmployeeID = TestData.AddEmployee( EmployeeLogin, UserRole.User, ManagerID );
+            TestData.PublishYear( 10, DateTime.Today.Year );
+            TestData.PublishYear( 10, DateTime.Today.Year + 1 );
             LeaveType = "Trip" + Suffix;
-            // Accrued: 80 hours a year for the default category (Annual Accrual, AccrualTypes 20).
-            new LeaveTypesTableAdapter().Insert( LeaveType, 20, false, true, false, "T" + Suffix );
-            foreach ( PcyData.LeaveTypesRow type in new LeaveTypesTableAdapter().GetData() )
-                if ( type.Description == LeaveType )
-                {
-                    new CalendarLeaveTypesTableAdapter().Insert( 10, type.LeaveTypeID, false );
-                    new LeaveTypePoliciesTableAdapter().Insert( type.LeaveTypeID, 10, 0, 80, false, 0 );
-                }
-            web::ConfigManager.InvalidateConfigRow();
-            HttpContext.Current = null;
+            int type = TestData.AddLeaveType( LeaveType, 20 );
+            new CalendarLeaveTypesTableAdapter().Insert( 10, type, false );
+            new LeaveTypePoliciesTableAdapter().Insert( type, 10, 0, 80, false, 0 );
         }
-
-        /// <summary>A session signed in as the login, the EULA accepted (each user accepts it once).</summary>
-        internal WebSession Open( string inLogin, string inPath )
-        {
-            WebSession web = new WebSession( inLogin ).Get( inPath );
-            if ( web.Url.EndsWith( "Eula.aspx" ) )
-                web.PostBack( web.FieldName( "$AcceptButton" ) ).Get( inPath );
-            return web;
-        }
-
-        static int Add( string inLogin, UserRole inRole, int? inManagerID )
-        {
-            int id = EmployeeManager.SaveBasic( -1, -1, "N" + inLogin, inLogin, "Pat", "EMPLOYEEVU", inLogin, inLogin + "@example.com",
-                inRole, false, new DateTime( DateTime.Today.Year - 1, 1, 1 ), null, null );
-            EeData.EmployeePositionsRow position = new EeData.EmployeePositionsDataTable().NewEmployeePositionsRow();
-            position.EmployeeID = id;
-            EmployeeManager.SaveOrg( 10, inManagerID, (int)( inManagerID.HasValue ? ApprovalOption.Manager : ApprovalOption.Auto ), null, "Clerk", position );
-            EmployeeManager.SaveNewTimeBased( id, 10, 10, 10, 10 );
-            return id;
-        }
-
     }
 
     /// <summary>The employee page jobs W1..W8 against the started site, as the fixture's employee and manager.</summary>
     [Collection( "WebDatabase" )]
     public class EmployeePagesTests : IClassFixture<EmployeePagesFixture>
     {
-        const string Content = "ctl00$MasterContentHolder$";
         const string View = Content + "EmployeeView$";
         readonly EmployeePagesFixture _f;
         public EmployeePagesTests( EmployeePagesFixture inFixture ) { _f = inFixture; }
@@ -135,7 +87,7 @@ namespace EmployeeVu.Tests
         /// <summary>A new leave request of the fixture's employee for a whole day, saved; its id.</summary>
         string NewRequest( DateTime inDay )
         {
-            WebSession web = _f.Open( _f.EmployeeLogin, "LeaveRequestDetails.aspx?date=" + inDay.Ticks + "&employee=" + _f.EmployeeID );
+            WebSession web = Open( _f.EmployeeLogin, "LeaveRequestDetails.aspx?date=" + inDay.Ticks + "&employee=" + _f.EmployeeID );
             Assert.Contains( "New Leave Request", web.Text );
             Assert.Contains( _f.LeaveType, web.Text );
             web.PostBack( Content + "SaveButton" );
@@ -146,7 +98,7 @@ namespace EmployeeVu.Tests
         [Fact]
         public void HomeShowsTheEmployeesCalendarAndBalancesAndMarksAnAwayDay()
         {
-            WebSession web = _f.Open( _f.EmployeeLogin, "Default.aspx" );
+            WebSession web = Open( _f.EmployeeLogin, "Default.aspx" );
             Assert.Contains( "Home for " + Employee, web.Text );
             Assert.Contains( "Manager: boss" + _f.Suffix + ", Pat", web.Text );
             Assert.Contains( "Request Leave", web.Text );
@@ -163,7 +115,7 @@ namespace EmployeeVu.Tests
         [Fact]
         public void WorkScheduleDraftIsSubmittedAndApprovedByTheManager()
         {
-            WebSession web = _f.Open( _f.EmployeeLogin, "WorkSchedule.aspx" );
+            WebSession web = Open( _f.EmployeeLogin, "WorkSchedule.aspx" );
             Assert.Contains( "Schedule is: APPROVED", web.Text );
             Action( web, "Edit schedule" );
             Assert.Contains( "Schedule is: IN DRAFT", web.Text );
@@ -177,7 +129,7 @@ namespace EmployeeVu.Tests
             Press( web, "Submit" );
             Assert.Contains( "Schedule is: SUBMITTED", web.Text );
 
-            WebSession boss = _f.Open( _f.ManagerLogin, "WorkSchedule.aspx?id=" + _f.EmployeeID );
+            WebSession boss = Open( _f.ManagerLogin, "WorkSchedule.aspx?id=" + _f.EmployeeID );
             Action( boss, "Review & approve" );
             Press( boss, "Approve" );
             Assert.Contains( "Schedule is: APPROVED", boss.Text );
@@ -187,15 +139,15 @@ namespace EmployeeVu.Tests
         [Fact]
         public void ScheduleDraftWeekIsCopiedOntoTheNextTwoButNotOntoItself()
         {
-            WebSession web = _f.Open( _f.EmployeeLogin, "WorkSchedule.aspx" );
+            WebSession web = Open( _f.EmployeeLogin, "WorkSchedule.aspx" );
             if ( !web.Text.Contains( "IN DRAFT" ) )
                 Action( web, "Edit schedule" );
             DateTime from = ThisMonth( DayOfWeek.Monday );
             web.PostBack( View + "DayInfoCalendar$DayInfoCalendar", "SEL:" + from.AddDays( 1 ).ToString( "yyyyMMdd" ) );
             string panel = View + "CopyDeleteSchedulePanel$";
-            Func<int, int, Dictionary<string, string>> dates = ( inTo, inToEnd ) => new Dictionary<string, string> {
-                { panel + "FromStartDateEdit", from.ToString( "yyyy-MM-dd" ) }, { panel + "FromEndDateEdit", from.AddDays( 6 ).ToString( "yyyy-MM-dd" ) },
-                { panel + "ToStartDateEdit", from.AddDays( inTo ).ToString( "yyyy-MM-dd" ) }, { panel + "ToEndDateEdit", from.AddDays( inToEnd ).ToString( "yyyy-MM-dd" ) } };
+            Func<int, int, Dictionary<string, string>> dates = ( inTo, inToEnd ) => Fields(
+                panel + "FromStartDateEdit", from.ToString( "yyyy-MM-dd" ), panel + "FromEndDateEdit", from.AddDays( 6 ).ToString( "yyyy-MM-dd" ),
+                panel + "ToStartDateEdit", from.AddDays( inTo ).ToString( "yyyy-MM-dd" ), panel + "ToEndDateEdit", from.AddDays( inToEnd ).ToString( "yyyy-MM-dd" ) );
 
             Action( web, "Copy and repeat" );
             web.PostBack( View + "ConfirmButton", "", dates( 3, 13 ) );
@@ -212,11 +164,11 @@ namespace EmployeeVu.Tests
         public void LeaveRequestListShowsTheDirectReportsRequestsWhenTheScopeChanges()
         {
             NewRequest( NextMarch( 2 ) );
-            WebSession web = _f.Open( _f.ManagerLogin, "LeaveRequests.aspx" );
+            WebSession web = Open( _f.ManagerLogin, "LeaveRequests.aspx" );
             Assert.Contains( "Scope: Me My direct reports", web.Text );
             Assert.DoesNotContain( Employee, web.Text );
             string scope = web.FieldName( "$ScopeCombo" );
-            web.PostBack( scope, "", new Dictionary<string, string> { { scope, "1" } } );
+            web.PostBack( scope, "", Fields( scope, "1" ) );
             Assert.Contains( Employee + " N" + "clerk" + _f.Suffix + " " + Date( NextMarch( 2 ) ), web.Text );
         }
 
@@ -224,15 +176,15 @@ namespace EmployeeVu.Tests
         public void LeaveRequestIsCreatedSubmittedAndApprovedByTheManager()
         {
             string id = NewRequest( NextMarch( 1 ) );
-            WebSession web = _f.Open( _f.EmployeeLogin, "LeaveRequestDetails.aspx?id=" + id );
+            WebSession web = Open( _f.EmployeeLogin, "LeaveRequestDetails.aspx?id=" + id );
             Press( web, "Submit" );
             Assert.Contains( "Submission", web.Text );
             web.PostBack( Content + "SubmitButton" );
             Assert.Contains( "Pending Approval", web.Text );
 
-            WebSession boss = _f.Open( _f.ManagerLogin, "LeaveRequestDetails.aspx?id=" + id );
+            WebSession boss = Open( _f.ManagerLogin, "LeaveRequestDetails.aspx?id=" + id );
             Press( boss, "Approve" );
-            boss.PostBack( Content + "ApproveButton", "", new Dictionary<string, string> { { Content + "CommentsMemo", "enjoy" } } );
+            boss.PostBack( Content + "ApproveButton", "", Fields( Content + "CommentsMemo", "enjoy" ) );
             Assert.Contains( "Leave Request for " + Employee + " Approved", boss.Text );
             Assert.Contains( "User approved; Comments: enjoy", boss.Text );
         }
@@ -241,18 +193,18 @@ namespace EmployeeVu.Tests
         public void RejectedRequestIsEditedAndThenDeleted()
         {
             string id = NewRequest( NextMarch( 3 ) );
-            WebSession web = _f.Open( _f.EmployeeLogin, "LeaveRequestDetails.aspx?id=" + id );
+            WebSession web = Open( _f.EmployeeLogin, "LeaveRequestDetails.aspx?id=" + id );
             Press( web, "Submit" );
             web.PostBack( Content + "SubmitButton" );
-            WebSession boss = _f.Open( _f.ManagerLogin, "LeaveRequestDetails.aspx?id=" + id );
+            WebSession boss = Open( _f.ManagerLogin, "LeaveRequestDetails.aspx?id=" + id );
             Press( boss, "Reject" );
-            boss.PostBack( Content + "ApproveButton", "", new Dictionary<string, string> { { Content + "CommentsMemo", "busy" } } );
+            boss.PostBack( Content + "ApproveButton", "", Fields( Content + "CommentsMemo", "busy" ) );
             Assert.Contains( "Rejected", boss.Text );
 
             // Half of the day instead: the single-day form's end hours follow the start hours.
             web.Get( "LeaveRequestDetails.aspx?id=" + id );
             Press( web, "Edit" );
-            web.PostBack( Content + "SaveButton", "", new Dictionary<string, string> { { Content + "StartHoursSpin", "4" }, { Content + "EndHoursSpin", "4" } } );
+            web.PostBack( Content + "SaveButton", "", Fields( Content + "StartHoursSpin", "4", Content + "EndHoursSpin", "4" ) );
             Assert.Contains( "Total: 4.00 hour(s)", web.Text );
             Press( web, "Delete" );
             Assert.EndsWith( "/LeaveRequests.aspx", web.Url );
@@ -262,11 +214,11 @@ namespace EmployeeVu.Tests
         [Fact]
         public void DirectoryListsEmployeesAndExportsThemAsCsv()
         {
-            WebSession web = _f.Open( _f.EmployeeLogin, "Directory.aspx" );
+            WebSession web = Open( _f.EmployeeLogin, "Directory.aspx" );
             // Other tests add employees, so the grid's filter row (full name) finds this one.
-            web.PostBack( Content + "DirectoryGridView", "", new Dictionary<string, string> { { Content + "DirectoryGridView$AF1", "clerk" + _f.Suffix } } );
+            web.PostBack( Content + "DirectoryGridView", "", Fields( Content + "DirectoryGridView$AF1", "clerk" + _f.Suffix ) );
             Assert.Contains( "Nclerk" + _f.Suffix + " " + Employee, web.Text );
-            web.PostBack( Content + "Exporter$ExportButton", "", new Dictionary<string, string> { { Content + "Exporter$FormatCombo", "1" } } );
+            web.PostBack( Content + "Exporter$ExportButton", "", Fields( Content + "Exporter$FormatCombo", "1" ) );
             web.PostBack( Content + "Exporter$HiddenExportButton" );
             Assert.Contains( "csv", web.ContentType );
             Assert.Contains( "Nclerk" + _f.Suffix + ",\"" + Employee + "\",,clerk" + _f.Suffix + ",", web.Html );
@@ -275,7 +227,7 @@ namespace EmployeeVu.Tests
         [Fact]
         public void ManagerSeesTheEmployeesSummaryAndBalancesInHours()
         {
-            WebSession web = _f.Open( _f.ManagerLogin, "Employee.aspx?id=" + _f.EmployeeID );
+            WebSession web = Open( _f.ManagerLogin, "Employee.aspx?id=" + _f.EmployeeID );
             Assert.Contains( "Summary for " + Employee, web.Text );
             Assert.Contains( _f.LeaveType + " 10.00", web.Text );
             web.PostBack( View + "TimeBalance$TimeFormatButton" );
@@ -285,7 +237,7 @@ namespace EmployeeVu.Tests
         [Fact]
         public void EmployeeIsRefusedAnotherEmployeesView()
         {
-            WebSession web = _f.Open( _f.EmployeeLogin, "Employee.aspx?id=" + _f.ManagerID );
+            WebSession web = Open( _f.EmployeeLogin, "Employee.aspx?id=" + _f.ManagerID );
             Assert.EndsWith( "/Error.aspx", web.Url );
             Assert.Contains( "You do not have access to this record or feature.", web.Text );
         }
@@ -295,16 +247,16 @@ namespace EmployeeVu.Tests
         {
             const string grid = Content + "GroupGridView";
             string name = "Team" + _f.Suffix;
-            WebSession web = _f.Open( _f.ManagerLogin, "Groups.aspx" );
+            WebSession web = Open( _f.ManagerLogin, "Groups.aspx" );
             web.PostBack( grid, "ADDNEW" );
-            web.PostBack( grid, "UPDATE", new Dictionary<string, string> { { web.FieldName( "$DXEditor1" ), name } } );
+            web.PostBack( grid, "UPDATE", Fields( web.FieldName( "$DXEditor1" ), name ) );
             Assert.Contains( name + " Edit Members", web.Text );
 
             // The members link of the group's row.
             Func<string> members = () => Regex.Match( web.Html, Regex.Escape( name ) + "(?:(?!</tr>).)*?__doPostBack\\(&#39;([^&]+MemberLinkButton)&#39;", RegexOptions.Singleline ).Groups[ 1 ].Value;
             web.PostBack( members() );
             Assert.Contains( "Group Members - " + name, web.Text );
-            web.PostBack( Content + "AddButton", "", new Dictionary<string, string> { { Content + "EmployeeList", _f.EmployeeID.ToString() } } );
+            web.PostBack( Content + "AddButton", "", Fields( Content + "EmployeeList", _f.EmployeeID.ToString() ) );
             web.PostBack( Content + "SaveButton" );
             web.PostBack( members() );
             Assert.Matches( "name=\"" + Regex.Escape( Content ) + "GroupMemberList\"[^>]*>\\s*<option value=\"" + _f.EmployeeID + "\">", web.Html );
@@ -313,7 +265,7 @@ namespace EmployeeVu.Tests
         [Fact]
         public void MyEmployeesShowsTheTeamCalendarTheListAndTheBalances()
         {
-            WebSession web = _f.Open( _f.ManagerLogin, "MyEmployees.aspx" );
+            WebSession web = Open( _f.ManagerLogin, "MyEmployees.aspx" );
             Assert.Contains( "Team Calendar", web.Text );
             Assert.Contains( Employee, web.Text );
             web.PostBack( Content + "MainPageControl", "TAB:1" );

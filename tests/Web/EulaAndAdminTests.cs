@@ -1,25 +1,25 @@
 using Xunit;
+using static EmployeeVu.Tests.WebSession;
 
 namespace EmployeeVu.Tests
 {
-    /// <summary>Page jobs against the started site (web/start.sh), signed in as the README's login.</summary>
+    /// <summary>The EULA gate (W13) against the started site, for a login that has never signed in.</summary>
     public class EulaAndAdminTests
     {
-        const string Admin = @"EMPLOYEEVU\admin";
-
         [Fact]
-        public void FirstSignInShowsTheEulaAndAcceptingItOpensTheSetupTasks()
+        public void FirstSignInShowsTheEulaAndAcceptingItOpensTheHomePage()
         {
-            WebSession web = new WebSession( Admin ).Get( "Default.aspx" );
-            if ( web.Url.EndsWith( "Eula.aspx" ) )
-            {
-                Assert.Contains( "License Agreement", web.Text );
-                web.PostBack( web.FieldName( "$AcceptButton" ) );
-            }
+            string login = "eula" + EmployeeAdminPagesFixture.Shared.Suffix;
+            EmployeeAdminPagesFixture.Shared.Add( login, "Employee", null );
 
-            web.Get( "Default.aspx" );
-            Assert.EndsWith( "/Admin/Options.aspx", web.Url );
+            WebSession web = new WebSession( @"EMPLOYEEVU\" + login ).Get( "Default.aspx" );
+            Assert.EndsWith( "/Eula.aspx", web.Url );
+            Assert.Contains( "License Agreement", web.Text );
+            web.PostBack( web.FieldName( "$AcceptButton" ) );
+            Assert.Contains( "Home for " + login + ", Lee", web.Text );
             Assert.Contains( "ASPxMenu is not licensed", web.Text );
+            // The administrator's home is the setup tasks.
+            Assert.EndsWith( "/Admin/Options.aspx", Open( Admin, "Default.aspx" ).Url );
         }
     }
 }

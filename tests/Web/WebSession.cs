@@ -16,6 +16,8 @@ namespace EmployeeVu.Tests
     class WebSession
     {
         public static readonly string BaseUrl = Environment.GetEnvironmentVariable( "EMPLOYEEVU_WEB" ) ?? "http://127.0.0.1:8080/";
+        /// <summary>The README's login (the built-in administrator) and the pages' content prefix.</summary>
+        public const string Admin = @"EMPLOYEEVU\admin", Content = "ctl00$MasterContentHolder$";
 
         readonly string _authorization;
         readonly CookieContainer _cookies = new CookieContainer();
@@ -30,6 +32,34 @@ namespace EmployeeVu.Tests
         public WebSession( string inLogin )
         {
             _authorization = "Basic " + Convert.ToBase64String( Encoding.UTF8.GetBytes( inLogin + ":x" ) );
+        }
+
+        /// <summary>A page signed in as the login, the EULA accepted (each user accepts it once).</summary>
+        public static WebSession Open( string inLogin, string inPath )
+        {
+            WebSession web = new WebSession( inLogin ).Get( inPath );
+            if ( web.Url.EndsWith( "Eula.aspx" ) )
+                web.PostBack( web.FieldName( "$AcceptButton" ) ).Get( inPath );
+            return web;
+        }
+
+        /// <summary>Form fields from name, value pairs.</summary>
+        public static Dictionary<string, string> Fields( params string[] inPairs )
+        {
+            Dictionary<string, string> fields = new Dictionary<string, string>();
+            for ( int i = 0; i < inPairs.Length; i += 2 )
+                fields[ inPairs[ i ] ] = inPairs[ i + 1 ];
+            return fields;
+        }
+
+        /// <summary>What a select (name ending with the suffix) posts for its item whose text starts with the given text.</summary>
+        public string Option( string inNameSuffix, string inText )
+        {
+            Match select = Regex.Match( Html, "<select[^>]*name=\"[^\"]*" + Regex.Escape( inNameSuffix ) + "\".*?</select>", RegexOptions.Singleline );
+            Match option = Regex.Match( select.Value, "<option[^>]*value=\"([^\"]*)\"[^>]*>\\s*" + Regex.Escape( HttpUtility.HtmlEncode( inText ) ) );
+            if ( !option.Success )
+                throw new InvalidOperationException( "No item " + inText + " in " + inNameSuffix + " on " + Url );
+            return option.Groups[ 1 ].Value;
         }
 
         /// <summary>GETs a page (path relative to the site) and follows redirects.</summary>
