@@ -140,7 +140,7 @@ namespace EmployeeVu.Tests
                 int manager = TestData.AddEmployee( "TEST\\boss", UserRole.Manager, null );
                 int employee = TestData.AddEmployee( "TEST\\clerk", UserRole.User, manager );
                 int type = TestData.AddLeaveType( "Vacation", 10 );
-                DateTime day = DataSetTests.Wednesday();
+                DateTime day = TestData.Wednesday();
                 TestData.SignIn( "TEST\\clerk" );
                 int id = LeaveManager.Save( employee, day, day, 8, 8, type, -1, false, "trip", null );
                 LeaveManager.Transition( new LeaveRequestsTableAdapter().GetDataByID( id )[ 0 ], 1002 );

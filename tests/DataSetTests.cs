@@ -32,20 +32,12 @@ namespace EmployeeVu.Tests
             TestData.UseNewDatabase( Admin );
         }
 
-        /// <summary>The first Wednesday of March this year: a working day of the default calendar.</summary>
-        internal static DateTime Wednesday()
-        {
-            DateTime day = new DateTime( DateTime.Today.Year, 3, 1 );
-            while ( day.DayOfWeek != DayOfWeek.Wednesday ) day = day.AddDays( 1 );
-            return day;
-        }
-
         [Fact]
         public void LeaveBeyondTheDayOrOverlappingAnotherRequestIsRefused()
         {
             int employee = TestData.AddEmployee( "TEST\\clerk", UserRole.User, null );
             int type = TestData.AddLeaveType( "Vacation", (int)AccrualType.NoBalanceTracked );
-            DateTime day = Wednesday();
+            DateTime day = TestData.Wednesday();
             TestData.SignIn( "TEST\\clerk" );
             int first = LeaveManager.Save( employee, day, day.AddDays( 2 ), 8, 8, type, -1, false, null, null );
             LeaveManager.Transition( new LeaveRequestsTableAdapter().GetDataByID( first )[0], 1002 );

@@ -95,6 +95,14 @@ namespace EmployeeVu.Tests
             return ( (PcyData.LeaveTypesRow)new LeaveTypesTableAdapter().GetData().Select( "Description = '" + inName + "'" )[ 0 ] ).LeaveTypeID;
         }
 
+        /// <summary>The first Wednesday of March this year: a working day of the default calendar.</summary>
+        public static DateTime Wednesday()
+        {
+            DateTime day = new DateTime( DateTime.Today.Year, 3, 1 );
+            while ( day.DayOfWeek != DayOfWeek.Wednesday ) day = day.AddDays( 1 );
+            return day;
+        }
+
         /// <summary>
         /// The calendar's year published, as Admin/CalendarDays.aspx leaves it: the site can't
         /// publish, its Publish is a menu item and the menu's licence check refuses it.

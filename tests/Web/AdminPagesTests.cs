@@ -1,7 +1,6 @@
 extern alias web;
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Text;
 using System.Text.RegularExpressions;
 using web::Vallanor.Data;

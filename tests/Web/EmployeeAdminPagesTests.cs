@@ -1,6 +1,5 @@
 extern alias web;
 using System;
-using System.Globalization;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Web;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Text.RegularExpressions;
 using System.Web;
-using web::Vallanor.Data;
 using web::Vallanor.Data.PcyDataTableAdapters;
 using Xunit;
 using static EmployeeVu.Tests.WebSession;
