@@ -207,8 +207,10 @@ public static class DevExpressExtensions
             }
             inGridView.Settings.ShowHeaderFilterBlankItems = false;
             inGridView.SettingsBehavior.AllowDragDrop = false;
-            // Footer totals show only when the caller asks for them.
-            inGridView.Settings.ShowFooter = willTotal;
+            if (willTotal)
+            {
+                inGridView.Settings.ShowFooter = true;
+            }
 
             if (inActiveFlag)
             {
