@@ -66,6 +66,11 @@ namespace Vallanor
 			this.CheckField["Val1"] = new Random().Next(1, 256);
 			this.CheckField["Val2"] = this.CheckField["Val1"];
 
+			// The export buttons add this handler to the partial postback that parks the export: it
+			// removes itself and presses the hidden button, whose full postback sends the file.
+			this.Page.ClientScript.RegisterClientScriptBlock(typeof(MasterPage), "ExportEndRequestHandler",
+				"function ExportEndRequestHandler(sender, args) {\r\n\tSys.WebForms.PageRequestManager.getInstance().remove_endRequest(ExportEndRequestHandler);\r\n\tHiddenExportButton.DoClick();\r\n}", true);
+
 			// Register style sheets here to get smoother client side navigation with Chrome.
 			if (!(this.IsPostBack))
 			{

@@ -72,7 +72,7 @@ namespace DevExpress.Web.ASPxClasses {
 		}
 		/// <summary>
 		/// The client object base the page scripts call: text, value, enabled and visible state of
-		/// the control's element (its input, id + "_I", for editors).
+		/// the control's element (its input, id + "_I", for editors) and a click on it.
 		/// </summary>
 		const string ClientLibrary = "if(typeof ASPxClientControl=='undefined'){window.ASPxClientControl=function(id){this.name=id;};(function(p){" +
 			"p.GetMainElement=function(){return document.getElementById(this.name);};" +
@@ -86,6 +86,7 @@ namespace DevExpress.Web.ASPxClasses {
 			"p.SetEnabled=function(b){var e=this.GetInputElement();if(e)e.disabled=!b;};p.GetEnabled=function(){var e=this.GetInputElement();return !(e&&e.disabled);};" +
 			"p.SetVisible=function(b){var e=this.GetMainElement();if(e)e.style.display=b?'':'none';};p.GetVisible=function(){var e=this.GetMainElement();return !!e&&e.style.display!='none';};" +
 			"p.Focus=function(){var e=this.GetInputElement();if(e&&e.focus)e.focus();};" +
+			"p.DoClick=function(){var e=this.GetMainElement();if(e)e.click();};" +
 			"})(ASPxClientControl.prototype);}";
 
 		#region Property storage
@@ -170,11 +171,14 @@ namespace DevExpress.Web.ASPxClasses {
 			foreach(System.Reflection.PropertyInfo p in StateManager.StateProperties(GetType()))
 				if(p.Name == "ClientSideEvents" && p.GetValue(this, null) is ClientSideEvents) stb.Append(((ClientSideEvents)p.GetValue(this, null)).GetStartupScript("dxo"));
 			stb.Append("if(dxo.Init){var dxi=dxo.Init;window.addEventListener('load',function(){dxi(dxo,{});});}\n");
-			writer.Write("<script type=\"text/javascript\">\n(function(){" + ClientLibrary + "\n");
+			string script = "\n(function(){" + ClientLibrary + "\n";
 			if(GetClientObjectClassName() != "ASPxClientControl")
-				writer.Write("if(typeof " + GetClientObjectClassName() + "=='undefined'){window." + GetClientObjectClassName() + "=ASPxClientControl;}\n");
-			writer.Write(stb.ToString());
-			writer.Write("})();\n</script>");
+				script += "if(typeof " + GetClientObjectClassName() + "=='undefined'){window." + GetClientObjectClassName() + "=ASPxClientControl;}\n";
+			script += stb.ToString() + "})();\n";
+			// A partial postback's new markup runs no inline script: the object comes with the response's scripts.
+			ScriptManager sm = Page == null ? null : ScriptManager.GetCurrent(Page);
+			if(sm != null && sm.IsInAsyncPostBack) ScriptManager.RegisterStartupScript(this, typeof(ASPxWebControl), ClientID, script, true);
+			else writer.Write("<script type=\"text/javascript\">" + script + "</script>");
 		}
 		#endregion
 
