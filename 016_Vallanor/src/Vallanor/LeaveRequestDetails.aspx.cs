@@ -264,7 +264,7 @@ namespace Vallanor
 
 			EndDateEdit.Date = RequestRow.EndDate;
 			// For a single-day request the end spinner is not loaded from the row, since
-			// GetEndHours falls back to the start hours only when the end date is empty.
+			// GetEndHours falls back to the start hours when the end date is the start date.
 			if (RequestRow.EndDate != RequestRow.StartDate)
 			{
 				if (endRow.IsMinutesNull())
@@ -625,7 +625,7 @@ namespace Vallanor
 
 		private decimal GetEndHours()
 		{
-			if (EndDateEdit.Value != null)
+			if (GetEndDate() != StartDateEdit.Date)
 			{
 				return EndHoursSpin.Number;
 			}
