@@ -170,14 +170,16 @@ namespace DevExpress.Web.ASPxClasses {
 			// Handlers set in ClientSideEvents become the object's members; Init runs once the page has loaded.
 			foreach(System.Reflection.PropertyInfo p in StateManager.StateProperties(GetType()))
 				if(p.Name == "ClientSideEvents" && p.GetValue(this, null) is ClientSideEvents) stb.Append(((ClientSideEvents)p.GetValue(this, null)).GetStartupScript("dxo"));
-			stb.Append("if(dxo.Init){var dxi=dxo.Init;window.addEventListener('load',function(){dxi(dxo,{});});}\n");
+			// A partial postback's new markup runs no inline script: the object comes with the response's scripts, its Init on the next load.
+			ScriptManager sm = Page == null ? null : ScriptManager.GetCurrent(Page);
+			bool async = sm != null && sm.IsInAsyncPostBack;
+			stb.Append(async ? "if(dxo.Init){var dxi=dxo.Init,dxl=function(){Sys.Application.remove_load(dxl);dxi(dxo,{});};Sys.Application.add_load(dxl);}\n"
+				: "if(dxo.Init){var dxi=dxo.Init;window.addEventListener('load',function(){dxi(dxo,{});});}\n");
 			string script = "\n(function(){" + ClientLibrary + "\n";
 			if(GetClientObjectClassName() != "ASPxClientControl")
 				script += "if(typeof " + GetClientObjectClassName() + "=='undefined'){window." + GetClientObjectClassName() + "=ASPxClientControl;}\n";
 			script += stb.ToString() + "})();\n";
-			// A partial postback's new markup runs no inline script: the object comes with the response's scripts.
-			ScriptManager sm = Page == null ? null : ScriptManager.GetCurrent(Page);
-			if(sm != null && sm.IsInAsyncPostBack) ScriptManager.RegisterStartupScript(this, typeof(ASPxWebControl), ClientID, script, true);
+			if(async) ScriptManager.RegisterStartupScript(this, typeof(ASPxWebControl), ClientID, script, true);
 			else writer.Write("<script type=\"text/javascript\">" + script + "</script>");
 		}
 		#endregion
