@@ -8,7 +8,7 @@
 	<asp:View ID="ReadView" runat="server">
 		<dxtc:ASPxPageControl ID="PolicyPageControl" runat="server" ActiveTabIndex="0" Width="100%">
 			<TabPages>
-				<dxtc:TabPage Name="Category" Text="Category">
+				<dxtc:TabPage Name="Cat" Text="Category">
 					<ContentCollection>
 						<dxw:ContentControl runat="server">
 							<dxwgv:ASPxGridView ID="CategoryGridView" runat="server" AutoGenerateColumns="False" DataSourceID="CategoryAssignmentSource"
@@ -45,7 +45,7 @@
 						</dxw:ContentControl>
 					</ContentCollection>
 				</dxtc:TabPage>
-				<dxtc:TabPage Name="Schedule" Text="Work Schedule">
+				<dxtc:TabPage Name="Sched" Text="Work Schedule">
 					<ContentCollection>
 						<dxw:ContentControl runat="server">
 							<dxwgv:ASPxGridView ID="ScheduleGridView" runat="server" AutoGenerateColumns="False" DataSourceID="ScheduleAssignmentSource"
@@ -82,7 +82,7 @@
 						</dxw:ContentControl>
 					</ContentCollection>
 				</dxtc:TabPage>
-				<dxtc:TabPage Name="Telework" Text="Telework">
+				<dxtc:TabPage Name="Tele" Text="Telework">
 					<ContentCollection>
 						<dxw:ContentControl runat="server">
 							<dxwgv:ASPxGridView ID="TeleworkGridView" runat="server" AutoGenerateColumns="False" DataSourceID="TeleworkAssignmentSource"
