@@ -359,8 +359,6 @@ namespace Vallanor.Admin.Controls
          {
             EmployeesTableAdapter adap = new EmployeesTableAdapter();
             adap.DeleteEmployee( RecordID );
-
-            ParentPage.GoBack();
          }
          catch
          {
@@ -368,7 +366,10 @@ namespace Vallanor.Admin.Controls
             // unrelated to history.
             Validator.AddError( "You cannot delete an employee who has been active in the system." );
             OnValidationFailed();
+            return;
          }
+         // Outside the try: the redirect ends the request with a thread abort.
+         ParentPage.GoBack();
       }
    }
 }
