@@ -227,6 +227,8 @@ namespace Vallanor.Admin
                      ResultBox.Text = "Unexpected error during import:\r\n\r\n" + ex.ToString();
                   }
                   ResultBox.BackColor = System.Drawing.Color.MistyRose;
+                  // The upload step stays, showing the failure; there is nothing to preview.
+                  return;
                }
                finally
                {
