@@ -167,7 +167,7 @@ namespace Vallanor.Controls
 		/// </summary>
 		[Browsable(true)]
 		[Category("Export Options")]
-		public string FileName { get; set; }
+		public string FileName { get { return (string)ViewState["FileName"]; } set { ViewState["FileName"] = value; } }
 		/// <summary>
 		/// Whether PDF will be hidden as an exporting option.
 		/// </summary>

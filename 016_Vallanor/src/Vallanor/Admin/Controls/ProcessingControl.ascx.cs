@@ -89,9 +89,9 @@ namespace Vallanor.Admin.Controls
 
 				string settingName;
 
-				// Looks up the field setting by caption, or by field name when there is no
-				// caption.
-				if (string.IsNullOrWhiteSpace(e.Column.Caption))
+				// Looks up the field setting by field name, as the list is keyed, or by caption
+				// when there is no field name.
+				if (!string.IsNullOrWhiteSpace(e.Column.FieldName))
 				{
 					settingName = e.Column.FieldName;
 				}
