@@ -63,7 +63,7 @@ namespace SqlServerStandIn
                     case ColKind.Bit: return v is string s && bool.TryParse( s, out var b ) ? b : Convert.ToDouble( v is string ? Convert.ToDouble( v, inv ) : v ) != 0;
                     case ColKind.Decimal: case ColKind.Money: return v is string ? decimal.Parse( (string)v, NumberStyles.Float, inv ) : Convert.ToDecimal( v );
                     case ColKind.Float: return Convert.ToDouble( v, inv );
-                    case ColKind.DateTime: return Catalog.ToDate( v ).Value;
+                    case ColKind.DateTime: case ColKind.DateTime2: return Catalog.ToDate( v ).Value;
                     case ColKind.Date: return Catalog.ToDate( v ).Value.Date;
                     case ColKind.Guid: return v is byte[] g && g.Length == 16 ? new Guid( g ) : Guid.Parse( Catalog.Text( v ) );
                     case ColKind.Binary: return v is byte[] ? v : Encoding.UTF8.GetBytes( Catalog.Text( v ) );

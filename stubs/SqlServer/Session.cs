@@ -414,7 +414,8 @@ namespace SqlServerStandIn
                     case byte or short or int or long: raw.sqlite3_bind_int64( st, i, Convert.ToInt64( v ) ); break;
                     case float or double: raw.sqlite3_bind_double( st, i, Convert.ToDouble( v ) ); break;
                     case decimal m: if ( m == decimal.Truncate( m ) && Math.Abs( m ) < long.MaxValue ) raw.sqlite3_bind_int64( st, i, (long)m ); else raw.sqlite3_bind_double( st, i, (double)m ); break;
-                    case DateTime d: raw.sqlite3_bind_text( st, i, d.ToString( Sql.DateFormat, CultureInfo.InvariantCulture ) ); break;
+                    // A datetime2 value finer than a millisecond keeps its 100 ns digits.
+                    case DateTime d: raw.sqlite3_bind_text( st, i, d.ToString( d.Ticks % 10000 == 0 ? Sql.DateFormat : Sql.DateFormat + "ffff", CultureInfo.InvariantCulture ) ); break;
                     case TimeSpan t: raw.sqlite3_bind_text( st, i, t.ToString( "c", CultureInfo.InvariantCulture ) ); break;
                     case Guid g: raw.sqlite3_bind_text( st, i, g.ToString().ToUpperInvariant() ); break;
                     case byte[] bl: raw.sqlite3_bind_blob( st, i, bl ); break;

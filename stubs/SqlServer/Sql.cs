@@ -323,7 +323,7 @@ namespace SqlServerStandIn
                 case ColKind.Int: case ColKind.Bit: return "CAST(" + expr + " AS INTEGER)";
                 case ColKind.Decimal: return "ROUND(CAST(" + expr + " AS REAL)," + ct.Scale + ")";
                 case ColKind.Money: case ColKind.Float: return "CAST(" + expr + " AS REAL)";
-                case ColKind.DateTime: return "SQLDATE(" + expr + ",0)";
+                case ColKind.DateTime: case ColKind.DateTime2: return "SQLDATE(" + expr + ",0)";
                 case ColKind.Date: return "SQLDATE(" + expr + ",1)";
                 case ColKind.Binary: return "CAST(" + expr + " AS BLOB)";
                 default:

@@ -171,7 +171,7 @@ namespace SqlServerStandIn
         }
     }
 
-    enum ColKind { Int, Bit, Decimal, Money, Float, DateTime, Date, String, Binary, Guid }
+    enum ColKind { Int, Bit, Decimal, Money, Float, DateTime, DateTime2, Date, String, Binary, Guid }
 
     /// <summary>The SQL Server type of a result column.</summary>
     class ColType
@@ -205,7 +205,8 @@ namespace SqlServerStandIn
                 case "decimal": case "numeric": return new ColType { Kind = ColKind.Decimal, Prec = (byte)( n > 0 ? Math.Min( n, 28 ) : 18 ), Scale = s };
                 case "money": case "smallmoney": return new ColType { Kind = ColKind.Money };
                 case "float": case "real": case "double": return new ColType { Kind = ColKind.Float };
-                case "datetime": case "smalldatetime": case "datetime2": case "datetimeoffset": return new ColType { Kind = ColKind.DateTime };
+                case "datetime": case "smalldatetime": case "datetimeoffset": return new ColType { Kind = ColKind.DateTime };
+                case "datetime2": return new ColType { Kind = ColKind.DateTime2 };
                 case "date": return new ColType { Kind = ColKind.Date };
                 case "nvarchar": case "varchar": case "nchar": case "char": case "sysname":
                     return new ColType { Kind = ColKind.String, Size = args == null ? ( name == "sysname" ? 128 : 1 ) : n > 4000 ? 0 : n };
@@ -282,6 +283,7 @@ namespace SqlServerStandIn
                     case ColKind.Money: U8( 0x6E ); U8( 8 ); break;
                     case ColKind.Float: U8( 0x6D ); U8( 8 ); break;
                     case ColKind.DateTime: U8( 0x6F ); U8( 8 ); break;
+                    case ColKind.DateTime2: U8( 0x2A ); U8( 7 ); break;
                     case ColKind.Date: U8( 0x28 ); break;
                     case ColKind.Guid: U8( 0x24 ); U8( 16 ); break;
                     case ColKind.String: U8( 0xE7 ); U16( t.Max ? 0xFFFF : t.Size * 2 ); Raw( Collation ); break;
@@ -331,6 +333,13 @@ namespace SqlServerStandIn
                     int days = ( dt.Date - b ).Days; long tk = (long)Math.Round( dt.TimeOfDay.TotalMilliseconds * 0.3 );
                     if ( tk >= 25920000 ) { days++; tk = 0; }
                     U8( 8 ); I32( days ); I32( (int)tk );
+                    break;
+                }
+                case ColKind.DateTime2: // scale 7: 100 ns units of the day in 5 bytes, then the days since 0001-01-01 in 3
+                {
+                    if ( nul ) { U8( 0 ); break; }
+                    var dt = (DateTime)v; long units = dt.TimeOfDay.Ticks; int days = ( dt.Date - DateTime.MinValue ).Days;
+                    U8( 8 ); for ( int i = 0; i < 5; i++ ) U8( (int)( units >> 8 * i ) ); U8( days ); U8( days >> 8 ); U8( days >> 16 );
                     break;
                 }
                 case ColKind.Date:

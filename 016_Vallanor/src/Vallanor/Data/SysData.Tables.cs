@@ -2733,6 +2733,7 @@ AND (SELECT COUNT(*) FROM EventLog n WHERE n.EventLevelID <> 10 AND n.EventLogID
     {
         protected override string UpdateTable { get { return "InternalState"; } }
         protected override string[] UpdateKey { get { return new string[] { "InternalStateID" }; } }
+        protected override string[] DateTime2Columns { get { return new string[] { "MailPingDateTime" }; } }
         public SysData.InternalStateDataTable GetData() { return GetTable<SysData.InternalStateDataTable>(@"SELECT * FROM InternalState"); }
         public bool? GetMailEnabled() { return Scalar<bool?>(@"SELECT MailEnabled FROM InternalState"); }
         public bool? GetShowSetupTasks() { return Scalar<bool?>(@"SELECT ShowSetupTasks FROM InternalState"); }

@@ -267,6 +267,8 @@ namespace Vallanor.Data
         protected virtual string UpdateTable { get { return null; } }
         protected virtual string[] UpdateKey { get { return null; } }
         protected virtual string UpdateIdentity { get { return null; } }
+        /// <summary>The datetime2 columns: their values (and Original_ values) go as datetime2, not rounded to datetime.</summary>
+        protected virtual string[] DateTime2Columns { get { return new string[0]; } }
 
         /// <summary>
         /// Runs work on the scope's connection and transaction when there is an ambient
@@ -311,6 +313,10 @@ namespace Vallanor.Data
                 {
                     parameter.SqlDbType = SqlDbType.NVarChar;
                     parameter.Size = value != null && ((string)value).Length > 4000 ? -1 : 4000;
+                }
+                else if (value is DateTime && DateTime2Columns.Contains(((string)args[i]).Replace("Original_", "")))
+                {
+                    parameter.SqlDbType = SqlDbType.DateTime2;
                 }
                 command.Parameters.Add(parameter);
             }

@@ -277,7 +277,7 @@ CREATE TABLE [InternalState] (
 	[InternalStateID] int NOT NULL DEFAULT (1),
 	[MailEnabled] bit NOT NULL DEFAULT (1),
 	[MailGuid] uniqueidentifier NULL,
-	[MailPingDateTime] datetime NULL,
+	[MailPingDateTime] datetime2 NULL,
 	[ShowSetupTasks] bit NOT NULL DEFAULT (1),
 	[ProcessingDateFormat] nvarchar(50) NULL,
 	CONSTRAINT [PK_InternalState] PRIMARY KEY ([InternalStateID])
