@@ -85,40 +85,30 @@ namespace EmployeeVu.Tests
             Environment.SetEnvironmentVariable( "EMPLOYEEVU_IIS_CONFIG", config );
             string dir = "EvCfg" + Guid.NewGuid().ToString( "N" ).Substring( 0, 8 );
 
-            // Whatever the web assets hold is copied, sub-folders included.
-            string asset = Path.Combine( AssetManager.WebPath, "bin", dir + ".txt" );
-            Directory.CreateDirectory( Path.GetDirectoryName( asset ) );
-            File.WriteAllText( asset, "deployed" );
-            try
+            using ( MainForm form = new MainForm() )
             {
-                using ( MainForm form = new MainForm() )
-                {
-                    string url = form.DeployWebApp( "Default Web Site", dir );
+                string url = form.DeployWebApp( "Default Web Site", dir );
 
-                    Assert.Equal( "http://localhost:8080/" + dir + "/", url );
-                    string appPath = Path.Combine( Path.GetDirectoryName( config ), "wwwroot", dir );
-                    Assert.Equal( "deployed", File.ReadAllText( Path.Combine( appPath, "bin", dir + ".txt" ) ) );
-                    Assert.Equal( appPath, new ServerManager().Sites[ "Default Web Site" ].Applications[ "/" + dir ].VirtualDirectories[ "/" ].PhysicalPath );
-                    Assert.Equal( new[] { "Default Web Site", dir, appPath, url },
-                        new[] { Options.Site, Options.VirtualDir, Options.AppPath, Options.Url } );
-                    Assert.Equal( AssetManager.BasePath, AppHelper.GetRegistryValue( "ConfigPath", null ) );
+                Assert.Equal( "http://localhost:8080/" + dir + "/", url );
+                string appPath = Path.Combine( Path.GetDirectoryName( config ), "wwwroot", dir );
+                // The web application the build put in the assets, its dll where the code looks for it.
+                Assert.Equal( File.ReadAllBytes( AssetManager.WebDllPath ), File.ReadAllBytes( AssetManager.GetInstalledWebDllPath( appPath ) ) );
+                Assert.Equal( appPath, new ServerManager().Sites[ "Default Web Site" ].Applications[ "/" + dir ].VirtualDirectories[ "/" ].PhysicalPath );
+                Assert.Equal( new[] { "Default Web Site", dir, appPath, url },
+                    new[] { Options.Site, Options.VirtualDir, Options.AppPath, Options.Url } );
+                Assert.Equal( AssetManager.BasePath, AppHelper.GetRegistryValue( "ConfigPath", null ) );
 
-                    // The name is taken now.
-                    Assert.Throws<ApplicationException>( () => form.DeployWebApp( "Default Web Site", dir ) );
+                // The name is taken now.
+                Assert.Throws<ApplicationException>( () => form.DeployWebApp( "Default Web Site", dir ) );
 
-                    form.RemoveWebApp();
+                form.RemoveWebApp();
 
-                    Assert.False( Directory.Exists( appPath ) );
-                    ServerManager server = new ServerManager();
-                    Assert.Null( server.Sites[ "Default Web Site" ].Applications[ "/" + dir ] );
-                    Assert.Null( server.ApplicationPools[ dir + " AppPool" ] );
-                    Assert.Equal( string.Empty, Options.VirtualDir );
-                    Assert.False( Options.IsWebRole );
-                }
-            }
-            finally
-            {
-                File.Delete( asset );
+                Assert.False( Directory.Exists( appPath ) );
+                ServerManager server = new ServerManager();
+                Assert.Null( server.Sites[ "Default Web Site" ].Applications[ "/" + dir ] );
+                Assert.Null( server.ApplicationPools[ dir + " AppPool" ] );
+                Assert.Equal( string.Empty, Options.VirtualDir );
+                Assert.False( Options.IsWebRole );
             }
         }
     }
