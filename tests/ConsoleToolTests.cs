@@ -25,6 +25,7 @@ namespace EmployeeVu.Tests
             ToolRunner.Result noSwitch = ToolRunner.Run( "EmployeeVuBackup.exe", null, "a.bak", "b.bak" );
             Assert.Equal( Failed, noSwitch.ExitCode );
             Assert.Contains( "Invalid path. The path is not valid or the directory does not exist.", noSwitch.Error );
+            Assert.Contains( "Invalid path. The path is not valid", ToolRunner.Run( "EmployeeVuBackup.exe", null, "" ).Error );
         }
 
         [Fact]
