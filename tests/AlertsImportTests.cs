@@ -184,7 +184,7 @@ namespace EmployeeVu.Tests
                 {
                     site.StopAlerts();
                 }
-                // Stopping gives up the sender's claim on the mail queue.
+                // Stopping releases the mail queue.
                 Assert.True( new InternalStateTableAdapter().GetData()[ 0 ].IsMailGuidNull() );
                 Assert.Contains( "Auth: mailer:Mail_Secret1", message );
                 Assert.Contains( "To: boss@example.com", message );

@@ -91,7 +91,7 @@ namespace EmployeeVu.Tests
 
                 Assert.Equal( "http://localhost:8080/" + dir + "/", url );
                 string appPath = Path.Combine( Path.GetDirectoryName( config ), "wwwroot", dir );
-                // The web application the build put in the assets, its dll where the code looks for it.
+                // The site that the build put in the assets.
                 Assert.Equal( File.ReadAllBytes( AssetManager.WebDllPath ), File.ReadAllBytes( AssetManager.GetInstalledWebDllPath( appPath ) ) );
                 Assert.Equal( appPath, new ServerManager().Sites[ "Default Web Site" ].Applications[ "/" + dir ].VirtualDirectories[ "/" ].PhysicalPath );
                 Assert.Equal( new[] { "Default Web Site", dir, appPath, url },
