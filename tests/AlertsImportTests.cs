@@ -163,6 +163,8 @@ namespace EmployeeVu.Tests
                 {
                     site.StopAlerts();
                 }
+                // Stopping releases the mail queue.
+                Assert.True( new InternalStateTableAdapter().GetData()[ 0 ].IsMailGuidNull() );
                 Assert.Contains( "Auth: mailer:Mail_Secret1", message );
                 Assert.Contains( "To: boss@example.com", message );
                 Assert.Contains( "From: clerk@example.com", message );

@@ -72,7 +72,7 @@ namespace DevExpress.Web.ASPxClasses {
 		}
 		/// <summary>
 		/// The client object base the page scripts call: text, value, enabled and visible state of
-		/// the control's element (its input, id + "_I", for editors).
+		/// the control's element (its input, id + "_I", for editors) and a click on it.
 		/// </summary>
 		const string ClientLibrary = "if(typeof ASPxClientControl=='undefined'){window.ASPxClientControl=function(id){this.name=id;};(function(p){" +
 			"p.GetMainElement=function(){return document.getElementById(this.name);};" +
@@ -86,6 +86,7 @@ namespace DevExpress.Web.ASPxClasses {
 			"p.SetEnabled=function(b){var e=this.GetInputElement();if(e)e.disabled=!b;};p.GetEnabled=function(){var e=this.GetInputElement();return !(e&&e.disabled);};" +
 			"p.SetVisible=function(b){var e=this.GetMainElement();if(e)e.style.display=b?'':'none';};p.GetVisible=function(){var e=this.GetMainElement();return !!e&&e.style.display!='none';};" +
 			"p.Focus=function(){var e=this.GetInputElement();if(e&&e.focus)e.focus();};" +
+			"p.DoClick=function(){var e=this.GetMainElement();if(e)e.click();};" +
 			"})(ASPxClientControl.prototype);}";
 
 		#region Property storage
@@ -169,12 +170,17 @@ namespace DevExpress.Web.ASPxClasses {
 			// Handlers set in ClientSideEvents become the object's members; Init runs once the page has loaded.
 			foreach(System.Reflection.PropertyInfo p in StateManager.StateProperties(GetType()))
 				if(p.Name == "ClientSideEvents" && p.GetValue(this, null) is ClientSideEvents) stb.Append(((ClientSideEvents)p.GetValue(this, null)).GetStartupScript("dxo"));
-			stb.Append("if(dxo.Init){var dxi=dxo.Init;window.addEventListener('load',function(){dxi(dxo,{});});}\n");
-			string script = "(function(){" + ClientLibrary + "\n" + (GetClientObjectClassName() != "ASPxClientControl" ? "if(typeof " + GetClientObjectClassName() + "=='undefined'){window." + GetClientObjectClassName() + "=ASPxClientControl;}\n" : "") + stb + "})();\n";
-			// The browser runs no script written into a panel that a partial postback updates: the script manager sends it.
-			ScriptManager manager = Page == null ? null : ScriptManager.GetCurrent(Page);
-			if(manager != null && manager.IsInAsyncPostBack) ScriptManager.RegisterStartupScript(this, typeof(ASPxWebControl), ClientID, script, true);
-			else writer.Write("<script type=\"text/javascript\">\n" + script + "</script>");
+			// A partial postback's new markup runs no inline script: the object comes with the response's scripts, its Init on the next load.
+			ScriptManager sm = Page == null ? null : ScriptManager.GetCurrent(Page);
+			bool async = sm != null && sm.IsInAsyncPostBack;
+			stb.Append(async ? "if(dxo.Init){var dxi=dxo.Init,dxl=function(){Sys.Application.remove_load(dxl);dxi(dxo,{});};Sys.Application.add_load(dxl);}\n"
+				: "if(dxo.Init){var dxi=dxo.Init;window.addEventListener('load',function(){dxi(dxo,{});});}\n");
+			string script = "\n(function(){" + ClientLibrary + "\n";
+			if(GetClientObjectClassName() != "ASPxClientControl")
+				script += "if(typeof " + GetClientObjectClassName() + "=='undefined'){window." + GetClientObjectClassName() + "=ASPxClientControl;}\n";
+			script += stb.ToString() + "})();\n";
+			if(async) ScriptManager.RegisterStartupScript(this, typeof(ASPxWebControl), ClientID, script, true);
+			else writer.Write("<script type=\"text/javascript\">" + script + "</script>");
 		}
 		#endregion
 
