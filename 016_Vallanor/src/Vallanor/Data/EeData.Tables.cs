@@ -58,10 +58,22 @@ namespace Vallanor.Data
         public EmployeeDirectoryDataTable EmployeeDirectory { get { return tableEmployeeDirectory; } }
         public EmployeeDemographicsDataTable EmployeeDemographics { get { return tableEmployeeDemographics; } }
         public EmployeeTimeBalancesDataTable EmployeeTimeBalances { get { return tableEmployeeTimeBalances; } }
-        public EmployeeCategoryAssignmentsDataTable EmployeeCategoryAssignments { get { return tableEmployeeCategoryAssignments; } }
-        public ViewEmployeeCategoryAssignmentsDataTable ViewEmployeeCategoryAssignments { get { return tableViewEmployeeCategoryAssignments; } }
-        public ViewEmployeeTeleworkPoliciesDataTable ViewEmployeeTeleworkPolicies { get { return tableViewEmployeeTeleworkPolicies; } }
-        public ViewEmployeeWorkSchedulePoliciesDataTable ViewEmployeeWorkSchedulePolicies { get { return tableViewEmployeeWorkSchedulePolicies; } }
+        public EmployeeCategoryAssignmentsDataTable EmployeeCategoryAssignments
+        {
+            get { return tableEmployeeCategoryAssignments; }
+        }
+        public ViewEmployeeCategoryAssignmentsDataTable ViewEmployeeCategoryAssignments
+        {
+            get { return tableViewEmployeeCategoryAssignments; }
+        }
+        public ViewEmployeeTeleworkPoliciesDataTable ViewEmployeeTeleworkPolicies
+        {
+            get { return tableViewEmployeeTeleworkPolicies; }
+        }
+        public ViewEmployeeWorkSchedulePoliciesDataTable ViewEmployeeWorkSchedulePolicies
+        {
+            get { return tableViewEmployeeWorkSchedulePolicies; }
+        }
         public EmployeesDataTable Employees { get { return tableEmployees; } }
         public ViewEmployeeCalendarsDataTable ViewEmployeeCalendars { get { return tableViewEmployeeCalendars; } }
         public ViewEmployeeDirectoryDataTable ViewEmployeeDirectory { get { return tableViewEmployeeDirectory; } }
@@ -70,13 +82,25 @@ namespace Vallanor.Data
         public EmployeeGroupsDataTable EmployeeGroups { get { return tableEmployeeGroups; } }
         public EmployeeGroupItemsDataTable EmployeeGroupItems { get { return tableEmployeeGroupItems; } }
         public ViewEmployeeGroupItemsDataTable ViewEmployeeGroupItems { get { return tableViewEmployeeGroupItems; } }
-        public EmployeeWorkScheduleStatusDataTable EmployeeWorkScheduleStatus { get { return tableEmployeeWorkScheduleStatus; } }
+        public EmployeeWorkScheduleStatusDataTable EmployeeWorkScheduleStatus
+        {
+            get { return tableEmployeeWorkScheduleStatus; }
+        }
         public EmployeePositionsDataTable EmployeePositions { get { return tableEmployeePositions; } }
         public EmployeeCalendarsDataTable EmployeeCalendars { get { return tableEmployeeCalendars; } }
-        public EmployeeTeleworkPoliciesDataTable EmployeeTeleworkPolicies { get { return tableEmployeeTeleworkPolicies; } }
-        public EmployeeWorkSchedulePoliciesDataTable EmployeeWorkSchedulePolicies { get { return tableEmployeeWorkSchedulePolicies; } }
+        public EmployeeTeleworkPoliciesDataTable EmployeeTeleworkPolicies
+        {
+            get { return tableEmployeeTeleworkPolicies; }
+        }
+        public EmployeeWorkSchedulePoliciesDataTable EmployeeWorkSchedulePolicies
+        {
+            get { return tableEmployeeWorkSchedulePolicies; }
+        }
         public ViewTimeBalancesDataTable ViewTimeBalances { get { return tableViewTimeBalances; } }
-        public ViewEmployeeDemographicsDataTable ViewEmployeeDemographics { get { return tableViewEmployeeDemographics; } }
+        public ViewEmployeeDemographicsDataTable ViewEmployeeDemographics
+        {
+            get { return tableViewEmployeeDemographics; }
+        }
         public EmployeePreferencesDataTable EmployeePreferences { get { return tableEmployeePreferences; } }
         public EeImportDataTable EeImport { get { return tableEeImport; } }
         public override DataSet Clone()
@@ -141,7 +165,8 @@ namespace Vallanor.Data
             internal ViewEmployeesDetailedDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewEmployeesDetailedDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewEmployeesDetailedDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -296,128 +321,528 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewEmployeesDetailedRow(builder); }
-            public ViewEmployeesDetailedRow NewViewEmployeesDetailedRow() { return (ViewEmployeesDetailedRow)NewRow(); }
-            public void AddViewEmployeesDetailedRow(ViewEmployeesDetailedRow row) { Rows.Add(row); }
-            public void RemoveViewEmployeesDetailedRow(ViewEmployeesDetailedRow row) { Rows.Remove(row); }
-            public ViewEmployeesDetailedRow FindByEmployeeID(int EmployeeID) { return (ViewEmployeesDetailedRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewEmployeesDetailedRow(builder);
+            }
+            public ViewEmployeesDetailedRow NewViewEmployeesDetailedRow()
+            {
+                return (ViewEmployeesDetailedRow)NewRow();
+            }
+            public void AddViewEmployeesDetailedRow(ViewEmployeesDetailedRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewEmployeesDetailedRow(ViewEmployeesDetailedRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewEmployeesDetailedRow FindByEmployeeID(int EmployeeID)
+            {
+                return (ViewEmployeesDetailedRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class ViewEmployeesDetailedRow : DataRow
         {
             private readonly ViewEmployeesDetailedDataTable t;
-            internal ViewEmployeesDetailedRow(DataRowBuilder rb) : base(rb) { t = (ViewEmployeesDetailedDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string EmployeeNumber { get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); } set { this[t.EmployeeNumberColumn] = value; } }
-            public string FirstName { get { return TypedValue.Get<string>(this, t.FirstNameColumn); } set { this[t.FirstNameColumn] = value; } }
-            public string LastName { get { return TypedValue.Get<string>(this, t.LastNameColumn); } set { this[t.LastNameColumn] = value; } }
-            public string FullName { get { return TypedValue.Get<string>(this, t.FullNameColumn); } set { this[t.FullNameColumn] = value; } }
-            public string Domain { get { return TypedValue.Get<string>(this, t.DomainColumn); } set { this[t.DomainColumn] = value; } }
-            public string Login { get { return TypedValue.Get<string>(this, t.LoginColumn); } set { this[t.LoginColumn] = value; } }
-            public string DomainLogin { get { return TypedValue.Get<string>(this, t.DomainLoginColumn); } set { this[t.DomainLoginColumn] = value; } }
-            public string Email { get { return TypedValue.Get<string>(this, t.EmailColumn); } set { this[t.EmailColumn] = value; } }
-            public int UserRoleID { get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); } set { this[t.UserRoleIDColumn] = value; } }
-            public string UserRole { get { return TypedValue.Get<string>(this, t.UserRoleColumn); } set { this[t.UserRoleColumn] = value; } }
-            public DateTime CompanyStartDate { get { return TypedValue.Get<DateTime>(this, t.CompanyStartDateColumn); } set { this[t.CompanyStartDateColumn] = value; } }
-            public DateTime ComputedStartDate { get { return TypedValue.Get<DateTime>(this, t.ComputedStartDateColumn); } set { this[t.ComputedStartDateColumn] = value; } }
-            public DateTime EndDate { get { return TypedValue.Get<DateTime>(this, t.EndDateColumn); } set { this[t.EndDateColumn] = value; } }
-            public bool DisableLogin { get { return TypedValue.Get<bool>(this, t.DisableLoginColumn); } set { this[t.DisableLoginColumn] = value; } }
-            public string EulaToken { get { return TypedValue.Get<string>(this, t.EulaTokenColumn); } set { this[t.EulaTokenColumn] = value; } }
-            public DateTime Modified { get { return TypedValue.Get<DateTime>(this, t.ModifiedColumn); } set { this[t.ModifiedColumn] = value; } }
-            public bool Active { get { return TypedValue.Get<bool>(this, t.ActiveColumn); } set { this[t.ActiveColumn] = value; } }
-            public int WorkScheduleStateID { get { return TypedValue.Get<int>(this, t.WorkScheduleStateIDColumn); } set { this[t.WorkScheduleStateIDColumn] = value; } }
-            public string WorkScheduleState { get { return TypedValue.Get<string>(this, t.WorkScheduleStateColumn); } set { this[t.WorkScheduleStateColumn] = value; } }
-            public string WorkScheduleStateImageFile { get { return TypedValue.Get<string>(this, t.WorkScheduleStateImageFileColumn); } set { this[t.WorkScheduleStateImageFileColumn] = value; } }
-            public int DepartmentID { get { return TypedValue.Get<int>(this, t.DepartmentIDColumn); } set { this[t.DepartmentIDColumn] = value; } }
-            public string Department { get { return TypedValue.Get<string>(this, t.DepartmentColumn); } set { this[t.DepartmentColumn] = value; } }
-            public int JobTitleID { get { return TypedValue.Get<int>(this, t.JobTitleIDColumn); } set { this[t.JobTitleIDColumn] = value; } }
-            public string JobTitle { get { return TypedValue.Get<string>(this, t.JobTitleColumn); } set { this[t.JobTitleColumn] = value; } }
-            public int ManagerEmployeeID { get { return TypedValue.Get<int>(this, t.ManagerEmployeeIDColumn); } set { this[t.ManagerEmployeeIDColumn] = value; } }
-            public string ManagerFullName { get { return TypedValue.Get<string>(this, t.ManagerFullNameColumn); } set { this[t.ManagerFullNameColumn] = value; } }
-            public int ApprovalOptionID { get { return TypedValue.Get<int>(this, t.ApprovalOptionIDColumn); } set { this[t.ApprovalOptionIDColumn] = value; } }
-            public string ApprovalOption { get { return TypedValue.Get<string>(this, t.ApprovalOptionColumn); } set { this[t.ApprovalOptionColumn] = value; } }
-            public int ApproverEmployeeID { get { return TypedValue.Get<int>(this, t.ApproverEmployeeIDColumn); } set { this[t.ApproverEmployeeIDColumn] = value; } }
-            public string ApproverFullName { get { return TypedValue.Get<string>(this, t.ApproverFullNameColumn); } set { this[t.ApproverFullNameColumn] = value; } }
-            public string Approver { get { return TypedValue.Get<string>(this, t.ApproverColumn); } set { this[t.ApproverColumn] = value; } }
-            public int CalendarID { get { return TypedValue.Get<int>(this, t.CalendarIDColumn); } set { this[t.CalendarIDColumn] = value; } }
-            public string Calendar { get { return TypedValue.Get<string>(this, t.CalendarColumn); } set { this[t.CalendarColumn] = value; } }
-            public int EmployeeCategoryID { get { return TypedValue.Get<int>(this, t.EmployeeCategoryIDColumn); } set { this[t.EmployeeCategoryIDColumn] = value; } }
-            public string EmployeeCategory { get { return TypedValue.Get<string>(this, t.EmployeeCategoryColumn); } set { this[t.EmployeeCategoryColumn] = value; } }
-            public int WorkSchedulePolicyID { get { return TypedValue.Get<int>(this, t.WorkSchedulePolicyIDColumn); } set { this[t.WorkSchedulePolicyIDColumn] = value; } }
-            public string WorkSchedulePolicy { get { return TypedValue.Get<string>(this, t.WorkSchedulePolicyColumn); } set { this[t.WorkSchedulePolicyColumn] = value; } }
-            public int TeleworkPolicyID { get { return TypedValue.Get<int>(this, t.TeleworkPolicyIDColumn); } set { this[t.TeleworkPolicyIDColumn] = value; } }
-            public string TeleworkPolicy { get { return TypedValue.Get<string>(this, t.TeleworkPolicyColumn); } set { this[t.TeleworkPolicyColumn] = value; } }
-            public int OfficeLocationID { get { return TypedValue.Get<int>(this, t.OfficeLocationIDColumn); } set { this[t.OfficeLocationIDColumn] = value; } }
-            public string OfficeLocation { get { return TypedValue.Get<string>(this, t.OfficeLocationColumn); } set { this[t.OfficeLocationColumn] = value; } }
-            public string DeskLocation { get { return TypedValue.Get<string>(this, t.DeskLocationColumn); } set { this[t.DeskLocationColumn] = value; } }
-            public string OfficePhone { get { return TypedValue.Get<string>(this, t.OfficePhoneColumn); } set { this[t.OfficePhoneColumn] = value; } }
-            public string MobilePhone { get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); } set { this[t.MobilePhoneColumn] = value; } }
-            public int ServiceYears { get { return TypedValue.Get<int>(this, t.ServiceYearsColumn); } set { this[t.ServiceYearsColumn] = value; } }
-            public bool IsEmployeeNumberNull() { return IsNull(t.EmployeeNumberColumn); }
-            public void SetEmployeeNumberNull() { this[t.EmployeeNumberColumn] = Convert.DBNull; }
-            public bool IsFirstNameNull() { return IsNull(t.FirstNameColumn); }
-            public void SetFirstNameNull() { this[t.FirstNameColumn] = Convert.DBNull; }
-            public bool IsLastNameNull() { return IsNull(t.LastNameColumn); }
-            public void SetLastNameNull() { this[t.LastNameColumn] = Convert.DBNull; }
-            public bool IsFullNameNull() { return IsNull(t.FullNameColumn); }
-            public void SetFullNameNull() { this[t.FullNameColumn] = Convert.DBNull; }
-            public bool IsDomainNull() { return IsNull(t.DomainColumn); }
-            public void SetDomainNull() { this[t.DomainColumn] = Convert.DBNull; }
-            public bool IsLoginNull() { return IsNull(t.LoginColumn); }
-            public void SetLoginNull() { this[t.LoginColumn] = Convert.DBNull; }
-            public bool IsDomainLoginNull() { return IsNull(t.DomainLoginColumn); }
-            public void SetDomainLoginNull() { this[t.DomainLoginColumn] = Convert.DBNull; }
-            public bool IsEmailNull() { return IsNull(t.EmailColumn); }
-            public void SetEmailNull() { this[t.EmailColumn] = Convert.DBNull; }
-            public bool IsUserRoleNull() { return IsNull(t.UserRoleColumn); }
-            public void SetUserRoleNull() { this[t.UserRoleColumn] = Convert.DBNull; }
-            public bool IsEndDateNull() { return IsNull(t.EndDateColumn); }
-            public void SetEndDateNull() { this[t.EndDateColumn] = Convert.DBNull; }
-            public bool IsEulaTokenNull() { return IsNull(t.EulaTokenColumn); }
-            public void SetEulaTokenNull() { this[t.EulaTokenColumn] = Convert.DBNull; }
-            public bool IsModifiedNull() { return IsNull(t.ModifiedColumn); }
-            public void SetModifiedNull() { this[t.ModifiedColumn] = Convert.DBNull; }
-            public bool IsWorkScheduleStateNull() { return IsNull(t.WorkScheduleStateColumn); }
-            public void SetWorkScheduleStateNull() { this[t.WorkScheduleStateColumn] = Convert.DBNull; }
-            public bool IsWorkScheduleStateImageFileNull() { return IsNull(t.WorkScheduleStateImageFileColumn); }
-            public void SetWorkScheduleStateImageFileNull() { this[t.WorkScheduleStateImageFileColumn] = Convert.DBNull; }
-            public bool IsDepartmentNull() { return IsNull(t.DepartmentColumn); }
-            public void SetDepartmentNull() { this[t.DepartmentColumn] = Convert.DBNull; }
-            public bool IsJobTitleIDNull() { return IsNull(t.JobTitleIDColumn); }
-            public void SetJobTitleIDNull() { this[t.JobTitleIDColumn] = Convert.DBNull; }
-            public bool IsJobTitleNull() { return IsNull(t.JobTitleColumn); }
-            public void SetJobTitleNull() { this[t.JobTitleColumn] = Convert.DBNull; }
-            public bool IsManagerEmployeeIDNull() { return IsNull(t.ManagerEmployeeIDColumn); }
-            public void SetManagerEmployeeIDNull() { this[t.ManagerEmployeeIDColumn] = Convert.DBNull; }
-            public bool IsManagerFullNameNull() { return IsNull(t.ManagerFullNameColumn); }
-            public void SetManagerFullNameNull() { this[t.ManagerFullNameColumn] = Convert.DBNull; }
-            public bool IsApprovalOptionNull() { return IsNull(t.ApprovalOptionColumn); }
-            public void SetApprovalOptionNull() { this[t.ApprovalOptionColumn] = Convert.DBNull; }
-            public bool IsApproverEmployeeIDNull() { return IsNull(t.ApproverEmployeeIDColumn); }
-            public void SetApproverEmployeeIDNull() { this[t.ApproverEmployeeIDColumn] = Convert.DBNull; }
-            public bool IsApproverFullNameNull() { return IsNull(t.ApproverFullNameColumn); }
-            public void SetApproverFullNameNull() { this[t.ApproverFullNameColumn] = Convert.DBNull; }
-            public bool IsApproverNull() { return IsNull(t.ApproverColumn); }
-            public void SetApproverNull() { this[t.ApproverColumn] = Convert.DBNull; }
-            public bool IsCalendarNull() { return IsNull(t.CalendarColumn); }
-            public void SetCalendarNull() { this[t.CalendarColumn] = Convert.DBNull; }
-            public bool IsEmployeeCategoryNull() { return IsNull(t.EmployeeCategoryColumn); }
-            public void SetEmployeeCategoryNull() { this[t.EmployeeCategoryColumn] = Convert.DBNull; }
-            public bool IsWorkSchedulePolicyNull() { return IsNull(t.WorkSchedulePolicyColumn); }
-            public void SetWorkSchedulePolicyNull() { this[t.WorkSchedulePolicyColumn] = Convert.DBNull; }
-            public bool IsTeleworkPolicyNull() { return IsNull(t.TeleworkPolicyColumn); }
-            public void SetTeleworkPolicyNull() { this[t.TeleworkPolicyColumn] = Convert.DBNull; }
-            public bool IsOfficeLocationIDNull() { return IsNull(t.OfficeLocationIDColumn); }
-            public void SetOfficeLocationIDNull() { this[t.OfficeLocationIDColumn] = Convert.DBNull; }
-            public bool IsOfficeLocationNull() { return IsNull(t.OfficeLocationColumn); }
-            public void SetOfficeLocationNull() { this[t.OfficeLocationColumn] = Convert.DBNull; }
-            public bool IsDeskLocationNull() { return IsNull(t.DeskLocationColumn); }
-            public void SetDeskLocationNull() { this[t.DeskLocationColumn] = Convert.DBNull; }
-            public bool IsOfficePhoneNull() { return IsNull(t.OfficePhoneColumn); }
-            public void SetOfficePhoneNull() { this[t.OfficePhoneColumn] = Convert.DBNull; }
-            public bool IsMobilePhoneNull() { return IsNull(t.MobilePhoneColumn); }
-            public void SetMobilePhoneNull() { this[t.MobilePhoneColumn] = Convert.DBNull; }
-            public bool IsServiceYearsNull() { return IsNull(t.ServiceYearsColumn); }
-            public void SetServiceYearsNull() { this[t.ServiceYearsColumn] = Convert.DBNull; }
+            internal ViewEmployeesDetailedRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewEmployeesDetailedDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string EmployeeNumber
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); }
+                set { this[t.EmployeeNumberColumn] = value; }
+            }
+            public string FirstName
+            {
+                get { return TypedValue.Get<string>(this, t.FirstNameColumn); }
+                set { this[t.FirstNameColumn] = value; }
+            }
+            public string LastName
+            {
+                get { return TypedValue.Get<string>(this, t.LastNameColumn); }
+                set { this[t.LastNameColumn] = value; }
+            }
+            public string FullName
+            {
+                get { return TypedValue.Get<string>(this, t.FullNameColumn); }
+                set { this[t.FullNameColumn] = value; }
+            }
+            public string Domain
+            {
+                get { return TypedValue.Get<string>(this, t.DomainColumn); }
+                set { this[t.DomainColumn] = value; }
+            }
+            public string Login
+            {
+                get { return TypedValue.Get<string>(this, t.LoginColumn); }
+                set { this[t.LoginColumn] = value; }
+            }
+            public string DomainLogin
+            {
+                get { return TypedValue.Get<string>(this, t.DomainLoginColumn); }
+                set { this[t.DomainLoginColumn] = value; }
+            }
+            public string Email
+            {
+                get { return TypedValue.Get<string>(this, t.EmailColumn); }
+                set { this[t.EmailColumn] = value; }
+            }
+            public int UserRoleID
+            {
+                get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); }
+                set { this[t.UserRoleIDColumn] = value; }
+            }
+            public string UserRole
+            {
+                get { return TypedValue.Get<string>(this, t.UserRoleColumn); }
+                set { this[t.UserRoleColumn] = value; }
+            }
+            public DateTime CompanyStartDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.CompanyStartDateColumn); }
+                set { this[t.CompanyStartDateColumn] = value; }
+            }
+            public DateTime ComputedStartDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ComputedStartDateColumn); }
+                set { this[t.ComputedStartDateColumn] = value; }
+            }
+            public DateTime EndDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EndDateColumn); }
+                set { this[t.EndDateColumn] = value; }
+            }
+            public bool DisableLogin
+            {
+                get { return TypedValue.Get<bool>(this, t.DisableLoginColumn); }
+                set { this[t.DisableLoginColumn] = value; }
+            }
+            public string EulaToken
+            {
+                get { return TypedValue.Get<string>(this, t.EulaTokenColumn); }
+                set { this[t.EulaTokenColumn] = value; }
+            }
+            public DateTime Modified
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ModifiedColumn); }
+                set { this[t.ModifiedColumn] = value; }
+            }
+            public bool Active
+            {
+                get { return TypedValue.Get<bool>(this, t.ActiveColumn); }
+                set { this[t.ActiveColumn] = value; }
+            }
+            public int WorkScheduleStateID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkScheduleStateIDColumn); }
+                set { this[t.WorkScheduleStateIDColumn] = value; }
+            }
+            public string WorkScheduleState
+            {
+                get { return TypedValue.Get<string>(this, t.WorkScheduleStateColumn); }
+                set { this[t.WorkScheduleStateColumn] = value; }
+            }
+            public string WorkScheduleStateImageFile
+            {
+                get { return TypedValue.Get<string>(this, t.WorkScheduleStateImageFileColumn); }
+                set { this[t.WorkScheduleStateImageFileColumn] = value; }
+            }
+            public int DepartmentID
+            {
+                get { return TypedValue.Get<int>(this, t.DepartmentIDColumn); }
+                set { this[t.DepartmentIDColumn] = value; }
+            }
+            public string Department
+            {
+                get { return TypedValue.Get<string>(this, t.DepartmentColumn); }
+                set { this[t.DepartmentColumn] = value; }
+            }
+            public int JobTitleID
+            {
+                get { return TypedValue.Get<int>(this, t.JobTitleIDColumn); }
+                set { this[t.JobTitleIDColumn] = value; }
+            }
+            public string JobTitle
+            {
+                get { return TypedValue.Get<string>(this, t.JobTitleColumn); }
+                set { this[t.JobTitleColumn] = value; }
+            }
+            public int ManagerEmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.ManagerEmployeeIDColumn); }
+                set { this[t.ManagerEmployeeIDColumn] = value; }
+            }
+            public string ManagerFullName
+            {
+                get { return TypedValue.Get<string>(this, t.ManagerFullNameColumn); }
+                set { this[t.ManagerFullNameColumn] = value; }
+            }
+            public int ApprovalOptionID
+            {
+                get { return TypedValue.Get<int>(this, t.ApprovalOptionIDColumn); }
+                set { this[t.ApprovalOptionIDColumn] = value; }
+            }
+            public string ApprovalOption
+            {
+                get { return TypedValue.Get<string>(this, t.ApprovalOptionColumn); }
+                set { this[t.ApprovalOptionColumn] = value; }
+            }
+            public int ApproverEmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.ApproverEmployeeIDColumn); }
+                set { this[t.ApproverEmployeeIDColumn] = value; }
+            }
+            public string ApproverFullName
+            {
+                get { return TypedValue.Get<string>(this, t.ApproverFullNameColumn); }
+                set { this[t.ApproverFullNameColumn] = value; }
+            }
+            public string Approver
+            {
+                get { return TypedValue.Get<string>(this, t.ApproverColumn); }
+                set { this[t.ApproverColumn] = value; }
+            }
+            public int CalendarID
+            {
+                get { return TypedValue.Get<int>(this, t.CalendarIDColumn); }
+                set { this[t.CalendarIDColumn] = value; }
+            }
+            public string Calendar
+            {
+                get { return TypedValue.Get<string>(this, t.CalendarColumn); }
+                set { this[t.CalendarColumn] = value; }
+            }
+            public int EmployeeCategoryID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeCategoryIDColumn); }
+                set { this[t.EmployeeCategoryIDColumn] = value; }
+            }
+            public string EmployeeCategory
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeCategoryColumn); }
+                set { this[t.EmployeeCategoryColumn] = value; }
+            }
+            public int WorkSchedulePolicyID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkSchedulePolicyIDColumn); }
+                set { this[t.WorkSchedulePolicyIDColumn] = value; }
+            }
+            public string WorkSchedulePolicy
+            {
+                get { return TypedValue.Get<string>(this, t.WorkSchedulePolicyColumn); }
+                set { this[t.WorkSchedulePolicyColumn] = value; }
+            }
+            public int TeleworkPolicyID
+            {
+                get { return TypedValue.Get<int>(this, t.TeleworkPolicyIDColumn); }
+                set { this[t.TeleworkPolicyIDColumn] = value; }
+            }
+            public string TeleworkPolicy
+            {
+                get { return TypedValue.Get<string>(this, t.TeleworkPolicyColumn); }
+                set { this[t.TeleworkPolicyColumn] = value; }
+            }
+            public int OfficeLocationID
+            {
+                get { return TypedValue.Get<int>(this, t.OfficeLocationIDColumn); }
+                set { this[t.OfficeLocationIDColumn] = value; }
+            }
+            public string OfficeLocation
+            {
+                get { return TypedValue.Get<string>(this, t.OfficeLocationColumn); }
+                set { this[t.OfficeLocationColumn] = value; }
+            }
+            public string DeskLocation
+            {
+                get { return TypedValue.Get<string>(this, t.DeskLocationColumn); }
+                set { this[t.DeskLocationColumn] = value; }
+            }
+            public string OfficePhone
+            {
+                get { return TypedValue.Get<string>(this, t.OfficePhoneColumn); }
+                set { this[t.OfficePhoneColumn] = value; }
+            }
+            public string MobilePhone
+            {
+                get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); }
+                set { this[t.MobilePhoneColumn] = value; }
+            }
+            public int ServiceYears
+            {
+                get { return TypedValue.Get<int>(this, t.ServiceYearsColumn); }
+                set { this[t.ServiceYearsColumn] = value; }
+            }
+            public bool IsEmployeeNumberNull()
+            {
+                return IsNull(t.EmployeeNumberColumn);
+            }
+            public void SetEmployeeNumberNull()
+            {
+                this[t.EmployeeNumberColumn] = Convert.DBNull;
+            }
+            public bool IsFirstNameNull()
+            {
+                return IsNull(t.FirstNameColumn);
+            }
+            public void SetFirstNameNull()
+            {
+                this[t.FirstNameColumn] = Convert.DBNull;
+            }
+            public bool IsLastNameNull()
+            {
+                return IsNull(t.LastNameColumn);
+            }
+            public void SetLastNameNull()
+            {
+                this[t.LastNameColumn] = Convert.DBNull;
+            }
+            public bool IsFullNameNull()
+            {
+                return IsNull(t.FullNameColumn);
+            }
+            public void SetFullNameNull()
+            {
+                this[t.FullNameColumn] = Convert.DBNull;
+            }
+            public bool IsDomainNull()
+            {
+                return IsNull(t.DomainColumn);
+            }
+            public void SetDomainNull()
+            {
+                this[t.DomainColumn] = Convert.DBNull;
+            }
+            public bool IsLoginNull()
+            {
+                return IsNull(t.LoginColumn);
+            }
+            public void SetLoginNull()
+            {
+                this[t.LoginColumn] = Convert.DBNull;
+            }
+            public bool IsDomainLoginNull()
+            {
+                return IsNull(t.DomainLoginColumn);
+            }
+            public void SetDomainLoginNull()
+            {
+                this[t.DomainLoginColumn] = Convert.DBNull;
+            }
+            public bool IsEmailNull()
+            {
+                return IsNull(t.EmailColumn);
+            }
+            public void SetEmailNull()
+            {
+                this[t.EmailColumn] = Convert.DBNull;
+            }
+            public bool IsUserRoleNull()
+            {
+                return IsNull(t.UserRoleColumn);
+            }
+            public void SetUserRoleNull()
+            {
+                this[t.UserRoleColumn] = Convert.DBNull;
+            }
+            public bool IsEndDateNull()
+            {
+                return IsNull(t.EndDateColumn);
+            }
+            public void SetEndDateNull()
+            {
+                this[t.EndDateColumn] = Convert.DBNull;
+            }
+            public bool IsEulaTokenNull()
+            {
+                return IsNull(t.EulaTokenColumn);
+            }
+            public void SetEulaTokenNull()
+            {
+                this[t.EulaTokenColumn] = Convert.DBNull;
+            }
+            public bool IsModifiedNull()
+            {
+                return IsNull(t.ModifiedColumn);
+            }
+            public void SetModifiedNull()
+            {
+                this[t.ModifiedColumn] = Convert.DBNull;
+            }
+            public bool IsWorkScheduleStateNull()
+            {
+                return IsNull(t.WorkScheduleStateColumn);
+            }
+            public void SetWorkScheduleStateNull()
+            {
+                this[t.WorkScheduleStateColumn] = Convert.DBNull;
+            }
+            public bool IsWorkScheduleStateImageFileNull()
+            {
+                return IsNull(t.WorkScheduleStateImageFileColumn);
+            }
+            public void SetWorkScheduleStateImageFileNull()
+            {
+                this[t.WorkScheduleStateImageFileColumn] = Convert.DBNull;
+            }
+            public bool IsDepartmentNull()
+            {
+                return IsNull(t.DepartmentColumn);
+            }
+            public void SetDepartmentNull()
+            {
+                this[t.DepartmentColumn] = Convert.DBNull;
+            }
+            public bool IsJobTitleIDNull()
+            {
+                return IsNull(t.JobTitleIDColumn);
+            }
+            public void SetJobTitleIDNull()
+            {
+                this[t.JobTitleIDColumn] = Convert.DBNull;
+            }
+            public bool IsJobTitleNull()
+            {
+                return IsNull(t.JobTitleColumn);
+            }
+            public void SetJobTitleNull()
+            {
+                this[t.JobTitleColumn] = Convert.DBNull;
+            }
+            public bool IsManagerEmployeeIDNull()
+            {
+                return IsNull(t.ManagerEmployeeIDColumn);
+            }
+            public void SetManagerEmployeeIDNull()
+            {
+                this[t.ManagerEmployeeIDColumn] = Convert.DBNull;
+            }
+            public bool IsManagerFullNameNull()
+            {
+                return IsNull(t.ManagerFullNameColumn);
+            }
+            public void SetManagerFullNameNull()
+            {
+                this[t.ManagerFullNameColumn] = Convert.DBNull;
+            }
+            public bool IsApprovalOptionNull()
+            {
+                return IsNull(t.ApprovalOptionColumn);
+            }
+            public void SetApprovalOptionNull()
+            {
+                this[t.ApprovalOptionColumn] = Convert.DBNull;
+            }
+            public bool IsApproverEmployeeIDNull()
+            {
+                return IsNull(t.ApproverEmployeeIDColumn);
+            }
+            public void SetApproverEmployeeIDNull()
+            {
+                this[t.ApproverEmployeeIDColumn] = Convert.DBNull;
+            }
+            public bool IsApproverFullNameNull()
+            {
+                return IsNull(t.ApproverFullNameColumn);
+            }
+            public void SetApproverFullNameNull()
+            {
+                this[t.ApproverFullNameColumn] = Convert.DBNull;
+            }
+            public bool IsApproverNull()
+            {
+                return IsNull(t.ApproverColumn);
+            }
+            public void SetApproverNull()
+            {
+                this[t.ApproverColumn] = Convert.DBNull;
+            }
+            public bool IsCalendarNull()
+            {
+                return IsNull(t.CalendarColumn);
+            }
+            public void SetCalendarNull()
+            {
+                this[t.CalendarColumn] = Convert.DBNull;
+            }
+            public bool IsEmployeeCategoryNull()
+            {
+                return IsNull(t.EmployeeCategoryColumn);
+            }
+            public void SetEmployeeCategoryNull()
+            {
+                this[t.EmployeeCategoryColumn] = Convert.DBNull;
+            }
+            public bool IsWorkSchedulePolicyNull()
+            {
+                return IsNull(t.WorkSchedulePolicyColumn);
+            }
+            public void SetWorkSchedulePolicyNull()
+            {
+                this[t.WorkSchedulePolicyColumn] = Convert.DBNull;
+            }
+            public bool IsTeleworkPolicyNull()
+            {
+                return IsNull(t.TeleworkPolicyColumn);
+            }
+            public void SetTeleworkPolicyNull()
+            {
+                this[t.TeleworkPolicyColumn] = Convert.DBNull;
+            }
+            public bool IsOfficeLocationIDNull()
+            {
+                return IsNull(t.OfficeLocationIDColumn);
+            }
+            public void SetOfficeLocationIDNull()
+            {
+                this[t.OfficeLocationIDColumn] = Convert.DBNull;
+            }
+            public bool IsOfficeLocationNull()
+            {
+                return IsNull(t.OfficeLocationColumn);
+            }
+            public void SetOfficeLocationNull()
+            {
+                this[t.OfficeLocationColumn] = Convert.DBNull;
+            }
+            public bool IsDeskLocationNull()
+            {
+                return IsNull(t.DeskLocationColumn);
+            }
+            public void SetDeskLocationNull()
+            {
+                this[t.DeskLocationColumn] = Convert.DBNull;
+            }
+            public bool IsOfficePhoneNull()
+            {
+                return IsNull(t.OfficePhoneColumn);
+            }
+            public void SetOfficePhoneNull()
+            {
+                this[t.OfficePhoneColumn] = Convert.DBNull;
+            }
+            public bool IsMobilePhoneNull()
+            {
+                return IsNull(t.MobilePhoneColumn);
+            }
+            public void SetMobilePhoneNull()
+            {
+                this[t.MobilePhoneColumn] = Convert.DBNull;
+            }
+            public bool IsServiceYearsNull()
+            {
+                return IsNull(t.ServiceYearsColumn);
+            }
+            public void SetServiceYearsNull()
+            {
+                this[t.ServiceYearsColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class EmployeeDirectoryDataTable : TypedTable<EmployeeDirectoryRow>
@@ -434,7 +859,8 @@ namespace Vallanor.Data
             internal EmployeeDirectoryDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeeDirectoryDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeeDirectoryDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -469,27 +895,83 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeeDirectoryRow(builder); }
-            public EmployeeDirectoryRow NewEmployeeDirectoryRow() { return (EmployeeDirectoryRow)NewRow(); }
-            public void AddEmployeeDirectoryRow(EmployeeDirectoryRow row) { Rows.Add(row); }
-            public void RemoveEmployeeDirectoryRow(EmployeeDirectoryRow row) { Rows.Remove(row); }
-            public EmployeeDirectoryRow FindByEmployeeID(int EmployeeID) { return (EmployeeDirectoryRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeeDirectoryRow(builder);
+            }
+            public EmployeeDirectoryRow NewEmployeeDirectoryRow()
+            {
+                return (EmployeeDirectoryRow)NewRow();
+            }
+            public void AddEmployeeDirectoryRow(EmployeeDirectoryRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeeDirectoryRow(EmployeeDirectoryRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeeDirectoryRow FindByEmployeeID(int EmployeeID)
+            {
+                return (EmployeeDirectoryRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class EmployeeDirectoryRow : DataRow
         {
             private readonly EmployeeDirectoryDataTable t;
-            internal EmployeeDirectoryRow(DataRowBuilder rb) : base(rb) { t = (EmployeeDirectoryDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public int OfficeLocationID { get { return TypedValue.Get<int>(this, t.OfficeLocationIDColumn); } set { this[t.OfficeLocationIDColumn] = value; } }
-            public string DeskLocation { get { return TypedValue.Get<string>(this, t.DeskLocationColumn); } set { this[t.DeskLocationColumn] = value; } }
-            public string OfficePhone { get { return TypedValue.Get<string>(this, t.OfficePhoneColumn); } set { this[t.OfficePhoneColumn] = value; } }
-            public string MobilePhone { get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); } set { this[t.MobilePhoneColumn] = value; } }
-            public bool IsDeskLocationNull() { return IsNull(t.DeskLocationColumn); }
-            public void SetDeskLocationNull() { this[t.DeskLocationColumn] = Convert.DBNull; }
-            public bool IsOfficePhoneNull() { return IsNull(t.OfficePhoneColumn); }
-            public void SetOfficePhoneNull() { this[t.OfficePhoneColumn] = Convert.DBNull; }
-            public bool IsMobilePhoneNull() { return IsNull(t.MobilePhoneColumn); }
-            public void SetMobilePhoneNull() { this[t.MobilePhoneColumn] = Convert.DBNull; }
+            internal EmployeeDirectoryRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeeDirectoryDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public int OfficeLocationID
+            {
+                get { return TypedValue.Get<int>(this, t.OfficeLocationIDColumn); }
+                set { this[t.OfficeLocationIDColumn] = value; }
+            }
+            public string DeskLocation
+            {
+                get { return TypedValue.Get<string>(this, t.DeskLocationColumn); }
+                set { this[t.DeskLocationColumn] = value; }
+            }
+            public string OfficePhone
+            {
+                get { return TypedValue.Get<string>(this, t.OfficePhoneColumn); }
+                set { this[t.OfficePhoneColumn] = value; }
+            }
+            public string MobilePhone
+            {
+                get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); }
+                set { this[t.MobilePhoneColumn] = value; }
+            }
+            public bool IsDeskLocationNull()
+            {
+                return IsNull(t.DeskLocationColumn);
+            }
+            public void SetDeskLocationNull()
+            {
+                this[t.DeskLocationColumn] = Convert.DBNull;
+            }
+            public bool IsOfficePhoneNull()
+            {
+                return IsNull(t.OfficePhoneColumn);
+            }
+            public void SetOfficePhoneNull()
+            {
+                this[t.OfficePhoneColumn] = Convert.DBNull;
+            }
+            public bool IsMobilePhoneNull()
+            {
+                return IsNull(t.MobilePhoneColumn);
+            }
+            public void SetMobilePhoneNull()
+            {
+                this[t.MobilePhoneColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class EmployeeDemographicsDataTable : TypedTable<EmployeeDemographicsRow>
@@ -523,7 +1005,8 @@ namespace Vallanor.Data
             internal EmployeeDemographicsDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeeDemographicsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeeDemographicsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -624,74 +1107,288 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeeDemographicsRow(builder); }
-            public EmployeeDemographicsRow NewEmployeeDemographicsRow() { return (EmployeeDemographicsRow)NewRow(); }
-            public void AddEmployeeDemographicsRow(EmployeeDemographicsRow row) { Rows.Add(row); }
-            public void RemoveEmployeeDemographicsRow(EmployeeDemographicsRow row) { Rows.Remove(row); }
-            public EmployeeDemographicsRow FindByEmployeeDemographicID(int EmployeeDemographicID) { return (EmployeeDemographicsRow)Rows.Find(new object[] { EmployeeDemographicID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeeDemographicsRow(builder);
+            }
+            public EmployeeDemographicsRow NewEmployeeDemographicsRow()
+            {
+                return (EmployeeDemographicsRow)NewRow();
+            }
+            public void AddEmployeeDemographicsRow(EmployeeDemographicsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeeDemographicsRow(EmployeeDemographicsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeeDemographicsRow FindByEmployeeDemographicID(int EmployeeDemographicID)
+            {
+                return (EmployeeDemographicsRow)Rows.Find(new object[] { EmployeeDemographicID });
+            }
         }
         public partial class EmployeeDemographicsRow : DataRow
         {
             private readonly EmployeeDemographicsDataTable t;
-            internal EmployeeDemographicsRow(DataRowBuilder rb) : base(rb) { t = (EmployeeDemographicsDataTable)Table; }
-            public int EmployeeDemographicID { get { return TypedValue.Get<int>(this, t.EmployeeDemographicIDColumn); } set { this[t.EmployeeDemographicIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime Effective { get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); } set { this[t.EffectiveColumn] = value; } }
-            public string HomePhone { get { return TypedValue.Get<string>(this, t.HomePhoneColumn); } set { this[t.HomePhoneColumn] = value; } }
-            public string MobilePhone { get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); } set { this[t.MobilePhoneColumn] = value; } }
-            public string HomeEmail { get { return TypedValue.Get<string>(this, t.HomeEmailColumn); } set { this[t.HomeEmailColumn] = value; } }
-            public string PhysicalStreet { get { return TypedValue.Get<string>(this, t.PhysicalStreetColumn); } set { this[t.PhysicalStreetColumn] = value; } }
-            public string PhysicalCity { get { return TypedValue.Get<string>(this, t.PhysicalCityColumn); } set { this[t.PhysicalCityColumn] = value; } }
-            public string PhysicalState { get { return TypedValue.Get<string>(this, t.PhysicalStateColumn); } set { this[t.PhysicalStateColumn] = value; } }
-            public string PhysicalCountry { get { return TypedValue.Get<string>(this, t.PhysicalCountryColumn); } set { this[t.PhysicalCountryColumn] = value; } }
-            public string PhysicalZip { get { return TypedValue.Get<string>(this, t.PhysicalZipColumn); } set { this[t.PhysicalZipColumn] = value; } }
-            public bool MailingIsSame { get { return TypedValue.Get<bool>(this, t.MailingIsSameColumn); } set { this[t.MailingIsSameColumn] = value; } }
-            public string MailingStreet { get { return TypedValue.Get<string>(this, t.MailingStreetColumn); } set { this[t.MailingStreetColumn] = value; } }
-            public string MailingCity { get { return TypedValue.Get<string>(this, t.MailingCityColumn); } set { this[t.MailingCityColumn] = value; } }
-            public string MailingState { get { return TypedValue.Get<string>(this, t.MailingStateColumn); } set { this[t.MailingStateColumn] = value; } }
-            public string MailingCountry { get { return TypedValue.Get<string>(this, t.MailingCountryColumn); } set { this[t.MailingCountryColumn] = value; } }
-            public string MailingZip { get { return TypedValue.Get<string>(this, t.MailingZipColumn); } set { this[t.MailingZipColumn] = value; } }
-            public string EmergencyName { get { return TypedValue.Get<string>(this, t.EmergencyNameColumn); } set { this[t.EmergencyNameColumn] = value; } }
-            public string EmergencyRelationship { get { return TypedValue.Get<string>(this, t.EmergencyRelationshipColumn); } set { this[t.EmergencyRelationshipColumn] = value; } }
-            public string EmergencyMobilePhone { get { return TypedValue.Get<string>(this, t.EmergencyMobilePhoneColumn); } set { this[t.EmergencyMobilePhoneColumn] = value; } }
-            public string EmergencyWorkPhone { get { return TypedValue.Get<string>(this, t.EmergencyWorkPhoneColumn); } set { this[t.EmergencyWorkPhoneColumn] = value; } }
-            public string EmergencyHomePhone { get { return TypedValue.Get<string>(this, t.EmergencyHomePhoneColumn); } set { this[t.EmergencyHomePhoneColumn] = value; } }
-            public bool IsHomePhoneNull() { return IsNull(t.HomePhoneColumn); }
-            public void SetHomePhoneNull() { this[t.HomePhoneColumn] = Convert.DBNull; }
-            public bool IsMobilePhoneNull() { return IsNull(t.MobilePhoneColumn); }
-            public void SetMobilePhoneNull() { this[t.MobilePhoneColumn] = Convert.DBNull; }
-            public bool IsHomeEmailNull() { return IsNull(t.HomeEmailColumn); }
-            public void SetHomeEmailNull() { this[t.HomeEmailColumn] = Convert.DBNull; }
-            public bool IsPhysicalStreetNull() { return IsNull(t.PhysicalStreetColumn); }
-            public void SetPhysicalStreetNull() { this[t.PhysicalStreetColumn] = Convert.DBNull; }
-            public bool IsPhysicalCityNull() { return IsNull(t.PhysicalCityColumn); }
-            public void SetPhysicalCityNull() { this[t.PhysicalCityColumn] = Convert.DBNull; }
-            public bool IsPhysicalStateNull() { return IsNull(t.PhysicalStateColumn); }
-            public void SetPhysicalStateNull() { this[t.PhysicalStateColumn] = Convert.DBNull; }
-            public bool IsPhysicalCountryNull() { return IsNull(t.PhysicalCountryColumn); }
-            public void SetPhysicalCountryNull() { this[t.PhysicalCountryColumn] = Convert.DBNull; }
-            public bool IsPhysicalZipNull() { return IsNull(t.PhysicalZipColumn); }
-            public void SetPhysicalZipNull() { this[t.PhysicalZipColumn] = Convert.DBNull; }
-            public bool IsMailingStreetNull() { return IsNull(t.MailingStreetColumn); }
-            public void SetMailingStreetNull() { this[t.MailingStreetColumn] = Convert.DBNull; }
-            public bool IsMailingCityNull() { return IsNull(t.MailingCityColumn); }
-            public void SetMailingCityNull() { this[t.MailingCityColumn] = Convert.DBNull; }
-            public bool IsMailingStateNull() { return IsNull(t.MailingStateColumn); }
-            public void SetMailingStateNull() { this[t.MailingStateColumn] = Convert.DBNull; }
-            public bool IsMailingCountryNull() { return IsNull(t.MailingCountryColumn); }
-            public void SetMailingCountryNull() { this[t.MailingCountryColumn] = Convert.DBNull; }
-            public bool IsMailingZipNull() { return IsNull(t.MailingZipColumn); }
-            public void SetMailingZipNull() { this[t.MailingZipColumn] = Convert.DBNull; }
-            public bool IsEmergencyNameNull() { return IsNull(t.EmergencyNameColumn); }
-            public void SetEmergencyNameNull() { this[t.EmergencyNameColumn] = Convert.DBNull; }
-            public bool IsEmergencyRelationshipNull() { return IsNull(t.EmergencyRelationshipColumn); }
-            public void SetEmergencyRelationshipNull() { this[t.EmergencyRelationshipColumn] = Convert.DBNull; }
-            public bool IsEmergencyMobilePhoneNull() { return IsNull(t.EmergencyMobilePhoneColumn); }
-            public void SetEmergencyMobilePhoneNull() { this[t.EmergencyMobilePhoneColumn] = Convert.DBNull; }
-            public bool IsEmergencyWorkPhoneNull() { return IsNull(t.EmergencyWorkPhoneColumn); }
-            public void SetEmergencyWorkPhoneNull() { this[t.EmergencyWorkPhoneColumn] = Convert.DBNull; }
-            public bool IsEmergencyHomePhoneNull() { return IsNull(t.EmergencyHomePhoneColumn); }
-            public void SetEmergencyHomePhoneNull() { this[t.EmergencyHomePhoneColumn] = Convert.DBNull; }
+            internal EmployeeDemographicsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeeDemographicsDataTable)Table;
+            }
+            public int EmployeeDemographicID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeDemographicIDColumn); }
+                set { this[t.EmployeeDemographicIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime Effective
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); }
+                set { this[t.EffectiveColumn] = value; }
+            }
+            public string HomePhone
+            {
+                get { return TypedValue.Get<string>(this, t.HomePhoneColumn); }
+                set { this[t.HomePhoneColumn] = value; }
+            }
+            public string MobilePhone
+            {
+                get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); }
+                set { this[t.MobilePhoneColumn] = value; }
+            }
+            public string HomeEmail
+            {
+                get { return TypedValue.Get<string>(this, t.HomeEmailColumn); }
+                set { this[t.HomeEmailColumn] = value; }
+            }
+            public string PhysicalStreet
+            {
+                get { return TypedValue.Get<string>(this, t.PhysicalStreetColumn); }
+                set { this[t.PhysicalStreetColumn] = value; }
+            }
+            public string PhysicalCity
+            {
+                get { return TypedValue.Get<string>(this, t.PhysicalCityColumn); }
+                set { this[t.PhysicalCityColumn] = value; }
+            }
+            public string PhysicalState
+            {
+                get { return TypedValue.Get<string>(this, t.PhysicalStateColumn); }
+                set { this[t.PhysicalStateColumn] = value; }
+            }
+            public string PhysicalCountry
+            {
+                get { return TypedValue.Get<string>(this, t.PhysicalCountryColumn); }
+                set { this[t.PhysicalCountryColumn] = value; }
+            }
+            public string PhysicalZip
+            {
+                get { return TypedValue.Get<string>(this, t.PhysicalZipColumn); }
+                set { this[t.PhysicalZipColumn] = value; }
+            }
+            public bool MailingIsSame
+            {
+                get { return TypedValue.Get<bool>(this, t.MailingIsSameColumn); }
+                set { this[t.MailingIsSameColumn] = value; }
+            }
+            public string MailingStreet
+            {
+                get { return TypedValue.Get<string>(this, t.MailingStreetColumn); }
+                set { this[t.MailingStreetColumn] = value; }
+            }
+            public string MailingCity
+            {
+                get { return TypedValue.Get<string>(this, t.MailingCityColumn); }
+                set { this[t.MailingCityColumn] = value; }
+            }
+            public string MailingState
+            {
+                get { return TypedValue.Get<string>(this, t.MailingStateColumn); }
+                set { this[t.MailingStateColumn] = value; }
+            }
+            public string MailingCountry
+            {
+                get { return TypedValue.Get<string>(this, t.MailingCountryColumn); }
+                set { this[t.MailingCountryColumn] = value; }
+            }
+            public string MailingZip
+            {
+                get { return TypedValue.Get<string>(this, t.MailingZipColumn); }
+                set { this[t.MailingZipColumn] = value; }
+            }
+            public string EmergencyName
+            {
+                get { return TypedValue.Get<string>(this, t.EmergencyNameColumn); }
+                set { this[t.EmergencyNameColumn] = value; }
+            }
+            public string EmergencyRelationship
+            {
+                get { return TypedValue.Get<string>(this, t.EmergencyRelationshipColumn); }
+                set { this[t.EmergencyRelationshipColumn] = value; }
+            }
+            public string EmergencyMobilePhone
+            {
+                get { return TypedValue.Get<string>(this, t.EmergencyMobilePhoneColumn); }
+                set { this[t.EmergencyMobilePhoneColumn] = value; }
+            }
+            public string EmergencyWorkPhone
+            {
+                get { return TypedValue.Get<string>(this, t.EmergencyWorkPhoneColumn); }
+                set { this[t.EmergencyWorkPhoneColumn] = value; }
+            }
+            public string EmergencyHomePhone
+            {
+                get { return TypedValue.Get<string>(this, t.EmergencyHomePhoneColumn); }
+                set { this[t.EmergencyHomePhoneColumn] = value; }
+            }
+            public bool IsHomePhoneNull()
+            {
+                return IsNull(t.HomePhoneColumn);
+            }
+            public void SetHomePhoneNull()
+            {
+                this[t.HomePhoneColumn] = Convert.DBNull;
+            }
+            public bool IsMobilePhoneNull()
+            {
+                return IsNull(t.MobilePhoneColumn);
+            }
+            public void SetMobilePhoneNull()
+            {
+                this[t.MobilePhoneColumn] = Convert.DBNull;
+            }
+            public bool IsHomeEmailNull()
+            {
+                return IsNull(t.HomeEmailColumn);
+            }
+            public void SetHomeEmailNull()
+            {
+                this[t.HomeEmailColumn] = Convert.DBNull;
+            }
+            public bool IsPhysicalStreetNull()
+            {
+                return IsNull(t.PhysicalStreetColumn);
+            }
+            public void SetPhysicalStreetNull()
+            {
+                this[t.PhysicalStreetColumn] = Convert.DBNull;
+            }
+            public bool IsPhysicalCityNull()
+            {
+                return IsNull(t.PhysicalCityColumn);
+            }
+            public void SetPhysicalCityNull()
+            {
+                this[t.PhysicalCityColumn] = Convert.DBNull;
+            }
+            public bool IsPhysicalStateNull()
+            {
+                return IsNull(t.PhysicalStateColumn);
+            }
+            public void SetPhysicalStateNull()
+            {
+                this[t.PhysicalStateColumn] = Convert.DBNull;
+            }
+            public bool IsPhysicalCountryNull()
+            {
+                return IsNull(t.PhysicalCountryColumn);
+            }
+            public void SetPhysicalCountryNull()
+            {
+                this[t.PhysicalCountryColumn] = Convert.DBNull;
+            }
+            public bool IsPhysicalZipNull()
+            {
+                return IsNull(t.PhysicalZipColumn);
+            }
+            public void SetPhysicalZipNull()
+            {
+                this[t.PhysicalZipColumn] = Convert.DBNull;
+            }
+            public bool IsMailingStreetNull()
+            {
+                return IsNull(t.MailingStreetColumn);
+            }
+            public void SetMailingStreetNull()
+            {
+                this[t.MailingStreetColumn] = Convert.DBNull;
+            }
+            public bool IsMailingCityNull()
+            {
+                return IsNull(t.MailingCityColumn);
+            }
+            public void SetMailingCityNull()
+            {
+                this[t.MailingCityColumn] = Convert.DBNull;
+            }
+            public bool IsMailingStateNull()
+            {
+                return IsNull(t.MailingStateColumn);
+            }
+            public void SetMailingStateNull()
+            {
+                this[t.MailingStateColumn] = Convert.DBNull;
+            }
+            public bool IsMailingCountryNull()
+            {
+                return IsNull(t.MailingCountryColumn);
+            }
+            public void SetMailingCountryNull()
+            {
+                this[t.MailingCountryColumn] = Convert.DBNull;
+            }
+            public bool IsMailingZipNull()
+            {
+                return IsNull(t.MailingZipColumn);
+            }
+            public void SetMailingZipNull()
+            {
+                this[t.MailingZipColumn] = Convert.DBNull;
+            }
+            public bool IsEmergencyNameNull()
+            {
+                return IsNull(t.EmergencyNameColumn);
+            }
+            public void SetEmergencyNameNull()
+            {
+                this[t.EmergencyNameColumn] = Convert.DBNull;
+            }
+            public bool IsEmergencyRelationshipNull()
+            {
+                return IsNull(t.EmergencyRelationshipColumn);
+            }
+            public void SetEmergencyRelationshipNull()
+            {
+                this[t.EmergencyRelationshipColumn] = Convert.DBNull;
+            }
+            public bool IsEmergencyMobilePhoneNull()
+            {
+                return IsNull(t.EmergencyMobilePhoneColumn);
+            }
+            public void SetEmergencyMobilePhoneNull()
+            {
+                this[t.EmergencyMobilePhoneColumn] = Convert.DBNull;
+            }
+            public bool IsEmergencyWorkPhoneNull()
+            {
+                return IsNull(t.EmergencyWorkPhoneColumn);
+            }
+            public void SetEmergencyWorkPhoneNull()
+            {
+                this[t.EmergencyWorkPhoneColumn] = Convert.DBNull;
+            }
+            public bool IsEmergencyHomePhoneNull()
+            {
+                return IsNull(t.EmergencyHomePhoneColumn);
+            }
+            public void SetEmergencyHomePhoneNull()
+            {
+                this[t.EmergencyHomePhoneColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class EmployeeTimeBalancesDataTable : TypedTable<EmployeeTimeBalancesRow>
@@ -708,7 +1405,8 @@ namespace Vallanor.Data
             internal EmployeeTimeBalancesDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeeTimeBalancesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeeTimeBalancesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -740,21 +1438,59 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeeTimeBalancesRow(builder); }
-            public EmployeeTimeBalancesRow NewEmployeeTimeBalancesRow() { return (EmployeeTimeBalancesRow)NewRow(); }
-            public void AddEmployeeTimeBalancesRow(EmployeeTimeBalancesRow row) { Rows.Add(row); }
-            public void RemoveEmployeeTimeBalancesRow(EmployeeTimeBalancesRow row) { Rows.Remove(row); }
-            public EmployeeTimeBalancesRow FindByEmployeeTimeBalanceID(int EmployeeTimeBalanceID) { return (EmployeeTimeBalancesRow)Rows.Find(new object[] { EmployeeTimeBalanceID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeeTimeBalancesRow(builder);
+            }
+            public EmployeeTimeBalancesRow NewEmployeeTimeBalancesRow()
+            {
+                return (EmployeeTimeBalancesRow)NewRow();
+            }
+            public void AddEmployeeTimeBalancesRow(EmployeeTimeBalancesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeeTimeBalancesRow(EmployeeTimeBalancesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeeTimeBalancesRow FindByEmployeeTimeBalanceID(int EmployeeTimeBalanceID)
+            {
+                return (EmployeeTimeBalancesRow)Rows.Find(new object[] { EmployeeTimeBalanceID });
+            }
         }
         public partial class EmployeeTimeBalancesRow : DataRow
         {
             private readonly EmployeeTimeBalancesDataTable t;
-            internal EmployeeTimeBalancesRow(DataRowBuilder rb) : base(rb) { t = (EmployeeTimeBalancesDataTable)Table; }
-            public int EmployeeTimeBalanceID { get { return TypedValue.Get<int>(this, t.EmployeeTimeBalanceIDColumn); } set { this[t.EmployeeTimeBalanceIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime Effective { get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); } set { this[t.EffectiveColumn] = value; } }
-            public int LeaveTypeID { get { return TypedValue.Get<int>(this, t.LeaveTypeIDColumn); } set { this[t.LeaveTypeIDColumn] = value; } }
-            public int BalanceMinutes { get { return TypedValue.Get<int>(this, t.BalanceMinutesColumn); } set { this[t.BalanceMinutesColumn] = value; } }
+            internal EmployeeTimeBalancesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeeTimeBalancesDataTable)Table;
+            }
+            public int EmployeeTimeBalanceID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeTimeBalanceIDColumn); }
+                set { this[t.EmployeeTimeBalanceIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime Effective
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); }
+                set { this[t.EffectiveColumn] = value; }
+            }
+            public int LeaveTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.LeaveTypeIDColumn); }
+                set { this[t.LeaveTypeIDColumn] = value; }
+            }
+            public int BalanceMinutes
+            {
+                get { return TypedValue.Get<int>(this, t.BalanceMinutesColumn); }
+                set { this[t.BalanceMinutesColumn] = value; }
+            }
         }
         [Serializable]
         public partial class EmployeeCategoryAssignmentsDataTable : TypedTable<EmployeeCategoryAssignmentsRow>
@@ -770,7 +1506,8 @@ namespace Vallanor.Data
             internal EmployeeCategoryAssignmentsDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeeCategoryAssignmentsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeeCategoryAssignmentsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -787,7 +1524,8 @@ namespace Vallanor.Data
             }
             private void InitClass()
             {
-                columnEmployeeCategoryAssignmentID = AddColumn("EmployeeCategoryAssignmentID", typeof(int), false, true);
+                columnEmployeeCategoryAssignmentID = AddColumn("EmployeeCategoryAssignmentID", typeof(int), false,
+                    true);
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), true, false);
                 columnEffective = AddColumn("Effective", typeof(DateTime), true, false);
                 columnEmployeeCategoryID = AddColumn("EmployeeCategoryID", typeof(int), true, false);
@@ -799,20 +1537,54 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeeCategoryAssignmentsRow(builder); }
-            public EmployeeCategoryAssignmentsRow NewEmployeeCategoryAssignmentsRow() { return (EmployeeCategoryAssignmentsRow)NewRow(); }
-            public void AddEmployeeCategoryAssignmentsRow(EmployeeCategoryAssignmentsRow row) { Rows.Add(row); }
-            public void RemoveEmployeeCategoryAssignmentsRow(EmployeeCategoryAssignmentsRow row) { Rows.Remove(row); }
-            public EmployeeCategoryAssignmentsRow FindByEmployeeCategoryAssignmentID(int EmployeeCategoryAssignmentID) { return (EmployeeCategoryAssignmentsRow)Rows.Find(new object[] { EmployeeCategoryAssignmentID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeeCategoryAssignmentsRow(builder);
+            }
+            public EmployeeCategoryAssignmentsRow NewEmployeeCategoryAssignmentsRow()
+            {
+                return (EmployeeCategoryAssignmentsRow)NewRow();
+            }
+            public void AddEmployeeCategoryAssignmentsRow(EmployeeCategoryAssignmentsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeeCategoryAssignmentsRow(EmployeeCategoryAssignmentsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeeCategoryAssignmentsRow FindByEmployeeCategoryAssignmentID(int EmployeeCategoryAssignmentID)
+            {
+                return (EmployeeCategoryAssignmentsRow)Rows.Find(new object[] { EmployeeCategoryAssignmentID });
+            }
         }
         public partial class EmployeeCategoryAssignmentsRow : DataRow
         {
             private readonly EmployeeCategoryAssignmentsDataTable t;
-            internal EmployeeCategoryAssignmentsRow(DataRowBuilder rb) : base(rb) { t = (EmployeeCategoryAssignmentsDataTable)Table; }
-            public int EmployeeCategoryAssignmentID { get { return TypedValue.Get<int>(this, t.EmployeeCategoryAssignmentIDColumn); } set { this[t.EmployeeCategoryAssignmentIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime Effective { get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); } set { this[t.EffectiveColumn] = value; } }
-            public int EmployeeCategoryID { get { return TypedValue.Get<int>(this, t.EmployeeCategoryIDColumn); } set { this[t.EmployeeCategoryIDColumn] = value; } }
+            internal EmployeeCategoryAssignmentsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeeCategoryAssignmentsDataTable)Table;
+            }
+            public int EmployeeCategoryAssignmentID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeCategoryAssignmentIDColumn); }
+                set { this[t.EmployeeCategoryAssignmentIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime Effective
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); }
+                set { this[t.EffectiveColumn] = value; }
+            }
+            public int EmployeeCategoryID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeCategoryIDColumn); }
+                set { this[t.EmployeeCategoryIDColumn] = value; }
+            }
         }
         [Serializable]
         public partial class ViewEmployeeCategoryAssignmentsDataTable : TypedTable<ViewEmployeeCategoryAssignmentsRow>
@@ -829,7 +1601,8 @@ namespace Vallanor.Data
             internal ViewEmployeeCategoryAssignmentsDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewEmployeeCategoryAssignmentsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewEmployeeCategoryAssignmentsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -848,7 +1621,8 @@ namespace Vallanor.Data
             }
             private void InitClass()
             {
-                columnEmployeeCategoryAssignmentID = AddColumn("EmployeeCategoryAssignmentID", typeof(int), false, false);
+                columnEmployeeCategoryAssignmentID = AddColumn("EmployeeCategoryAssignmentID", typeof(int), false,
+                    false);
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), true, false);
                 columnEffective = AddColumn("Effective", typeof(DateTime), true, false);
                 columnEmployeeCategoryID = AddColumn("EmployeeCategoryID", typeof(int), true, false);
@@ -861,23 +1635,67 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewEmployeeCategoryAssignmentsRow(builder); }
-            public ViewEmployeeCategoryAssignmentsRow NewViewEmployeeCategoryAssignmentsRow() { return (ViewEmployeeCategoryAssignmentsRow)NewRow(); }
-            public void AddViewEmployeeCategoryAssignmentsRow(ViewEmployeeCategoryAssignmentsRow row) { Rows.Add(row); }
-            public void RemoveViewEmployeeCategoryAssignmentsRow(ViewEmployeeCategoryAssignmentsRow row) { Rows.Remove(row); }
-            public ViewEmployeeCategoryAssignmentsRow FindByEmployeeCategoryAssignmentID(int EmployeeCategoryAssignmentID) { return (ViewEmployeeCategoryAssignmentsRow)Rows.Find(new object[] { EmployeeCategoryAssignmentID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewEmployeeCategoryAssignmentsRow(builder);
+            }
+            public ViewEmployeeCategoryAssignmentsRow NewViewEmployeeCategoryAssignmentsRow()
+            {
+                return (ViewEmployeeCategoryAssignmentsRow)NewRow();
+            }
+            public void AddViewEmployeeCategoryAssignmentsRow(ViewEmployeeCategoryAssignmentsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewEmployeeCategoryAssignmentsRow(ViewEmployeeCategoryAssignmentsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewEmployeeCategoryAssignmentsRow FindByEmployeeCategoryAssignmentID(int EmployeeCategoryAssignmentID)
+            {
+                return (ViewEmployeeCategoryAssignmentsRow)Rows.Find(new object[] { EmployeeCategoryAssignmentID });
+            }
         }
         public partial class ViewEmployeeCategoryAssignmentsRow : DataRow
         {
             private readonly ViewEmployeeCategoryAssignmentsDataTable t;
-            internal ViewEmployeeCategoryAssignmentsRow(DataRowBuilder rb) : base(rb) { t = (ViewEmployeeCategoryAssignmentsDataTable)Table; }
-            public int EmployeeCategoryAssignmentID { get { return TypedValue.Get<int>(this, t.EmployeeCategoryAssignmentIDColumn); } set { this[t.EmployeeCategoryAssignmentIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime Effective { get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); } set { this[t.EffectiveColumn] = value; } }
-            public int EmployeeCategoryID { get { return TypedValue.Get<int>(this, t.EmployeeCategoryIDColumn); } set { this[t.EmployeeCategoryIDColumn] = value; } }
-            public string EmployeeCategory { get { return TypedValue.Get<string>(this, t.EmployeeCategoryColumn); } set { this[t.EmployeeCategoryColumn] = value; } }
-            public bool IsEmployeeCategoryNull() { return IsNull(t.EmployeeCategoryColumn); }
-            public void SetEmployeeCategoryNull() { this[t.EmployeeCategoryColumn] = Convert.DBNull; }
+            internal ViewEmployeeCategoryAssignmentsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewEmployeeCategoryAssignmentsDataTable)Table;
+            }
+            public int EmployeeCategoryAssignmentID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeCategoryAssignmentIDColumn); }
+                set { this[t.EmployeeCategoryAssignmentIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime Effective
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); }
+                set { this[t.EffectiveColumn] = value; }
+            }
+            public int EmployeeCategoryID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeCategoryIDColumn); }
+                set { this[t.EmployeeCategoryIDColumn] = value; }
+            }
+            public string EmployeeCategory
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeCategoryColumn); }
+                set { this[t.EmployeeCategoryColumn] = value; }
+            }
+            public bool IsEmployeeCategoryNull()
+            {
+                return IsNull(t.EmployeeCategoryColumn);
+            }
+            public void SetEmployeeCategoryNull()
+            {
+                this[t.EmployeeCategoryColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewEmployeeTeleworkPoliciesDataTable : TypedTable<ViewEmployeeTeleworkPoliciesRow>
@@ -895,7 +1713,8 @@ namespace Vallanor.Data
             internal ViewEmployeeTeleworkPoliciesDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewEmployeeTeleworkPoliciesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewEmployeeTeleworkPoliciesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -930,26 +1749,80 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewEmployeeTeleworkPoliciesRow(builder); }
-            public ViewEmployeeTeleworkPoliciesRow NewViewEmployeeTeleworkPoliciesRow() { return (ViewEmployeeTeleworkPoliciesRow)NewRow(); }
-            public void AddViewEmployeeTeleworkPoliciesRow(ViewEmployeeTeleworkPoliciesRow row) { Rows.Add(row); }
-            public void RemoveViewEmployeeTeleworkPoliciesRow(ViewEmployeeTeleworkPoliciesRow row) { Rows.Remove(row); }
-            public ViewEmployeeTeleworkPoliciesRow FindByEmployeeTeleworkPolicyID(int EmployeeTeleworkPolicyID) { return (ViewEmployeeTeleworkPoliciesRow)Rows.Find(new object[] { EmployeeTeleworkPolicyID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewEmployeeTeleworkPoliciesRow(builder);
+            }
+            public ViewEmployeeTeleworkPoliciesRow NewViewEmployeeTeleworkPoliciesRow()
+            {
+                return (ViewEmployeeTeleworkPoliciesRow)NewRow();
+            }
+            public void AddViewEmployeeTeleworkPoliciesRow(ViewEmployeeTeleworkPoliciesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewEmployeeTeleworkPoliciesRow(ViewEmployeeTeleworkPoliciesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewEmployeeTeleworkPoliciesRow FindByEmployeeTeleworkPolicyID(int EmployeeTeleworkPolicyID)
+            {
+                return (ViewEmployeeTeleworkPoliciesRow)Rows.Find(new object[] { EmployeeTeleworkPolicyID });
+            }
         }
         public partial class ViewEmployeeTeleworkPoliciesRow : DataRow
         {
             private readonly ViewEmployeeTeleworkPoliciesDataTable t;
-            internal ViewEmployeeTeleworkPoliciesRow(DataRowBuilder rb) : base(rb) { t = (ViewEmployeeTeleworkPoliciesDataTable)Table; }
-            public int EmployeeTeleworkPolicyID { get { return TypedValue.Get<int>(this, t.EmployeeTeleworkPolicyIDColumn); } set { this[t.EmployeeTeleworkPolicyIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime Effective { get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); } set { this[t.EffectiveColumn] = value; } }
-            public int TeleworkPolicyID { get { return TypedValue.Get<int>(this, t.TeleworkPolicyIDColumn); } set { this[t.TeleworkPolicyIDColumn] = value; } }
-            public string TeleworkPolicy { get { return TypedValue.Get<string>(this, t.TeleworkPolicyColumn); } set { this[t.TeleworkPolicyColumn] = value; } }
-            public int MaxDays { get { return TypedValue.Get<int>(this, t.MaxDaysColumn); } set { this[t.MaxDaysColumn] = value; } }
-            public bool IsTeleworkPolicyNull() { return IsNull(t.TeleworkPolicyColumn); }
-            public void SetTeleworkPolicyNull() { this[t.TeleworkPolicyColumn] = Convert.DBNull; }
-            public bool IsMaxDaysNull() { return IsNull(t.MaxDaysColumn); }
-            public void SetMaxDaysNull() { this[t.MaxDaysColumn] = Convert.DBNull; }
+            internal ViewEmployeeTeleworkPoliciesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewEmployeeTeleworkPoliciesDataTable)Table;
+            }
+            public int EmployeeTeleworkPolicyID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeTeleworkPolicyIDColumn); }
+                set { this[t.EmployeeTeleworkPolicyIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime Effective
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); }
+                set { this[t.EffectiveColumn] = value; }
+            }
+            public int TeleworkPolicyID
+            {
+                get { return TypedValue.Get<int>(this, t.TeleworkPolicyIDColumn); }
+                set { this[t.TeleworkPolicyIDColumn] = value; }
+            }
+            public string TeleworkPolicy
+            {
+                get { return TypedValue.Get<string>(this, t.TeleworkPolicyColumn); }
+                set { this[t.TeleworkPolicyColumn] = value; }
+            }
+            public int MaxDays
+            {
+                get { return TypedValue.Get<int>(this, t.MaxDaysColumn); }
+                set { this[t.MaxDaysColumn] = value; }
+            }
+            public bool IsTeleworkPolicyNull()
+            {
+                return IsNull(t.TeleworkPolicyColumn);
+            }
+            public void SetTeleworkPolicyNull()
+            {
+                this[t.TeleworkPolicyColumn] = Convert.DBNull;
+            }
+            public bool IsMaxDaysNull()
+            {
+                return IsNull(t.MaxDaysColumn);
+            }
+            public void SetMaxDaysNull()
+            {
+                this[t.MaxDaysColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewEmployeeWorkSchedulePoliciesDataTable : TypedTable<ViewEmployeeWorkSchedulePoliciesRow>
@@ -966,7 +1839,8 @@ namespace Vallanor.Data
             internal ViewEmployeeWorkSchedulePoliciesDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewEmployeeWorkSchedulePoliciesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewEmployeeWorkSchedulePoliciesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -985,7 +1859,8 @@ namespace Vallanor.Data
             }
             private void InitClass()
             {
-                columnEmployeeWorkSchedulePolicyID = AddColumn("EmployeeWorkSchedulePolicyID", typeof(int), false, false);
+                columnEmployeeWorkSchedulePolicyID = AddColumn("EmployeeWorkSchedulePolicyID", typeof(int), false,
+                    false);
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), true, false);
                 columnEffective = AddColumn("Effective", typeof(DateTime), true, false);
                 columnWorkSchedulePolicyID = AddColumn("WorkSchedulePolicyID", typeof(int), true, false);
@@ -998,23 +1873,67 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewEmployeeWorkSchedulePoliciesRow(builder); }
-            public ViewEmployeeWorkSchedulePoliciesRow NewViewEmployeeWorkSchedulePoliciesRow() { return (ViewEmployeeWorkSchedulePoliciesRow)NewRow(); }
-            public void AddViewEmployeeWorkSchedulePoliciesRow(ViewEmployeeWorkSchedulePoliciesRow row) { Rows.Add(row); }
-            public void RemoveViewEmployeeWorkSchedulePoliciesRow(ViewEmployeeWorkSchedulePoliciesRow row) { Rows.Remove(row); }
-            public ViewEmployeeWorkSchedulePoliciesRow FindByEmployeeWorkSchedulePolicyID(int EmployeeWorkSchedulePolicyID) { return (ViewEmployeeWorkSchedulePoliciesRow)Rows.Find(new object[] { EmployeeWorkSchedulePolicyID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewEmployeeWorkSchedulePoliciesRow(builder);
+            }
+            public ViewEmployeeWorkSchedulePoliciesRow NewViewEmployeeWorkSchedulePoliciesRow()
+            {
+                return (ViewEmployeeWorkSchedulePoliciesRow)NewRow();
+            }
+            public void AddViewEmployeeWorkSchedulePoliciesRow(ViewEmployeeWorkSchedulePoliciesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewEmployeeWorkSchedulePoliciesRow(ViewEmployeeWorkSchedulePoliciesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewEmployeeWorkSchedulePoliciesRow FindByEmployeeWorkSchedulePolicyID(int EmployeeWorkSchedulePolicyID)
+            {
+                return (ViewEmployeeWorkSchedulePoliciesRow)Rows.Find(new object[] { EmployeeWorkSchedulePolicyID });
+            }
         }
         public partial class ViewEmployeeWorkSchedulePoliciesRow : DataRow
         {
             private readonly ViewEmployeeWorkSchedulePoliciesDataTable t;
-            internal ViewEmployeeWorkSchedulePoliciesRow(DataRowBuilder rb) : base(rb) { t = (ViewEmployeeWorkSchedulePoliciesDataTable)Table; }
-            public int EmployeeWorkSchedulePolicyID { get { return TypedValue.Get<int>(this, t.EmployeeWorkSchedulePolicyIDColumn); } set { this[t.EmployeeWorkSchedulePolicyIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime Effective { get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); } set { this[t.EffectiveColumn] = value; } }
-            public int WorkSchedulePolicyID { get { return TypedValue.Get<int>(this, t.WorkSchedulePolicyIDColumn); } set { this[t.WorkSchedulePolicyIDColumn] = value; } }
-            public string WorkSchedulePolicy { get { return TypedValue.Get<string>(this, t.WorkSchedulePolicyColumn); } set { this[t.WorkSchedulePolicyColumn] = value; } }
-            public bool IsWorkSchedulePolicyNull() { return IsNull(t.WorkSchedulePolicyColumn); }
-            public void SetWorkSchedulePolicyNull() { this[t.WorkSchedulePolicyColumn] = Convert.DBNull; }
+            internal ViewEmployeeWorkSchedulePoliciesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewEmployeeWorkSchedulePoliciesDataTable)Table;
+            }
+            public int EmployeeWorkSchedulePolicyID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeWorkSchedulePolicyIDColumn); }
+                set { this[t.EmployeeWorkSchedulePolicyIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime Effective
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); }
+                set { this[t.EffectiveColumn] = value; }
+            }
+            public int WorkSchedulePolicyID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkSchedulePolicyIDColumn); }
+                set { this[t.WorkSchedulePolicyIDColumn] = value; }
+            }
+            public string WorkSchedulePolicy
+            {
+                get { return TypedValue.Get<string>(this, t.WorkSchedulePolicyColumn); }
+                set { this[t.WorkSchedulePolicyColumn] = value; }
+            }
+            public bool IsWorkSchedulePolicyNull()
+            {
+                return IsNull(t.WorkSchedulePolicyColumn);
+            }
+            public void SetWorkSchedulePolicyNull()
+            {
+                this[t.WorkSchedulePolicyColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class EmployeesDataTable : TypedTable<EmployeesRow>
@@ -1041,7 +1960,8 @@ namespace Vallanor.Data
             internal EmployeesDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1110,43 +2030,157 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeesRow(builder); }
-            public EmployeesRow NewEmployeesRow() { return (EmployeesRow)NewRow(); }
-            public void AddEmployeesRow(EmployeesRow row) { Rows.Add(row); }
-            public void RemoveEmployeesRow(EmployeesRow row) { Rows.Remove(row); }
-            public EmployeesRow FindByEmployeeID(int EmployeeID) { return (EmployeesRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeesRow(builder);
+            }
+            public EmployeesRow NewEmployeesRow()
+            {
+                return (EmployeesRow)NewRow();
+            }
+            public void AddEmployeesRow(EmployeesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeesRow(EmployeesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeesRow FindByEmployeeID(int EmployeeID)
+            {
+                return (EmployeesRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class EmployeesRow : DataRow
         {
             private readonly EmployeesDataTable t;
-            internal EmployeesRow(DataRowBuilder rb) : base(rb) { t = (EmployeesDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string EmployeeNumber { get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); } set { this[t.EmployeeNumberColumn] = value; } }
-            public string LastName { get { return TypedValue.Get<string>(this, t.LastNameColumn); } set { this[t.LastNameColumn] = value; } }
-            public string FirstName { get { return TypedValue.Get<string>(this, t.FirstNameColumn); } set { this[t.FirstNameColumn] = value; } }
-            public string Domain { get { return TypedValue.Get<string>(this, t.DomainColumn); } set { this[t.DomainColumn] = value; } }
-            public string Login { get { return TypedValue.Get<string>(this, t.LoginColumn); } set { this[t.LoginColumn] = value; } }
-            public string Email { get { return TypedValue.Get<string>(this, t.EmailColumn); } set { this[t.EmailColumn] = value; } }
-            public int UserRoleID { get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); } set { this[t.UserRoleIDColumn] = value; } }
-            public DateTime CompanyStartDate { get { return TypedValue.Get<DateTime>(this, t.CompanyStartDateColumn); } set { this[t.CompanyStartDateColumn] = value; } }
-            public DateTime ComputedStartDate { get { return TypedValue.Get<DateTime>(this, t.ComputedStartDateColumn); } set { this[t.ComputedStartDateColumn] = value; } }
-            public DateTime EndDate { get { return TypedValue.Get<DateTime>(this, t.EndDateColumn); } set { this[t.EndDateColumn] = value; } }
-            public bool DisableLogin { get { return TypedValue.Get<bool>(this, t.DisableLoginColumn); } set { this[t.DisableLoginColumn] = value; } }
-            public string EulaToken { get { return TypedValue.Get<string>(this, t.EulaTokenColumn); } set { this[t.EulaTokenColumn] = value; } }
-            public DateTime ConfirmationRequested { get { return TypedValue.Get<DateTime>(this, t.ConfirmationRequestedColumn); } set { this[t.ConfirmationRequestedColumn] = value; } }
-            public DateTime Modified { get { return TypedValue.Get<DateTime>(this, t.ModifiedColumn); } set { this[t.ModifiedColumn] = value; } }
-            public bool IsDomainNull() { return IsNull(t.DomainColumn); }
-            public void SetDomainNull() { this[t.DomainColumn] = Convert.DBNull; }
-            public bool IsLoginNull() { return IsNull(t.LoginColumn); }
-            public void SetLoginNull() { this[t.LoginColumn] = Convert.DBNull; }
-            public bool IsEmailNull() { return IsNull(t.EmailColumn); }
-            public void SetEmailNull() { this[t.EmailColumn] = Convert.DBNull; }
-            public bool IsEndDateNull() { return IsNull(t.EndDateColumn); }
-            public void SetEndDateNull() { this[t.EndDateColumn] = Convert.DBNull; }
-            public bool IsEulaTokenNull() { return IsNull(t.EulaTokenColumn); }
-            public void SetEulaTokenNull() { this[t.EulaTokenColumn] = Convert.DBNull; }
-            public bool IsConfirmationRequestedNull() { return IsNull(t.ConfirmationRequestedColumn); }
-            public void SetConfirmationRequestedNull() { this[t.ConfirmationRequestedColumn] = Convert.DBNull; }
+            internal EmployeesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeesDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string EmployeeNumber
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); }
+                set { this[t.EmployeeNumberColumn] = value; }
+            }
+            public string LastName
+            {
+                get { return TypedValue.Get<string>(this, t.LastNameColumn); }
+                set { this[t.LastNameColumn] = value; }
+            }
+            public string FirstName
+            {
+                get { return TypedValue.Get<string>(this, t.FirstNameColumn); }
+                set { this[t.FirstNameColumn] = value; }
+            }
+            public string Domain
+            {
+                get { return TypedValue.Get<string>(this, t.DomainColumn); }
+                set { this[t.DomainColumn] = value; }
+            }
+            public string Login
+            {
+                get { return TypedValue.Get<string>(this, t.LoginColumn); }
+                set { this[t.LoginColumn] = value; }
+            }
+            public string Email
+            {
+                get { return TypedValue.Get<string>(this, t.EmailColumn); }
+                set { this[t.EmailColumn] = value; }
+            }
+            public int UserRoleID
+            {
+                get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); }
+                set { this[t.UserRoleIDColumn] = value; }
+            }
+            public DateTime CompanyStartDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.CompanyStartDateColumn); }
+                set { this[t.CompanyStartDateColumn] = value; }
+            }
+            public DateTime ComputedStartDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ComputedStartDateColumn); }
+                set { this[t.ComputedStartDateColumn] = value; }
+            }
+            public DateTime EndDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EndDateColumn); }
+                set { this[t.EndDateColumn] = value; }
+            }
+            public bool DisableLogin
+            {
+                get { return TypedValue.Get<bool>(this, t.DisableLoginColumn); }
+                set { this[t.DisableLoginColumn] = value; }
+            }
+            public string EulaToken
+            {
+                get { return TypedValue.Get<string>(this, t.EulaTokenColumn); }
+                set { this[t.EulaTokenColumn] = value; }
+            }
+            public DateTime ConfirmationRequested
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ConfirmationRequestedColumn); }
+                set { this[t.ConfirmationRequestedColumn] = value; }
+            }
+            public DateTime Modified
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ModifiedColumn); }
+                set { this[t.ModifiedColumn] = value; }
+            }
+            public bool IsDomainNull()
+            {
+                return IsNull(t.DomainColumn);
+            }
+            public void SetDomainNull()
+            {
+                this[t.DomainColumn] = Convert.DBNull;
+            }
+            public bool IsLoginNull()
+            {
+                return IsNull(t.LoginColumn);
+            }
+            public void SetLoginNull()
+            {
+                this[t.LoginColumn] = Convert.DBNull;
+            }
+            public bool IsEmailNull()
+            {
+                return IsNull(t.EmailColumn);
+            }
+            public void SetEmailNull()
+            {
+                this[t.EmailColumn] = Convert.DBNull;
+            }
+            public bool IsEndDateNull()
+            {
+                return IsNull(t.EndDateColumn);
+            }
+            public void SetEndDateNull()
+            {
+                this[t.EndDateColumn] = Convert.DBNull;
+            }
+            public bool IsEulaTokenNull()
+            {
+                return IsNull(t.EulaTokenColumn);
+            }
+            public void SetEulaTokenNull()
+            {
+                this[t.EulaTokenColumn] = Convert.DBNull;
+            }
+            public bool IsConfirmationRequestedNull()
+            {
+                return IsNull(t.ConfirmationRequestedColumn);
+            }
+            public void SetConfirmationRequestedNull()
+            {
+                this[t.ConfirmationRequestedColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewEmployeeCalendarsDataTable : TypedTable<ViewEmployeeCalendarsRow>
@@ -1163,7 +2197,8 @@ namespace Vallanor.Data
             internal ViewEmployeeCalendarsDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewEmployeeCalendarsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewEmployeeCalendarsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1195,23 +2230,67 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewEmployeeCalendarsRow(builder); }
-            public ViewEmployeeCalendarsRow NewViewEmployeeCalendarsRow() { return (ViewEmployeeCalendarsRow)NewRow(); }
-            public void AddViewEmployeeCalendarsRow(ViewEmployeeCalendarsRow row) { Rows.Add(row); }
-            public void RemoveViewEmployeeCalendarsRow(ViewEmployeeCalendarsRow row) { Rows.Remove(row); }
-            public ViewEmployeeCalendarsRow FindByEmployeeCalendarID(int EmployeeCalendarID) { return (ViewEmployeeCalendarsRow)Rows.Find(new object[] { EmployeeCalendarID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewEmployeeCalendarsRow(builder);
+            }
+            public ViewEmployeeCalendarsRow NewViewEmployeeCalendarsRow()
+            {
+                return (ViewEmployeeCalendarsRow)NewRow();
+            }
+            public void AddViewEmployeeCalendarsRow(ViewEmployeeCalendarsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewEmployeeCalendarsRow(ViewEmployeeCalendarsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewEmployeeCalendarsRow FindByEmployeeCalendarID(int EmployeeCalendarID)
+            {
+                return (ViewEmployeeCalendarsRow)Rows.Find(new object[] { EmployeeCalendarID });
+            }
         }
         public partial class ViewEmployeeCalendarsRow : DataRow
         {
             private readonly ViewEmployeeCalendarsDataTable t;
-            internal ViewEmployeeCalendarsRow(DataRowBuilder rb) : base(rb) { t = (ViewEmployeeCalendarsDataTable)Table; }
-            public int EmployeeCalendarID { get { return TypedValue.Get<int>(this, t.EmployeeCalendarIDColumn); } set { this[t.EmployeeCalendarIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime Effective { get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); } set { this[t.EffectiveColumn] = value; } }
-            public int CalendarID { get { return TypedValue.Get<int>(this, t.CalendarIDColumn); } set { this[t.CalendarIDColumn] = value; } }
-            public string Calendar { get { return TypedValue.Get<string>(this, t.CalendarColumn); } set { this[t.CalendarColumn] = value; } }
-            public bool IsCalendarNull() { return IsNull(t.CalendarColumn); }
-            public void SetCalendarNull() { this[t.CalendarColumn] = Convert.DBNull; }
+            internal ViewEmployeeCalendarsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewEmployeeCalendarsDataTable)Table;
+            }
+            public int EmployeeCalendarID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeCalendarIDColumn); }
+                set { this[t.EmployeeCalendarIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime Effective
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); }
+                set { this[t.EffectiveColumn] = value; }
+            }
+            public int CalendarID
+            {
+                get { return TypedValue.Get<int>(this, t.CalendarIDColumn); }
+                set { this[t.CalendarIDColumn] = value; }
+            }
+            public string Calendar
+            {
+                get { return TypedValue.Get<string>(this, t.CalendarColumn); }
+                set { this[t.CalendarColumn] = value; }
+            }
+            public bool IsCalendarNull()
+            {
+                return IsNull(t.CalendarColumn);
+            }
+            public void SetCalendarNull()
+            {
+                this[t.CalendarColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewEmployeeDirectoryDataTable : TypedTable<ViewEmployeeDirectoryRow>
@@ -1240,7 +2319,8 @@ namespace Vallanor.Data
             internal ViewEmployeeDirectoryDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewEmployeeDirectoryDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewEmployeeDirectoryDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1308,63 +2388,239 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewEmployeeDirectoryRow(builder); }
-            public ViewEmployeeDirectoryRow NewViewEmployeeDirectoryRow() { return (ViewEmployeeDirectoryRow)NewRow(); }
-            public void AddViewEmployeeDirectoryRow(ViewEmployeeDirectoryRow row) { Rows.Add(row); }
-            public void RemoveViewEmployeeDirectoryRow(ViewEmployeeDirectoryRow row) { Rows.Remove(row); }
-            public ViewEmployeeDirectoryRow FindByEmployeeID(int EmployeeID) { return (ViewEmployeeDirectoryRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewEmployeeDirectoryRow(builder);
+            }
+            public ViewEmployeeDirectoryRow NewViewEmployeeDirectoryRow()
+            {
+                return (ViewEmployeeDirectoryRow)NewRow();
+            }
+            public void AddViewEmployeeDirectoryRow(ViewEmployeeDirectoryRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewEmployeeDirectoryRow(ViewEmployeeDirectoryRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewEmployeeDirectoryRow FindByEmployeeID(int EmployeeID)
+            {
+                return (ViewEmployeeDirectoryRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class ViewEmployeeDirectoryRow : DataRow
         {
             private readonly ViewEmployeeDirectoryDataTable t;
-            internal ViewEmployeeDirectoryRow(DataRowBuilder rb) : base(rb) { t = (ViewEmployeeDirectoryDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string EmployeeNumber { get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); } set { this[t.EmployeeNumberColumn] = value; } }
-            public string Login { get { return TypedValue.Get<string>(this, t.LoginColumn); } set { this[t.LoginColumn] = value; } }
-            public string FullName { get { return TypedValue.Get<string>(this, t.FullNameColumn); } set { this[t.FullNameColumn] = value; } }
-            public string FirstName { get { return TypedValue.Get<string>(this, t.FirstNameColumn); } set { this[t.FirstNameColumn] = value; } }
-            public string LastName { get { return TypedValue.Get<string>(this, t.LastNameColumn); } set { this[t.LastNameColumn] = value; } }
-            public string Email { get { return TypedValue.Get<string>(this, t.EmailColumn); } set { this[t.EmailColumn] = value; } }
-            public int DepartmentID { get { return TypedValue.Get<int>(this, t.DepartmentIDColumn); } set { this[t.DepartmentIDColumn] = value; } }
-            public string Department { get { return TypedValue.Get<string>(this, t.DepartmentColumn); } set { this[t.DepartmentColumn] = value; } }
-            public string JobTitle { get { return TypedValue.Get<string>(this, t.JobTitleColumn); } set { this[t.JobTitleColumn] = value; } }
-            public string ManagerFullName { get { return TypedValue.Get<string>(this, t.ManagerFullNameColumn); } set { this[t.ManagerFullNameColumn] = value; } }
-            public int OfficeLocationID { get { return TypedValue.Get<int>(this, t.OfficeLocationIDColumn); } set { this[t.OfficeLocationIDColumn] = value; } }
-            public string OfficeLocation { get { return TypedValue.Get<string>(this, t.OfficeLocationColumn); } set { this[t.OfficeLocationColumn] = value; } }
-            public string DeskLocation { get { return TypedValue.Get<string>(this, t.DeskLocationColumn); } set { this[t.DeskLocationColumn] = value; } }
-            public string OfficePhone { get { return TypedValue.Get<string>(this, t.OfficePhoneColumn); } set { this[t.OfficePhoneColumn] = value; } }
-            public string MobilePhone { get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); } set { this[t.MobilePhoneColumn] = value; } }
-            public bool IsActive { get { return TypedValue.Get<bool>(this, t.IsActiveColumn); } set { this[t.IsActiveColumn] = value; } }
-            public bool IsEmployeeNumberNull() { return IsNull(t.EmployeeNumberColumn); }
-            public void SetEmployeeNumberNull() { this[t.EmployeeNumberColumn] = Convert.DBNull; }
-            public bool IsLoginNull() { return IsNull(t.LoginColumn); }
-            public void SetLoginNull() { this[t.LoginColumn] = Convert.DBNull; }
-            public bool IsFullNameNull() { return IsNull(t.FullNameColumn); }
-            public void SetFullNameNull() { this[t.FullNameColumn] = Convert.DBNull; }
-            public bool IsFirstNameNull() { return IsNull(t.FirstNameColumn); }
-            public void SetFirstNameNull() { this[t.FirstNameColumn] = Convert.DBNull; }
-            public bool IsLastNameNull() { return IsNull(t.LastNameColumn); }
-            public void SetLastNameNull() { this[t.LastNameColumn] = Convert.DBNull; }
-            public bool IsEmailNull() { return IsNull(t.EmailColumn); }
-            public void SetEmailNull() { this[t.EmailColumn] = Convert.DBNull; }
-            public bool IsDepartmentIDNull() { return IsNull(t.DepartmentIDColumn); }
-            public void SetDepartmentIDNull() { this[t.DepartmentIDColumn] = Convert.DBNull; }
-            public bool IsDepartmentNull() { return IsNull(t.DepartmentColumn); }
-            public void SetDepartmentNull() { this[t.DepartmentColumn] = Convert.DBNull; }
-            public bool IsJobTitleNull() { return IsNull(t.JobTitleColumn); }
-            public void SetJobTitleNull() { this[t.JobTitleColumn] = Convert.DBNull; }
-            public bool IsManagerFullNameNull() { return IsNull(t.ManagerFullNameColumn); }
-            public void SetManagerFullNameNull() { this[t.ManagerFullNameColumn] = Convert.DBNull; }
-            public bool IsOfficeLocationIDNull() { return IsNull(t.OfficeLocationIDColumn); }
-            public void SetOfficeLocationIDNull() { this[t.OfficeLocationIDColumn] = Convert.DBNull; }
-            public bool IsOfficeLocationNull() { return IsNull(t.OfficeLocationColumn); }
-            public void SetOfficeLocationNull() { this[t.OfficeLocationColumn] = Convert.DBNull; }
-            public bool IsDeskLocationNull() { return IsNull(t.DeskLocationColumn); }
-            public void SetDeskLocationNull() { this[t.DeskLocationColumn] = Convert.DBNull; }
-            public bool IsOfficePhoneNull() { return IsNull(t.OfficePhoneColumn); }
-            public void SetOfficePhoneNull() { this[t.OfficePhoneColumn] = Convert.DBNull; }
-            public bool IsMobilePhoneNull() { return IsNull(t.MobilePhoneColumn); }
-            public void SetMobilePhoneNull() { this[t.MobilePhoneColumn] = Convert.DBNull; }
+            internal ViewEmployeeDirectoryRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewEmployeeDirectoryDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string EmployeeNumber
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); }
+                set { this[t.EmployeeNumberColumn] = value; }
+            }
+            public string Login
+            {
+                get { return TypedValue.Get<string>(this, t.LoginColumn); }
+                set { this[t.LoginColumn] = value; }
+            }
+            public string FullName
+            {
+                get { return TypedValue.Get<string>(this, t.FullNameColumn); }
+                set { this[t.FullNameColumn] = value; }
+            }
+            public string FirstName
+            {
+                get { return TypedValue.Get<string>(this, t.FirstNameColumn); }
+                set { this[t.FirstNameColumn] = value; }
+            }
+            public string LastName
+            {
+                get { return TypedValue.Get<string>(this, t.LastNameColumn); }
+                set { this[t.LastNameColumn] = value; }
+            }
+            public string Email
+            {
+                get { return TypedValue.Get<string>(this, t.EmailColumn); }
+                set { this[t.EmailColumn] = value; }
+            }
+            public int DepartmentID
+            {
+                get { return TypedValue.Get<int>(this, t.DepartmentIDColumn); }
+                set { this[t.DepartmentIDColumn] = value; }
+            }
+            public string Department
+            {
+                get { return TypedValue.Get<string>(this, t.DepartmentColumn); }
+                set { this[t.DepartmentColumn] = value; }
+            }
+            public string JobTitle
+            {
+                get { return TypedValue.Get<string>(this, t.JobTitleColumn); }
+                set { this[t.JobTitleColumn] = value; }
+            }
+            public string ManagerFullName
+            {
+                get { return TypedValue.Get<string>(this, t.ManagerFullNameColumn); }
+                set { this[t.ManagerFullNameColumn] = value; }
+            }
+            public int OfficeLocationID
+            {
+                get { return TypedValue.Get<int>(this, t.OfficeLocationIDColumn); }
+                set { this[t.OfficeLocationIDColumn] = value; }
+            }
+            public string OfficeLocation
+            {
+                get { return TypedValue.Get<string>(this, t.OfficeLocationColumn); }
+                set { this[t.OfficeLocationColumn] = value; }
+            }
+            public string DeskLocation
+            {
+                get { return TypedValue.Get<string>(this, t.DeskLocationColumn); }
+                set { this[t.DeskLocationColumn] = value; }
+            }
+            public string OfficePhone
+            {
+                get { return TypedValue.Get<string>(this, t.OfficePhoneColumn); }
+                set { this[t.OfficePhoneColumn] = value; }
+            }
+            public string MobilePhone
+            {
+                get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); }
+                set { this[t.MobilePhoneColumn] = value; }
+            }
+            public bool IsActive
+            {
+                get { return TypedValue.Get<bool>(this, t.IsActiveColumn); }
+                set { this[t.IsActiveColumn] = value; }
+            }
+            public bool IsEmployeeNumberNull()
+            {
+                return IsNull(t.EmployeeNumberColumn);
+            }
+            public void SetEmployeeNumberNull()
+            {
+                this[t.EmployeeNumberColumn] = Convert.DBNull;
+            }
+            public bool IsLoginNull()
+            {
+                return IsNull(t.LoginColumn);
+            }
+            public void SetLoginNull()
+            {
+                this[t.LoginColumn] = Convert.DBNull;
+            }
+            public bool IsFullNameNull()
+            {
+                return IsNull(t.FullNameColumn);
+            }
+            public void SetFullNameNull()
+            {
+                this[t.FullNameColumn] = Convert.DBNull;
+            }
+            public bool IsFirstNameNull()
+            {
+                return IsNull(t.FirstNameColumn);
+            }
+            public void SetFirstNameNull()
+            {
+                this[t.FirstNameColumn] = Convert.DBNull;
+            }
+            public bool IsLastNameNull()
+            {
+                return IsNull(t.LastNameColumn);
+            }
+            public void SetLastNameNull()
+            {
+                this[t.LastNameColumn] = Convert.DBNull;
+            }
+            public bool IsEmailNull()
+            {
+                return IsNull(t.EmailColumn);
+            }
+            public void SetEmailNull()
+            {
+                this[t.EmailColumn] = Convert.DBNull;
+            }
+            public bool IsDepartmentIDNull()
+            {
+                return IsNull(t.DepartmentIDColumn);
+            }
+            public void SetDepartmentIDNull()
+            {
+                this[t.DepartmentIDColumn] = Convert.DBNull;
+            }
+            public bool IsDepartmentNull()
+            {
+                return IsNull(t.DepartmentColumn);
+            }
+            public void SetDepartmentNull()
+            {
+                this[t.DepartmentColumn] = Convert.DBNull;
+            }
+            public bool IsJobTitleNull()
+            {
+                return IsNull(t.JobTitleColumn);
+            }
+            public void SetJobTitleNull()
+            {
+                this[t.JobTitleColumn] = Convert.DBNull;
+            }
+            public bool IsManagerFullNameNull()
+            {
+                return IsNull(t.ManagerFullNameColumn);
+            }
+            public void SetManagerFullNameNull()
+            {
+                this[t.ManagerFullNameColumn] = Convert.DBNull;
+            }
+            public bool IsOfficeLocationIDNull()
+            {
+                return IsNull(t.OfficeLocationIDColumn);
+            }
+            public void SetOfficeLocationIDNull()
+            {
+                this[t.OfficeLocationIDColumn] = Convert.DBNull;
+            }
+            public bool IsOfficeLocationNull()
+            {
+                return IsNull(t.OfficeLocationColumn);
+            }
+            public void SetOfficeLocationNull()
+            {
+                this[t.OfficeLocationColumn] = Convert.DBNull;
+            }
+            public bool IsDeskLocationNull()
+            {
+                return IsNull(t.DeskLocationColumn);
+            }
+            public void SetDeskLocationNull()
+            {
+                this[t.DeskLocationColumn] = Convert.DBNull;
+            }
+            public bool IsOfficePhoneNull()
+            {
+                return IsNull(t.OfficePhoneColumn);
+            }
+            public void SetOfficePhoneNull()
+            {
+                this[t.OfficePhoneColumn] = Convert.DBNull;
+            }
+            public bool IsMobilePhoneNull()
+            {
+                return IsNull(t.MobilePhoneColumn);
+            }
+            public void SetMobilePhoneNull()
+            {
+                this[t.MobilePhoneColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class GetEmployeesByScopeDataTable : TypedTable<GetEmployeesByScopeRow>
@@ -1378,7 +2634,8 @@ namespace Vallanor.Data
             internal GetEmployeesByScopeDataTable(DataTable table) : base(table)
             {
             }
-            protected GetEmployeesByScopeDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected GetEmployeesByScopeDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1401,20 +2658,52 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new GetEmployeesByScopeRow(builder); }
-            public GetEmployeesByScopeRow NewGetEmployeesByScopeRow() { return (GetEmployeesByScopeRow)NewRow(); }
-            public void AddGetEmployeesByScopeRow(GetEmployeesByScopeRow row) { Rows.Add(row); }
-            public void RemoveGetEmployeesByScopeRow(GetEmployeesByScopeRow row) { Rows.Remove(row); }
-            public GetEmployeesByScopeRow FindByEmployeeID(int EmployeeID) { return (GetEmployeesByScopeRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new GetEmployeesByScopeRow(builder);
+            }
+            public GetEmployeesByScopeRow NewGetEmployeesByScopeRow()
+            {
+                return (GetEmployeesByScopeRow)NewRow();
+            }
+            public void AddGetEmployeesByScopeRow(GetEmployeesByScopeRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveGetEmployeesByScopeRow(GetEmployeesByScopeRow row)
+            {
+                Rows.Remove(row);
+            }
+            public GetEmployeesByScopeRow FindByEmployeeID(int EmployeeID)
+            {
+                return (GetEmployeesByScopeRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class GetEmployeesByScopeRow : DataRow
         {
             private readonly GetEmployeesByScopeDataTable t;
-            internal GetEmployeesByScopeRow(DataRowBuilder rb) : base(rb) { t = (GetEmployeesByScopeDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string FullName { get { return TypedValue.Get<string>(this, t.FullNameColumn); } set { this[t.FullNameColumn] = value; } }
-            public bool IsFullNameNull() { return IsNull(t.FullNameColumn); }
-            public void SetFullNameNull() { this[t.FullNameColumn] = Convert.DBNull; }
+            internal GetEmployeesByScopeRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (GetEmployeesByScopeDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string FullName
+            {
+                get { return TypedValue.Get<string>(this, t.FullNameColumn); }
+                set { this[t.FullNameColumn] = value; }
+            }
+            public bool IsFullNameNull()
+            {
+                return IsNull(t.FullNameColumn);
+            }
+            public void SetFullNameNull()
+            {
+                this[t.FullNameColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewEmployeeListDataTable : TypedTable<ViewEmployeeListRow>
@@ -1442,7 +2731,8 @@ namespace Vallanor.Data
             internal ViewEmployeeListDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewEmployeeListDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewEmployeeListDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1507,50 +2797,186 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewEmployeeListRow(builder); }
-            public ViewEmployeeListRow NewViewEmployeeListRow() { return (ViewEmployeeListRow)NewRow(); }
-            public void AddViewEmployeeListRow(ViewEmployeeListRow row) { Rows.Add(row); }
-            public void RemoveViewEmployeeListRow(ViewEmployeeListRow row) { Rows.Remove(row); }
-            public ViewEmployeeListRow FindByEmployeeID(int EmployeeID) { return (ViewEmployeeListRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewEmployeeListRow(builder);
+            }
+            public ViewEmployeeListRow NewViewEmployeeListRow()
+            {
+                return (ViewEmployeeListRow)NewRow();
+            }
+            public void AddViewEmployeeListRow(ViewEmployeeListRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewEmployeeListRow(ViewEmployeeListRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewEmployeeListRow FindByEmployeeID(int EmployeeID)
+            {
+                return (ViewEmployeeListRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class ViewEmployeeListRow : DataRow
         {
             private readonly ViewEmployeeListDataTable t;
-            internal ViewEmployeeListRow(DataRowBuilder rb) : base(rb) { t = (ViewEmployeeListDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string EmployeeNumber { get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); } set { this[t.EmployeeNumberColumn] = value; } }
-            public string FullName { get { return TypedValue.Get<string>(this, t.FullNameColumn); } set { this[t.FullNameColumn] = value; } }
-            public string FirstName { get { return TypedValue.Get<string>(this, t.FirstNameColumn); } set { this[t.FirstNameColumn] = value; } }
-            public string LastName { get { return TypedValue.Get<string>(this, t.LastNameColumn); } set { this[t.LastNameColumn] = value; } }
-            public string Email { get { return TypedValue.Get<string>(this, t.EmailColumn); } set { this[t.EmailColumn] = value; } }
-            public int UserRoleID { get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); } set { this[t.UserRoleIDColumn] = value; } }
-            public DateTime CompanyStartDate { get { return TypedValue.Get<DateTime>(this, t.CompanyStartDateColumn); } set { this[t.CompanyStartDateColumn] = value; } }
-            public DateTime ComputedStartDate { get { return TypedValue.Get<DateTime>(this, t.ComputedStartDateColumn); } set { this[t.ComputedStartDateColumn] = value; } }
-            public DateTime EndDate { get { return TypedValue.Get<DateTime>(this, t.EndDateColumn); } set { this[t.EndDateColumn] = value; } }
-            public bool IsActive { get { return TypedValue.Get<bool>(this, t.IsActiveColumn); } set { this[t.IsActiveColumn] = value; } }
-            public int DepartmentID { get { return TypedValue.Get<int>(this, t.DepartmentIDColumn); } set { this[t.DepartmentIDColumn] = value; } }
-            public string Department { get { return TypedValue.Get<string>(this, t.DepartmentColumn); } set { this[t.DepartmentColumn] = value; } }
-            public int ManagerEmployeeID { get { return TypedValue.Get<int>(this, t.ManagerEmployeeIDColumn); } set { this[t.ManagerEmployeeIDColumn] = value; } }
-            public int ApproverEmployeeID { get { return TypedValue.Get<int>(this, t.ApproverEmployeeIDColumn); } set { this[t.ApproverEmployeeIDColumn] = value; } }
-            public int ApprovalOptionID { get { return TypedValue.Get<int>(this, t.ApprovalOptionIDColumn); } set { this[t.ApprovalOptionIDColumn] = value; } }
-            public bool IsEmployeeNumberNull() { return IsNull(t.EmployeeNumberColumn); }
-            public void SetEmployeeNumberNull() { this[t.EmployeeNumberColumn] = Convert.DBNull; }
-            public bool IsFullNameNull() { return IsNull(t.FullNameColumn); }
-            public void SetFullNameNull() { this[t.FullNameColumn] = Convert.DBNull; }
-            public bool IsFirstNameNull() { return IsNull(t.FirstNameColumn); }
-            public void SetFirstNameNull() { this[t.FirstNameColumn] = Convert.DBNull; }
-            public bool IsLastNameNull() { return IsNull(t.LastNameColumn); }
-            public void SetLastNameNull() { this[t.LastNameColumn] = Convert.DBNull; }
-            public bool IsEmailNull() { return IsNull(t.EmailColumn); }
-            public void SetEmailNull() { this[t.EmailColumn] = Convert.DBNull; }
-            public bool IsEndDateNull() { return IsNull(t.EndDateColumn); }
-            public void SetEndDateNull() { this[t.EndDateColumn] = Convert.DBNull; }
-            public bool IsDepartmentNull() { return IsNull(t.DepartmentColumn); }
-            public void SetDepartmentNull() { this[t.DepartmentColumn] = Convert.DBNull; }
-            public bool IsManagerEmployeeIDNull() { return IsNull(t.ManagerEmployeeIDColumn); }
-            public void SetManagerEmployeeIDNull() { this[t.ManagerEmployeeIDColumn] = Convert.DBNull; }
-            public bool IsApproverEmployeeIDNull() { return IsNull(t.ApproverEmployeeIDColumn); }
-            public void SetApproverEmployeeIDNull() { this[t.ApproverEmployeeIDColumn] = Convert.DBNull; }
+            internal ViewEmployeeListRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewEmployeeListDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string EmployeeNumber
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); }
+                set { this[t.EmployeeNumberColumn] = value; }
+            }
+            public string FullName
+            {
+                get { return TypedValue.Get<string>(this, t.FullNameColumn); }
+                set { this[t.FullNameColumn] = value; }
+            }
+            public string FirstName
+            {
+                get { return TypedValue.Get<string>(this, t.FirstNameColumn); }
+                set { this[t.FirstNameColumn] = value; }
+            }
+            public string LastName
+            {
+                get { return TypedValue.Get<string>(this, t.LastNameColumn); }
+                set { this[t.LastNameColumn] = value; }
+            }
+            public string Email
+            {
+                get { return TypedValue.Get<string>(this, t.EmailColumn); }
+                set { this[t.EmailColumn] = value; }
+            }
+            public int UserRoleID
+            {
+                get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); }
+                set { this[t.UserRoleIDColumn] = value; }
+            }
+            public DateTime CompanyStartDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.CompanyStartDateColumn); }
+                set { this[t.CompanyStartDateColumn] = value; }
+            }
+            public DateTime ComputedStartDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ComputedStartDateColumn); }
+                set { this[t.ComputedStartDateColumn] = value; }
+            }
+            public DateTime EndDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EndDateColumn); }
+                set { this[t.EndDateColumn] = value; }
+            }
+            public bool IsActive
+            {
+                get { return TypedValue.Get<bool>(this, t.IsActiveColumn); }
+                set { this[t.IsActiveColumn] = value; }
+            }
+            public int DepartmentID
+            {
+                get { return TypedValue.Get<int>(this, t.DepartmentIDColumn); }
+                set { this[t.DepartmentIDColumn] = value; }
+            }
+            public string Department
+            {
+                get { return TypedValue.Get<string>(this, t.DepartmentColumn); }
+                set { this[t.DepartmentColumn] = value; }
+            }
+            public int ManagerEmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.ManagerEmployeeIDColumn); }
+                set { this[t.ManagerEmployeeIDColumn] = value; }
+            }
+            public int ApproverEmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.ApproverEmployeeIDColumn); }
+                set { this[t.ApproverEmployeeIDColumn] = value; }
+            }
+            public int ApprovalOptionID
+            {
+                get { return TypedValue.Get<int>(this, t.ApprovalOptionIDColumn); }
+                set { this[t.ApprovalOptionIDColumn] = value; }
+            }
+            public bool IsEmployeeNumberNull()
+            {
+                return IsNull(t.EmployeeNumberColumn);
+            }
+            public void SetEmployeeNumberNull()
+            {
+                this[t.EmployeeNumberColumn] = Convert.DBNull;
+            }
+            public bool IsFullNameNull()
+            {
+                return IsNull(t.FullNameColumn);
+            }
+            public void SetFullNameNull()
+            {
+                this[t.FullNameColumn] = Convert.DBNull;
+            }
+            public bool IsFirstNameNull()
+            {
+                return IsNull(t.FirstNameColumn);
+            }
+            public void SetFirstNameNull()
+            {
+                this[t.FirstNameColumn] = Convert.DBNull;
+            }
+            public bool IsLastNameNull()
+            {
+                return IsNull(t.LastNameColumn);
+            }
+            public void SetLastNameNull()
+            {
+                this[t.LastNameColumn] = Convert.DBNull;
+            }
+            public bool IsEmailNull()
+            {
+                return IsNull(t.EmailColumn);
+            }
+            public void SetEmailNull()
+            {
+                this[t.EmailColumn] = Convert.DBNull;
+            }
+            public bool IsEndDateNull()
+            {
+                return IsNull(t.EndDateColumn);
+            }
+            public void SetEndDateNull()
+            {
+                this[t.EndDateColumn] = Convert.DBNull;
+            }
+            public bool IsDepartmentNull()
+            {
+                return IsNull(t.DepartmentColumn);
+            }
+            public void SetDepartmentNull()
+            {
+                this[t.DepartmentColumn] = Convert.DBNull;
+            }
+            public bool IsManagerEmployeeIDNull()
+            {
+                return IsNull(t.ManagerEmployeeIDColumn);
+            }
+            public void SetManagerEmployeeIDNull()
+            {
+                this[t.ManagerEmployeeIDColumn] = Convert.DBNull;
+            }
+            public bool IsApproverEmployeeIDNull()
+            {
+                return IsNull(t.ApproverEmployeeIDColumn);
+            }
+            public void SetApproverEmployeeIDNull()
+            {
+                this[t.ApproverEmployeeIDColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class EmployeeGroupsDataTable : TypedTable<EmployeeGroupsRow>
@@ -1565,7 +2991,8 @@ namespace Vallanor.Data
             internal EmployeeGroupsDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeeGroupsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeeGroupsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1592,19 +3019,49 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeeGroupsRow(builder); }
-            public EmployeeGroupsRow NewEmployeeGroupsRow() { return (EmployeeGroupsRow)NewRow(); }
-            public void AddEmployeeGroupsRow(EmployeeGroupsRow row) { Rows.Add(row); }
-            public void RemoveEmployeeGroupsRow(EmployeeGroupsRow row) { Rows.Remove(row); }
-            public EmployeeGroupsRow FindByEmployeeGroupID(int EmployeeGroupID) { return (EmployeeGroupsRow)Rows.Find(new object[] { EmployeeGroupID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeeGroupsRow(builder);
+            }
+            public EmployeeGroupsRow NewEmployeeGroupsRow()
+            {
+                return (EmployeeGroupsRow)NewRow();
+            }
+            public void AddEmployeeGroupsRow(EmployeeGroupsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeeGroupsRow(EmployeeGroupsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeeGroupsRow FindByEmployeeGroupID(int EmployeeGroupID)
+            {
+                return (EmployeeGroupsRow)Rows.Find(new object[] { EmployeeGroupID });
+            }
         }
         public partial class EmployeeGroupsRow : DataRow
         {
             private readonly EmployeeGroupsDataTable t;
-            internal EmployeeGroupsRow(DataRowBuilder rb) : base(rb) { t = (EmployeeGroupsDataTable)Table; }
-            public int EmployeeGroupID { get { return TypedValue.Get<int>(this, t.EmployeeGroupIDColumn); } set { this[t.EmployeeGroupIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal EmployeeGroupsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeeGroupsDataTable)Table;
+            }
+            public int EmployeeGroupID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeGroupIDColumn); }
+                set { this[t.EmployeeGroupIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class EmployeeGroupItemsDataTable : TypedTable<EmployeeGroupItemsRow>
@@ -1619,7 +3076,8 @@ namespace Vallanor.Data
             internal EmployeeGroupItemsDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeeGroupItemsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeeGroupItemsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1645,19 +3103,49 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeeGroupItemsRow(builder); }
-            public EmployeeGroupItemsRow NewEmployeeGroupItemsRow() { return (EmployeeGroupItemsRow)NewRow(); }
-            public void AddEmployeeGroupItemsRow(EmployeeGroupItemsRow row) { Rows.Add(row); }
-            public void RemoveEmployeeGroupItemsRow(EmployeeGroupItemsRow row) { Rows.Remove(row); }
-            public EmployeeGroupItemsRow FindByEmployeeGroupItemID(int EmployeeGroupItemID) { return (EmployeeGroupItemsRow)Rows.Find(new object[] { EmployeeGroupItemID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeeGroupItemsRow(builder);
+            }
+            public EmployeeGroupItemsRow NewEmployeeGroupItemsRow()
+            {
+                return (EmployeeGroupItemsRow)NewRow();
+            }
+            public void AddEmployeeGroupItemsRow(EmployeeGroupItemsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeeGroupItemsRow(EmployeeGroupItemsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeeGroupItemsRow FindByEmployeeGroupItemID(int EmployeeGroupItemID)
+            {
+                return (EmployeeGroupItemsRow)Rows.Find(new object[] { EmployeeGroupItemID });
+            }
         }
         public partial class EmployeeGroupItemsRow : DataRow
         {
             private readonly EmployeeGroupItemsDataTable t;
-            internal EmployeeGroupItemsRow(DataRowBuilder rb) : base(rb) { t = (EmployeeGroupItemsDataTable)Table; }
-            public int EmployeeGroupItemID { get { return TypedValue.Get<int>(this, t.EmployeeGroupItemIDColumn); } set { this[t.EmployeeGroupItemIDColumn] = value; } }
-            public int EmployeeGroupID { get { return TypedValue.Get<int>(this, t.EmployeeGroupIDColumn); } set { this[t.EmployeeGroupIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
+            internal EmployeeGroupItemsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeeGroupItemsDataTable)Table;
+            }
+            public int EmployeeGroupItemID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeGroupItemIDColumn); }
+                set { this[t.EmployeeGroupItemIDColumn] = value; }
+            }
+            public int EmployeeGroupID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeGroupIDColumn); }
+                set { this[t.EmployeeGroupIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
         }
         [Serializable]
         public partial class ViewEmployeeGroupItemsDataTable : TypedTable<ViewEmployeeGroupItemsRow>
@@ -1673,7 +3161,8 @@ namespace Vallanor.Data
             internal ViewEmployeeGroupItemsDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewEmployeeGroupItemsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewEmployeeGroupItemsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1702,22 +3191,62 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewEmployeeGroupItemsRow(builder); }
-            public ViewEmployeeGroupItemsRow NewViewEmployeeGroupItemsRow() { return (ViewEmployeeGroupItemsRow)NewRow(); }
-            public void AddViewEmployeeGroupItemsRow(ViewEmployeeGroupItemsRow row) { Rows.Add(row); }
-            public void RemoveViewEmployeeGroupItemsRow(ViewEmployeeGroupItemsRow row) { Rows.Remove(row); }
-            public ViewEmployeeGroupItemsRow FindByEmployeeGroupItemID(int EmployeeGroupItemID) { return (ViewEmployeeGroupItemsRow)Rows.Find(new object[] { EmployeeGroupItemID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewEmployeeGroupItemsRow(builder);
+            }
+            public ViewEmployeeGroupItemsRow NewViewEmployeeGroupItemsRow()
+            {
+                return (ViewEmployeeGroupItemsRow)NewRow();
+            }
+            public void AddViewEmployeeGroupItemsRow(ViewEmployeeGroupItemsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewEmployeeGroupItemsRow(ViewEmployeeGroupItemsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewEmployeeGroupItemsRow FindByEmployeeGroupItemID(int EmployeeGroupItemID)
+            {
+                return (ViewEmployeeGroupItemsRow)Rows.Find(new object[] { EmployeeGroupItemID });
+            }
         }
         public partial class ViewEmployeeGroupItemsRow : DataRow
         {
             private readonly ViewEmployeeGroupItemsDataTable t;
-            internal ViewEmployeeGroupItemsRow(DataRowBuilder rb) : base(rb) { t = (ViewEmployeeGroupItemsDataTable)Table; }
-            public int EmployeeGroupItemID { get { return TypedValue.Get<int>(this, t.EmployeeGroupItemIDColumn); } set { this[t.EmployeeGroupItemIDColumn] = value; } }
-            public int EmployeeGroupID { get { return TypedValue.Get<int>(this, t.EmployeeGroupIDColumn); } set { this[t.EmployeeGroupIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string EmployeeFullName { get { return TypedValue.Get<string>(this, t.EmployeeFullNameColumn); } set { this[t.EmployeeFullNameColumn] = value; } }
-            public bool IsEmployeeFullNameNull() { return IsNull(t.EmployeeFullNameColumn); }
-            public void SetEmployeeFullNameNull() { this[t.EmployeeFullNameColumn] = Convert.DBNull; }
+            internal ViewEmployeeGroupItemsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewEmployeeGroupItemsDataTable)Table;
+            }
+            public int EmployeeGroupItemID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeGroupItemIDColumn); }
+                set { this[t.EmployeeGroupItemIDColumn] = value; }
+            }
+            public int EmployeeGroupID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeGroupIDColumn); }
+                set { this[t.EmployeeGroupIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string EmployeeFullName
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeFullNameColumn); }
+                set { this[t.EmployeeFullNameColumn] = value; }
+            }
+            public bool IsEmployeeFullNameNull()
+            {
+                return IsNull(t.EmployeeFullNameColumn);
+            }
+            public void SetEmployeeFullNameNull()
+            {
+                this[t.EmployeeFullNameColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class EmployeeWorkScheduleStatusDataTable : TypedTable<EmployeeWorkScheduleStatusRow>
@@ -1731,7 +3260,8 @@ namespace Vallanor.Data
             internal EmployeeWorkScheduleStatusDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeeWorkScheduleStatusDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeeWorkScheduleStatusDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1754,18 +3284,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeeWorkScheduleStatusRow(builder); }
-            public EmployeeWorkScheduleStatusRow NewEmployeeWorkScheduleStatusRow() { return (EmployeeWorkScheduleStatusRow)NewRow(); }
-            public void AddEmployeeWorkScheduleStatusRow(EmployeeWorkScheduleStatusRow row) { Rows.Add(row); }
-            public void RemoveEmployeeWorkScheduleStatusRow(EmployeeWorkScheduleStatusRow row) { Rows.Remove(row); }
-            public EmployeeWorkScheduleStatusRow FindByEmployeeID(int EmployeeID) { return (EmployeeWorkScheduleStatusRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeeWorkScheduleStatusRow(builder);
+            }
+            public EmployeeWorkScheduleStatusRow NewEmployeeWorkScheduleStatusRow()
+            {
+                return (EmployeeWorkScheduleStatusRow)NewRow();
+            }
+            public void AddEmployeeWorkScheduleStatusRow(EmployeeWorkScheduleStatusRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeeWorkScheduleStatusRow(EmployeeWorkScheduleStatusRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeeWorkScheduleStatusRow FindByEmployeeID(int EmployeeID)
+            {
+                return (EmployeeWorkScheduleStatusRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class EmployeeWorkScheduleStatusRow : DataRow
         {
             private readonly EmployeeWorkScheduleStatusDataTable t;
-            internal EmployeeWorkScheduleStatusRow(DataRowBuilder rb) : base(rb) { t = (EmployeeWorkScheduleStatusDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public int WorkflowStateID { get { return TypedValue.Get<int>(this, t.WorkflowStateIDColumn); } set { this[t.WorkflowStateIDColumn] = value; } }
+            internal EmployeeWorkScheduleStatusRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeeWorkScheduleStatusDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public int WorkflowStateID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowStateIDColumn); }
+                set { this[t.WorkflowStateIDColumn] = value; }
+            }
         }
         [Serializable]
         public partial class EmployeePositionsDataTable : TypedTable<EmployeePositionsRow>
@@ -1783,7 +3339,8 @@ namespace Vallanor.Data
             internal EmployeePositionsDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeePositionsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeePositionsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1818,26 +3375,80 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeePositionsRow(builder); }
-            public EmployeePositionsRow NewEmployeePositionsRow() { return (EmployeePositionsRow)NewRow(); }
-            public void AddEmployeePositionsRow(EmployeePositionsRow row) { Rows.Add(row); }
-            public void RemoveEmployeePositionsRow(EmployeePositionsRow row) { Rows.Remove(row); }
-            public EmployeePositionsRow FindByEmployeeID(int EmployeeID) { return (EmployeePositionsRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeePositionsRow(builder);
+            }
+            public EmployeePositionsRow NewEmployeePositionsRow()
+            {
+                return (EmployeePositionsRow)NewRow();
+            }
+            public void AddEmployeePositionsRow(EmployeePositionsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeePositionsRow(EmployeePositionsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeePositionsRow FindByEmployeeID(int EmployeeID)
+            {
+                return (EmployeePositionsRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class EmployeePositionsRow : DataRow
         {
             private readonly EmployeePositionsDataTable t;
-            internal EmployeePositionsRow(DataRowBuilder rb) : base(rb) { t = (EmployeePositionsDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public int DepartmentID { get { return TypedValue.Get<int>(this, t.DepartmentIDColumn); } set { this[t.DepartmentIDColumn] = value; } }
-            public int JobTitleID { get { return TypedValue.Get<int>(this, t.JobTitleIDColumn); } set { this[t.JobTitleIDColumn] = value; } }
-            public int ManagerEmployeeID { get { return TypedValue.Get<int>(this, t.ManagerEmployeeIDColumn); } set { this[t.ManagerEmployeeIDColumn] = value; } }
-            public int ApprovalOptionID { get { return TypedValue.Get<int>(this, t.ApprovalOptionIDColumn); } set { this[t.ApprovalOptionIDColumn] = value; } }
-            public int ApproverEmployeeID { get { return TypedValue.Get<int>(this, t.ApproverEmployeeIDColumn); } set { this[t.ApproverEmployeeIDColumn] = value; } }
-            public bool IsManagerEmployeeIDNull() { return IsNull(t.ManagerEmployeeIDColumn); }
-            public void SetManagerEmployeeIDNull() { this[t.ManagerEmployeeIDColumn] = Convert.DBNull; }
-            public bool IsApproverEmployeeIDNull() { return IsNull(t.ApproverEmployeeIDColumn); }
-            public void SetApproverEmployeeIDNull() { this[t.ApproverEmployeeIDColumn] = Convert.DBNull; }
+            internal EmployeePositionsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeePositionsDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public int DepartmentID
+            {
+                get { return TypedValue.Get<int>(this, t.DepartmentIDColumn); }
+                set { this[t.DepartmentIDColumn] = value; }
+            }
+            public int JobTitleID
+            {
+                get { return TypedValue.Get<int>(this, t.JobTitleIDColumn); }
+                set { this[t.JobTitleIDColumn] = value; }
+            }
+            public int ManagerEmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.ManagerEmployeeIDColumn); }
+                set { this[t.ManagerEmployeeIDColumn] = value; }
+            }
+            public int ApprovalOptionID
+            {
+                get { return TypedValue.Get<int>(this, t.ApprovalOptionIDColumn); }
+                set { this[t.ApprovalOptionIDColumn] = value; }
+            }
+            public int ApproverEmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.ApproverEmployeeIDColumn); }
+                set { this[t.ApproverEmployeeIDColumn] = value; }
+            }
+            public bool IsManagerEmployeeIDNull()
+            {
+                return IsNull(t.ManagerEmployeeIDColumn);
+            }
+            public void SetManagerEmployeeIDNull()
+            {
+                this[t.ManagerEmployeeIDColumn] = Convert.DBNull;
+            }
+            public bool IsApproverEmployeeIDNull()
+            {
+                return IsNull(t.ApproverEmployeeIDColumn);
+            }
+            public void SetApproverEmployeeIDNull()
+            {
+                this[t.ApproverEmployeeIDColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class EmployeeCalendarsDataTable : TypedTable<EmployeeCalendarsRow>
@@ -1853,7 +3464,8 @@ namespace Vallanor.Data
             internal EmployeeCalendarsDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeeCalendarsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeeCalendarsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1882,20 +3494,54 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeeCalendarsRow(builder); }
-            public EmployeeCalendarsRow NewEmployeeCalendarsRow() { return (EmployeeCalendarsRow)NewRow(); }
-            public void AddEmployeeCalendarsRow(EmployeeCalendarsRow row) { Rows.Add(row); }
-            public void RemoveEmployeeCalendarsRow(EmployeeCalendarsRow row) { Rows.Remove(row); }
-            public EmployeeCalendarsRow FindByEmployeeCalendarID(int EmployeeCalendarID) { return (EmployeeCalendarsRow)Rows.Find(new object[] { EmployeeCalendarID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeeCalendarsRow(builder);
+            }
+            public EmployeeCalendarsRow NewEmployeeCalendarsRow()
+            {
+                return (EmployeeCalendarsRow)NewRow();
+            }
+            public void AddEmployeeCalendarsRow(EmployeeCalendarsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeeCalendarsRow(EmployeeCalendarsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeeCalendarsRow FindByEmployeeCalendarID(int EmployeeCalendarID)
+            {
+                return (EmployeeCalendarsRow)Rows.Find(new object[] { EmployeeCalendarID });
+            }
         }
         public partial class EmployeeCalendarsRow : DataRow
         {
             private readonly EmployeeCalendarsDataTable t;
-            internal EmployeeCalendarsRow(DataRowBuilder rb) : base(rb) { t = (EmployeeCalendarsDataTable)Table; }
-            public int EmployeeCalendarID { get { return TypedValue.Get<int>(this, t.EmployeeCalendarIDColumn); } set { this[t.EmployeeCalendarIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime Effective { get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); } set { this[t.EffectiveColumn] = value; } }
-            public int CalendarID { get { return TypedValue.Get<int>(this, t.CalendarIDColumn); } set { this[t.CalendarIDColumn] = value; } }
+            internal EmployeeCalendarsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeeCalendarsDataTable)Table;
+            }
+            public int EmployeeCalendarID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeCalendarIDColumn); }
+                set { this[t.EmployeeCalendarIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime Effective
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); }
+                set { this[t.EffectiveColumn] = value; }
+            }
+            public int CalendarID
+            {
+                get { return TypedValue.Get<int>(this, t.CalendarIDColumn); }
+                set { this[t.CalendarIDColumn] = value; }
+            }
         }
         [Serializable]
         public partial class EmployeeTeleworkPoliciesDataTable : TypedTable<EmployeeTeleworkPoliciesRow>
@@ -1911,7 +3557,8 @@ namespace Vallanor.Data
             internal EmployeeTeleworkPoliciesDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeeTeleworkPoliciesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeeTeleworkPoliciesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1940,20 +3587,54 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeeTeleworkPoliciesRow(builder); }
-            public EmployeeTeleworkPoliciesRow NewEmployeeTeleworkPoliciesRow() { return (EmployeeTeleworkPoliciesRow)NewRow(); }
-            public void AddEmployeeTeleworkPoliciesRow(EmployeeTeleworkPoliciesRow row) { Rows.Add(row); }
-            public void RemoveEmployeeTeleworkPoliciesRow(EmployeeTeleworkPoliciesRow row) { Rows.Remove(row); }
-            public EmployeeTeleworkPoliciesRow FindByEmployeeTeleworkPolicyID(int EmployeeTeleworkPolicyID) { return (EmployeeTeleworkPoliciesRow)Rows.Find(new object[] { EmployeeTeleworkPolicyID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeeTeleworkPoliciesRow(builder);
+            }
+            public EmployeeTeleworkPoliciesRow NewEmployeeTeleworkPoliciesRow()
+            {
+                return (EmployeeTeleworkPoliciesRow)NewRow();
+            }
+            public void AddEmployeeTeleworkPoliciesRow(EmployeeTeleworkPoliciesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeeTeleworkPoliciesRow(EmployeeTeleworkPoliciesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeeTeleworkPoliciesRow FindByEmployeeTeleworkPolicyID(int EmployeeTeleworkPolicyID)
+            {
+                return (EmployeeTeleworkPoliciesRow)Rows.Find(new object[] { EmployeeTeleworkPolicyID });
+            }
         }
         public partial class EmployeeTeleworkPoliciesRow : DataRow
         {
             private readonly EmployeeTeleworkPoliciesDataTable t;
-            internal EmployeeTeleworkPoliciesRow(DataRowBuilder rb) : base(rb) { t = (EmployeeTeleworkPoliciesDataTable)Table; }
-            public int EmployeeTeleworkPolicyID { get { return TypedValue.Get<int>(this, t.EmployeeTeleworkPolicyIDColumn); } set { this[t.EmployeeTeleworkPolicyIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime Effective { get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); } set { this[t.EffectiveColumn] = value; } }
-            public int TeleworkPolicyID { get { return TypedValue.Get<int>(this, t.TeleworkPolicyIDColumn); } set { this[t.TeleworkPolicyIDColumn] = value; } }
+            internal EmployeeTeleworkPoliciesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeeTeleworkPoliciesDataTable)Table;
+            }
+            public int EmployeeTeleworkPolicyID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeTeleworkPolicyIDColumn); }
+                set { this[t.EmployeeTeleworkPolicyIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime Effective
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); }
+                set { this[t.EffectiveColumn] = value; }
+            }
+            public int TeleworkPolicyID
+            {
+                get { return TypedValue.Get<int>(this, t.TeleworkPolicyIDColumn); }
+                set { this[t.TeleworkPolicyIDColumn] = value; }
+            }
         }
         [Serializable]
         public partial class EmployeeWorkSchedulePoliciesDataTable : TypedTable<EmployeeWorkSchedulePoliciesRow>
@@ -1969,7 +3650,8 @@ namespace Vallanor.Data
             internal EmployeeWorkSchedulePoliciesDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeeWorkSchedulePoliciesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeeWorkSchedulePoliciesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1986,7 +3668,8 @@ namespace Vallanor.Data
             }
             private void InitClass()
             {
-                columnEmployeeWorkSchedulePolicyID = AddColumn("EmployeeWorkSchedulePolicyID", typeof(int), false, true);
+                columnEmployeeWorkSchedulePolicyID = AddColumn("EmployeeWorkSchedulePolicyID", typeof(int), false,
+                    true);
                 columnEmployeeID = AddColumn("EmployeeID", typeof(int), true, false);
                 columnEffective = AddColumn("Effective", typeof(DateTime), true, false);
                 columnWorkSchedulePolicyID = AddColumn("WorkSchedulePolicyID", typeof(int), true, false);
@@ -1998,20 +3681,54 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeeWorkSchedulePoliciesRow(builder); }
-            public EmployeeWorkSchedulePoliciesRow NewEmployeeWorkSchedulePoliciesRow() { return (EmployeeWorkSchedulePoliciesRow)NewRow(); }
-            public void AddEmployeeWorkSchedulePoliciesRow(EmployeeWorkSchedulePoliciesRow row) { Rows.Add(row); }
-            public void RemoveEmployeeWorkSchedulePoliciesRow(EmployeeWorkSchedulePoliciesRow row) { Rows.Remove(row); }
-            public EmployeeWorkSchedulePoliciesRow FindByEmployeeWorkSchedulePolicyID(int EmployeeWorkSchedulePolicyID) { return (EmployeeWorkSchedulePoliciesRow)Rows.Find(new object[] { EmployeeWorkSchedulePolicyID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeeWorkSchedulePoliciesRow(builder);
+            }
+            public EmployeeWorkSchedulePoliciesRow NewEmployeeWorkSchedulePoliciesRow()
+            {
+                return (EmployeeWorkSchedulePoliciesRow)NewRow();
+            }
+            public void AddEmployeeWorkSchedulePoliciesRow(EmployeeWorkSchedulePoliciesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeeWorkSchedulePoliciesRow(EmployeeWorkSchedulePoliciesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeeWorkSchedulePoliciesRow FindByEmployeeWorkSchedulePolicyID(int EmployeeWorkSchedulePolicyID)
+            {
+                return (EmployeeWorkSchedulePoliciesRow)Rows.Find(new object[] { EmployeeWorkSchedulePolicyID });
+            }
         }
         public partial class EmployeeWorkSchedulePoliciesRow : DataRow
         {
             private readonly EmployeeWorkSchedulePoliciesDataTable t;
-            internal EmployeeWorkSchedulePoliciesRow(DataRowBuilder rb) : base(rb) { t = (EmployeeWorkSchedulePoliciesDataTable)Table; }
-            public int EmployeeWorkSchedulePolicyID { get { return TypedValue.Get<int>(this, t.EmployeeWorkSchedulePolicyIDColumn); } set { this[t.EmployeeWorkSchedulePolicyIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime Effective { get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); } set { this[t.EffectiveColumn] = value; } }
-            public int WorkSchedulePolicyID { get { return TypedValue.Get<int>(this, t.WorkSchedulePolicyIDColumn); } set { this[t.WorkSchedulePolicyIDColumn] = value; } }
+            internal EmployeeWorkSchedulePoliciesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeeWorkSchedulePoliciesDataTable)Table;
+            }
+            public int EmployeeWorkSchedulePolicyID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeWorkSchedulePolicyIDColumn); }
+                set { this[t.EmployeeWorkSchedulePolicyIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime Effective
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); }
+                set { this[t.EffectiveColumn] = value; }
+            }
+            public int WorkSchedulePolicyID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkSchedulePolicyIDColumn); }
+                set { this[t.WorkSchedulePolicyIDColumn] = value; }
+            }
         }
         [Serializable]
         public partial class ViewTimeBalancesDataTable : TypedTable<ViewTimeBalancesRow>
@@ -2046,7 +3763,8 @@ namespace Vallanor.Data
             internal ViewTimeBalancesDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewTimeBalancesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewTimeBalancesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2132,77 +3850,301 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewTimeBalancesRow(builder); }
-            public ViewTimeBalancesRow NewViewTimeBalancesRow() { return (ViewTimeBalancesRow)NewRow(); }
-            public void AddViewTimeBalancesRow(ViewTimeBalancesRow row) { Rows.Add(row); }
-            public void RemoveViewTimeBalancesRow(ViewTimeBalancesRow row) { Rows.Remove(row); }
-            public ViewTimeBalancesRow FindByEmployeeIDLeaveTypeID(int EmployeeID, int LeaveTypeID) { return (ViewTimeBalancesRow)Rows.Find(new object[] { EmployeeID, LeaveTypeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewTimeBalancesRow(builder);
+            }
+            public ViewTimeBalancesRow NewViewTimeBalancesRow()
+            {
+                return (ViewTimeBalancesRow)NewRow();
+            }
+            public void AddViewTimeBalancesRow(ViewTimeBalancesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewTimeBalancesRow(ViewTimeBalancesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewTimeBalancesRow FindByEmployeeIDLeaveTypeID(int EmployeeID, int LeaveTypeID)
+            {
+                return (ViewTimeBalancesRow)Rows.Find(new object[] { EmployeeID, LeaveTypeID });
+            }
         }
         public partial class ViewTimeBalancesRow : DataRow
         {
             private readonly ViewTimeBalancesDataTable t;
-            internal ViewTimeBalancesRow(DataRowBuilder rb) : base(rb) { t = (ViewTimeBalancesDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string FullName { get { return TypedValue.Get<string>(this, t.FullNameColumn); } set { this[t.FullNameColumn] = value; } }
-            public string EmployeeNumber { get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); } set { this[t.EmployeeNumberColumn] = value; } }
-            public string Department { get { return TypedValue.Get<string>(this, t.DepartmentColumn); } set { this[t.DepartmentColumn] = value; } }
-            public string Calendar { get { return TypedValue.Get<string>(this, t.CalendarColumn); } set { this[t.CalendarColumn] = value; } }
-            public string EmployeeCategory { get { return TypedValue.Get<string>(this, t.EmployeeCategoryColumn); } set { this[t.EmployeeCategoryColumn] = value; } }
-            public string ManagerFullName { get { return TypedValue.Get<string>(this, t.ManagerFullNameColumn); } set { this[t.ManagerFullNameColumn] = value; } }
-            public int LeaveTypeID { get { return TypedValue.Get<int>(this, t.LeaveTypeIDColumn); } set { this[t.LeaveTypeIDColumn] = value; } }
-            public string LeaveType { get { return TypedValue.Get<string>(this, t.LeaveTypeColumn); } set { this[t.LeaveTypeColumn] = value; } }
-            public int AccrualTypeID { get { return TypedValue.Get<int>(this, t.AccrualTypeIDColumn); } set { this[t.AccrualTypeIDColumn] = value; } }
-            public DateTime AsOfDate { get { return TypedValue.Get<DateTime>(this, t.AsOfDateColumn); } set { this[t.AsOfDateColumn] = value; } }
-            public decimal AnnualAccrualHours { get { return TypedValue.Get<decimal>(this, t.AnnualAccrualHoursColumn); } set { this[t.AnnualAccrualHoursColumn] = value; } }
-            public decimal AnnualAccrualDays { get { return TypedValue.Get<decimal>(this, t.AnnualAccrualDaysColumn); } set { this[t.AnnualAccrualDaysColumn] = value; } }
-            public decimal CarryOverAvailableHours { get { return TypedValue.Get<decimal>(this, t.CarryOverAvailableHoursColumn); } set { this[t.CarryOverAvailableHoursColumn] = value; } }
-            public decimal CarryOverAvailableDays { get { return TypedValue.Get<decimal>(this, t.CarryOverAvailableDaysColumn); } set { this[t.CarryOverAvailableDaysColumn] = value; } }
-            public decimal TakenHours { get { return TypedValue.Get<decimal>(this, t.TakenHoursColumn); } set { this[t.TakenHoursColumn] = value; } }
-            public decimal TakenDays { get { return TypedValue.Get<decimal>(this, t.TakenDaysColumn); } set { this[t.TakenDaysColumn] = value; } }
-            public decimal FutureLeaveHours { get { return TypedValue.Get<decimal>(this, t.FutureLeaveHoursColumn); } set { this[t.FutureLeaveHoursColumn] = value; } }
-            public decimal FutureLeaveDays { get { return TypedValue.Get<decimal>(this, t.FutureLeaveDaysColumn); } set { this[t.FutureLeaveDaysColumn] = value; } }
-            public decimal AsOfAvailableHours { get { return TypedValue.Get<decimal>(this, t.AsOfAvailableHoursColumn); } set { this[t.AsOfAvailableHoursColumn] = value; } }
-            public decimal AsOfAvailableDays { get { return TypedValue.Get<decimal>(this, t.AsOfAvailableDaysColumn); } set { this[t.AsOfAvailableDaysColumn] = value; } }
-            public decimal YearEndBalanceHours { get { return TypedValue.Get<decimal>(this, t.YearEndBalanceHoursColumn); } set { this[t.YearEndBalanceHoursColumn] = value; } }
-            public decimal YearEndBalanceDays { get { return TypedValue.Get<decimal>(this, t.YearEndBalanceDaysColumn); } set { this[t.YearEndBalanceDaysColumn] = value; } }
-            public bool IsFullNameNull() { return IsNull(t.FullNameColumn); }
-            public void SetFullNameNull() { this[t.FullNameColumn] = Convert.DBNull; }
-            public bool IsEmployeeNumberNull() { return IsNull(t.EmployeeNumberColumn); }
-            public void SetEmployeeNumberNull() { this[t.EmployeeNumberColumn] = Convert.DBNull; }
-            public bool IsDepartmentNull() { return IsNull(t.DepartmentColumn); }
-            public void SetDepartmentNull() { this[t.DepartmentColumn] = Convert.DBNull; }
-            public bool IsCalendarNull() { return IsNull(t.CalendarColumn); }
-            public void SetCalendarNull() { this[t.CalendarColumn] = Convert.DBNull; }
-            public bool IsEmployeeCategoryNull() { return IsNull(t.EmployeeCategoryColumn); }
-            public void SetEmployeeCategoryNull() { this[t.EmployeeCategoryColumn] = Convert.DBNull; }
-            public bool IsManagerFullNameNull() { return IsNull(t.ManagerFullNameColumn); }
-            public void SetManagerFullNameNull() { this[t.ManagerFullNameColumn] = Convert.DBNull; }
-            public bool IsLeaveTypeNull() { return IsNull(t.LeaveTypeColumn); }
-            public void SetLeaveTypeNull() { this[t.LeaveTypeColumn] = Convert.DBNull; }
-            public bool IsAnnualAccrualHoursNull() { return IsNull(t.AnnualAccrualHoursColumn); }
-            public void SetAnnualAccrualHoursNull() { this[t.AnnualAccrualHoursColumn] = Convert.DBNull; }
-            public bool IsAnnualAccrualDaysNull() { return IsNull(t.AnnualAccrualDaysColumn); }
-            public void SetAnnualAccrualDaysNull() { this[t.AnnualAccrualDaysColumn] = Convert.DBNull; }
-            public bool IsCarryOverAvailableHoursNull() { return IsNull(t.CarryOverAvailableHoursColumn); }
-            public void SetCarryOverAvailableHoursNull() { this[t.CarryOverAvailableHoursColumn] = Convert.DBNull; }
-            public bool IsCarryOverAvailableDaysNull() { return IsNull(t.CarryOverAvailableDaysColumn); }
-            public void SetCarryOverAvailableDaysNull() { this[t.CarryOverAvailableDaysColumn] = Convert.DBNull; }
-            public bool IsTakenHoursNull() { return IsNull(t.TakenHoursColumn); }
-            public void SetTakenHoursNull() { this[t.TakenHoursColumn] = Convert.DBNull; }
-            public bool IsTakenDaysNull() { return IsNull(t.TakenDaysColumn); }
-            public void SetTakenDaysNull() { this[t.TakenDaysColumn] = Convert.DBNull; }
-            public bool IsFutureLeaveHoursNull() { return IsNull(t.FutureLeaveHoursColumn); }
-            public void SetFutureLeaveHoursNull() { this[t.FutureLeaveHoursColumn] = Convert.DBNull; }
-            public bool IsFutureLeaveDaysNull() { return IsNull(t.FutureLeaveDaysColumn); }
-            public void SetFutureLeaveDaysNull() { this[t.FutureLeaveDaysColumn] = Convert.DBNull; }
-            public bool IsAsOfAvailableHoursNull() { return IsNull(t.AsOfAvailableHoursColumn); }
-            public void SetAsOfAvailableHoursNull() { this[t.AsOfAvailableHoursColumn] = Convert.DBNull; }
-            public bool IsAsOfAvailableDaysNull() { return IsNull(t.AsOfAvailableDaysColumn); }
-            public void SetAsOfAvailableDaysNull() { this[t.AsOfAvailableDaysColumn] = Convert.DBNull; }
-            public bool IsYearEndBalanceHoursNull() { return IsNull(t.YearEndBalanceHoursColumn); }
-            public void SetYearEndBalanceHoursNull() { this[t.YearEndBalanceHoursColumn] = Convert.DBNull; }
-            public bool IsYearEndBalanceDaysNull() { return IsNull(t.YearEndBalanceDaysColumn); }
-            public void SetYearEndBalanceDaysNull() { this[t.YearEndBalanceDaysColumn] = Convert.DBNull; }
+            internal ViewTimeBalancesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewTimeBalancesDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string FullName
+            {
+                get { return TypedValue.Get<string>(this, t.FullNameColumn); }
+                set { this[t.FullNameColumn] = value; }
+            }
+            public string EmployeeNumber
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); }
+                set { this[t.EmployeeNumberColumn] = value; }
+            }
+            public string Department
+            {
+                get { return TypedValue.Get<string>(this, t.DepartmentColumn); }
+                set { this[t.DepartmentColumn] = value; }
+            }
+            public string Calendar
+            {
+                get { return TypedValue.Get<string>(this, t.CalendarColumn); }
+                set { this[t.CalendarColumn] = value; }
+            }
+            public string EmployeeCategory
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeCategoryColumn); }
+                set { this[t.EmployeeCategoryColumn] = value; }
+            }
+            public string ManagerFullName
+            {
+                get { return TypedValue.Get<string>(this, t.ManagerFullNameColumn); }
+                set { this[t.ManagerFullNameColumn] = value; }
+            }
+            public int LeaveTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.LeaveTypeIDColumn); }
+                set { this[t.LeaveTypeIDColumn] = value; }
+            }
+            public string LeaveType
+            {
+                get { return TypedValue.Get<string>(this, t.LeaveTypeColumn); }
+                set { this[t.LeaveTypeColumn] = value; }
+            }
+            public int AccrualTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.AccrualTypeIDColumn); }
+                set { this[t.AccrualTypeIDColumn] = value; }
+            }
+            public DateTime AsOfDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.AsOfDateColumn); }
+                set { this[t.AsOfDateColumn] = value; }
+            }
+            public decimal AnnualAccrualHours
+            {
+                get { return TypedValue.Get<decimal>(this, t.AnnualAccrualHoursColumn); }
+                set { this[t.AnnualAccrualHoursColumn] = value; }
+            }
+            public decimal AnnualAccrualDays
+            {
+                get { return TypedValue.Get<decimal>(this, t.AnnualAccrualDaysColumn); }
+                set { this[t.AnnualAccrualDaysColumn] = value; }
+            }
+            public decimal CarryOverAvailableHours
+            {
+                get { return TypedValue.Get<decimal>(this, t.CarryOverAvailableHoursColumn); }
+                set { this[t.CarryOverAvailableHoursColumn] = value; }
+            }
+            public decimal CarryOverAvailableDays
+            {
+                get { return TypedValue.Get<decimal>(this, t.CarryOverAvailableDaysColumn); }
+                set { this[t.CarryOverAvailableDaysColumn] = value; }
+            }
+            public decimal TakenHours
+            {
+                get { return TypedValue.Get<decimal>(this, t.TakenHoursColumn); }
+                set { this[t.TakenHoursColumn] = value; }
+            }
+            public decimal TakenDays
+            {
+                get { return TypedValue.Get<decimal>(this, t.TakenDaysColumn); }
+                set { this[t.TakenDaysColumn] = value; }
+            }
+            public decimal FutureLeaveHours
+            {
+                get { return TypedValue.Get<decimal>(this, t.FutureLeaveHoursColumn); }
+                set { this[t.FutureLeaveHoursColumn] = value; }
+            }
+            public decimal FutureLeaveDays
+            {
+                get { return TypedValue.Get<decimal>(this, t.FutureLeaveDaysColumn); }
+                set { this[t.FutureLeaveDaysColumn] = value; }
+            }
+            public decimal AsOfAvailableHours
+            {
+                get { return TypedValue.Get<decimal>(this, t.AsOfAvailableHoursColumn); }
+                set { this[t.AsOfAvailableHoursColumn] = value; }
+            }
+            public decimal AsOfAvailableDays
+            {
+                get { return TypedValue.Get<decimal>(this, t.AsOfAvailableDaysColumn); }
+                set { this[t.AsOfAvailableDaysColumn] = value; }
+            }
+            public decimal YearEndBalanceHours
+            {
+                get { return TypedValue.Get<decimal>(this, t.YearEndBalanceHoursColumn); }
+                set { this[t.YearEndBalanceHoursColumn] = value; }
+            }
+            public decimal YearEndBalanceDays
+            {
+                get { return TypedValue.Get<decimal>(this, t.YearEndBalanceDaysColumn); }
+                set { this[t.YearEndBalanceDaysColumn] = value; }
+            }
+            public bool IsFullNameNull()
+            {
+                return IsNull(t.FullNameColumn);
+            }
+            public void SetFullNameNull()
+            {
+                this[t.FullNameColumn] = Convert.DBNull;
+            }
+            public bool IsEmployeeNumberNull()
+            {
+                return IsNull(t.EmployeeNumberColumn);
+            }
+            public void SetEmployeeNumberNull()
+            {
+                this[t.EmployeeNumberColumn] = Convert.DBNull;
+            }
+            public bool IsDepartmentNull()
+            {
+                return IsNull(t.DepartmentColumn);
+            }
+            public void SetDepartmentNull()
+            {
+                this[t.DepartmentColumn] = Convert.DBNull;
+            }
+            public bool IsCalendarNull()
+            {
+                return IsNull(t.CalendarColumn);
+            }
+            public void SetCalendarNull()
+            {
+                this[t.CalendarColumn] = Convert.DBNull;
+            }
+            public bool IsEmployeeCategoryNull()
+            {
+                return IsNull(t.EmployeeCategoryColumn);
+            }
+            public void SetEmployeeCategoryNull()
+            {
+                this[t.EmployeeCategoryColumn] = Convert.DBNull;
+            }
+            public bool IsManagerFullNameNull()
+            {
+                return IsNull(t.ManagerFullNameColumn);
+            }
+            public void SetManagerFullNameNull()
+            {
+                this[t.ManagerFullNameColumn] = Convert.DBNull;
+            }
+            public bool IsLeaveTypeNull()
+            {
+                return IsNull(t.LeaveTypeColumn);
+            }
+            public void SetLeaveTypeNull()
+            {
+                this[t.LeaveTypeColumn] = Convert.DBNull;
+            }
+            public bool IsAnnualAccrualHoursNull()
+            {
+                return IsNull(t.AnnualAccrualHoursColumn);
+            }
+            public void SetAnnualAccrualHoursNull()
+            {
+                this[t.AnnualAccrualHoursColumn] = Convert.DBNull;
+            }
+            public bool IsAnnualAccrualDaysNull()
+            {
+                return IsNull(t.AnnualAccrualDaysColumn);
+            }
+            public void SetAnnualAccrualDaysNull()
+            {
+                this[t.AnnualAccrualDaysColumn] = Convert.DBNull;
+            }
+            public bool IsCarryOverAvailableHoursNull()
+            {
+                return IsNull(t.CarryOverAvailableHoursColumn);
+            }
+            public void SetCarryOverAvailableHoursNull()
+            {
+                this[t.CarryOverAvailableHoursColumn] = Convert.DBNull;
+            }
+            public bool IsCarryOverAvailableDaysNull()
+            {
+                return IsNull(t.CarryOverAvailableDaysColumn);
+            }
+            public void SetCarryOverAvailableDaysNull()
+            {
+                this[t.CarryOverAvailableDaysColumn] = Convert.DBNull;
+            }
+            public bool IsTakenHoursNull()
+            {
+                return IsNull(t.TakenHoursColumn);
+            }
+            public void SetTakenHoursNull()
+            {
+                this[t.TakenHoursColumn] = Convert.DBNull;
+            }
+            public bool IsTakenDaysNull()
+            {
+                return IsNull(t.TakenDaysColumn);
+            }
+            public void SetTakenDaysNull()
+            {
+                this[t.TakenDaysColumn] = Convert.DBNull;
+            }
+            public bool IsFutureLeaveHoursNull()
+            {
+                return IsNull(t.FutureLeaveHoursColumn);
+            }
+            public void SetFutureLeaveHoursNull()
+            {
+                this[t.FutureLeaveHoursColumn] = Convert.DBNull;
+            }
+            public bool IsFutureLeaveDaysNull()
+            {
+                return IsNull(t.FutureLeaveDaysColumn);
+            }
+            public void SetFutureLeaveDaysNull()
+            {
+                this[t.FutureLeaveDaysColumn] = Convert.DBNull;
+            }
+            public bool IsAsOfAvailableHoursNull()
+            {
+                return IsNull(t.AsOfAvailableHoursColumn);
+            }
+            public void SetAsOfAvailableHoursNull()
+            {
+                this[t.AsOfAvailableHoursColumn] = Convert.DBNull;
+            }
+            public bool IsAsOfAvailableDaysNull()
+            {
+                return IsNull(t.AsOfAvailableDaysColumn);
+            }
+            public void SetAsOfAvailableDaysNull()
+            {
+                this[t.AsOfAvailableDaysColumn] = Convert.DBNull;
+            }
+            public bool IsYearEndBalanceHoursNull()
+            {
+                return IsNull(t.YearEndBalanceHoursColumn);
+            }
+            public void SetYearEndBalanceHoursNull()
+            {
+                this[t.YearEndBalanceHoursColumn] = Convert.DBNull;
+            }
+            public bool IsYearEndBalanceDaysNull()
+            {
+                return IsNull(t.YearEndBalanceDaysColumn);
+            }
+            public void SetYearEndBalanceDaysNull()
+            {
+                this[t.YearEndBalanceDaysColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewEmployeeDemographicsDataTable : TypedTable<ViewEmployeeDemographicsRow>
@@ -2239,7 +4181,8 @@ namespace Vallanor.Data
             internal ViewEmployeeDemographicsDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewEmployeeDemographicsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewEmployeeDemographicsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2331,89 +4274,351 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewEmployeeDemographicsRow(builder); }
-            public ViewEmployeeDemographicsRow NewViewEmployeeDemographicsRow() { return (ViewEmployeeDemographicsRow)NewRow(); }
-            public void AddViewEmployeeDemographicsRow(ViewEmployeeDemographicsRow row) { Rows.Add(row); }
-            public void RemoveViewEmployeeDemographicsRow(ViewEmployeeDemographicsRow row) { Rows.Remove(row); }
-            public ViewEmployeeDemographicsRow FindByEmployeeID(int EmployeeID) { return (ViewEmployeeDemographicsRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewEmployeeDemographicsRow(builder);
+            }
+            public ViewEmployeeDemographicsRow NewViewEmployeeDemographicsRow()
+            {
+                return (ViewEmployeeDemographicsRow)NewRow();
+            }
+            public void AddViewEmployeeDemographicsRow(ViewEmployeeDemographicsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewEmployeeDemographicsRow(ViewEmployeeDemographicsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewEmployeeDemographicsRow FindByEmployeeID(int EmployeeID)
+            {
+                return (ViewEmployeeDemographicsRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class ViewEmployeeDemographicsRow : DataRow
         {
             private readonly ViewEmployeeDemographicsDataTable t;
-            internal ViewEmployeeDemographicsRow(DataRowBuilder rb) : base(rb) { t = (ViewEmployeeDemographicsDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string EmployeeNumber { get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); } set { this[t.EmployeeNumberColumn] = value; } }
-            public string FullName { get { return TypedValue.Get<string>(this, t.FullNameColumn); } set { this[t.FullNameColumn] = value; } }
-            public string Department { get { return TypedValue.Get<string>(this, t.DepartmentColumn); } set { this[t.DepartmentColumn] = value; } }
-            public DateTime EndDate { get { return TypedValue.Get<DateTime>(this, t.EndDateColumn); } set { this[t.EndDateColumn] = value; } }
-            public DateTime Effective { get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); } set { this[t.EffectiveColumn] = value; } }
-            public string HomePhone { get { return TypedValue.Get<string>(this, t.HomePhoneColumn); } set { this[t.HomePhoneColumn] = value; } }
-            public string MobilePhone { get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); } set { this[t.MobilePhoneColumn] = value; } }
-            public string HomeEmail { get { return TypedValue.Get<string>(this, t.HomeEmailColumn); } set { this[t.HomeEmailColumn] = value; } }
-            public string PhysicalStreet { get { return TypedValue.Get<string>(this, t.PhysicalStreetColumn); } set { this[t.PhysicalStreetColumn] = value; } }
-            public string PhysicalCity { get { return TypedValue.Get<string>(this, t.PhysicalCityColumn); } set { this[t.PhysicalCityColumn] = value; } }
-            public string PhysicalState { get { return TypedValue.Get<string>(this, t.PhysicalStateColumn); } set { this[t.PhysicalStateColumn] = value; } }
-            public string PhysicalCountry { get { return TypedValue.Get<string>(this, t.PhysicalCountryColumn); } set { this[t.PhysicalCountryColumn] = value; } }
-            public string PhysicalZip { get { return TypedValue.Get<string>(this, t.PhysicalZipColumn); } set { this[t.PhysicalZipColumn] = value; } }
-            public bool MailingIsSame { get { return TypedValue.Get<bool>(this, t.MailingIsSameColumn); } set { this[t.MailingIsSameColumn] = value; } }
-            public string MailingStreet { get { return TypedValue.Get<string>(this, t.MailingStreetColumn); } set { this[t.MailingStreetColumn] = value; } }
-            public string MailingCity { get { return TypedValue.Get<string>(this, t.MailingCityColumn); } set { this[t.MailingCityColumn] = value; } }
-            public string MailingState { get { return TypedValue.Get<string>(this, t.MailingStateColumn); } set { this[t.MailingStateColumn] = value; } }
-            public string MailingCountry { get { return TypedValue.Get<string>(this, t.MailingCountryColumn); } set { this[t.MailingCountryColumn] = value; } }
-            public string MailingZip { get { return TypedValue.Get<string>(this, t.MailingZipColumn); } set { this[t.MailingZipColumn] = value; } }
-            public string EmergencyName { get { return TypedValue.Get<string>(this, t.EmergencyNameColumn); } set { this[t.EmergencyNameColumn] = value; } }
-            public string EmergencyRelationship { get { return TypedValue.Get<string>(this, t.EmergencyRelationshipColumn); } set { this[t.EmergencyRelationshipColumn] = value; } }
-            public string EmergencyMobilePhone { get { return TypedValue.Get<string>(this, t.EmergencyMobilePhoneColumn); } set { this[t.EmergencyMobilePhoneColumn] = value; } }
-            public string EmergencyWorkPhone { get { return TypedValue.Get<string>(this, t.EmergencyWorkPhoneColumn); } set { this[t.EmergencyWorkPhoneColumn] = value; } }
-            public string EmergencyHomePhone { get { return TypedValue.Get<string>(this, t.EmergencyHomePhoneColumn); } set { this[t.EmergencyHomePhoneColumn] = value; } }
-            public bool IsEmployeeNumberNull() { return IsNull(t.EmployeeNumberColumn); }
-            public void SetEmployeeNumberNull() { this[t.EmployeeNumberColumn] = Convert.DBNull; }
-            public bool IsFullNameNull() { return IsNull(t.FullNameColumn); }
-            public void SetFullNameNull() { this[t.FullNameColumn] = Convert.DBNull; }
-            public bool IsDepartmentNull() { return IsNull(t.DepartmentColumn); }
-            public void SetDepartmentNull() { this[t.DepartmentColumn] = Convert.DBNull; }
-            public bool IsEndDateNull() { return IsNull(t.EndDateColumn); }
-            public void SetEndDateNull() { this[t.EndDateColumn] = Convert.DBNull; }
-            public bool IsEffectiveNull() { return IsNull(t.EffectiveColumn); }
-            public void SetEffectiveNull() { this[t.EffectiveColumn] = Convert.DBNull; }
-            public bool IsHomePhoneNull() { return IsNull(t.HomePhoneColumn); }
-            public void SetHomePhoneNull() { this[t.HomePhoneColumn] = Convert.DBNull; }
-            public bool IsMobilePhoneNull() { return IsNull(t.MobilePhoneColumn); }
-            public void SetMobilePhoneNull() { this[t.MobilePhoneColumn] = Convert.DBNull; }
-            public bool IsHomeEmailNull() { return IsNull(t.HomeEmailColumn); }
-            public void SetHomeEmailNull() { this[t.HomeEmailColumn] = Convert.DBNull; }
-            public bool IsPhysicalStreetNull() { return IsNull(t.PhysicalStreetColumn); }
-            public void SetPhysicalStreetNull() { this[t.PhysicalStreetColumn] = Convert.DBNull; }
-            public bool IsPhysicalCityNull() { return IsNull(t.PhysicalCityColumn); }
-            public void SetPhysicalCityNull() { this[t.PhysicalCityColumn] = Convert.DBNull; }
-            public bool IsPhysicalStateNull() { return IsNull(t.PhysicalStateColumn); }
-            public void SetPhysicalStateNull() { this[t.PhysicalStateColumn] = Convert.DBNull; }
-            public bool IsPhysicalCountryNull() { return IsNull(t.PhysicalCountryColumn); }
-            public void SetPhysicalCountryNull() { this[t.PhysicalCountryColumn] = Convert.DBNull; }
-            public bool IsPhysicalZipNull() { return IsNull(t.PhysicalZipColumn); }
-            public void SetPhysicalZipNull() { this[t.PhysicalZipColumn] = Convert.DBNull; }
-            public bool IsMailingIsSameNull() { return IsNull(t.MailingIsSameColumn); }
-            public void SetMailingIsSameNull() { this[t.MailingIsSameColumn] = Convert.DBNull; }
-            public bool IsMailingStreetNull() { return IsNull(t.MailingStreetColumn); }
-            public void SetMailingStreetNull() { this[t.MailingStreetColumn] = Convert.DBNull; }
-            public bool IsMailingCityNull() { return IsNull(t.MailingCityColumn); }
-            public void SetMailingCityNull() { this[t.MailingCityColumn] = Convert.DBNull; }
-            public bool IsMailingStateNull() { return IsNull(t.MailingStateColumn); }
-            public void SetMailingStateNull() { this[t.MailingStateColumn] = Convert.DBNull; }
-            public bool IsMailingCountryNull() { return IsNull(t.MailingCountryColumn); }
-            public void SetMailingCountryNull() { this[t.MailingCountryColumn] = Convert.DBNull; }
-            public bool IsMailingZipNull() { return IsNull(t.MailingZipColumn); }
-            public void SetMailingZipNull() { this[t.MailingZipColumn] = Convert.DBNull; }
-            public bool IsEmergencyNameNull() { return IsNull(t.EmergencyNameColumn); }
-            public void SetEmergencyNameNull() { this[t.EmergencyNameColumn] = Convert.DBNull; }
-            public bool IsEmergencyRelationshipNull() { return IsNull(t.EmergencyRelationshipColumn); }
-            public void SetEmergencyRelationshipNull() { this[t.EmergencyRelationshipColumn] = Convert.DBNull; }
-            public bool IsEmergencyMobilePhoneNull() { return IsNull(t.EmergencyMobilePhoneColumn); }
-            public void SetEmergencyMobilePhoneNull() { this[t.EmergencyMobilePhoneColumn] = Convert.DBNull; }
-            public bool IsEmergencyWorkPhoneNull() { return IsNull(t.EmergencyWorkPhoneColumn); }
-            public void SetEmergencyWorkPhoneNull() { this[t.EmergencyWorkPhoneColumn] = Convert.DBNull; }
-            public bool IsEmergencyHomePhoneNull() { return IsNull(t.EmergencyHomePhoneColumn); }
-            public void SetEmergencyHomePhoneNull() { this[t.EmergencyHomePhoneColumn] = Convert.DBNull; }
+            internal ViewEmployeeDemographicsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewEmployeeDemographicsDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string EmployeeNumber
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); }
+                set { this[t.EmployeeNumberColumn] = value; }
+            }
+            public string FullName
+            {
+                get { return TypedValue.Get<string>(this, t.FullNameColumn); }
+                set { this[t.FullNameColumn] = value; }
+            }
+            public string Department
+            {
+                get { return TypedValue.Get<string>(this, t.DepartmentColumn); }
+                set { this[t.DepartmentColumn] = value; }
+            }
+            public DateTime EndDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EndDateColumn); }
+                set { this[t.EndDateColumn] = value; }
+            }
+            public DateTime Effective
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EffectiveColumn); }
+                set { this[t.EffectiveColumn] = value; }
+            }
+            public string HomePhone
+            {
+                get { return TypedValue.Get<string>(this, t.HomePhoneColumn); }
+                set { this[t.HomePhoneColumn] = value; }
+            }
+            public string MobilePhone
+            {
+                get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); }
+                set { this[t.MobilePhoneColumn] = value; }
+            }
+            public string HomeEmail
+            {
+                get { return TypedValue.Get<string>(this, t.HomeEmailColumn); }
+                set { this[t.HomeEmailColumn] = value; }
+            }
+            public string PhysicalStreet
+            {
+                get { return TypedValue.Get<string>(this, t.PhysicalStreetColumn); }
+                set { this[t.PhysicalStreetColumn] = value; }
+            }
+            public string PhysicalCity
+            {
+                get { return TypedValue.Get<string>(this, t.PhysicalCityColumn); }
+                set { this[t.PhysicalCityColumn] = value; }
+            }
+            public string PhysicalState
+            {
+                get { return TypedValue.Get<string>(this, t.PhysicalStateColumn); }
+                set { this[t.PhysicalStateColumn] = value; }
+            }
+            public string PhysicalCountry
+            {
+                get { return TypedValue.Get<string>(this, t.PhysicalCountryColumn); }
+                set { this[t.PhysicalCountryColumn] = value; }
+            }
+            public string PhysicalZip
+            {
+                get { return TypedValue.Get<string>(this, t.PhysicalZipColumn); }
+                set { this[t.PhysicalZipColumn] = value; }
+            }
+            public bool MailingIsSame
+            {
+                get { return TypedValue.Get<bool>(this, t.MailingIsSameColumn); }
+                set { this[t.MailingIsSameColumn] = value; }
+            }
+            public string MailingStreet
+            {
+                get { return TypedValue.Get<string>(this, t.MailingStreetColumn); }
+                set { this[t.MailingStreetColumn] = value; }
+            }
+            public string MailingCity
+            {
+                get { return TypedValue.Get<string>(this, t.MailingCityColumn); }
+                set { this[t.MailingCityColumn] = value; }
+            }
+            public string MailingState
+            {
+                get { return TypedValue.Get<string>(this, t.MailingStateColumn); }
+                set { this[t.MailingStateColumn] = value; }
+            }
+            public string MailingCountry
+            {
+                get { return TypedValue.Get<string>(this, t.MailingCountryColumn); }
+                set { this[t.MailingCountryColumn] = value; }
+            }
+            public string MailingZip
+            {
+                get { return TypedValue.Get<string>(this, t.MailingZipColumn); }
+                set { this[t.MailingZipColumn] = value; }
+            }
+            public string EmergencyName
+            {
+                get { return TypedValue.Get<string>(this, t.EmergencyNameColumn); }
+                set { this[t.EmergencyNameColumn] = value; }
+            }
+            public string EmergencyRelationship
+            {
+                get { return TypedValue.Get<string>(this, t.EmergencyRelationshipColumn); }
+                set { this[t.EmergencyRelationshipColumn] = value; }
+            }
+            public string EmergencyMobilePhone
+            {
+                get { return TypedValue.Get<string>(this, t.EmergencyMobilePhoneColumn); }
+                set { this[t.EmergencyMobilePhoneColumn] = value; }
+            }
+            public string EmergencyWorkPhone
+            {
+                get { return TypedValue.Get<string>(this, t.EmergencyWorkPhoneColumn); }
+                set { this[t.EmergencyWorkPhoneColumn] = value; }
+            }
+            public string EmergencyHomePhone
+            {
+                get { return TypedValue.Get<string>(this, t.EmergencyHomePhoneColumn); }
+                set { this[t.EmergencyHomePhoneColumn] = value; }
+            }
+            public bool IsEmployeeNumberNull()
+            {
+                return IsNull(t.EmployeeNumberColumn);
+            }
+            public void SetEmployeeNumberNull()
+            {
+                this[t.EmployeeNumberColumn] = Convert.DBNull;
+            }
+            public bool IsFullNameNull()
+            {
+                return IsNull(t.FullNameColumn);
+            }
+            public void SetFullNameNull()
+            {
+                this[t.FullNameColumn] = Convert.DBNull;
+            }
+            public bool IsDepartmentNull()
+            {
+                return IsNull(t.DepartmentColumn);
+            }
+            public void SetDepartmentNull()
+            {
+                this[t.DepartmentColumn] = Convert.DBNull;
+            }
+            public bool IsEndDateNull()
+            {
+                return IsNull(t.EndDateColumn);
+            }
+            public void SetEndDateNull()
+            {
+                this[t.EndDateColumn] = Convert.DBNull;
+            }
+            public bool IsEffectiveNull()
+            {
+                return IsNull(t.EffectiveColumn);
+            }
+            public void SetEffectiveNull()
+            {
+                this[t.EffectiveColumn] = Convert.DBNull;
+            }
+            public bool IsHomePhoneNull()
+            {
+                return IsNull(t.HomePhoneColumn);
+            }
+            public void SetHomePhoneNull()
+            {
+                this[t.HomePhoneColumn] = Convert.DBNull;
+            }
+            public bool IsMobilePhoneNull()
+            {
+                return IsNull(t.MobilePhoneColumn);
+            }
+            public void SetMobilePhoneNull()
+            {
+                this[t.MobilePhoneColumn] = Convert.DBNull;
+            }
+            public bool IsHomeEmailNull()
+            {
+                return IsNull(t.HomeEmailColumn);
+            }
+            public void SetHomeEmailNull()
+            {
+                this[t.HomeEmailColumn] = Convert.DBNull;
+            }
+            public bool IsPhysicalStreetNull()
+            {
+                return IsNull(t.PhysicalStreetColumn);
+            }
+            public void SetPhysicalStreetNull()
+            {
+                this[t.PhysicalStreetColumn] = Convert.DBNull;
+            }
+            public bool IsPhysicalCityNull()
+            {
+                return IsNull(t.PhysicalCityColumn);
+            }
+            public void SetPhysicalCityNull()
+            {
+                this[t.PhysicalCityColumn] = Convert.DBNull;
+            }
+            public bool IsPhysicalStateNull()
+            {
+                return IsNull(t.PhysicalStateColumn);
+            }
+            public void SetPhysicalStateNull()
+            {
+                this[t.PhysicalStateColumn] = Convert.DBNull;
+            }
+            public bool IsPhysicalCountryNull()
+            {
+                return IsNull(t.PhysicalCountryColumn);
+            }
+            public void SetPhysicalCountryNull()
+            {
+                this[t.PhysicalCountryColumn] = Convert.DBNull;
+            }
+            public bool IsPhysicalZipNull()
+            {
+                return IsNull(t.PhysicalZipColumn);
+            }
+            public void SetPhysicalZipNull()
+            {
+                this[t.PhysicalZipColumn] = Convert.DBNull;
+            }
+            public bool IsMailingIsSameNull()
+            {
+                return IsNull(t.MailingIsSameColumn);
+            }
+            public void SetMailingIsSameNull()
+            {
+                this[t.MailingIsSameColumn] = Convert.DBNull;
+            }
+            public bool IsMailingStreetNull()
+            {
+                return IsNull(t.MailingStreetColumn);
+            }
+            public void SetMailingStreetNull()
+            {
+                this[t.MailingStreetColumn] = Convert.DBNull;
+            }
+            public bool IsMailingCityNull()
+            {
+                return IsNull(t.MailingCityColumn);
+            }
+            public void SetMailingCityNull()
+            {
+                this[t.MailingCityColumn] = Convert.DBNull;
+            }
+            public bool IsMailingStateNull()
+            {
+                return IsNull(t.MailingStateColumn);
+            }
+            public void SetMailingStateNull()
+            {
+                this[t.MailingStateColumn] = Convert.DBNull;
+            }
+            public bool IsMailingCountryNull()
+            {
+                return IsNull(t.MailingCountryColumn);
+            }
+            public void SetMailingCountryNull()
+            {
+                this[t.MailingCountryColumn] = Convert.DBNull;
+            }
+            public bool IsMailingZipNull()
+            {
+                return IsNull(t.MailingZipColumn);
+            }
+            public void SetMailingZipNull()
+            {
+                this[t.MailingZipColumn] = Convert.DBNull;
+            }
+            public bool IsEmergencyNameNull()
+            {
+                return IsNull(t.EmergencyNameColumn);
+            }
+            public void SetEmergencyNameNull()
+            {
+                this[t.EmergencyNameColumn] = Convert.DBNull;
+            }
+            public bool IsEmergencyRelationshipNull()
+            {
+                return IsNull(t.EmergencyRelationshipColumn);
+            }
+            public void SetEmergencyRelationshipNull()
+            {
+                this[t.EmergencyRelationshipColumn] = Convert.DBNull;
+            }
+            public bool IsEmergencyMobilePhoneNull()
+            {
+                return IsNull(t.EmergencyMobilePhoneColumn);
+            }
+            public void SetEmergencyMobilePhoneNull()
+            {
+                this[t.EmergencyMobilePhoneColumn] = Convert.DBNull;
+            }
+            public bool IsEmergencyWorkPhoneNull()
+            {
+                return IsNull(t.EmergencyWorkPhoneColumn);
+            }
+            public void SetEmergencyWorkPhoneNull()
+            {
+                this[t.EmergencyWorkPhoneColumn] = Convert.DBNull;
+            }
+            public bool IsEmergencyHomePhoneNull()
+            {
+                return IsNull(t.EmergencyHomePhoneColumn);
+            }
+            public void SetEmergencyHomePhoneNull()
+            {
+                this[t.EmergencyHomePhoneColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class EmployeePreferencesDataTable : TypedTable<EmployeePreferencesRow>
@@ -2430,7 +4635,8 @@ namespace Vallanor.Data
             internal EmployeePreferencesDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeePreferencesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeePreferencesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2462,27 +4668,83 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeePreferencesRow(builder); }
-            public EmployeePreferencesRow NewEmployeePreferencesRow() { return (EmployeePreferencesRow)NewRow(); }
-            public void AddEmployeePreferencesRow(EmployeePreferencesRow row) { Rows.Add(row); }
-            public void RemoveEmployeePreferencesRow(EmployeePreferencesRow row) { Rows.Remove(row); }
-            public EmployeePreferencesRow FindByEmployeeID(int EmployeeID) { return (EmployeePreferencesRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeePreferencesRow(builder);
+            }
+            public EmployeePreferencesRow NewEmployeePreferencesRow()
+            {
+                return (EmployeePreferencesRow)NewRow();
+            }
+            public void AddEmployeePreferencesRow(EmployeePreferencesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeePreferencesRow(EmployeePreferencesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeePreferencesRow FindByEmployeeID(int EmployeeID)
+            {
+                return (EmployeePreferencesRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class EmployeePreferencesRow : DataRow
         {
             private readonly EmployeePreferencesDataTable t;
-            internal EmployeePreferencesRow(DataRowBuilder rb) : base(rb) { t = (EmployeePreferencesDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public bool DelegationEnabled { get { return TypedValue.Get<bool>(this, t.DelegationEnabledColumn); } set { this[t.DelegationEnabledColumn] = value; } }
-            public int DelegateEmployeeID { get { return TypedValue.Get<int>(this, t.DelegateEmployeeIDColumn); } set { this[t.DelegateEmployeeIDColumn] = value; } }
-            public DateTime DelegationStart { get { return TypedValue.Get<DateTime>(this, t.DelegationStartColumn); } set { this[t.DelegationStartColumn] = value; } }
-            public DateTime DelegationEnd { get { return TypedValue.Get<DateTime>(this, t.DelegationEndColumn); } set { this[t.DelegationEndColumn] = value; } }
-            public bool IsDelegateEmployeeIDNull() { return IsNull(t.DelegateEmployeeIDColumn); }
-            public void SetDelegateEmployeeIDNull() { this[t.DelegateEmployeeIDColumn] = Convert.DBNull; }
-            public bool IsDelegationStartNull() { return IsNull(t.DelegationStartColumn); }
-            public void SetDelegationStartNull() { this[t.DelegationStartColumn] = Convert.DBNull; }
-            public bool IsDelegationEndNull() { return IsNull(t.DelegationEndColumn); }
-            public void SetDelegationEndNull() { this[t.DelegationEndColumn] = Convert.DBNull; }
+            internal EmployeePreferencesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeePreferencesDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public bool DelegationEnabled
+            {
+                get { return TypedValue.Get<bool>(this, t.DelegationEnabledColumn); }
+                set { this[t.DelegationEnabledColumn] = value; }
+            }
+            public int DelegateEmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.DelegateEmployeeIDColumn); }
+                set { this[t.DelegateEmployeeIDColumn] = value; }
+            }
+            public DateTime DelegationStart
+            {
+                get { return TypedValue.Get<DateTime>(this, t.DelegationStartColumn); }
+                set { this[t.DelegationStartColumn] = value; }
+            }
+            public DateTime DelegationEnd
+            {
+                get { return TypedValue.Get<DateTime>(this, t.DelegationEndColumn); }
+                set { this[t.DelegationEndColumn] = value; }
+            }
+            public bool IsDelegateEmployeeIDNull()
+            {
+                return IsNull(t.DelegateEmployeeIDColumn);
+            }
+            public void SetDelegateEmployeeIDNull()
+            {
+                this[t.DelegateEmployeeIDColumn] = Convert.DBNull;
+            }
+            public bool IsDelegationStartNull()
+            {
+                return IsNull(t.DelegationStartColumn);
+            }
+            public void SetDelegationStartNull()
+            {
+                this[t.DelegationStartColumn] = Convert.DBNull;
+            }
+            public bool IsDelegationEndNull()
+            {
+                return IsNull(t.DelegationEndColumn);
+            }
+            public void SetDelegationEndNull()
+            {
+                this[t.DelegationEndColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class EeImportDataTable : TypedTable<EeImportRow>
@@ -2515,7 +4777,8 @@ namespace Vallanor.Data
             internal EeImportDataTable(DataTable table) : base(table)
             {
             }
-            protected EeImportDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EeImportDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2595,44 +4858,151 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EeImportRow(builder); }
-            public EeImportRow NewEeImportRow() { return (EeImportRow)NewRow(); }
-            public void AddEeImportRow(EeImportRow row) { Rows.Add(row); }
-            public void RemoveEeImportRow(EeImportRow row) { Rows.Remove(row); }
-            public EeImportRow AddEeImportRow(int EmployeeID, string EmployeeNumber, string LastName, string FirstName, string Domain, string Login, string Email, DateTime ServiceStart, DateTime ServiceEnd, int Department, string Manager, string Approver, int Calendar, int Category, int Schedule, int Telework, string JobTitle, int OfficeLocation, string DeskLocation, string WorkPhone, string MobilePhone)
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EeImportRow(builder);
+            }
+            public EeImportRow NewEeImportRow()
+            {
+                return (EeImportRow)NewRow();
+            }
+            public void AddEeImportRow(EeImportRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEeImportRow(EeImportRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EeImportRow AddEeImportRow(int EmployeeID, string EmployeeNumber, string LastName, string FirstName,
+                string Domain, string Login, string Email, DateTime ServiceStart, DateTime ServiceEnd, int Department,
+                string Manager, string Approver, int Calendar, int Category, int Schedule, int Telework,
+                string JobTitle, int OfficeLocation, string DeskLocation, string WorkPhone, string MobilePhone)
             {
                 EeImportRow row = NewEeImportRow();
-                row.ItemArray = new object[] { EmployeeID, EmployeeNumber, LastName, FirstName, Domain, Login, Email, ServiceStart, ServiceEnd, Department, Manager, Approver, Calendar, Category, Schedule, Telework, JobTitle, OfficeLocation, DeskLocation, WorkPhone, MobilePhone };
+                row.ItemArray = new object[] { EmployeeID, EmployeeNumber, LastName, FirstName, Domain, Login, Email,
+                    ServiceStart, ServiceEnd, Department, Manager, Approver, Calendar, Category, Schedule, Telework,
+                    JobTitle, OfficeLocation, DeskLocation, WorkPhone, MobilePhone };
                 Rows.Add(row);
                 return row;
             }
-            public EeImportRow FindByEmployeeNumber(string EmployeeNumber) { return (EeImportRow)Rows.Find(new object[] { EmployeeNumber }); }
+            public EeImportRow FindByEmployeeNumber(string EmployeeNumber)
+            {
+                return (EeImportRow)Rows.Find(new object[] { EmployeeNumber });
+            }
         }
         public partial class EeImportRow : DataRow
         {
             private readonly EeImportDataTable t;
-            internal EeImportRow(DataRowBuilder rb) : base(rb) { t = (EeImportDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string EmployeeNumber { get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); } set { this[t.EmployeeNumberColumn] = value; } }
-            public string LastName { get { return TypedValue.Get<string>(this, t.LastNameColumn); } set { this[t.LastNameColumn] = value; } }
-            public string FirstName { get { return TypedValue.Get<string>(this, t.FirstNameColumn); } set { this[t.FirstNameColumn] = value; } }
-            public string Domain { get { return TypedValue.Get<string>(this, t.DomainColumn); } set { this[t.DomainColumn] = value; } }
-            public string Login { get { return TypedValue.Get<string>(this, t.LoginColumn); } set { this[t.LoginColumn] = value; } }
-            public string Email { get { return TypedValue.Get<string>(this, t.EmailColumn); } set { this[t.EmailColumn] = value; } }
-            public DateTime ServiceStart { get { return TypedValue.Get<DateTime>(this, t.ServiceStartColumn); } set { this[t.ServiceStartColumn] = value; } }
-            public DateTime ServiceEnd { get { return TypedValue.Get<DateTime>(this, t.ServiceEndColumn); } set { this[t.ServiceEndColumn] = value; } }
-            public int Department { get { return TypedValue.Get<int>(this, t.DepartmentColumn); } set { this[t.DepartmentColumn] = value; } }
-            public string Manager { get { return TypedValue.Get<string>(this, t.ManagerColumn); } set { this[t.ManagerColumn] = value; } }
-            public string Approver { get { return TypedValue.Get<string>(this, t.ApproverColumn); } set { this[t.ApproverColumn] = value; } }
-            public int Calendar { get { return TypedValue.Get<int>(this, t.CalendarColumn); } set { this[t.CalendarColumn] = value; } }
-            public int Category { get { return TypedValue.Get<int>(this, t.CategoryColumn); } set { this[t.CategoryColumn] = value; } }
-            public int Schedule { get { return TypedValue.Get<int>(this, t.ScheduleColumn); } set { this[t.ScheduleColumn] = value; } }
-            public int Telework { get { return TypedValue.Get<int>(this, t.TeleworkColumn); } set { this[t.TeleworkColumn] = value; } }
-            public string JobTitle { get { return TypedValue.Get<string>(this, t.JobTitleColumn); } set { this[t.JobTitleColumn] = value; } }
-            public int OfficeLocation { get { return TypedValue.Get<int>(this, t.OfficeLocationColumn); } set { this[t.OfficeLocationColumn] = value; } }
-            public string DeskLocation { get { return TypedValue.Get<string>(this, t.DeskLocationColumn); } set { this[t.DeskLocationColumn] = value; } }
-            public string WorkPhone { get { return TypedValue.Get<string>(this, t.WorkPhoneColumn); } set { this[t.WorkPhoneColumn] = value; } }
-            public string MobilePhone { get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); } set { this[t.MobilePhoneColumn] = value; } }
+            internal EeImportRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EeImportDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string EmployeeNumber
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeNumberColumn); }
+                set { this[t.EmployeeNumberColumn] = value; }
+            }
+            public string LastName
+            {
+                get { return TypedValue.Get<string>(this, t.LastNameColumn); }
+                set { this[t.LastNameColumn] = value; }
+            }
+            public string FirstName
+            {
+                get { return TypedValue.Get<string>(this, t.FirstNameColumn); }
+                set { this[t.FirstNameColumn] = value; }
+            }
+            public string Domain
+            {
+                get { return TypedValue.Get<string>(this, t.DomainColumn); }
+                set { this[t.DomainColumn] = value; }
+            }
+            public string Login
+            {
+                get { return TypedValue.Get<string>(this, t.LoginColumn); }
+                set { this[t.LoginColumn] = value; }
+            }
+            public string Email
+            {
+                get { return TypedValue.Get<string>(this, t.EmailColumn); }
+                set { this[t.EmailColumn] = value; }
+            }
+            public DateTime ServiceStart
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ServiceStartColumn); }
+                set { this[t.ServiceStartColumn] = value; }
+            }
+            public DateTime ServiceEnd
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ServiceEndColumn); }
+                set { this[t.ServiceEndColumn] = value; }
+            }
+            public int Department
+            {
+                get { return TypedValue.Get<int>(this, t.DepartmentColumn); }
+                set { this[t.DepartmentColumn] = value; }
+            }
+            public string Manager
+            {
+                get { return TypedValue.Get<string>(this, t.ManagerColumn); }
+                set { this[t.ManagerColumn] = value; }
+            }
+            public string Approver
+            {
+                get { return TypedValue.Get<string>(this, t.ApproverColumn); }
+                set { this[t.ApproverColumn] = value; }
+            }
+            public int Calendar
+            {
+                get { return TypedValue.Get<int>(this, t.CalendarColumn); }
+                set { this[t.CalendarColumn] = value; }
+            }
+            public int Category
+            {
+                get { return TypedValue.Get<int>(this, t.CategoryColumn); }
+                set { this[t.CategoryColumn] = value; }
+            }
+            public int Schedule
+            {
+                get { return TypedValue.Get<int>(this, t.ScheduleColumn); }
+                set { this[t.ScheduleColumn] = value; }
+            }
+            public int Telework
+            {
+                get { return TypedValue.Get<int>(this, t.TeleworkColumn); }
+                set { this[t.TeleworkColumn] = value; }
+            }
+            public string JobTitle
+            {
+                get { return TypedValue.Get<string>(this, t.JobTitleColumn); }
+                set { this[t.JobTitleColumn] = value; }
+            }
+            public int OfficeLocation
+            {
+                get { return TypedValue.Get<int>(this, t.OfficeLocationColumn); }
+                set { this[t.OfficeLocationColumn] = value; }
+            }
+            public string DeskLocation
+            {
+                get { return TypedValue.Get<string>(this, t.DeskLocationColumn); }
+                set { this[t.DeskLocationColumn] = value; }
+            }
+            public string WorkPhone
+            {
+                get { return TypedValue.Get<string>(this, t.WorkPhoneColumn); }
+                set { this[t.WorkPhoneColumn] = value; }
+            }
+            public string MobilePhone
+            {
+                get { return TypedValue.Get<string>(this, t.MobilePhoneColumn); }
+                set { this[t.MobilePhoneColumn] = value; }
+            }
         }
     }
 }
@@ -2641,257 +5011,831 @@ namespace Vallanor.Data.EeDataTableAdapters
 {
     public partial class ViewEmployeesDetailedTableAdapter : TableAdapterBase
     {
-        public EeData.ViewEmployeesDetailedDataTable GetDataByID(int EmployeeID) { return GetTable<EeData.ViewEmployeesDetailedDataTable>(@"SELECT * FROM ViewEmployeesDetailed WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID); }
-        public EeData.ViewEmployeesDetailedDataTable GetDataByLogin(string DomainLogin) { return GetTable<EeData.ViewEmployeesDetailedDataTable>(@"SELECT * FROM ViewEmployeesDetailed WHERE UPPER(DomainLogin) = UPPER(@DomainLogin)", "DomainLogin", DomainLogin); }
-        public EeData.ViewEmployeesDetailedDataTable GetDataByActive() { return GetTable<EeData.ViewEmployeesDetailedDataTable>(@"SELECT * FROM ViewEmployeesDetailed WHERE Active = 1 ORDER BY FullName"); }
-        public EeData.ViewEmployeesDetailedDataTable GetDataByAnniversary(decimal Month) { return GetTable<EeData.ViewEmployeesDetailedDataTable>(@"SELECT * FROM ViewEmployeesDetailed WHERE Active = 1 AND MONTH(CompanyStartDate) = @Month ORDER BY DAY(CompanyStartDate), FullName", "Month", Month); }
-        public EeData.ViewEmployeesDetailedDataTable GetDataByScope(int ScopeID, int EmployeeID, int RecordID, bool ActiveOnly, bool IncludeMeWithReports, bool ReportingGroupMembersOnly) { return GetTable<EeData.ViewEmployeesDetailedDataTable>(@"SELECT * FROM ViewEmployeesDetailed e WHERE ((@ScopeID = 10 AND e.EmployeeID = @EmployeeID)
- OR (@ScopeID = 20 AND e.EmployeeID IN (SELECT rp.EmployeeID FROM EmployeePositions rp WHERE rp.ManagerEmployeeID = @EmployeeID))
- OR (@ScopeID = 30 AND e.EmployeeID IN (SELECT rc.EmployeeID FROM ViewReportingChain rc WHERE rc.ManagerEmployeeID = @EmployeeID))
- OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
- OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp WHERE dp.DepartmentID = @RecordID))
- OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi WHERE gi.EmployeeGroupID = @RecordID))
- OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
- OR (@ScopeID = 70 AND e.EmployeeID <> 10)
- OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
- AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
- AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
- OR e.EmployeeID IN (SELECT rg.EmployeeID FROM ViewReportingChain rg WHERE rg.ManagerEmployeeID = @EmployeeID)
- OR EXISTS (SELECT 1 FROM Employees ra WHERE ra.EmployeeID = @EmployeeID AND ra.UserRoleID <= 20)
- OR e.EmployeeID IN (SELECT da.EmployeeID FROM EmployeePositions da WHERE EXISTS (SELECT 1 FROM Employees dr WHERE dr.EmployeeID = @EmployeeID AND dr.UserRoleID = 30)
- AND da.DepartmentID = (SELECT dd.DepartmentID FROM EmployeePositions dd WHERE dd.EmployeeID = @EmployeeID))) ORDER BY e.FullName", "ScopeID", ScopeID, "EmployeeID", EmployeeID, "RecordID", RecordID, "ActiveOnly", ActiveOnly, "IncludeMeWithReports", IncludeMeWithReports, "ReportingGroupMembersOnly", ReportingGroupMembersOnly); }
+        public EeData.ViewEmployeesDetailedDataTable GetDataByID(int EmployeeID)
+        {
+            return GetTable<EeData.ViewEmployeesDetailedDataTable>(@"SELECT * FROM ViewEmployeesDetailed
+                WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID);
+        }
+        public EeData.ViewEmployeesDetailedDataTable GetDataByLogin(string DomainLogin)
+        {
+            return GetTable<EeData.ViewEmployeesDetailedDataTable>(@"SELECT * FROM ViewEmployeesDetailed
+                WHERE UPPER(DomainLogin) = UPPER(@DomainLogin)", "DomainLogin", DomainLogin);
+        }
+        public EeData.ViewEmployeesDetailedDataTable GetDataByActive()
+        {
+            return GetTable<EeData.ViewEmployeesDetailedDataTable>(@"SELECT * FROM ViewEmployeesDetailed
+                WHERE Active = 1 ORDER BY FullName");
+        }
+        public EeData.ViewEmployeesDetailedDataTable GetDataByAnniversary(decimal Month)
+        {
+            return GetTable<EeData.ViewEmployeesDetailedDataTable>(@"SELECT * FROM ViewEmployeesDetailed
+                WHERE Active = 1 AND MONTH(CompanyStartDate) = @Month ORDER BY DAY(CompanyStartDate), FullName",
+                "Month", Month);
+        }
+        public EeData.ViewEmployeesDetailedDataTable GetDataByScope(int ScopeID, int EmployeeID, int RecordID,
+            bool ActiveOnly, bool IncludeMeWithReports, bool ReportingGroupMembersOnly)
+        {
+            return GetTable<EeData.ViewEmployeesDetailedDataTable>(@"SELECT * FROM ViewEmployeesDetailed e
+                WHERE ((@ScopeID = 10 AND e.EmployeeID = @EmployeeID)
+                OR (@ScopeID = 20 AND e.EmployeeID IN (SELECT rp.EmployeeID FROM EmployeePositions rp
+                WHERE rp.ManagerEmployeeID = @EmployeeID))
+                OR (@ScopeID = 30 AND e.EmployeeID IN (SELECT rc.EmployeeID FROM ViewReportingChain rc
+                WHERE rc.ManagerEmployeeID = @EmployeeID))
+                OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID
+                FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID
+                FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
+                OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp
+                WHERE dp.DepartmentID = @RecordID))
+                OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi
+                WHERE gi.EmployeeGroupID = @RecordID))
+                OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
+                OR (@ScopeID = 70 AND e.EmployeeID <> 10)
+                OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
+                AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
+                AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
+                OR e.EmployeeID IN (SELECT rg.EmployeeID FROM ViewReportingChain rg
+                WHERE rg.ManagerEmployeeID = @EmployeeID)
+                OR EXISTS (SELECT 1 FROM Employees ra WHERE ra.EmployeeID = @EmployeeID AND ra.UserRoleID <= 20)
+                OR e.EmployeeID IN (SELECT da.EmployeeID FROM EmployeePositions da WHERE EXISTS (SELECT 1
+                FROM Employees dr WHERE dr.EmployeeID = @EmployeeID AND dr.UserRoleID = 30)
+                AND da.DepartmentID = (SELECT dd.DepartmentID FROM EmployeePositions dd
+                WHERE dd.EmployeeID = @EmployeeID))) ORDER BY e.FullName",
+                "ScopeID", ScopeID, "EmployeeID", EmployeeID, "RecordID", RecordID, "ActiveOnly", ActiveOnly,
+                "IncludeMeWithReports", IncludeMeWithReports, "ReportingGroupMembersOnly", ReportingGroupMembersOnly);
+        }
     }
     public partial class EmployeeDirectoryTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeeDirectory"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeID" }; } }
-        public EeData.EmployeeDirectoryDataTable GetDataByID(int EmployeeID) { return GetTable<EeData.EmployeeDirectoryDataTable>(@"SELECT * FROM EmployeeDirectory WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID); }
+        public EeData.EmployeeDirectoryDataTable GetDataByID(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeeDirectoryDataTable>(@"SELECT * FROM EmployeeDirectory
+                WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID);
+        }
     }
     public partial class EmployeeDemographicsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeeDemographics"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeDemographicID" }; } }
         protected override string UpdateIdentity { get { return "EmployeeDemographicID"; } }
-        public EeData.EmployeeDemographicsDataTable GetData() { return GetTable<EeData.EmployeeDemographicsDataTable>(@"SELECT * FROM EmployeeDemographics ORDER BY EmployeeID, Effective"); }
-        public EeData.EmployeeDemographicsDataTable GetDataByEmployee(int EmployeeID) { return GetTable<EeData.EmployeeDemographicsDataTable>(@"SELECT * FROM EmployeeDemographics WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC", "EmployeeID", EmployeeID); }
-        public EeData.EmployeeDemographicsDataTable GetDataByLatestForEmployee(int EmployeeID) { return GetTable<EeData.EmployeeDemographicsDataTable>(@"SELECT * FROM EmployeeDemographics WHERE EmployeeID = @EmployeeID AND EmployeeDemographicID = (SELECT MAX(x.EmployeeDemographicID) FROM EmployeeDemographics x WHERE x.EmployeeID = @EmployeeID
-AND x.Effective = (SELECT MAX(y.Effective) FROM EmployeeDemographics y WHERE y.EmployeeID = @EmployeeID))", "EmployeeID", EmployeeID); }
-        public int Insert(int EmployeeID, DateTime Effective, string HomePhone, string MobilePhone, string HomeEmail, string PhysicalStreet, string PhysicalCity, string PhysicalState, string PhysicalCountry, string PhysicalZip, bool MailingIsSame, string MailingStreet, string MailingCity, string MailingState, string MailingCountry, string MailingZip, string EmergencyName, string EmergencyRelationship, string EmergencyMobilePhone, string EmergencyWorkPhone, string EmergencyHomePhone) { return Execute(@"INSERT INTO EmployeeDemographics (EmployeeID, Effective, HomePhone, MobilePhone, HomeEmail, PhysicalStreet, PhysicalCity, PhysicalState, PhysicalCountry, PhysicalZip, MailingIsSame, MailingStreet, MailingCity, MailingState, MailingCountry, MailingZip, EmergencyName, EmergencyRelationship, EmergencyMobilePhone, EmergencyWorkPhone, EmergencyHomePhone) VALUES (@EmployeeID, @Effective, @HomePhone, @MobilePhone, @HomeEmail, @PhysicalStreet, @PhysicalCity, @PhysicalState, @PhysicalCountry, @PhysicalZip, @MailingIsSame, @MailingStreet, @MailingCity, @MailingState, @MailingCountry, @MailingZip, @EmergencyName, @EmergencyRelationship, @EmergencyMobilePhone, @EmergencyWorkPhone, @EmergencyHomePhone)", "EmployeeID", EmployeeID, "Effective", Effective, "HomePhone", HomePhone, "MobilePhone", MobilePhone, "HomeEmail", HomeEmail, "PhysicalStreet", PhysicalStreet, "PhysicalCity", PhysicalCity, "PhysicalState", PhysicalState, "PhysicalCountry", PhysicalCountry, "PhysicalZip", PhysicalZip, "MailingIsSame", MailingIsSame, "MailingStreet", MailingStreet, "MailingCity", MailingCity, "MailingState", MailingState, "MailingCountry", MailingCountry, "MailingZip", MailingZip, "EmergencyName", EmergencyName, "EmergencyRelationship", EmergencyRelationship, "EmergencyMobilePhone", EmergencyMobilePhone, "EmergencyWorkPhone", EmergencyWorkPhone, "EmergencyHomePhone", EmergencyHomePhone); }
-        public int Update(int EmployeeID, DateTime Effective, string HomePhone, string MobilePhone, string HomeEmail, string PhysicalStreet, string PhysicalCity, string PhysicalState, string PhysicalCountry, string PhysicalZip, bool MailingIsSame, string MailingStreet, string MailingCity, string MailingState, string MailingCountry, string MailingZip, string EmergencyName, string EmergencyRelationship, string EmergencyMobilePhone, string EmergencyWorkPhone, string EmergencyHomePhone, int Original_EmployeeDemographicID, int Original_EmployeeID, DateTime Original_Effective, string Original_HomePhone, string Original_MobilePhone, string Original_HomeEmail, string Original_PhysicalStreet, string Original_PhysicalCity, string Original_PhysicalState, string Original_PhysicalCountry, string Original_PhysicalZip, bool Original_MailingIsSame, string Original_MailingStreet, string Original_MailingCity, string Original_MailingState, string Original_MailingCountry, string Original_MailingZip, string Original_EmergencyName, string Original_EmergencyRelationship, string Original_EmergencyMobilePhone, string Original_EmergencyWorkPhone, string Original_EmergencyHomePhone) { return Execute(@"UPDATE EmployeeDemographics SET EmployeeID = @EmployeeID, Effective = @Effective, HomePhone = @HomePhone, MobilePhone = @MobilePhone, HomeEmail = @HomeEmail, PhysicalStreet = @PhysicalStreet, PhysicalCity = @PhysicalCity, PhysicalState = @PhysicalState, PhysicalCountry = @PhysicalCountry, PhysicalZip = @PhysicalZip, MailingIsSame = @MailingIsSame, MailingStreet = @MailingStreet, MailingCity = @MailingCity, MailingState = @MailingState, MailingCountry = @MailingCountry, MailingZip = @MailingZip, EmergencyName = @EmergencyName, EmergencyRelationship = @EmergencyRelationship, EmergencyMobilePhone = @EmergencyMobilePhone, EmergencyWorkPhone = @EmergencyWorkPhone, EmergencyHomePhone = @EmergencyHomePhone WHERE EmployeeDemographicID = @Original_EmployeeDemographicID", "EmployeeID", EmployeeID, "Effective", Effective, "HomePhone", HomePhone, "MobilePhone", MobilePhone, "HomeEmail", HomeEmail, "PhysicalStreet", PhysicalStreet, "PhysicalCity", PhysicalCity, "PhysicalState", PhysicalState, "PhysicalCountry", PhysicalCountry, "PhysicalZip", PhysicalZip, "MailingIsSame", MailingIsSame, "MailingStreet", MailingStreet, "MailingCity", MailingCity, "MailingState", MailingState, "MailingCountry", MailingCountry, "MailingZip", MailingZip, "EmergencyName", EmergencyName, "EmergencyRelationship", EmergencyRelationship, "EmergencyMobilePhone", EmergencyMobilePhone, "EmergencyWorkPhone", EmergencyWorkPhone, "EmergencyHomePhone", EmergencyHomePhone, "Original_EmployeeDemographicID", Original_EmployeeDemographicID, "Original_EmployeeID", Original_EmployeeID, "Original_Effective", Original_Effective, "Original_HomePhone", Original_HomePhone, "Original_MobilePhone", Original_MobilePhone, "Original_HomeEmail", Original_HomeEmail, "Original_PhysicalStreet", Original_PhysicalStreet, "Original_PhysicalCity", Original_PhysicalCity, "Original_PhysicalState", Original_PhysicalState, "Original_PhysicalCountry", Original_PhysicalCountry, "Original_PhysicalZip", Original_PhysicalZip, "Original_MailingIsSame", Original_MailingIsSame, "Original_MailingStreet", Original_MailingStreet, "Original_MailingCity", Original_MailingCity, "Original_MailingState", Original_MailingState, "Original_MailingCountry", Original_MailingCountry, "Original_MailingZip", Original_MailingZip, "Original_EmergencyName", Original_EmergencyName, "Original_EmergencyRelationship", Original_EmergencyRelationship, "Original_EmergencyMobilePhone", Original_EmergencyMobilePhone, "Original_EmergencyWorkPhone", Original_EmergencyWorkPhone, "Original_EmergencyHomePhone", Original_EmergencyHomePhone); }
-        public int Delete(int Original_EmployeeDemographicID, int Original_EmployeeID, DateTime Original_Effective, string Original_HomePhone, string Original_MobilePhone, string Original_HomeEmail, string Original_PhysicalStreet, string Original_PhysicalCity, string Original_PhysicalState, string Original_PhysicalCountry, string Original_PhysicalZip, bool Original_MailingIsSame, string Original_MailingStreet, string Original_MailingCity, string Original_MailingState, string Original_MailingCountry, string Original_MailingZip, string Original_EmergencyName, string Original_EmergencyRelationship, string Original_EmergencyMobilePhone, string Original_EmergencyWorkPhone, string Original_EmergencyHomePhone) { return Execute(@"DELETE FROM EmployeeDemographics WHERE EmployeeDemographicID = @Original_EmployeeDemographicID", "Original_EmployeeDemographicID", Original_EmployeeDemographicID, "Original_EmployeeID", Original_EmployeeID, "Original_Effective", Original_Effective, "Original_HomePhone", Original_HomePhone, "Original_MobilePhone", Original_MobilePhone, "Original_HomeEmail", Original_HomeEmail, "Original_PhysicalStreet", Original_PhysicalStreet, "Original_PhysicalCity", Original_PhysicalCity, "Original_PhysicalState", Original_PhysicalState, "Original_PhysicalCountry", Original_PhysicalCountry, "Original_PhysicalZip", Original_PhysicalZip, "Original_MailingIsSame", Original_MailingIsSame, "Original_MailingStreet", Original_MailingStreet, "Original_MailingCity", Original_MailingCity, "Original_MailingState", Original_MailingState, "Original_MailingCountry", Original_MailingCountry, "Original_MailingZip", Original_MailingZip, "Original_EmergencyName", Original_EmergencyName, "Original_EmergencyRelationship", Original_EmergencyRelationship, "Original_EmergencyMobilePhone", Original_EmergencyMobilePhone, "Original_EmergencyWorkPhone", Original_EmergencyWorkPhone, "Original_EmergencyHomePhone", Original_EmergencyHomePhone); }
+        public EeData.EmployeeDemographicsDataTable GetData()
+        {
+            return GetTable<EeData.EmployeeDemographicsDataTable>(@"SELECT * FROM EmployeeDemographics
+                ORDER BY EmployeeID, Effective");
+        }
+        public EeData.EmployeeDemographicsDataTable GetDataByEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeeDemographicsDataTable>(@"SELECT * FROM EmployeeDemographics
+                WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC", "EmployeeID", EmployeeID);
+        }
+        public EeData.EmployeeDemographicsDataTable GetDataByLatestForEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeeDemographicsDataTable>(@"SELECT * FROM EmployeeDemographics
+                WHERE EmployeeID = @EmployeeID AND EmployeeDemographicID = (SELECT MAX(x.EmployeeDemographicID)
+                FROM EmployeeDemographics x WHERE x.EmployeeID = @EmployeeID
+                AND x.Effective = (SELECT MAX(y.Effective) FROM EmployeeDemographics y
+                WHERE y.EmployeeID = @EmployeeID))", "EmployeeID", EmployeeID);
+        }
+        public int Insert(int EmployeeID, DateTime Effective, string HomePhone, string MobilePhone, string HomeEmail,
+            string PhysicalStreet, string PhysicalCity, string PhysicalState, string PhysicalCountry,
+            string PhysicalZip, bool MailingIsSame, string MailingStreet, string MailingCity, string MailingState,
+            string MailingCountry, string MailingZip, string EmergencyName, string EmergencyRelationship,
+            string EmergencyMobilePhone, string EmergencyWorkPhone, string EmergencyHomePhone)
+        {
+            return Execute(@"INSERT INTO EmployeeDemographics (EmployeeID, Effective, HomePhone, MobilePhone,
+                HomeEmail, PhysicalStreet, PhysicalCity, PhysicalState, PhysicalCountry, PhysicalZip, MailingIsSame,
+                MailingStreet, MailingCity, MailingState, MailingCountry, MailingZip, EmergencyName,
+                EmergencyRelationship, EmergencyMobilePhone, EmergencyWorkPhone, EmergencyHomePhone)
+                VALUES (@EmployeeID, @Effective, @HomePhone, @MobilePhone, @HomeEmail, @PhysicalStreet,
+                @PhysicalCity, @PhysicalState, @PhysicalCountry, @PhysicalZip, @MailingIsSame, @MailingStreet,
+                @MailingCity, @MailingState, @MailingCountry, @MailingZip, @EmergencyName, @EmergencyRelationship,
+                @EmergencyMobilePhone, @EmergencyWorkPhone, @EmergencyHomePhone)",
+                "EmployeeID", EmployeeID, "Effective", Effective, "HomePhone", HomePhone, "MobilePhone", MobilePhone,
+                "HomeEmail", HomeEmail, "PhysicalStreet", PhysicalStreet, "PhysicalCity", PhysicalCity,
+                "PhysicalState", PhysicalState, "PhysicalCountry", PhysicalCountry, "PhysicalZip", PhysicalZip,
+                "MailingIsSame", MailingIsSame, "MailingStreet", MailingStreet, "MailingCity", MailingCity,
+                "MailingState", MailingState, "MailingCountry", MailingCountry, "MailingZip", MailingZip,
+                "EmergencyName", EmergencyName, "EmergencyRelationship", EmergencyRelationship,
+                "EmergencyMobilePhone", EmergencyMobilePhone, "EmergencyWorkPhone", EmergencyWorkPhone,
+                "EmergencyHomePhone", EmergencyHomePhone);
+        }
+        public int Update(int EmployeeID, DateTime Effective, string HomePhone, string MobilePhone, string HomeEmail,
+            string PhysicalStreet, string PhysicalCity, string PhysicalState, string PhysicalCountry,
+            string PhysicalZip, bool MailingIsSame, string MailingStreet, string MailingCity, string MailingState,
+            string MailingCountry, string MailingZip, string EmergencyName, string EmergencyRelationship,
+            string EmergencyMobilePhone, string EmergencyWorkPhone, string EmergencyHomePhone,
+            int Original_EmployeeDemographicID, int Original_EmployeeID, DateTime Original_Effective,
+            string Original_HomePhone, string Original_MobilePhone, string Original_HomeEmail,
+            string Original_PhysicalStreet, string Original_PhysicalCity, string Original_PhysicalState,
+            string Original_PhysicalCountry, string Original_PhysicalZip, bool Original_MailingIsSame,
+            string Original_MailingStreet, string Original_MailingCity, string Original_MailingState,
+            string Original_MailingCountry, string Original_MailingZip, string Original_EmergencyName,
+            string Original_EmergencyRelationship, string Original_EmergencyMobilePhone,
+            string Original_EmergencyWorkPhone, string Original_EmergencyHomePhone)
+        {
+            return Execute(@"UPDATE EmployeeDemographics SET EmployeeID = @EmployeeID, Effective = @Effective,
+                HomePhone = @HomePhone, MobilePhone = @MobilePhone, HomeEmail = @HomeEmail,
+                PhysicalStreet = @PhysicalStreet, PhysicalCity = @PhysicalCity, PhysicalState = @PhysicalState,
+                PhysicalCountry = @PhysicalCountry, PhysicalZip = @PhysicalZip, MailingIsSame = @MailingIsSame,
+                MailingStreet = @MailingStreet, MailingCity = @MailingCity, MailingState = @MailingState,
+                MailingCountry = @MailingCountry, MailingZip = @MailingZip, EmergencyName = @EmergencyName,
+                EmergencyRelationship = @EmergencyRelationship, EmergencyMobilePhone = @EmergencyMobilePhone,
+                EmergencyWorkPhone = @EmergencyWorkPhone, EmergencyHomePhone = @EmergencyHomePhone
+                WHERE EmployeeDemographicID = @Original_EmployeeDemographicID",
+                "EmployeeID", EmployeeID, "Effective", Effective, "HomePhone", HomePhone, "MobilePhone", MobilePhone,
+                "HomeEmail", HomeEmail, "PhysicalStreet", PhysicalStreet, "PhysicalCity", PhysicalCity,
+                "PhysicalState", PhysicalState, "PhysicalCountry", PhysicalCountry, "PhysicalZip", PhysicalZip,
+                "MailingIsSame", MailingIsSame, "MailingStreet", MailingStreet, "MailingCity", MailingCity,
+                "MailingState", MailingState, "MailingCountry", MailingCountry, "MailingZip", MailingZip,
+                "EmergencyName", EmergencyName, "EmergencyRelationship", EmergencyRelationship,
+                "EmergencyMobilePhone", EmergencyMobilePhone, "EmergencyWorkPhone", EmergencyWorkPhone,
+                "EmergencyHomePhone", EmergencyHomePhone,
+                "Original_EmployeeDemographicID", Original_EmployeeDemographicID,
+                "Original_EmployeeID", Original_EmployeeID, "Original_Effective", Original_Effective,
+                "Original_HomePhone", Original_HomePhone, "Original_MobilePhone", Original_MobilePhone,
+                "Original_HomeEmail", Original_HomeEmail, "Original_PhysicalStreet", Original_PhysicalStreet,
+                "Original_PhysicalCity", Original_PhysicalCity, "Original_PhysicalState", Original_PhysicalState,
+                "Original_PhysicalCountry", Original_PhysicalCountry, "Original_PhysicalZip", Original_PhysicalZip,
+                "Original_MailingIsSame", Original_MailingIsSame, "Original_MailingStreet", Original_MailingStreet,
+                "Original_MailingCity", Original_MailingCity, "Original_MailingState", Original_MailingState,
+                "Original_MailingCountry", Original_MailingCountry, "Original_MailingZip", Original_MailingZip,
+                "Original_EmergencyName", Original_EmergencyName,
+                "Original_EmergencyRelationship", Original_EmergencyRelationship,
+                "Original_EmergencyMobilePhone", Original_EmergencyMobilePhone,
+                "Original_EmergencyWorkPhone", Original_EmergencyWorkPhone,
+                "Original_EmergencyHomePhone", Original_EmergencyHomePhone);
+        }
+        public int Delete(int Original_EmployeeDemographicID, int Original_EmployeeID, DateTime Original_Effective,
+            string Original_HomePhone, string Original_MobilePhone, string Original_HomeEmail,
+            string Original_PhysicalStreet, string Original_PhysicalCity, string Original_PhysicalState,
+            string Original_PhysicalCountry, string Original_PhysicalZip, bool Original_MailingIsSame,
+            string Original_MailingStreet, string Original_MailingCity, string Original_MailingState,
+            string Original_MailingCountry, string Original_MailingZip, string Original_EmergencyName,
+            string Original_EmergencyRelationship, string Original_EmergencyMobilePhone,
+            string Original_EmergencyWorkPhone, string Original_EmergencyHomePhone)
+        {
+            return Execute(@"DELETE FROM EmployeeDemographics
+                WHERE EmployeeDemographicID = @Original_EmployeeDemographicID",
+                "Original_EmployeeDemographicID", Original_EmployeeDemographicID,
+                "Original_EmployeeID", Original_EmployeeID, "Original_Effective", Original_Effective,
+                "Original_HomePhone", Original_HomePhone, "Original_MobilePhone", Original_MobilePhone,
+                "Original_HomeEmail", Original_HomeEmail, "Original_PhysicalStreet", Original_PhysicalStreet,
+                "Original_PhysicalCity", Original_PhysicalCity, "Original_PhysicalState", Original_PhysicalState,
+                "Original_PhysicalCountry", Original_PhysicalCountry, "Original_PhysicalZip", Original_PhysicalZip,
+                "Original_MailingIsSame", Original_MailingIsSame, "Original_MailingStreet", Original_MailingStreet,
+                "Original_MailingCity", Original_MailingCity, "Original_MailingState", Original_MailingState,
+                "Original_MailingCountry", Original_MailingCountry, "Original_MailingZip", Original_MailingZip,
+                "Original_EmergencyName", Original_EmergencyName,
+                "Original_EmergencyRelationship", Original_EmergencyRelationship,
+                "Original_EmergencyMobilePhone", Original_EmergencyMobilePhone,
+                "Original_EmergencyWorkPhone", Original_EmergencyWorkPhone,
+                "Original_EmergencyHomePhone", Original_EmergencyHomePhone);
+        }
     }
     public partial class EmployeeTimeBalancesTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeeTimeBalances"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeTimeBalanceID" }; } }
         protected override string UpdateIdentity { get { return "EmployeeTimeBalanceID"; } }
-        public EeData.EmployeeTimeBalancesDataTable GetDataByEmployee(int EmployeeID) { return GetTable<EeData.EmployeeTimeBalancesDataTable>(@"SELECT * FROM EmployeeTimeBalances WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC, LeaveTypeID", "EmployeeID", EmployeeID); }
-        public int DeleteByID(int EmployeeTimeBalanceID) { return Execute(@"DELETE FROM EmployeeTimeBalances WHERE EmployeeTimeBalanceID = @EmployeeTimeBalanceID", "EmployeeTimeBalanceID", EmployeeTimeBalanceID); }
-        public int Insert(int EmployeeID, DateTime Effective, int LeaveTypeID, int BalanceMinutes) { return Execute(@"INSERT INTO EmployeeTimeBalances (EmployeeID, Effective, LeaveTypeID, BalanceMinutes) VALUES (@EmployeeID, @Effective, @LeaveTypeID, @BalanceMinutes)", "EmployeeID", EmployeeID, "Effective", Effective, "LeaveTypeID", LeaveTypeID, "BalanceMinutes", BalanceMinutes); }
-        public int Update(int EmployeeID, DateTime Effective, int LeaveTypeID, int BalanceMinutes, int Original_EmployeeTimeBalanceID, int Original_EmployeeID, DateTime Original_Effective, int Original_LeaveTypeID, int Original_BalanceMinutes) { return Execute(@"UPDATE EmployeeTimeBalances SET EmployeeID = @EmployeeID, Effective = @Effective, LeaveTypeID = @LeaveTypeID, BalanceMinutes = @BalanceMinutes WHERE EmployeeTimeBalanceID = @Original_EmployeeTimeBalanceID", "EmployeeID", EmployeeID, "Effective", Effective, "LeaveTypeID", LeaveTypeID, "BalanceMinutes", BalanceMinutes, "Original_EmployeeTimeBalanceID", Original_EmployeeTimeBalanceID, "Original_EmployeeID", Original_EmployeeID, "Original_Effective", Original_Effective, "Original_LeaveTypeID", Original_LeaveTypeID, "Original_BalanceMinutes", Original_BalanceMinutes); }
-        public int Delete(int Original_EmployeeTimeBalanceID, int Original_EmployeeID, DateTime Original_Effective, int Original_LeaveTypeID, int Original_BalanceMinutes) { return Execute(@"DELETE FROM EmployeeTimeBalances WHERE EmployeeTimeBalanceID = @Original_EmployeeTimeBalanceID", "Original_EmployeeTimeBalanceID", Original_EmployeeTimeBalanceID, "Original_EmployeeID", Original_EmployeeID, "Original_Effective", Original_Effective, "Original_LeaveTypeID", Original_LeaveTypeID, "Original_BalanceMinutes", Original_BalanceMinutes); }
+        public EeData.EmployeeTimeBalancesDataTable GetDataByEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeeTimeBalancesDataTable>(@"SELECT * FROM EmployeeTimeBalances
+                WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC, LeaveTypeID", "EmployeeID", EmployeeID);
+        }
+        public int DeleteByID(int EmployeeTimeBalanceID)
+        {
+            return Execute(@"DELETE FROM EmployeeTimeBalances WHERE EmployeeTimeBalanceID = @EmployeeTimeBalanceID",
+                "EmployeeTimeBalanceID", EmployeeTimeBalanceID);
+        }
+        public int Insert(int EmployeeID, DateTime Effective, int LeaveTypeID, int BalanceMinutes)
+        {
+            return Execute(@"INSERT INTO EmployeeTimeBalances (EmployeeID, Effective, LeaveTypeID, BalanceMinutes)
+                VALUES (@EmployeeID, @Effective, @LeaveTypeID, @BalanceMinutes)",
+                "EmployeeID", EmployeeID, "Effective", Effective, "LeaveTypeID", LeaveTypeID,
+                "BalanceMinutes", BalanceMinutes);
+        }
+        public int Update(int EmployeeID, DateTime Effective, int LeaveTypeID, int BalanceMinutes,
+            int Original_EmployeeTimeBalanceID, int Original_EmployeeID, DateTime Original_Effective,
+            int Original_LeaveTypeID, int Original_BalanceMinutes)
+        {
+            return Execute(@"UPDATE EmployeeTimeBalances SET EmployeeID = @EmployeeID, Effective = @Effective,
+                LeaveTypeID = @LeaveTypeID, BalanceMinutes = @BalanceMinutes
+                WHERE EmployeeTimeBalanceID = @Original_EmployeeTimeBalanceID",
+                "EmployeeID", EmployeeID, "Effective", Effective, "LeaveTypeID", LeaveTypeID,
+                "BalanceMinutes", BalanceMinutes, "Original_EmployeeTimeBalanceID", Original_EmployeeTimeBalanceID,
+                "Original_EmployeeID", Original_EmployeeID, "Original_Effective", Original_Effective,
+                "Original_LeaveTypeID", Original_LeaveTypeID, "Original_BalanceMinutes", Original_BalanceMinutes);
+        }
+        public int Delete(int Original_EmployeeTimeBalanceID, int Original_EmployeeID, DateTime Original_Effective,
+            int Original_LeaveTypeID, int Original_BalanceMinutes)
+        {
+            return Execute(@"DELETE FROM EmployeeTimeBalances
+                WHERE EmployeeTimeBalanceID = @Original_EmployeeTimeBalanceID",
+                "Original_EmployeeTimeBalanceID", Original_EmployeeTimeBalanceID,
+                "Original_EmployeeID", Original_EmployeeID, "Original_Effective", Original_Effective,
+                "Original_LeaveTypeID", Original_LeaveTypeID, "Original_BalanceMinutes", Original_BalanceMinutes);
+        }
     }
     public partial class EmployeeCategoryAssignmentsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeeCategoryAssignments"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeCategoryAssignmentID" }; } }
         protected override string UpdateIdentity { get { return "EmployeeCategoryAssignmentID"; } }
-        public EeData.EmployeeCategoryAssignmentsDataTable GetDataByEmployeeAndDate(int EmployeeID, DateTime Effective) { return GetTable<EeData.EmployeeCategoryAssignmentsDataTable>(@"SELECT * FROM EmployeeCategoryAssignments WHERE EmployeeID = @EmployeeID AND Effective = @Effective", "EmployeeID", EmployeeID, "Effective", Effective); }
-        public EeData.EmployeeCategoryAssignmentsDataTable GetDataByEmployeeAndEarlierDate(int EmployeeID, DateTime NewStart, DateTime OldStart) { return GetTable<EeData.EmployeeCategoryAssignmentsDataTable>(@"SELECT * FROM EmployeeCategoryAssignments WHERE EmployeeID = @EmployeeID AND Effective > @OldStart AND Effective <= @NewStart", "EmployeeID", EmployeeID, "NewStart", NewStart, "OldStart", OldStart); }
-        public EeData.EmployeeCategoryAssignmentsDataTable GetDataByLatestForEmployee(int EmployeeID) { return GetTable<EeData.EmployeeCategoryAssignmentsDataTable>(@"SELECT * FROM EmployeeCategoryAssignments WHERE EmployeeID = @EmployeeID AND Effective = (SELECT MAX(x.Effective) FROM EmployeeCategoryAssignments x WHERE x.EmployeeID = @EmployeeID)", "EmployeeID", EmployeeID); }
-        public int DeleteByEmployeeAndDate(int EmployeeID, DateTime Effective) { return Execute(@"DELETE FROM EmployeeCategoryAssignments WHERE EmployeeID = @EmployeeID AND Effective = @Effective", "EmployeeID", EmployeeID, "Effective", Effective); }
-        public int DeleteLatestForEmployee(int EmployeeID) { return Execute(@"DELETE FROM EmployeeCategoryAssignments WHERE EmployeeID = @EmployeeID AND Effective = (SELECT MAX(x.Effective) FROM EmployeeCategoryAssignments x WHERE x.EmployeeID = @EmployeeID)
-AND (SELECT COUNT(*) FROM EmployeeCategoryAssignments y WHERE y.EmployeeID = @EmployeeID) > 1", "EmployeeID", EmployeeID); }
-        public int Insert(int EmployeeID, DateTime Effective, int EmployeeCategoryID) { return Execute(@"INSERT INTO EmployeeCategoryAssignments (EmployeeID, Effective, EmployeeCategoryID) VALUES (@EmployeeID, @Effective, @EmployeeCategoryID)", "EmployeeID", EmployeeID, "Effective", Effective, "EmployeeCategoryID", EmployeeCategoryID); }
+        public EeData.EmployeeCategoryAssignmentsDataTable GetDataByEmployeeAndDate(int EmployeeID, DateTime Effective)
+        {
+            return GetTable<EeData.EmployeeCategoryAssignmentsDataTable>(@"SELECT * FROM EmployeeCategoryAssignments
+                WHERE EmployeeID = @EmployeeID AND Effective = @Effective",
+                "EmployeeID", EmployeeID, "Effective", Effective);
+        }
+        public EeData.EmployeeCategoryAssignmentsDataTable GetDataByEmployeeAndEarlierDate(int EmployeeID,
+            DateTime NewStart, DateTime OldStart)
+        {
+            return GetTable<EeData.EmployeeCategoryAssignmentsDataTable>(@"SELECT * FROM EmployeeCategoryAssignments
+                WHERE EmployeeID = @EmployeeID AND Effective > @OldStart AND Effective <= @NewStart",
+                "EmployeeID", EmployeeID, "NewStart", NewStart, "OldStart", OldStart);
+        }
+        public EeData.EmployeeCategoryAssignmentsDataTable GetDataByLatestForEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeeCategoryAssignmentsDataTable>(@"SELECT * FROM EmployeeCategoryAssignments
+                WHERE EmployeeID = @EmployeeID AND Effective = (SELECT MAX(x.Effective)
+                FROM EmployeeCategoryAssignments x WHERE x.EmployeeID = @EmployeeID)", "EmployeeID", EmployeeID);
+        }
+        public int DeleteByEmployeeAndDate(int EmployeeID, DateTime Effective)
+        {
+            return Execute(@"DELETE FROM EmployeeCategoryAssignments WHERE EmployeeID = @EmployeeID
+                AND Effective = @Effective", "EmployeeID", EmployeeID, "Effective", Effective);
+        }
+        public int DeleteLatestForEmployee(int EmployeeID)
+        {
+            return Execute(@"DELETE FROM EmployeeCategoryAssignments WHERE EmployeeID = @EmployeeID
+                AND Effective = (SELECT MAX(x.Effective) FROM EmployeeCategoryAssignments x
+                WHERE x.EmployeeID = @EmployeeID)
+                AND (SELECT COUNT(*) FROM EmployeeCategoryAssignments y WHERE y.EmployeeID = @EmployeeID) > 1",
+                "EmployeeID", EmployeeID);
+        }
+        public int Insert(int EmployeeID, DateTime Effective, int EmployeeCategoryID)
+        {
+            return Execute(@"INSERT INTO EmployeeCategoryAssignments (EmployeeID, Effective, EmployeeCategoryID)
+                VALUES (@EmployeeID, @Effective, @EmployeeCategoryID)",
+                "EmployeeID", EmployeeID, "Effective", Effective, "EmployeeCategoryID", EmployeeCategoryID);
+        }
     }
     public partial class ViewEmployeeCategoryAssignmentsTableAdapter : TableAdapterBase
     {
-        public EeData.ViewEmployeeCategoryAssignmentsDataTable GetDataByEmployee(int EmployeeID) { return GetTable<EeData.ViewEmployeeCategoryAssignmentsDataTable>(@"SELECT * FROM ViewEmployeeCategoryAssignments WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC", "EmployeeID", EmployeeID); }
+        public EeData.ViewEmployeeCategoryAssignmentsDataTable GetDataByEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.ViewEmployeeCategoryAssignmentsDataTable>(@"SELECT
+                * FROM ViewEmployeeCategoryAssignments WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC",
+                "EmployeeID", EmployeeID);
+        }
     }
     public partial class ViewEmployeeTeleworkPoliciesTableAdapter : TableAdapterBase
     {
-        public EeData.ViewEmployeeTeleworkPoliciesDataTable GetDataByEmployee(int EmployeeID) { return GetTable<EeData.ViewEmployeeTeleworkPoliciesDataTable>(@"SELECT * FROM ViewEmployeeTeleworkPolicies WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC", "EmployeeID", EmployeeID); }
+        public EeData.ViewEmployeeTeleworkPoliciesDataTable GetDataByEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.ViewEmployeeTeleworkPoliciesDataTable>(@"SELECT
+                * FROM ViewEmployeeTeleworkPolicies WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC",
+                "EmployeeID", EmployeeID);
+        }
     }
     public partial class ViewEmployeeWorkSchedulePoliciesTableAdapter : TableAdapterBase
     {
-        public EeData.ViewEmployeeWorkSchedulePoliciesDataTable GetDataByEmployee(int EmployeeID) { return GetTable<EeData.ViewEmployeeWorkSchedulePoliciesDataTable>(@"SELECT * FROM ViewEmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC", "EmployeeID", EmployeeID); }
+        public EeData.ViewEmployeeWorkSchedulePoliciesDataTable GetDataByEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.ViewEmployeeWorkSchedulePoliciesDataTable>(@"SELECT
+                * FROM ViewEmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC",
+                "EmployeeID", EmployeeID);
+        }
     }
     public partial class EmployeesTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "Employees"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeID" }; } }
         protected override string UpdateIdentity { get { return "EmployeeID"; } }
-        public EeData.EmployeesDataTable GetDataByID(int EmployeeID) { return GetTable<EeData.EmployeesDataTable>(@"SELECT * FROM Employees WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID); }
-        public int? Count() { return Scalar<int?>(@"SELECT COUNT(*) FROM Employees WHERE EmployeeID <> 10"); }
-        public object CountByLogin(string Domain, string Login, int EmployeeID) { return Scalar(@"SELECT COUNT(*) FROM Employees WHERE UPPER(Domain) = UPPER(@Domain) AND UPPER(Login) = UPPER(@Login) AND EmployeeID <> @EmployeeID", "Domain", Domain, "Login", Login, "EmployeeID", EmployeeID); }
-        public object CountByName(string LastName, string FirstName, int EmployeeID) { return Scalar(@"SELECT COUNT(*) FROM Employees WHERE UPPER(LastName) = UPPER(@LastName) AND UPPER(FirstName) = UPPER(@FirstName) AND EmployeeID <> @EmployeeID", "LastName", LastName, "FirstName", FirstName, "EmployeeID", EmployeeID); }
-        public object CountByNumber(string EmployeeNumber, int EmployeeID) { return Scalar(@"SELECT COUNT(*) FROM Employees WHERE EmployeeNumber = @EmployeeNumber AND EmployeeID <> @EmployeeID", "EmployeeNumber", EmployeeNumber, "EmployeeID", EmployeeID); }
-        public int UpdateEulaToken(string EulaToken, int Original_EmployeeID) { return Execute(@"UPDATE Employees SET EulaToken = @EulaToken WHERE EmployeeID = @Original_EmployeeID", "EulaToken", EulaToken, "Original_EmployeeID", Original_EmployeeID); }
-        public int RequestConfirmation(int Original_EmployeeID) { return Execute(@"UPDATE Employees SET EulaToken = '', ConfirmationRequested = GETDATE() WHERE EmployeeID = @Original_EmployeeID", "Original_EmployeeID", Original_EmployeeID); }
-        public int DeleteEmployee(int EmployeeID) { return Execute(@"DELETE FROM LeaveRequestDates WHERE EmployeeID = @EmployeeID; DELETE FROM LeaveRequests WHERE EmployeeID = @EmployeeID; DELETE FROM WorkSchedule WHERE EmployeeID = @EmployeeID; DELETE FROM AwayDates WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeGroupItems WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeGroupItems WHERE EmployeeGroupID IN (SELECT EmployeeGroupID FROM EmployeeGroups WHERE EmployeeID = @EmployeeID); DELETE FROM EmployeeGroups WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeCalendars WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeCategoryAssignments WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeTeleworkPolicies WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeTimeBalances WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeDemographics WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeDirectory WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeWorkScheduleStatus WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeePreferences WHERE EmployeeID = @EmployeeID; DELETE FROM UserActivity WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeePositions WHERE EmployeeID = @EmployeeID; DELETE FROM Employees WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID); }
+        public EeData.EmployeesDataTable GetDataByID(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeesDataTable>(@"SELECT * FROM Employees WHERE EmployeeID = @EmployeeID",
+                "EmployeeID", EmployeeID);
+        }
+        public int? Count()
+        {
+            return Scalar<int?>(@"SELECT COUNT(*) FROM Employees WHERE EmployeeID <> 10");
+        }
+        public object CountByLogin(string Domain, string Login, int EmployeeID)
+        {
+            return Scalar(@"SELECT COUNT(*) FROM Employees WHERE UPPER(Domain) = UPPER(@Domain)
+                AND UPPER(Login) = UPPER(@Login) AND EmployeeID <> @EmployeeID",
+                "Domain", Domain, "Login", Login, "EmployeeID", EmployeeID);
+        }
+        public object CountByName(string LastName, string FirstName, int EmployeeID)
+        {
+            return Scalar(@"SELECT COUNT(*) FROM Employees WHERE UPPER(LastName) = UPPER(@LastName)
+                AND UPPER(FirstName) = UPPER(@FirstName) AND EmployeeID <> @EmployeeID",
+                "LastName", LastName, "FirstName", FirstName, "EmployeeID", EmployeeID);
+        }
+        public object CountByNumber(string EmployeeNumber, int EmployeeID)
+        {
+            return Scalar(@"SELECT COUNT(*) FROM Employees WHERE EmployeeNumber = @EmployeeNumber
+                AND EmployeeID <> @EmployeeID", "EmployeeNumber", EmployeeNumber, "EmployeeID", EmployeeID);
+        }
+        public int UpdateEulaToken(string EulaToken, int Original_EmployeeID)
+        {
+            return Execute(@"UPDATE Employees SET EulaToken = @EulaToken WHERE EmployeeID = @Original_EmployeeID",
+                "EulaToken", EulaToken, "Original_EmployeeID", Original_EmployeeID);
+        }
+        public int RequestConfirmation(int Original_EmployeeID)
+        {
+            return Execute(@"UPDATE Employees SET EulaToken = '', ConfirmationRequested = GETDATE()
+                WHERE EmployeeID = @Original_EmployeeID", "Original_EmployeeID", Original_EmployeeID);
+        }
+        public int DeleteEmployee(int EmployeeID)
+        {
+            return Execute(@"DELETE FROM LeaveRequestDates WHERE EmployeeID = @EmployeeID; DELETE FROM LeaveRequests
+                WHERE EmployeeID = @EmployeeID; DELETE FROM WorkSchedule
+                WHERE EmployeeID = @EmployeeID; DELETE FROM AwayDates WHERE EmployeeID = @EmployeeID;
+                DELETE FROM EmployeeGroupItems WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeGroupItems
+                WHERE EmployeeGroupID IN (SELECT EmployeeGroupID FROM EmployeeGroups
+                WHERE EmployeeID = @EmployeeID); DELETE FROM EmployeeGroups
+                WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeCalendars
+                WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeCategoryAssignments
+                WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeWorkSchedulePolicies
+                WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeTeleworkPolicies
+                WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeTimeBalances
+                WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeDemographics
+                WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeDirectory
+                WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeWorkScheduleStatus
+                WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeePreferences
+                WHERE EmployeeID = @EmployeeID; DELETE FROM UserActivity
+                WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeePositions
+                WHERE EmployeeID = @EmployeeID; DELETE FROM Employees WHERE EmployeeID = @EmployeeID",
+                "EmployeeID", EmployeeID);
+        }
     }
     public partial class ViewEmployeeCalendarsTableAdapter : TableAdapterBase
     {
-        public EeData.ViewEmployeeCalendarsDataTable GetDataByEmployee(int EmployeeID) { return GetTable<EeData.ViewEmployeeCalendarsDataTable>(@"SELECT * FROM ViewEmployeeCalendars WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC", "EmployeeID", EmployeeID); }
+        public EeData.ViewEmployeeCalendarsDataTable GetDataByEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.ViewEmployeeCalendarsDataTable>(@"SELECT * FROM ViewEmployeeCalendars
+                WHERE EmployeeID = @EmployeeID ORDER BY Effective DESC", "EmployeeID", EmployeeID);
+        }
     }
     public partial class ViewEmployeeDirectoryTableAdapter : TableAdapterBase
     {
-        public EeData.ViewEmployeeDirectoryDataTable GetData() { return GetTable<EeData.ViewEmployeeDirectoryDataTable>(@"SELECT * FROM ViewEmployeeDirectory WHERE IsActive = 1 ORDER BY FullName"); }
-        public EeData.ViewEmployeeDirectoryDataTable GetDataByID(int EmployeeID) { return GetTable<EeData.ViewEmployeeDirectoryDataTable>(@"SELECT * FROM ViewEmployeeDirectory WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID); }
+        public EeData.ViewEmployeeDirectoryDataTable GetData()
+        {
+            return GetTable<EeData.ViewEmployeeDirectoryDataTable>(@"SELECT * FROM ViewEmployeeDirectory
+                WHERE IsActive = 1 ORDER BY FullName");
+        }
+        public EeData.ViewEmployeeDirectoryDataTable GetDataByID(int EmployeeID)
+        {
+            return GetTable<EeData.ViewEmployeeDirectoryDataTable>(@"SELECT * FROM ViewEmployeeDirectory
+                WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID);
+        }
     }
     public partial class GetEmployeesByScopeTableAdapter : TableAdapterBase
     {
-        public EeData.GetEmployeesByScopeDataTable GetData(int ScopeID, int EmployeeID, int RecordID, bool ActiveOnly, bool IncludeMeWithReports, bool ReportingGroupMembersOnly) { return GetTable<EeData.GetEmployeesByScopeDataTable>(@"SELECT e.EmployeeID, e.FullName FROM ViewEmployeeList e WHERE ((@ScopeID = 10 AND e.EmployeeID = @EmployeeID)
- OR (@ScopeID = 20 AND e.EmployeeID IN (SELECT rp.EmployeeID FROM EmployeePositions rp WHERE rp.ManagerEmployeeID = @EmployeeID))
- OR (@ScopeID = 30 AND e.EmployeeID IN (SELECT rc.EmployeeID FROM ViewReportingChain rc WHERE rc.ManagerEmployeeID = @EmployeeID))
- OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
- OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp WHERE dp.DepartmentID = @RecordID))
- OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi WHERE gi.EmployeeGroupID = @RecordID))
- OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
- OR (@ScopeID = 70 AND e.EmployeeID <> 10)
- OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
- AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
- AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
- OR e.EmployeeID IN (SELECT rg.EmployeeID FROM ViewReportingChain rg WHERE rg.ManagerEmployeeID = @EmployeeID)
- OR EXISTS (SELECT 1 FROM Employees ra WHERE ra.EmployeeID = @EmployeeID AND ra.UserRoleID <= 20)
- OR e.EmployeeID IN (SELECT da.EmployeeID FROM EmployeePositions da WHERE EXISTS (SELECT 1 FROM Employees dr WHERE dr.EmployeeID = @EmployeeID AND dr.UserRoleID = 30)
- AND da.DepartmentID = (SELECT dd.DepartmentID FROM EmployeePositions dd WHERE dd.EmployeeID = @EmployeeID))) ORDER BY e.FullName", "ScopeID", ScopeID, "EmployeeID", EmployeeID, "RecordID", RecordID, "ActiveOnly", ActiveOnly, "IncludeMeWithReports", IncludeMeWithReports, "ReportingGroupMembersOnly", ReportingGroupMembersOnly); }
+        public EeData.GetEmployeesByScopeDataTable GetData(int ScopeID, int EmployeeID, int RecordID, bool ActiveOnly,
+            bool IncludeMeWithReports, bool ReportingGroupMembersOnly)
+        {
+            return GetTable<EeData.GetEmployeesByScopeDataTable>(@"SELECT e.EmployeeID, e.FullName
+                FROM ViewEmployeeList e WHERE ((@ScopeID = 10 AND e.EmployeeID = @EmployeeID)
+                OR (@ScopeID = 20 AND e.EmployeeID IN (SELECT rp.EmployeeID FROM EmployeePositions rp
+                WHERE rp.ManagerEmployeeID = @EmployeeID))
+                OR (@ScopeID = 30 AND e.EmployeeID IN (SELECT rc.EmployeeID FROM ViewReportingChain rc
+                WHERE rc.ManagerEmployeeID = @EmployeeID))
+                OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID
+                FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID
+                FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
+                OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp
+                WHERE dp.DepartmentID = @RecordID))
+                OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi
+                WHERE gi.EmployeeGroupID = @RecordID))
+                OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
+                OR (@ScopeID = 70 AND e.EmployeeID <> 10)
+                OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
+                AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
+                AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
+                OR e.EmployeeID IN (SELECT rg.EmployeeID FROM ViewReportingChain rg
+                WHERE rg.ManagerEmployeeID = @EmployeeID)
+                OR EXISTS (SELECT 1 FROM Employees ra WHERE ra.EmployeeID = @EmployeeID AND ra.UserRoleID <= 20)
+                OR e.EmployeeID IN (SELECT da.EmployeeID FROM EmployeePositions da WHERE EXISTS (SELECT 1
+                FROM Employees dr WHERE dr.EmployeeID = @EmployeeID AND dr.UserRoleID = 30)
+                AND da.DepartmentID = (SELECT dd.DepartmentID FROM EmployeePositions dd
+                WHERE dd.EmployeeID = @EmployeeID))) ORDER BY e.FullName",
+                "ScopeID", ScopeID, "EmployeeID", EmployeeID, "RecordID", RecordID, "ActiveOnly", ActiveOnly,
+                "IncludeMeWithReports", IncludeMeWithReports, "ReportingGroupMembersOnly", ReportingGroupMembersOnly);
+        }
     }
     public partial class ViewEmployeeListTableAdapter : TableAdapterBase
     {
-        public EeData.ViewEmployeeListDataTable GetData() { return GetTable<EeData.ViewEmployeeListDataTable>(@"SELECT * FROM ViewEmployeeList WHERE EmployeeID <> 10 ORDER BY FullName"); }
-        public EeData.ViewEmployeeListDataTable GetDataByID(int EmployeeID) { return GetTable<EeData.ViewEmployeeListDataTable>(@"SELECT * FROM ViewEmployeeList WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID); }
-        public int? CountActive() { return Scalar<int?>(@"SELECT COUNT(*) FROM ViewEmployeeList WHERE IsActive = 1 AND EmployeeID <> 10"); }
-        public EeData.ViewEmployeeListDataTable GetDataByScope(int SpecificEmployeeID, int ScopeID, int EmployeeID, int RecordID, bool ActiveOnly, bool IncludeMeWithReports, bool ReportingGroupMembersOnly) { return GetTable<EeData.ViewEmployeeListDataTable>(@"SELECT * FROM ViewEmployeeList e WHERE e.EmployeeID = @SpecificEmployeeID OR (((@ScopeID = 10 AND e.EmployeeID = @EmployeeID)
- OR (@ScopeID = 20 AND e.EmployeeID IN (SELECT rp.EmployeeID FROM EmployeePositions rp WHERE rp.ManagerEmployeeID = @EmployeeID))
- OR (@ScopeID = 30 AND e.EmployeeID IN (SELECT rc.EmployeeID FROM ViewReportingChain rc WHERE rc.ManagerEmployeeID = @EmployeeID))
- OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
- OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp WHERE dp.DepartmentID = @RecordID))
- OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi WHERE gi.EmployeeGroupID = @RecordID))
- OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
- OR (@ScopeID = 70 AND e.EmployeeID <> 10)
- OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
- AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
- AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
- OR e.EmployeeID IN (SELECT rg.EmployeeID FROM ViewReportingChain rg WHERE rg.ManagerEmployeeID = @EmployeeID)
- OR EXISTS (SELECT 1 FROM Employees ra WHERE ra.EmployeeID = @EmployeeID AND ra.UserRoleID <= 20)
- OR e.EmployeeID IN (SELECT da.EmployeeID FROM EmployeePositions da WHERE EXISTS (SELECT 1 FROM Employees dr WHERE dr.EmployeeID = @EmployeeID AND dr.UserRoleID = 30)
- AND da.DepartmentID = (SELECT dd.DepartmentID FROM EmployeePositions dd WHERE dd.EmployeeID = @EmployeeID)))) ORDER BY e.FullName", "SpecificEmployeeID", SpecificEmployeeID, "ScopeID", ScopeID, "EmployeeID", EmployeeID, "RecordID", RecordID, "ActiveOnly", ActiveOnly, "IncludeMeWithReports", IncludeMeWithReports, "ReportingGroupMembersOnly", ReportingGroupMembersOnly); }
+        public EeData.ViewEmployeeListDataTable GetData()
+        {
+            return GetTable<EeData.ViewEmployeeListDataTable>(@"SELECT * FROM ViewEmployeeList WHERE EmployeeID <> 10
+                ORDER BY FullName");
+        }
+        public EeData.ViewEmployeeListDataTable GetDataByID(int EmployeeID)
+        {
+            return GetTable<EeData.ViewEmployeeListDataTable>(@"SELECT * FROM ViewEmployeeList
+                WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID);
+        }
+        public int? CountActive()
+        {
+            return Scalar<int?>(@"SELECT COUNT(*) FROM ViewEmployeeList WHERE IsActive = 1 AND EmployeeID <> 10");
+        }
+        public EeData.ViewEmployeeListDataTable GetDataByScope(int SpecificEmployeeID, int ScopeID, int EmployeeID,
+            int RecordID, bool ActiveOnly, bool IncludeMeWithReports, bool ReportingGroupMembersOnly)
+        {
+            return GetTable<EeData.ViewEmployeeListDataTable>(@"SELECT * FROM ViewEmployeeList e
+                WHERE e.EmployeeID = @SpecificEmployeeID OR (((@ScopeID = 10 AND e.EmployeeID = @EmployeeID)
+                OR (@ScopeID = 20 AND e.EmployeeID IN (SELECT rp.EmployeeID FROM EmployeePositions rp
+                WHERE rp.ManagerEmployeeID = @EmployeeID))
+                OR (@ScopeID = 30 AND e.EmployeeID IN (SELECT rc.EmployeeID FROM ViewReportingChain rc
+                WHERE rc.ManagerEmployeeID = @EmployeeID))
+                OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID
+                FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID
+                FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
+                OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp
+                WHERE dp.DepartmentID = @RecordID))
+                OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi
+                WHERE gi.EmployeeGroupID = @RecordID))
+                OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
+                OR (@ScopeID = 70 AND e.EmployeeID <> 10)
+                OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
+                AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
+                AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
+                OR e.EmployeeID IN (SELECT rg.EmployeeID FROM ViewReportingChain rg
+                WHERE rg.ManagerEmployeeID = @EmployeeID)
+                OR EXISTS (SELECT 1 FROM Employees ra WHERE ra.EmployeeID = @EmployeeID AND ra.UserRoleID <= 20)
+                OR e.EmployeeID IN (SELECT da.EmployeeID FROM EmployeePositions da WHERE EXISTS (SELECT 1
+                FROM Employees dr WHERE dr.EmployeeID = @EmployeeID AND dr.UserRoleID = 30)
+                AND da.DepartmentID = (SELECT dd.DepartmentID FROM EmployeePositions dd
+                WHERE dd.EmployeeID = @EmployeeID)))) ORDER BY e.FullName",
+                "SpecificEmployeeID", SpecificEmployeeID, "ScopeID", ScopeID, "EmployeeID", EmployeeID,
+                "RecordID", RecordID, "ActiveOnly", ActiveOnly, "IncludeMeWithReports", IncludeMeWithReports,
+                "ReportingGroupMembersOnly", ReportingGroupMembersOnly);
+        }
     }
     public partial class EmployeeGroupsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeeGroups"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeGroupID" }; } }
         protected override string UpdateIdentity { get { return "EmployeeGroupID"; } }
-        public EeData.EmployeeGroupsDataTable GetDataByEmployee(int EmployeeID) { return GetTable<EeData.EmployeeGroupsDataTable>(@"SELECT * FROM EmployeeGroups WHERE EmployeeID = @EmployeeID ORDER BY Description", "EmployeeID", EmployeeID); }
-        public int Insert(int EmployeeID, string Description) { return Execute(@"INSERT INTO EmployeeGroups (EmployeeID, Description) VALUES (@EmployeeID, @Description)", "EmployeeID", EmployeeID, "Description", Description); }
-        public int Update(int EmployeeID, string Description, int Original_EmployeeGroupID) { return Execute(@"UPDATE EmployeeGroups SET EmployeeID = @EmployeeID, Description = @Description WHERE EmployeeGroupID = @Original_EmployeeGroupID", "EmployeeID", EmployeeID, "Description", Description, "Original_EmployeeGroupID", Original_EmployeeGroupID); }
-        public int Delete(int Original_EmployeeGroupID) { return Execute(@"DELETE FROM EmployeeGroupItems WHERE EmployeeGroupID = @Original_EmployeeGroupID; DELETE FROM EmployeeGroups WHERE EmployeeGroupID = @Original_EmployeeGroupID", "Original_EmployeeGroupID", Original_EmployeeGroupID); }
+        public EeData.EmployeeGroupsDataTable GetDataByEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeeGroupsDataTable>(@"SELECT * FROM EmployeeGroups
+                WHERE EmployeeID = @EmployeeID ORDER BY Description", "EmployeeID", EmployeeID);
+        }
+        public int Insert(int EmployeeID, string Description)
+        {
+            return Execute(@"INSERT INTO EmployeeGroups (EmployeeID, Description) VALUES (@EmployeeID, @Description)",
+                "EmployeeID", EmployeeID, "Description", Description);
+        }
+        public int Update(int EmployeeID, string Description, int Original_EmployeeGroupID)
+        {
+            return Execute(@"UPDATE EmployeeGroups SET EmployeeID = @EmployeeID, Description = @Description
+                WHERE EmployeeGroupID = @Original_EmployeeGroupID",
+                "EmployeeID", EmployeeID, "Description", Description,
+                "Original_EmployeeGroupID", Original_EmployeeGroupID);
+        }
+        public int Delete(int Original_EmployeeGroupID)
+        {
+            return Execute(@"DELETE FROM EmployeeGroupItems WHERE EmployeeGroupID = @Original_EmployeeGroupID;
+                DELETE FROM EmployeeGroups WHERE EmployeeGroupID = @Original_EmployeeGroupID",
+                "Original_EmployeeGroupID", Original_EmployeeGroupID);
+        }
     }
     public partial class EmployeeGroupItemsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeeGroupItems"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeGroupItemID" }; } }
         protected override string UpdateIdentity { get { return "EmployeeGroupItemID"; } }
-        public int Insert(int EmployeeGroupID, int EmployeeID) { return Execute(@"INSERT INTO EmployeeGroupItems (EmployeeGroupID, EmployeeID) VALUES (@EmployeeGroupID, @EmployeeID)", "EmployeeGroupID", EmployeeGroupID, "EmployeeID", EmployeeID); }
-        public int DeleteByGroup(int EmployeeGroupID) { return Execute(@"DELETE FROM EmployeeGroupItems WHERE EmployeeGroupID = @EmployeeGroupID", "EmployeeGroupID", EmployeeGroupID); }
+        public int Insert(int EmployeeGroupID, int EmployeeID)
+        {
+            return Execute(@"INSERT INTO EmployeeGroupItems (EmployeeGroupID, EmployeeID)
+                VALUES (@EmployeeGroupID, @EmployeeID)", "EmployeeGroupID", EmployeeGroupID, "EmployeeID", EmployeeID);
+        }
+        public int DeleteByGroup(int EmployeeGroupID)
+        {
+            return Execute(@"DELETE FROM EmployeeGroupItems WHERE EmployeeGroupID = @EmployeeGroupID",
+                "EmployeeGroupID", EmployeeGroupID);
+        }
     }
     public partial class ViewEmployeeGroupItemsTableAdapter : TableAdapterBase
     {
-        public EeData.ViewEmployeeGroupItemsDataTable GetDataByGroup(int EmployeeGroupID) { return GetTable<EeData.ViewEmployeeGroupItemsDataTable>(@"SELECT * FROM ViewEmployeeGroupItems WHERE EmployeeGroupID = @EmployeeGroupID ORDER BY EmployeeFullName", "EmployeeGroupID", EmployeeGroupID); }
+        public EeData.ViewEmployeeGroupItemsDataTable GetDataByGroup(int EmployeeGroupID)
+        {
+            return GetTable<EeData.ViewEmployeeGroupItemsDataTable>(@"SELECT * FROM ViewEmployeeGroupItems
+                WHERE EmployeeGroupID = @EmployeeGroupID ORDER BY EmployeeFullName",
+                "EmployeeGroupID", EmployeeGroupID);
+        }
     }
     public partial class EmployeeWorkScheduleStatusTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeeWorkScheduleStatus"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeID" }; } }
-        public EeData.EmployeeWorkScheduleStatusDataTable GetDataByEmployee(int EmployeeID) { return GetTable<EeData.EmployeeWorkScheduleStatusDataTable>(@"SELECT * FROM EmployeeWorkScheduleStatus WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID); }
-        public int Insert(int EmployeeID, int WorkflowStateID) { return Execute(@"INSERT INTO EmployeeWorkScheduleStatus (EmployeeID, WorkflowStateID) VALUES (@EmployeeID, @WorkflowStateID)", "EmployeeID", EmployeeID, "WorkflowStateID", WorkflowStateID); }
+        public EeData.EmployeeWorkScheduleStatusDataTable GetDataByEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeeWorkScheduleStatusDataTable>(@"SELECT * FROM EmployeeWorkScheduleStatus
+                WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID);
+        }
+        public int Insert(int EmployeeID, int WorkflowStateID)
+        {
+            return Execute(@"INSERT INTO EmployeeWorkScheduleStatus (EmployeeID, WorkflowStateID)
+                VALUES (@EmployeeID, @WorkflowStateID)", "EmployeeID", EmployeeID, "WorkflowStateID", WorkflowStateID);
+        }
     }
     public partial class EmployeePositionsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeePositions"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeID" }; } }
-        public EeData.EmployeePositionsDataTable GetDataByID(int EmployeeID) { return GetTable<EeData.EmployeePositionsDataTable>(@"SELECT * FROM EmployeePositions WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID); }
+        public EeData.EmployeePositionsDataTable GetDataByID(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeePositionsDataTable>(@"SELECT * FROM EmployeePositions
+                WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID);
+        }
     }
     public partial class EmployeeCalendarsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeeCalendars"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeCalendarID" }; } }
         protected override string UpdateIdentity { get { return "EmployeeCalendarID"; } }
-        public EeData.EmployeeCalendarsDataTable GetDataByEmployeeAndDate(int EmployeeID, DateTime Effective) { return GetTable<EeData.EmployeeCalendarsDataTable>(@"SELECT * FROM EmployeeCalendars WHERE EmployeeID = @EmployeeID AND Effective = @Effective", "EmployeeID", EmployeeID, "Effective", Effective); }
-        public EeData.EmployeeCalendarsDataTable GetDataByEmployeeAndEarlierDate(int EmployeeID, DateTime NewStart, DateTime OldStart) { return GetTable<EeData.EmployeeCalendarsDataTable>(@"SELECT * FROM EmployeeCalendars WHERE EmployeeID = @EmployeeID AND Effective > @OldStart AND Effective <= @NewStart", "EmployeeID", EmployeeID, "NewStart", NewStart, "OldStart", OldStart); }
-        public EeData.EmployeeCalendarsDataTable GetDataByLatestForEmployee(int EmployeeID) { return GetTable<EeData.EmployeeCalendarsDataTable>(@"SELECT * FROM EmployeeCalendars WHERE EmployeeID = @EmployeeID AND Effective = (SELECT MAX(x.Effective) FROM EmployeeCalendars x WHERE x.EmployeeID = @EmployeeID)", "EmployeeID", EmployeeID); }
-        public int DeleteByEmployeeAndDate(int EmployeeID, DateTime Effective) { return Execute(@"DELETE FROM EmployeeCalendars WHERE EmployeeID = @EmployeeID AND Effective = @Effective", "EmployeeID", EmployeeID, "Effective", Effective); }
-        public int DeleteLatestForEmployee(int EmployeeID) { return Execute(@"DELETE FROM EmployeeCalendars WHERE EmployeeID = @EmployeeID AND Effective = (SELECT MAX(x.Effective) FROM EmployeeCalendars x WHERE x.EmployeeID = @EmployeeID)
-AND (SELECT COUNT(*) FROM EmployeeCalendars y WHERE y.EmployeeID = @EmployeeID) > 1", "EmployeeID", EmployeeID); }
-        public int Insert(int EmployeeID, DateTime Effective, int CalendarID) { return Execute(@"INSERT INTO EmployeeCalendars (EmployeeID, Effective, CalendarID) VALUES (@EmployeeID, @Effective, @CalendarID)", "EmployeeID", EmployeeID, "Effective", Effective, "CalendarID", CalendarID); }
+        public EeData.EmployeeCalendarsDataTable GetDataByEmployeeAndDate(int EmployeeID, DateTime Effective)
+        {
+            return GetTable<EeData.EmployeeCalendarsDataTable>(@"SELECT * FROM EmployeeCalendars
+                WHERE EmployeeID = @EmployeeID AND Effective = @Effective",
+                "EmployeeID", EmployeeID, "Effective", Effective);
+        }
+        public EeData.EmployeeCalendarsDataTable GetDataByEmployeeAndEarlierDate(int EmployeeID, DateTime NewStart,
+            DateTime OldStart)
+        {
+            return GetTable<EeData.EmployeeCalendarsDataTable>(@"SELECT * FROM EmployeeCalendars
+                WHERE EmployeeID = @EmployeeID AND Effective > @OldStart AND Effective <= @NewStart",
+                "EmployeeID", EmployeeID, "NewStart", NewStart, "OldStart", OldStart);
+        }
+        public EeData.EmployeeCalendarsDataTable GetDataByLatestForEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeeCalendarsDataTable>(@"SELECT * FROM EmployeeCalendars
+                WHERE EmployeeID = @EmployeeID AND Effective = (SELECT MAX(x.Effective)
+                FROM EmployeeCalendars x WHERE x.EmployeeID = @EmployeeID)", "EmployeeID", EmployeeID);
+        }
+        public int DeleteByEmployeeAndDate(int EmployeeID, DateTime Effective)
+        {
+            return Execute(@"DELETE FROM EmployeeCalendars WHERE EmployeeID = @EmployeeID AND Effective = @Effective",
+                "EmployeeID", EmployeeID, "Effective", Effective);
+        }
+        public int DeleteLatestForEmployee(int EmployeeID)
+        {
+            return Execute(@"DELETE FROM EmployeeCalendars WHERE EmployeeID = @EmployeeID
+                AND Effective = (SELECT MAX(x.Effective) FROM EmployeeCalendars x WHERE x.EmployeeID = @EmployeeID)
+                AND (SELECT COUNT(*) FROM EmployeeCalendars y WHERE y.EmployeeID = @EmployeeID) > 1",
+                "EmployeeID", EmployeeID);
+        }
+        public int Insert(int EmployeeID, DateTime Effective, int CalendarID)
+        {
+            return Execute(@"INSERT INTO EmployeeCalendars (EmployeeID, Effective, CalendarID)
+                VALUES (@EmployeeID, @Effective, @CalendarID)",
+                "EmployeeID", EmployeeID, "Effective", Effective, "CalendarID", CalendarID);
+        }
     }
     public partial class EmployeeTeleworkPoliciesTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeeTeleworkPolicies"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeTeleworkPolicyID" }; } }
         protected override string UpdateIdentity { get { return "EmployeeTeleworkPolicyID"; } }
-        public EeData.EmployeeTeleworkPoliciesDataTable GetDataByEmployeeAndDate(int EmployeeID, DateTime Effective) { return GetTable<EeData.EmployeeTeleworkPoliciesDataTable>(@"SELECT * FROM EmployeeTeleworkPolicies WHERE EmployeeID = @EmployeeID AND Effective = @Effective", "EmployeeID", EmployeeID, "Effective", Effective); }
-        public EeData.EmployeeTeleworkPoliciesDataTable GetDataByEmployeeAndEarlierDate(int EmployeeID, DateTime NewStart, DateTime OldStart) { return GetTable<EeData.EmployeeTeleworkPoliciesDataTable>(@"SELECT * FROM EmployeeTeleworkPolicies WHERE EmployeeID = @EmployeeID AND Effective > @OldStart AND Effective <= @NewStart", "EmployeeID", EmployeeID, "NewStart", NewStart, "OldStart", OldStart); }
-        public EeData.EmployeeTeleworkPoliciesDataTable GetDataByLatestForEmployee(int EmployeeID) { return GetTable<EeData.EmployeeTeleworkPoliciesDataTable>(@"SELECT * FROM EmployeeTeleworkPolicies WHERE EmployeeID = @EmployeeID AND Effective = (SELECT MAX(x.Effective) FROM EmployeeTeleworkPolicies x WHERE x.EmployeeID = @EmployeeID)", "EmployeeID", EmployeeID); }
-        public int DeleteByEmployeeAndDate(int EmployeeID, DateTime Effective) { return Execute(@"DELETE FROM EmployeeTeleworkPolicies WHERE EmployeeID = @EmployeeID AND Effective = @Effective", "EmployeeID", EmployeeID, "Effective", Effective); }
-        public int DeleteLatestForEmployee(int EmployeeID) { return Execute(@"DELETE FROM EmployeeTeleworkPolicies WHERE EmployeeID = @EmployeeID AND Effective = (SELECT MAX(x.Effective) FROM EmployeeTeleworkPolicies x WHERE x.EmployeeID = @EmployeeID)
-AND (SELECT COUNT(*) FROM EmployeeTeleworkPolicies y WHERE y.EmployeeID = @EmployeeID) > 1", "EmployeeID", EmployeeID); }
-        public int Insert(int EmployeeID, DateTime Effective, int TeleworkPolicyID) { return Execute(@"INSERT INTO EmployeeTeleworkPolicies (EmployeeID, Effective, TeleworkPolicyID) VALUES (@EmployeeID, @Effective, @TeleworkPolicyID)", "EmployeeID", EmployeeID, "Effective", Effective, "TeleworkPolicyID", TeleworkPolicyID); }
+        public EeData.EmployeeTeleworkPoliciesDataTable GetDataByEmployeeAndDate(int EmployeeID, DateTime Effective)
+        {
+            return GetTable<EeData.EmployeeTeleworkPoliciesDataTable>(@"SELECT * FROM EmployeeTeleworkPolicies
+                WHERE EmployeeID = @EmployeeID AND Effective = @Effective",
+                "EmployeeID", EmployeeID, "Effective", Effective);
+        }
+        public EeData.EmployeeTeleworkPoliciesDataTable GetDataByEmployeeAndEarlierDate(int EmployeeID,
+            DateTime NewStart, DateTime OldStart)
+        {
+            return GetTable<EeData.EmployeeTeleworkPoliciesDataTable>(@"SELECT * FROM EmployeeTeleworkPolicies
+                WHERE EmployeeID = @EmployeeID AND Effective > @OldStart AND Effective <= @NewStart",
+                "EmployeeID", EmployeeID, "NewStart", NewStart, "OldStart", OldStart);
+        }
+        public EeData.EmployeeTeleworkPoliciesDataTable GetDataByLatestForEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeeTeleworkPoliciesDataTable>(@"SELECT * FROM EmployeeTeleworkPolicies
+                WHERE EmployeeID = @EmployeeID AND Effective = (SELECT MAX(x.Effective)
+                FROM EmployeeTeleworkPolicies x WHERE x.EmployeeID = @EmployeeID)", "EmployeeID", EmployeeID);
+        }
+        public int DeleteByEmployeeAndDate(int EmployeeID, DateTime Effective)
+        {
+            return Execute(@"DELETE FROM EmployeeTeleworkPolicies WHERE EmployeeID = @EmployeeID
+                AND Effective = @Effective", "EmployeeID", EmployeeID, "Effective", Effective);
+        }
+        public int DeleteLatestForEmployee(int EmployeeID)
+        {
+            return Execute(@"DELETE FROM EmployeeTeleworkPolicies WHERE EmployeeID = @EmployeeID
+                AND Effective = (SELECT MAX(x.Effective) FROM EmployeeTeleworkPolicies x
+                WHERE x.EmployeeID = @EmployeeID)
+                AND (SELECT COUNT(*) FROM EmployeeTeleworkPolicies y WHERE y.EmployeeID = @EmployeeID) > 1",
+                "EmployeeID", EmployeeID);
+        }
+        public int Insert(int EmployeeID, DateTime Effective, int TeleworkPolicyID)
+        {
+            return Execute(@"INSERT INTO EmployeeTeleworkPolicies (EmployeeID, Effective, TeleworkPolicyID)
+                VALUES (@EmployeeID, @Effective, @TeleworkPolicyID)",
+                "EmployeeID", EmployeeID, "Effective", Effective, "TeleworkPolicyID", TeleworkPolicyID);
+        }
     }
     public partial class EmployeeWorkSchedulePoliciesTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeeWorkSchedulePolicies"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeWorkSchedulePolicyID" }; } }
         protected override string UpdateIdentity { get { return "EmployeeWorkSchedulePolicyID"; } }
-        public EeData.EmployeeWorkSchedulePoliciesDataTable GetDataByEmployeeAndDate(int EmployeeID, DateTime Effective) { return GetTable<EeData.EmployeeWorkSchedulePoliciesDataTable>(@"SELECT * FROM EmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID AND Effective = @Effective", "EmployeeID", EmployeeID, "Effective", Effective); }
-        public EeData.EmployeeWorkSchedulePoliciesDataTable GetDataByEmployeeAndEarlierDate(int EmployeeID, DateTime NewStart, DateTime OldStart) { return GetTable<EeData.EmployeeWorkSchedulePoliciesDataTable>(@"SELECT * FROM EmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID AND Effective > @OldStart AND Effective <= @NewStart", "EmployeeID", EmployeeID, "NewStart", NewStart, "OldStart", OldStart); }
-        public EeData.EmployeeWorkSchedulePoliciesDataTable GetDataByLatestForEmployee(int EmployeeID) { return GetTable<EeData.EmployeeWorkSchedulePoliciesDataTable>(@"SELECT * FROM EmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID AND Effective = (SELECT MAX(x.Effective) FROM EmployeeWorkSchedulePolicies x WHERE x.EmployeeID = @EmployeeID)", "EmployeeID", EmployeeID); }
-        public int DeleteByEmployeeAndDate(int EmployeeID, DateTime Effective) { return Execute(@"DELETE FROM EmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID AND Effective = @Effective", "EmployeeID", EmployeeID, "Effective", Effective); }
-        public int DeleteLatestForEmployee(int EmployeeID) { return Execute(@"DELETE FROM EmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID AND Effective = (SELECT MAX(x.Effective) FROM EmployeeWorkSchedulePolicies x WHERE x.EmployeeID = @EmployeeID)
-AND (SELECT COUNT(*) FROM EmployeeWorkSchedulePolicies y WHERE y.EmployeeID = @EmployeeID) > 1", "EmployeeID", EmployeeID); }
-        public int Insert(int EmployeeID, DateTime Effective, int WorkSchedulePolicyID) { return Execute(@"INSERT INTO EmployeeWorkSchedulePolicies (EmployeeID, Effective, WorkSchedulePolicyID) VALUES (@EmployeeID, @Effective, @WorkSchedulePolicyID)", "EmployeeID", EmployeeID, "Effective", Effective, "WorkSchedulePolicyID", WorkSchedulePolicyID); }
+        public EeData.EmployeeWorkSchedulePoliciesDataTable GetDataByEmployeeAndDate(int EmployeeID, DateTime Effective)
+        {
+            return GetTable<EeData.EmployeeWorkSchedulePoliciesDataTable>(@"SELECT
+                * FROM EmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID AND Effective = @Effective",
+                "EmployeeID", EmployeeID, "Effective", Effective);
+        }
+        public EeData.EmployeeWorkSchedulePoliciesDataTable GetDataByEmployeeAndEarlierDate(int EmployeeID,
+            DateTime NewStart, DateTime OldStart)
+        {
+            return GetTable<EeData.EmployeeWorkSchedulePoliciesDataTable>(@"SELECT
+                * FROM EmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID AND Effective > @OldStart
+                AND Effective <= @NewStart", "EmployeeID", EmployeeID, "NewStart", NewStart, "OldStart", OldStart);
+        }
+        public EeData.EmployeeWorkSchedulePoliciesDataTable GetDataByLatestForEmployee(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeeWorkSchedulePoliciesDataTable>(@"SELECT
+                * FROM EmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID
+                AND Effective = (SELECT MAX(x.Effective) FROM EmployeeWorkSchedulePolicies x
+                WHERE x.EmployeeID = @EmployeeID)", "EmployeeID", EmployeeID);
+        }
+        public int DeleteByEmployeeAndDate(int EmployeeID, DateTime Effective)
+        {
+            return Execute(@"DELETE FROM EmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID
+                AND Effective = @Effective", "EmployeeID", EmployeeID, "Effective", Effective);
+        }
+        public int DeleteLatestForEmployee(int EmployeeID)
+        {
+            return Execute(@"DELETE FROM EmployeeWorkSchedulePolicies WHERE EmployeeID = @EmployeeID
+                AND Effective = (SELECT MAX(x.Effective) FROM EmployeeWorkSchedulePolicies x
+                WHERE x.EmployeeID = @EmployeeID)
+                AND (SELECT COUNT(*) FROM EmployeeWorkSchedulePolicies y WHERE y.EmployeeID = @EmployeeID) > 1",
+                "EmployeeID", EmployeeID);
+        }
+        public int Insert(int EmployeeID, DateTime Effective, int WorkSchedulePolicyID)
+        {
+            return Execute(@"INSERT INTO EmployeeWorkSchedulePolicies (EmployeeID, Effective, WorkSchedulePolicyID)
+                VALUES (@EmployeeID, @Effective, @WorkSchedulePolicyID)",
+                "EmployeeID", EmployeeID, "Effective", Effective, "WorkSchedulePolicyID", WorkSchedulePolicyID);
+        }
     }
     public partial class ViewTimeBalancesTableAdapter : TableAdapterBase
     {
-        public EeData.ViewTimeBalancesDataTable GetDataByEmployeeAndDate(DateTime DayDate, int EmployeeID, int LeaveTypeID) { return GetTable<EeData.ViewTimeBalancesDataTable>(@"SELECT q.EmployeeID, q.FullName, q.EmployeeNumber, q.Department, q.Calendar, q.EmployeeCategory, q.ManagerFullName, q.LeaveTypeID, q.LeaveType, q.AccrualTypeID, q.AsOfDate, q.AnnualAccrualHours, q.CarryOverAvailableHours, q.TakenHours, q.FutureLeaveHours, q.AsOfAvailableHours, q.YearEndBalanceHours, CAST(q.AnnualAccrualHours / q.DayHours AS decimal(18, 2)) AS AnnualAccrualDays, CAST(q.CarryOverAvailableHours / q.DayHours AS decimal(18, 2)) AS CarryOverAvailableDays, CAST(q.TakenHours / q.DayHours AS decimal(18, 2)) AS TakenDays, CAST(q.FutureLeaveHours / q.DayHours AS decimal(18, 2)) AS FutureLeaveDays, CAST(q.AsOfAvailableHours / q.DayHours AS decimal(18, 2)) AS AsOfAvailableDays, CAST(q.YearEndBalanceHours / q.DayHours AS decimal(18, 2)) AS YearEndBalanceDays FROM (SELECT e.EmployeeID, e.FullName, e.EmployeeNumber, e.Department, e.Calendar, e.EmployeeCategory, e.ManagerFullName, t.LeaveTypeID, t.Description AS LeaveType, t.AccrualTypeID,
- CAST(@DayDate AS datetime) AS AsOfDate, CAST(ISNULL((SELECT r.MinutesInDay FROM WorkSchedulePolicies p JOIN WorkSchedulePolicyRules r ON r.WorkSchedulePolicyRuleID = p.DefaultPolicyRuleID
- WHERE p.WorkSchedulePolicyID = e.WorkSchedulePolicyID), 480) AS decimal(18, 2)) / 60.0 AS DayHours,
- CAST((SELECT MAX(p.AccrueHours) FROM LeaveTypePolicies p WHERE p.LeaveTypeID = t.LeaveTypeID AND p.EmployeeCategoryID = e.EmployeeCategoryID
- AND p.MinServiceYears <= DATEDIFF(year, e.CompanyStartDate, @DayDate)) AS decimal(18, 2)) AS AnnualAccrualHours,
- CAST((ISNULL((SELECT SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b WHERE b.EmployeeID = e.EmployeeID AND b.LeaveTypeID = t.LeaveTypeID AND YEAR(b.Effective) < YEAR(@DayDate)), 0) - ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) < YEAR(@DayDate)), 0)) / 60.0 AS decimal(18, 2)) AS CarryOverAvailableHours, CAST((ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) = YEAR(@DayDate) AND d.DayDate <= @DayDate AND d.WorkflowStateID >= 500), 0)) / 60.0 AS decimal(18, 2)) AS TakenHours, CAST((ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) = YEAR(@DayDate) AND d.DayDate > @DayDate), 0)) / 60.0 AS decimal(18, 2)) AS FutureLeaveHours, CAST((ISNULL((SELECT SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b WHERE b.EmployeeID = e.EmployeeID AND b.LeaveTypeID = t.LeaveTypeID AND b.Effective <= @DayDate), 0) - ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000) AND d.DayDate <= @DayDate), 0)) / 60.0 AS decimal(18, 2)) AS AsOfAvailableHours, CAST((ISNULL((SELECT SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b WHERE b.EmployeeID = e.EmployeeID AND b.LeaveTypeID = t.LeaveTypeID AND YEAR(b.Effective) <= YEAR(@DayDate)), 0) - ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) <= YEAR(@DayDate)), 0)) / 60.0 AS decimal(18, 2)) AS YearEndBalanceHours
- FROM ViewEmployeesDetailed e CROSS JOIN LeaveTypes t WHERE e.EmployeeID = @EmployeeID AND t.LeaveTypeID = @LeaveTypeID) q", "DayDate", DayDate, "EmployeeID", EmployeeID, "LeaveTypeID", LeaveTypeID); }
-        public int FillByScope(EeData.ViewTimeBalancesDataTable dataTable, DateTime DayDate, int? LeaveTypeID, int ScopeID, int EmployeeID, int RecordID, bool ActiveOnly, bool IncludeMeWithReports, bool ReportingGroupMembersOnly, string EmployeeIDs) { return FillTable(dataTable, @"SELECT q.EmployeeID, q.FullName, q.EmployeeNumber, q.Department, q.Calendar, q.EmployeeCategory, q.ManagerFullName, q.LeaveTypeID, q.LeaveType, q.AccrualTypeID, q.AsOfDate, q.AnnualAccrualHours, q.CarryOverAvailableHours, q.TakenHours, q.FutureLeaveHours, q.AsOfAvailableHours, q.YearEndBalanceHours, CAST(q.AnnualAccrualHours / q.DayHours AS decimal(18, 2)) AS AnnualAccrualDays, CAST(q.CarryOverAvailableHours / q.DayHours AS decimal(18, 2)) AS CarryOverAvailableDays, CAST(q.TakenHours / q.DayHours AS decimal(18, 2)) AS TakenDays, CAST(q.FutureLeaveHours / q.DayHours AS decimal(18, 2)) AS FutureLeaveDays, CAST(q.AsOfAvailableHours / q.DayHours AS decimal(18, 2)) AS AsOfAvailableDays, CAST(q.YearEndBalanceHours / q.DayHours AS decimal(18, 2)) AS YearEndBalanceDays FROM (SELECT e.EmployeeID, e.FullName, e.EmployeeNumber, e.Department, e.Calendar, e.EmployeeCategory, e.ManagerFullName, t.LeaveTypeID, t.Description AS LeaveType, t.AccrualTypeID,
- CAST(@DayDate AS datetime) AS AsOfDate, CAST(ISNULL((SELECT r.MinutesInDay FROM WorkSchedulePolicies p JOIN WorkSchedulePolicyRules r ON r.WorkSchedulePolicyRuleID = p.DefaultPolicyRuleID
- WHERE p.WorkSchedulePolicyID = e.WorkSchedulePolicyID), 480) AS decimal(18, 2)) / 60.0 AS DayHours,
- CAST((SELECT MAX(p.AccrueHours) FROM LeaveTypePolicies p WHERE p.LeaveTypeID = t.LeaveTypeID AND p.EmployeeCategoryID = e.EmployeeCategoryID
- AND p.MinServiceYears <= DATEDIFF(year, e.CompanyStartDate, @DayDate)) AS decimal(18, 2)) AS AnnualAccrualHours,
- CAST((ISNULL((SELECT SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b WHERE b.EmployeeID = e.EmployeeID AND b.LeaveTypeID = t.LeaveTypeID AND YEAR(b.Effective) < YEAR(@DayDate)), 0) - ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) < YEAR(@DayDate)), 0)) / 60.0 AS decimal(18, 2)) AS CarryOverAvailableHours, CAST((ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) = YEAR(@DayDate) AND d.DayDate <= @DayDate AND d.WorkflowStateID >= 500), 0)) / 60.0 AS decimal(18, 2)) AS TakenHours, CAST((ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) = YEAR(@DayDate) AND d.DayDate > @DayDate), 0)) / 60.0 AS decimal(18, 2)) AS FutureLeaveHours, CAST((ISNULL((SELECT SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b WHERE b.EmployeeID = e.EmployeeID AND b.LeaveTypeID = t.LeaveTypeID AND b.Effective <= @DayDate), 0) - ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000) AND d.DayDate <= @DayDate), 0)) / 60.0 AS decimal(18, 2)) AS AsOfAvailableHours, CAST((ISNULL((SELECT SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b WHERE b.EmployeeID = e.EmployeeID AND b.LeaveTypeID = t.LeaveTypeID AND YEAR(b.Effective) <= YEAR(@DayDate)), 0) - ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) <= YEAR(@DayDate)), 0)) / 60.0 AS decimal(18, 2)) AS YearEndBalanceHours
- FROM ViewEmployeesDetailed e CROSS JOIN LeaveTypes t WHERE CHARINDEX(CONCAT('|', e.EmployeeID, '|'), @EmployeeIDs) > 0
-AND (@LeaveTypeID IS NULL OR @LeaveTypeID = -1 OR t.LeaveTypeID = @LeaveTypeID) AND t.AccrualTypeID <> 10) q ORDER BY q.FullName, q.LeaveType", "DayDate", DayDate, "LeaveTypeID", LeaveTypeID, "ScopeID", ScopeID, "EmployeeID", EmployeeID, "RecordID", RecordID, "ActiveOnly", ActiveOnly, "IncludeMeWithReports", IncludeMeWithReports, "ReportingGroupMembersOnly", ReportingGroupMembersOnly, "EmployeeIDs", EmployeeIDs); }
+        public EeData.ViewTimeBalancesDataTable GetDataByEmployeeAndDate(DateTime DayDate, int EmployeeID,
+            int LeaveTypeID)
+        {
+            return GetTable<EeData.ViewTimeBalancesDataTable>(@"SELECT q.EmployeeID, q.FullName, q.EmployeeNumber,
+                q.Department, q.Calendar, q.EmployeeCategory, q.ManagerFullName, q.LeaveTypeID, q.LeaveType,
+                q.AccrualTypeID, q.AsOfDate, q.AnnualAccrualHours, q.CarryOverAvailableHours, q.TakenHours,
+                q.FutureLeaveHours, q.AsOfAvailableHours, q.YearEndBalanceHours,
+                CAST(q.AnnualAccrualHours / q.DayHours AS decimal(18, 2)) AS AnnualAccrualDays,
+                CAST(q.CarryOverAvailableHours / q.DayHours AS decimal(18, 2)) AS CarryOverAvailableDays,
+                CAST(q.TakenHours / q.DayHours AS decimal(18, 2)) AS TakenDays,
+                CAST(q.FutureLeaveHours / q.DayHours AS decimal(18, 2)) AS FutureLeaveDays,
+                CAST(q.AsOfAvailableHours / q.DayHours AS decimal(18, 2)) AS AsOfAvailableDays,
+                CAST(q.YearEndBalanceHours / q.DayHours AS decimal(18, 2)) AS YearEndBalanceDays
+                FROM (SELECT e.EmployeeID, e.FullName, e.EmployeeNumber, e.Department, e.Calendar,
+                e.EmployeeCategory, e.ManagerFullName, t.LeaveTypeID, t.Description AS LeaveType, t.AccrualTypeID,
+                CAST(@DayDate AS datetime) AS AsOfDate, CAST(ISNULL((SELECT r.MinutesInDay
+                FROM WorkSchedulePolicies p JOIN WorkSchedulePolicyRules r
+                ON r.WorkSchedulePolicyRuleID = p.DefaultPolicyRuleID
+                WHERE p.WorkSchedulePolicyID = e.WorkSchedulePolicyID), 480) AS decimal(18, 2)) / 60.0 AS DayHours,
+                CAST((SELECT MAX(p.AccrueHours) FROM LeaveTypePolicies p WHERE p.LeaveTypeID = t.LeaveTypeID
+                AND p.EmployeeCategoryID = e.EmployeeCategoryID
+                AND p.MinServiceYears <= DATEDIFF(year, e.CompanyStartDate, @DayDate)) AS decimal(18,
+                2)) AS AnnualAccrualHours,
+                CAST((ISNULL((SELECT SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b
+                WHERE b.EmployeeID = e.EmployeeID AND b.LeaveTypeID = t.LeaveTypeID
+                AND YEAR(b.Effective) < YEAR(@DayDate)), 0) - ISNULL((SELECT SUM(d.ComputedMinutes)
+                FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID
+                AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) < YEAR(@DayDate)),
+                0)) / 60.0 AS decimal(18, 2)) AS CarryOverAvailableHours, CAST((ISNULL((SELECT SUM(d.ComputedMinutes)
+                FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID
+                AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) = YEAR(@DayDate)
+                AND d.DayDate <= @DayDate AND d.WorkflowStateID >= 500), 0)) / 60.0 AS decimal(18, 2)) AS TakenHours,
+                CAST((ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d
+                WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID
+                AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) = YEAR(@DayDate)
+                AND d.DayDate > @DayDate), 0)) / 60.0 AS decimal(18, 2)) AS FutureLeaveHours, CAST((ISNULL((SELECT
+                SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b WHERE b.EmployeeID = e.EmployeeID
+                AND b.LeaveTypeID = t.LeaveTypeID AND b.Effective <= @DayDate), 0) - ISNULL((SELECT
+                SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID
+                AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000)
+                AND d.DayDate <= @DayDate), 0)) / 60.0 AS decimal(18, 2)) AS AsOfAvailableHours, CAST((ISNULL((SELECT
+                SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b WHERE b.EmployeeID = e.EmployeeID
+                AND b.LeaveTypeID = t.LeaveTypeID AND YEAR(b.Effective) <= YEAR(@DayDate)), 0) - ISNULL((SELECT
+                SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID
+                AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000)
+                AND YEAR(d.DayDate) <= YEAR(@DayDate)), 0)) / 60.0 AS decimal(18, 2)) AS YearEndBalanceHours
+                FROM ViewEmployeesDetailed e CROSS JOIN LeaveTypes t WHERE e.EmployeeID = @EmployeeID
+                AND t.LeaveTypeID = @LeaveTypeID) q",
+                "DayDate", DayDate, "EmployeeID", EmployeeID, "LeaveTypeID", LeaveTypeID);
+        }
+        public int FillByScope(EeData.ViewTimeBalancesDataTable dataTable, DateTime DayDate, int? LeaveTypeID,
+            int ScopeID, int EmployeeID, int RecordID, bool ActiveOnly, bool IncludeMeWithReports,
+            bool ReportingGroupMembersOnly, string EmployeeIDs)
+        {
+            return FillTable(dataTable, @"SELECT q.EmployeeID, q.FullName, q.EmployeeNumber, q.Department,
+                q.Calendar, q.EmployeeCategory, q.ManagerFullName, q.LeaveTypeID, q.LeaveType, q.AccrualTypeID,
+                q.AsOfDate, q.AnnualAccrualHours, q.CarryOverAvailableHours, q.TakenHours, q.FutureLeaveHours,
+                q.AsOfAvailableHours, q.YearEndBalanceHours, CAST(q.AnnualAccrualHours / q.DayHours AS decimal(18,
+                2)) AS AnnualAccrualDays, CAST(q.CarryOverAvailableHours / q.DayHours AS decimal(18,
+                2)) AS CarryOverAvailableDays, CAST(q.TakenHours / q.DayHours AS decimal(18, 2)) AS TakenDays,
+                CAST(q.FutureLeaveHours / q.DayHours AS decimal(18, 2)) AS FutureLeaveDays,
+                CAST(q.AsOfAvailableHours / q.DayHours AS decimal(18, 2)) AS AsOfAvailableDays,
+                CAST(q.YearEndBalanceHours / q.DayHours AS decimal(18, 2)) AS YearEndBalanceDays
+                FROM (SELECT e.EmployeeID, e.FullName, e.EmployeeNumber, e.Department, e.Calendar,
+                e.EmployeeCategory, e.ManagerFullName, t.LeaveTypeID, t.Description AS LeaveType, t.AccrualTypeID,
+                CAST(@DayDate AS datetime) AS AsOfDate, CAST(ISNULL((SELECT r.MinutesInDay
+                FROM WorkSchedulePolicies p JOIN WorkSchedulePolicyRules r
+                ON r.WorkSchedulePolicyRuleID = p.DefaultPolicyRuleID
+                WHERE p.WorkSchedulePolicyID = e.WorkSchedulePolicyID), 480) AS decimal(18, 2)) / 60.0 AS DayHours,
+                CAST((SELECT MAX(p.AccrueHours) FROM LeaveTypePolicies p WHERE p.LeaveTypeID = t.LeaveTypeID
+                AND p.EmployeeCategoryID = e.EmployeeCategoryID
+                AND p.MinServiceYears <= DATEDIFF(year, e.CompanyStartDate, @DayDate)) AS decimal(18,
+                2)) AS AnnualAccrualHours,
+                CAST((ISNULL((SELECT SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b
+                WHERE b.EmployeeID = e.EmployeeID AND b.LeaveTypeID = t.LeaveTypeID
+                AND YEAR(b.Effective) < YEAR(@DayDate)), 0) - ISNULL((SELECT SUM(d.ComputedMinutes)
+                FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID
+                AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) < YEAR(@DayDate)),
+                0)) / 60.0 AS decimal(18, 2)) AS CarryOverAvailableHours, CAST((ISNULL((SELECT SUM(d.ComputedMinutes)
+                FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID
+                AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) = YEAR(@DayDate)
+                AND d.DayDate <= @DayDate AND d.WorkflowStateID >= 500), 0)) / 60.0 AS decimal(18, 2)) AS TakenHours,
+                CAST((ISNULL((SELECT SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d
+                WHERE d.EmployeeID = e.EmployeeID AND d.LeaveTypeID = t.LeaveTypeID
+                AND d.WorkflowStateID IN (300, 500, 600, 1000) AND YEAR(d.DayDate) = YEAR(@DayDate)
+                AND d.DayDate > @DayDate), 0)) / 60.0 AS decimal(18, 2)) AS FutureLeaveHours, CAST((ISNULL((SELECT
+                SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b WHERE b.EmployeeID = e.EmployeeID
+                AND b.LeaveTypeID = t.LeaveTypeID AND b.Effective <= @DayDate), 0) - ISNULL((SELECT
+                SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID
+                AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000)
+                AND d.DayDate <= @DayDate), 0)) / 60.0 AS decimal(18, 2)) AS AsOfAvailableHours, CAST((ISNULL((SELECT
+                SUM(b.BalanceMinutes) FROM EmployeeTimeBalances b WHERE b.EmployeeID = e.EmployeeID
+                AND b.LeaveTypeID = t.LeaveTypeID AND YEAR(b.Effective) <= YEAR(@DayDate)), 0) - ISNULL((SELECT
+                SUM(d.ComputedMinutes) FROM ViewLeaveRequestDates d WHERE d.EmployeeID = e.EmployeeID
+                AND d.LeaveTypeID = t.LeaveTypeID AND d.WorkflowStateID IN (300, 500, 600, 1000)
+                AND YEAR(d.DayDate) <= YEAR(@DayDate)), 0)) / 60.0 AS decimal(18, 2)) AS YearEndBalanceHours
+                FROM ViewEmployeesDetailed e CROSS JOIN LeaveTypes t WHERE CHARINDEX(CONCAT('|', e.EmployeeID, '|'),
+                @EmployeeIDs) > 0
+                AND (@LeaveTypeID IS NULL OR @LeaveTypeID = -1 OR t.LeaveTypeID = @LeaveTypeID)
+                AND t.AccrualTypeID <> 10) q ORDER BY q.FullName, q.LeaveType",
+                "DayDate", DayDate, "LeaveTypeID", LeaveTypeID, "ScopeID", ScopeID, "EmployeeID", EmployeeID,
+                "RecordID", RecordID, "ActiveOnly", ActiveOnly, "IncludeMeWithReports", IncludeMeWithReports,
+                "ReportingGroupMembersOnly", ReportingGroupMembersOnly, "EmployeeIDs", EmployeeIDs);
+        }
     }
     public partial class ViewEmployeeDemographicsTableAdapter : TableAdapterBase
     {
-        public EeData.ViewEmployeeDemographicsDataTable GetDataByScope(int ScopeID, int EmployeeID, int RecordID, bool ActiveOnly, bool IncludeMeWithReports, bool ReportingGroupMembersOnly) { return GetTable<EeData.ViewEmployeeDemographicsDataTable>(@"SELECT * FROM ViewEmployeeDemographics e WHERE ((@ScopeID = 10 AND e.EmployeeID = @EmployeeID)
- OR (@ScopeID = 20 AND e.EmployeeID IN (SELECT rp.EmployeeID FROM EmployeePositions rp WHERE rp.ManagerEmployeeID = @EmployeeID))
- OR (@ScopeID = 30 AND e.EmployeeID IN (SELECT rc.EmployeeID FROM ViewReportingChain rc WHERE rc.ManagerEmployeeID = @EmployeeID))
- OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
- OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp WHERE dp.DepartmentID = @RecordID))
- OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi WHERE gi.EmployeeGroupID = @RecordID))
- OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
- OR (@ScopeID = 70 AND e.EmployeeID <> 10)
- OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
- AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
- AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
- OR e.EmployeeID IN (SELECT rg.EmployeeID FROM ViewReportingChain rg WHERE rg.ManagerEmployeeID = @EmployeeID)
- OR EXISTS (SELECT 1 FROM Employees ra WHERE ra.EmployeeID = @EmployeeID AND ra.UserRoleID <= 20)
- OR e.EmployeeID IN (SELECT da.EmployeeID FROM EmployeePositions da WHERE EXISTS (SELECT 1 FROM Employees dr WHERE dr.EmployeeID = @EmployeeID AND dr.UserRoleID = 30)
- AND da.DepartmentID = (SELECT dd.DepartmentID FROM EmployeePositions dd WHERE dd.EmployeeID = @EmployeeID))) ORDER BY e.FullName", "ScopeID", ScopeID, "EmployeeID", EmployeeID, "RecordID", RecordID, "ActiveOnly", ActiveOnly, "IncludeMeWithReports", IncludeMeWithReports, "ReportingGroupMembersOnly", ReportingGroupMembersOnly); }
+        public EeData.ViewEmployeeDemographicsDataTable GetDataByScope(int ScopeID, int EmployeeID, int RecordID,
+            bool ActiveOnly, bool IncludeMeWithReports, bool ReportingGroupMembersOnly)
+        {
+            return GetTable<EeData.ViewEmployeeDemographicsDataTable>(@"SELECT * FROM ViewEmployeeDemographics e
+                WHERE ((@ScopeID = 10 AND e.EmployeeID = @EmployeeID)
+                OR (@ScopeID = 20 AND e.EmployeeID IN (SELECT rp.EmployeeID FROM EmployeePositions rp
+                WHERE rp.ManagerEmployeeID = @EmployeeID))
+                OR (@ScopeID = 30 AND e.EmployeeID IN (SELECT rc.EmployeeID FROM ViewReportingChain rc
+                WHERE rc.ManagerEmployeeID = @EmployeeID))
+                OR (@ScopeID = 40 AND e.EmployeeID <> @EmployeeID AND e.EmployeeID IN (SELECT pp.EmployeeID
+                FROM EmployeePositions pp WHERE pp.ManagerEmployeeID = (SELECT mp.ManagerEmployeeID
+                FROM EmployeePositions mp WHERE mp.EmployeeID = @EmployeeID)))
+                OR (@ScopeID = 50 AND e.EmployeeID IN (SELECT dp.EmployeeID FROM EmployeePositions dp
+                WHERE dp.DepartmentID = @RecordID))
+                OR (@ScopeID = 60 AND e.EmployeeID IN (SELECT gi.EmployeeID FROM EmployeeGroupItems gi
+                WHERE gi.EmployeeGroupID = @RecordID))
+                OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
+                OR (@ScopeID = 70 AND e.EmployeeID <> 10)
+                OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
+                AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
+                AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
+                OR e.EmployeeID IN (SELECT rg.EmployeeID FROM ViewReportingChain rg
+                WHERE rg.ManagerEmployeeID = @EmployeeID)
+                OR EXISTS (SELECT 1 FROM Employees ra WHERE ra.EmployeeID = @EmployeeID AND ra.UserRoleID <= 20)
+                OR e.EmployeeID IN (SELECT da.EmployeeID FROM EmployeePositions da WHERE EXISTS (SELECT 1
+                FROM Employees dr WHERE dr.EmployeeID = @EmployeeID AND dr.UserRoleID = 30)
+                AND da.DepartmentID = (SELECT dd.DepartmentID FROM EmployeePositions dd
+                WHERE dd.EmployeeID = @EmployeeID))) ORDER BY e.FullName",
+                "ScopeID", ScopeID, "EmployeeID", EmployeeID, "RecordID", RecordID, "ActiveOnly", ActiveOnly,
+                "IncludeMeWithReports", IncludeMeWithReports, "ReportingGroupMembersOnly", ReportingGroupMembersOnly);
+        }
     }
     public partial class EmployeePreferencesTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeePreferences"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeID" }; } }
-        public EeData.EmployeePreferencesDataTable GetDataByID(int EmployeeID) { return GetTable<EeData.EmployeePreferencesDataTable>(@"SELECT * FROM EmployeePreferences WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID); }
+        public EeData.EmployeePreferencesDataTable GetDataByID(int EmployeeID)
+        {
+            return GetTable<EeData.EmployeePreferencesDataTable>(@"SELECT * FROM EmployeePreferences
+                WHERE EmployeeID = @EmployeeID", "EmployeeID", EmployeeID);
+        }
     }
 }

@@ -244,7 +244,8 @@ namespace Vallanor.Data
             internal PagesDataTable(DataTable table) : base(table)
             {
             }
-            protected PagesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected PagesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -307,47 +308,171 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PagesRow(builder); }
-            public PagesRow NewPagesRow() { return (PagesRow)NewRow(); }
-            public void AddPagesRow(PagesRow row) { Rows.Add(row); }
-            public void RemovePagesRow(PagesRow row) { Rows.Remove(row); }
-            public PagesRow FindByPageID(int PageID) { return (PagesRow)Rows.Find(new object[] { PageID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new PagesRow(builder);
+            }
+            public PagesRow NewPagesRow()
+            {
+                return (PagesRow)NewRow();
+            }
+            public void AddPagesRow(PagesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemovePagesRow(PagesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public PagesRow FindByPageID(int PageID)
+            {
+                return (PagesRow)Rows.Find(new object[] { PageID });
+            }
         }
         public partial class PagesRow : DataRow
         {
             private readonly PagesDataTable t;
-            internal PagesRow(DataRowBuilder rb) : base(rb) { t = (PagesDataTable)Table; }
-            public int PageID { get { return TypedValue.Get<int>(this, t.PageIDColumn); } set { this[t.PageIDColumn] = value; } }
-            public int ParentPageID { get { return TypedValue.Get<int>(this, t.ParentPageIDColumn); } set { this[t.ParentPageIDColumn] = value; } }
-            public string Path { get { return TypedValue.Get<string>(this, t.PathColumn); } set { this[t.PathColumn] = value; } }
-            public string Title { get { return TypedValue.Get<string>(this, t.TitleColumn); } set { this[t.TitleColumn] = value; } }
-            public string ImagePath { get { return TypedValue.Get<string>(this, t.ImagePathColumn); } set { this[t.ImagePathColumn] = value; } }
-            public string Bookmark { get { return TypedValue.Get<string>(this, t.BookmarkColumn); } set { this[t.BookmarkColumn] = value; } }
-            public int MinUserRoleID { get { return TypedValue.Get<int>(this, t.MinUserRoleIDColumn); } set { this[t.MinUserRoleIDColumn] = value; } }
-            public int MaxUserRoleID { get { return TypedValue.Get<int>(this, t.MaxUserRoleIDColumn); } set { this[t.MaxUserRoleIDColumn] = value; } }
-            public string Tag1 { get { return TypedValue.Get<string>(this, t.Tag1Column); } set { this[t.Tag1Column] = value; } }
-            public string Tag2 { get { return TypedValue.Get<string>(this, t.Tag2Column); } set { this[t.Tag2Column] = value; } }
-            public string Tag3 { get { return TypedValue.Get<string>(this, t.Tag3Column); } set { this[t.Tag3Column] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
-            public bool TaskState { get { return TypedValue.Get<bool>(this, t.TaskStateColumn); } set { this[t.TaskStateColumn] = value; } }
-            public bool IsParentPageIDNull() { return IsNull(t.ParentPageIDColumn); }
-            public void SetParentPageIDNull() { this[t.ParentPageIDColumn] = Convert.DBNull; }
-            public bool IsTitleNull() { return IsNull(t.TitleColumn); }
-            public void SetTitleNull() { this[t.TitleColumn] = Convert.DBNull; }
-            public bool IsImagePathNull() { return IsNull(t.ImagePathColumn); }
-            public void SetImagePathNull() { this[t.ImagePathColumn] = Convert.DBNull; }
-            public bool IsBookmarkNull() { return IsNull(t.BookmarkColumn); }
-            public void SetBookmarkNull() { this[t.BookmarkColumn] = Convert.DBNull; }
-            public bool IsMaxUserRoleIDNull() { return IsNull(t.MaxUserRoleIDColumn); }
-            public void SetMaxUserRoleIDNull() { this[t.MaxUserRoleIDColumn] = Convert.DBNull; }
-            public bool IsTag1Null() { return IsNull(t.Tag1Column); }
-            public void SetTag1Null() { this[t.Tag1Column] = Convert.DBNull; }
-            public bool IsTag2Null() { return IsNull(t.Tag2Column); }
-            public void SetTag2Null() { this[t.Tag2Column] = Convert.DBNull; }
-            public bool IsTag3Null() { return IsNull(t.Tag3Column); }
-            public void SetTag3Null() { this[t.Tag3Column] = Convert.DBNull; }
-            public bool IsDescriptionNull() { return IsNull(t.DescriptionColumn); }
-            public void SetDescriptionNull() { this[t.DescriptionColumn] = Convert.DBNull; }
+            internal PagesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (PagesDataTable)Table;
+            }
+            public int PageID
+            {
+                get { return TypedValue.Get<int>(this, t.PageIDColumn); }
+                set { this[t.PageIDColumn] = value; }
+            }
+            public int ParentPageID
+            {
+                get { return TypedValue.Get<int>(this, t.ParentPageIDColumn); }
+                set { this[t.ParentPageIDColumn] = value; }
+            }
+            public string Path
+            {
+                get { return TypedValue.Get<string>(this, t.PathColumn); }
+                set { this[t.PathColumn] = value; }
+            }
+            public string Title
+            {
+                get { return TypedValue.Get<string>(this, t.TitleColumn); }
+                set { this[t.TitleColumn] = value; }
+            }
+            public string ImagePath
+            {
+                get { return TypedValue.Get<string>(this, t.ImagePathColumn); }
+                set { this[t.ImagePathColumn] = value; }
+            }
+            public string Bookmark
+            {
+                get { return TypedValue.Get<string>(this, t.BookmarkColumn); }
+                set { this[t.BookmarkColumn] = value; }
+            }
+            public int MinUserRoleID
+            {
+                get { return TypedValue.Get<int>(this, t.MinUserRoleIDColumn); }
+                set { this[t.MinUserRoleIDColumn] = value; }
+            }
+            public int MaxUserRoleID
+            {
+                get { return TypedValue.Get<int>(this, t.MaxUserRoleIDColumn); }
+                set { this[t.MaxUserRoleIDColumn] = value; }
+            }
+            public string Tag1
+            {
+                get { return TypedValue.Get<string>(this, t.Tag1Column); }
+                set { this[t.Tag1Column] = value; }
+            }
+            public string Tag2
+            {
+                get { return TypedValue.Get<string>(this, t.Tag2Column); }
+                set { this[t.Tag2Column] = value; }
+            }
+            public string Tag3
+            {
+                get { return TypedValue.Get<string>(this, t.Tag3Column); }
+                set { this[t.Tag3Column] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
+            public bool TaskState
+            {
+                get { return TypedValue.Get<bool>(this, t.TaskStateColumn); }
+                set { this[t.TaskStateColumn] = value; }
+            }
+            public bool IsParentPageIDNull()
+            {
+                return IsNull(t.ParentPageIDColumn);
+            }
+            public void SetParentPageIDNull()
+            {
+                this[t.ParentPageIDColumn] = Convert.DBNull;
+            }
+            public bool IsTitleNull()
+            {
+                return IsNull(t.TitleColumn);
+            }
+            public void SetTitleNull()
+            {
+                this[t.TitleColumn] = Convert.DBNull;
+            }
+            public bool IsImagePathNull()
+            {
+                return IsNull(t.ImagePathColumn);
+            }
+            public void SetImagePathNull()
+            {
+                this[t.ImagePathColumn] = Convert.DBNull;
+            }
+            public bool IsBookmarkNull()
+            {
+                return IsNull(t.BookmarkColumn);
+            }
+            public void SetBookmarkNull()
+            {
+                this[t.BookmarkColumn] = Convert.DBNull;
+            }
+            public bool IsMaxUserRoleIDNull()
+            {
+                return IsNull(t.MaxUserRoleIDColumn);
+            }
+            public void SetMaxUserRoleIDNull()
+            {
+                this[t.MaxUserRoleIDColumn] = Convert.DBNull;
+            }
+            public bool IsTag1Null()
+            {
+                return IsNull(t.Tag1Column);
+            }
+            public void SetTag1Null()
+            {
+                this[t.Tag1Column] = Convert.DBNull;
+            }
+            public bool IsTag2Null()
+            {
+                return IsNull(t.Tag2Column);
+            }
+            public void SetTag2Null()
+            {
+                this[t.Tag2Column] = Convert.DBNull;
+            }
+            public bool IsTag3Null()
+            {
+                return IsNull(t.Tag3Column);
+            }
+            public void SetTag3Null()
+            {
+                this[t.Tag3Column] = Convert.DBNull;
+            }
+            public bool IsDescriptionNull()
+            {
+                return IsNull(t.DescriptionColumn);
+            }
+            public void SetDescriptionNull()
+            {
+                this[t.DescriptionColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ConfigurationDataTable : TypedTable<ConfigurationRow>
@@ -386,7 +511,8 @@ namespace Vallanor.Data
             internal ConfigurationDataTable(DataTable table) : base(table)
             {
             }
-            protected ConfigurationDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ConfigurationDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -488,59 +614,233 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ConfigurationRow(builder); }
-            public ConfigurationRow NewConfigurationRow() { return (ConfigurationRow)NewRow(); }
-            public void AddConfigurationRow(ConfigurationRow row) { Rows.Add(row); }
-            public void RemoveConfigurationRow(ConfigurationRow row) { Rows.Remove(row); }
-            public ConfigurationRow FindByConfigurationID(int ConfigurationID) { return (ConfigurationRow)Rows.Find(new object[] { ConfigurationID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ConfigurationRow(builder);
+            }
+            public ConfigurationRow NewConfigurationRow()
+            {
+                return (ConfigurationRow)NewRow();
+            }
+            public void AddConfigurationRow(ConfigurationRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveConfigurationRow(ConfigurationRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ConfigurationRow FindByConfigurationID(int ConfigurationID)
+            {
+                return (ConfigurationRow)Rows.Find(new object[] { ConfigurationID });
+            }
         }
         public partial class ConfigurationRow : DataRow
         {
             private readonly ConfigurationDataTable t;
-            internal ConfigurationRow(DataRowBuilder rb) : base(rb) { t = (ConfigurationDataTable)Table; }
-            public int ConfigurationID { get { return TypedValue.Get<int>(this, t.ConfigurationIDColumn); } set { this[t.ConfigurationIDColumn] = value; } }
-            public int CultureID { get { return TypedValue.Get<int>(this, t.CultureIDColumn); } set { this[t.CultureIDColumn] = value; } }
-            public DateTime SystemStartDate { get { return TypedValue.Get<DateTime>(this, t.SystemStartDateColumn); } set { this[t.SystemStartDateColumn] = value; } }
-            public DateTime SystemEndDate { get { return TypedValue.Get<DateTime>(this, t.SystemEndDateColumn); } set { this[t.SystemEndDateColumn] = value; } }
-            public int FirstDayOfWeekID { get { return TypedValue.Get<int>(this, t.FirstDayOfWeekIDColumn); } set { this[t.FirstDayOfWeekIDColumn] = value; } }
-            public int NameFormatID { get { return TypedValue.Get<int>(this, t.NameFormatIDColumn); } set { this[t.NameFormatIDColumn] = value; } }
-            public int ServiceYearOptionID { get { return TypedValue.Get<int>(this, t.ServiceYearOptionIDColumn); } set { this[t.ServiceYearOptionIDColumn] = value; } }
-            public bool EnableDemographics { get { return TypedValue.Get<bool>(this, t.EnableDemographicsColumn); } set { this[t.EnableDemographicsColumn] = value; } }
-            public bool EnableDirectory { get { return TypedValue.Get<bool>(this, t.EnableDirectoryColumn); } set { this[t.EnableDirectoryColumn] = value; } }
-            public bool EnableOrgTree { get { return TypedValue.Get<bool>(this, t.EnableOrgTreeColumn); } set { this[t.EnableOrgTreeColumn] = value; } }
-            public bool EnableLeaveAlerts { get { return TypedValue.Get<bool>(this, t.EnableLeaveAlertsColumn); } set { this[t.EnableLeaveAlertsColumn] = value; } }
-            public bool EnableScheduleAlerts { get { return TypedValue.Get<bool>(this, t.EnableScheduleAlertsColumn); } set { this[t.EnableScheduleAlertsColumn] = value; } }
-            public string SmtpAddress { get { return TypedValue.Get<string>(this, t.SmtpAddressColumn); } set { this[t.SmtpAddressColumn] = value; } }
-            public int SmtpPort { get { return TypedValue.Get<int>(this, t.SmtpPortColumn); } set { this[t.SmtpPortColumn] = value; } }
-            public bool SmtpEnableSsl { get { return TypedValue.Get<bool>(this, t.SmtpEnableSslColumn); } set { this[t.SmtpEnableSslColumn] = value; } }
-            public bool SmtpUseCredentials { get { return TypedValue.Get<bool>(this, t.SmtpUseCredentialsColumn); } set { this[t.SmtpUseCredentialsColumn] = value; } }
-            public bool SmtpUseDefaultCredentials { get { return TypedValue.Get<bool>(this, t.SmtpUseDefaultCredentialsColumn); } set { this[t.SmtpUseDefaultCredentialsColumn] = value; } }
-            public string SmtpUser { get { return TypedValue.Get<string>(this, t.SmtpUserColumn); } set { this[t.SmtpUserColumn] = value; } }
-            public string SmtpPassword { get { return TypedValue.Get<string>(this, t.SmtpPasswordColumn); } set { this[t.SmtpPasswordColumn] = value; } }
-            public string SystemEmailAddress { get { return TypedValue.Get<string>(this, t.SystemEmailAddressColumn); } set { this[t.SystemEmailAddressColumn] = value; } }
-            public string ErrorEmailAddress { get { return TypedValue.Get<string>(this, t.ErrorEmailAddressColumn); } set { this[t.ErrorEmailAddressColumn] = value; } }
-            public bool ErrorAlertsHighPriority { get { return TypedValue.Get<bool>(this, t.ErrorAlertsHighPriorityColumn); } set { this[t.ErrorAlertsHighPriorityColumn] = value; } }
-            public string SubmitAgreementText { get { return TypedValue.Get<string>(this, t.SubmitAgreementTextColumn); } set { this[t.SubmitAgreementTextColumn] = value; } }
-            public string BusinessAdminContact { get { return TypedValue.Get<string>(this, t.BusinessAdminContactColumn); } set { this[t.BusinessAdminContactColumn] = value; } }
-            public string TechnicalAdminContact { get { return TypedValue.Get<string>(this, t.TechnicalAdminContactColumn); } set { this[t.TechnicalAdminContactColumn] = value; } }
-            public int MaxErrorEvents { get { return TypedValue.Get<int>(this, t.MaxErrorEventsColumn); } set { this[t.MaxErrorEventsColumn] = value; } }
-            public int MaxSentAlerts { get { return TypedValue.Get<int>(this, t.MaxSentAlertsColumn); } set { this[t.MaxSentAlertsColumn] = value; } }
-            public bool IsSmtpAddressNull() { return IsNull(t.SmtpAddressColumn); }
-            public void SetSmtpAddressNull() { this[t.SmtpAddressColumn] = Convert.DBNull; }
-            public bool IsSmtpUserNull() { return IsNull(t.SmtpUserColumn); }
-            public void SetSmtpUserNull() { this[t.SmtpUserColumn] = Convert.DBNull; }
-            public bool IsSmtpPasswordNull() { return IsNull(t.SmtpPasswordColumn); }
-            public void SetSmtpPasswordNull() { this[t.SmtpPasswordColumn] = Convert.DBNull; }
-            public bool IsSystemEmailAddressNull() { return IsNull(t.SystemEmailAddressColumn); }
-            public void SetSystemEmailAddressNull() { this[t.SystemEmailAddressColumn] = Convert.DBNull; }
-            public bool IsErrorEmailAddressNull() { return IsNull(t.ErrorEmailAddressColumn); }
-            public void SetErrorEmailAddressNull() { this[t.ErrorEmailAddressColumn] = Convert.DBNull; }
-            public bool IsSubmitAgreementTextNull() { return IsNull(t.SubmitAgreementTextColumn); }
-            public void SetSubmitAgreementTextNull() { this[t.SubmitAgreementTextColumn] = Convert.DBNull; }
-            public bool IsBusinessAdminContactNull() { return IsNull(t.BusinessAdminContactColumn); }
-            public void SetBusinessAdminContactNull() { this[t.BusinessAdminContactColumn] = Convert.DBNull; }
-            public bool IsTechnicalAdminContactNull() { return IsNull(t.TechnicalAdminContactColumn); }
-            public void SetTechnicalAdminContactNull() { this[t.TechnicalAdminContactColumn] = Convert.DBNull; }
+            internal ConfigurationRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ConfigurationDataTable)Table;
+            }
+            public int ConfigurationID
+            {
+                get { return TypedValue.Get<int>(this, t.ConfigurationIDColumn); }
+                set { this[t.ConfigurationIDColumn] = value; }
+            }
+            public int CultureID
+            {
+                get { return TypedValue.Get<int>(this, t.CultureIDColumn); }
+                set { this[t.CultureIDColumn] = value; }
+            }
+            public DateTime SystemStartDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.SystemStartDateColumn); }
+                set { this[t.SystemStartDateColumn] = value; }
+            }
+            public DateTime SystemEndDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.SystemEndDateColumn); }
+                set { this[t.SystemEndDateColumn] = value; }
+            }
+            public int FirstDayOfWeekID
+            {
+                get { return TypedValue.Get<int>(this, t.FirstDayOfWeekIDColumn); }
+                set { this[t.FirstDayOfWeekIDColumn] = value; }
+            }
+            public int NameFormatID
+            {
+                get { return TypedValue.Get<int>(this, t.NameFormatIDColumn); }
+                set { this[t.NameFormatIDColumn] = value; }
+            }
+            public int ServiceYearOptionID
+            {
+                get { return TypedValue.Get<int>(this, t.ServiceYearOptionIDColumn); }
+                set { this[t.ServiceYearOptionIDColumn] = value; }
+            }
+            public bool EnableDemographics
+            {
+                get { return TypedValue.Get<bool>(this, t.EnableDemographicsColumn); }
+                set { this[t.EnableDemographicsColumn] = value; }
+            }
+            public bool EnableDirectory
+            {
+                get { return TypedValue.Get<bool>(this, t.EnableDirectoryColumn); }
+                set { this[t.EnableDirectoryColumn] = value; }
+            }
+            public bool EnableOrgTree
+            {
+                get { return TypedValue.Get<bool>(this, t.EnableOrgTreeColumn); }
+                set { this[t.EnableOrgTreeColumn] = value; }
+            }
+            public bool EnableLeaveAlerts
+            {
+                get { return TypedValue.Get<bool>(this, t.EnableLeaveAlertsColumn); }
+                set { this[t.EnableLeaveAlertsColumn] = value; }
+            }
+            public bool EnableScheduleAlerts
+            {
+                get { return TypedValue.Get<bool>(this, t.EnableScheduleAlertsColumn); }
+                set { this[t.EnableScheduleAlertsColumn] = value; }
+            }
+            public string SmtpAddress
+            {
+                get { return TypedValue.Get<string>(this, t.SmtpAddressColumn); }
+                set { this[t.SmtpAddressColumn] = value; }
+            }
+            public int SmtpPort
+            {
+                get { return TypedValue.Get<int>(this, t.SmtpPortColumn); }
+                set { this[t.SmtpPortColumn] = value; }
+            }
+            public bool SmtpEnableSsl
+            {
+                get { return TypedValue.Get<bool>(this, t.SmtpEnableSslColumn); }
+                set { this[t.SmtpEnableSslColumn] = value; }
+            }
+            public bool SmtpUseCredentials
+            {
+                get { return TypedValue.Get<bool>(this, t.SmtpUseCredentialsColumn); }
+                set { this[t.SmtpUseCredentialsColumn] = value; }
+            }
+            public bool SmtpUseDefaultCredentials
+            {
+                get { return TypedValue.Get<bool>(this, t.SmtpUseDefaultCredentialsColumn); }
+                set { this[t.SmtpUseDefaultCredentialsColumn] = value; }
+            }
+            public string SmtpUser
+            {
+                get { return TypedValue.Get<string>(this, t.SmtpUserColumn); }
+                set { this[t.SmtpUserColumn] = value; }
+            }
+            public string SmtpPassword
+            {
+                get { return TypedValue.Get<string>(this, t.SmtpPasswordColumn); }
+                set { this[t.SmtpPasswordColumn] = value; }
+            }
+            public string SystemEmailAddress
+            {
+                get { return TypedValue.Get<string>(this, t.SystemEmailAddressColumn); }
+                set { this[t.SystemEmailAddressColumn] = value; }
+            }
+            public string ErrorEmailAddress
+            {
+                get { return TypedValue.Get<string>(this, t.ErrorEmailAddressColumn); }
+                set { this[t.ErrorEmailAddressColumn] = value; }
+            }
+            public bool ErrorAlertsHighPriority
+            {
+                get { return TypedValue.Get<bool>(this, t.ErrorAlertsHighPriorityColumn); }
+                set { this[t.ErrorAlertsHighPriorityColumn] = value; }
+            }
+            public string SubmitAgreementText
+            {
+                get { return TypedValue.Get<string>(this, t.SubmitAgreementTextColumn); }
+                set { this[t.SubmitAgreementTextColumn] = value; }
+            }
+            public string BusinessAdminContact
+            {
+                get { return TypedValue.Get<string>(this, t.BusinessAdminContactColumn); }
+                set { this[t.BusinessAdminContactColumn] = value; }
+            }
+            public string TechnicalAdminContact
+            {
+                get { return TypedValue.Get<string>(this, t.TechnicalAdminContactColumn); }
+                set { this[t.TechnicalAdminContactColumn] = value; }
+            }
+            public int MaxErrorEvents
+            {
+                get { return TypedValue.Get<int>(this, t.MaxErrorEventsColumn); }
+                set { this[t.MaxErrorEventsColumn] = value; }
+            }
+            public int MaxSentAlerts
+            {
+                get { return TypedValue.Get<int>(this, t.MaxSentAlertsColumn); }
+                set { this[t.MaxSentAlertsColumn] = value; }
+            }
+            public bool IsSmtpAddressNull()
+            {
+                return IsNull(t.SmtpAddressColumn);
+            }
+            public void SetSmtpAddressNull()
+            {
+                this[t.SmtpAddressColumn] = Convert.DBNull;
+            }
+            public bool IsSmtpUserNull()
+            {
+                return IsNull(t.SmtpUserColumn);
+            }
+            public void SetSmtpUserNull()
+            {
+                this[t.SmtpUserColumn] = Convert.DBNull;
+            }
+            public bool IsSmtpPasswordNull()
+            {
+                return IsNull(t.SmtpPasswordColumn);
+            }
+            public void SetSmtpPasswordNull()
+            {
+                this[t.SmtpPasswordColumn] = Convert.DBNull;
+            }
+            public bool IsSystemEmailAddressNull()
+            {
+                return IsNull(t.SystemEmailAddressColumn);
+            }
+            public void SetSystemEmailAddressNull()
+            {
+                this[t.SystemEmailAddressColumn] = Convert.DBNull;
+            }
+            public bool IsErrorEmailAddressNull()
+            {
+                return IsNull(t.ErrorEmailAddressColumn);
+            }
+            public void SetErrorEmailAddressNull()
+            {
+                this[t.ErrorEmailAddressColumn] = Convert.DBNull;
+            }
+            public bool IsSubmitAgreementTextNull()
+            {
+                return IsNull(t.SubmitAgreementTextColumn);
+            }
+            public void SetSubmitAgreementTextNull()
+            {
+                this[t.SubmitAgreementTextColumn] = Convert.DBNull;
+            }
+            public bool IsBusinessAdminContactNull()
+            {
+                return IsNull(t.BusinessAdminContactColumn);
+            }
+            public void SetBusinessAdminContactNull()
+            {
+                this[t.BusinessAdminContactColumn] = Convert.DBNull;
+            }
+            public bool IsTechnicalAdminContactNull()
+            {
+                return IsNull(t.TechnicalAdminContactColumn);
+            }
+            public void SetTechnicalAdminContactNull()
+            {
+                this[t.TechnicalAdminContactColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewConfigurationDataTable : TypedTable<ViewConfigurationRow>
@@ -581,7 +881,8 @@ namespace Vallanor.Data
             internal ViewConfigurationDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewConfigurationDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewConfigurationDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -685,65 +986,259 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewConfigurationRow(builder); }
-            public ViewConfigurationRow NewViewConfigurationRow() { return (ViewConfigurationRow)NewRow(); }
-            public void AddViewConfigurationRow(ViewConfigurationRow row) { Rows.Add(row); }
-            public void RemoveViewConfigurationRow(ViewConfigurationRow row) { Rows.Remove(row); }
-            public ViewConfigurationRow FindByConfigurationID(int ConfigurationID) { return (ViewConfigurationRow)Rows.Find(new object[] { ConfigurationID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewConfigurationRow(builder);
+            }
+            public ViewConfigurationRow NewViewConfigurationRow()
+            {
+                return (ViewConfigurationRow)NewRow();
+            }
+            public void AddViewConfigurationRow(ViewConfigurationRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewConfigurationRow(ViewConfigurationRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewConfigurationRow FindByConfigurationID(int ConfigurationID)
+            {
+                return (ViewConfigurationRow)Rows.Find(new object[] { ConfigurationID });
+            }
         }
         public partial class ViewConfigurationRow : DataRow
         {
             private readonly ViewConfigurationDataTable t;
-            internal ViewConfigurationRow(DataRowBuilder rb) : base(rb) { t = (ViewConfigurationDataTable)Table; }
-            public int ConfigurationID { get { return TypedValue.Get<int>(this, t.ConfigurationIDColumn); } set { this[t.ConfigurationIDColumn] = value; } }
-            public int CultureID { get { return TypedValue.Get<int>(this, t.CultureIDColumn); } set { this[t.CultureIDColumn] = value; } }
-            public string CultureShortName { get { return TypedValue.Get<string>(this, t.CultureShortNameColumn); } set { this[t.CultureShortNameColumn] = value; } }
-            public DateTime SystemStartDate { get { return TypedValue.Get<DateTime>(this, t.SystemStartDateColumn); } set { this[t.SystemStartDateColumn] = value; } }
-            public DateTime SystemEndDate { get { return TypedValue.Get<DateTime>(this, t.SystemEndDateColumn); } set { this[t.SystemEndDateColumn] = value; } }
-            public int FirstDayOfWeekID { get { return TypedValue.Get<int>(this, t.FirstDayOfWeekIDColumn); } set { this[t.FirstDayOfWeekIDColumn] = value; } }
-            public string FirstDayOfWeek { get { return TypedValue.Get<string>(this, t.FirstDayOfWeekColumn); } set { this[t.FirstDayOfWeekColumn] = value; } }
-            public int NameFormatID { get { return TypedValue.Get<int>(this, t.NameFormatIDColumn); } set { this[t.NameFormatIDColumn] = value; } }
-            public int ServiceYearOptionID { get { return TypedValue.Get<int>(this, t.ServiceYearOptionIDColumn); } set { this[t.ServiceYearOptionIDColumn] = value; } }
-            public bool EnableDemographics { get { return TypedValue.Get<bool>(this, t.EnableDemographicsColumn); } set { this[t.EnableDemographicsColumn] = value; } }
-            public bool EnableDirectory { get { return TypedValue.Get<bool>(this, t.EnableDirectoryColumn); } set { this[t.EnableDirectoryColumn] = value; } }
-            public bool EnableOrgTree { get { return TypedValue.Get<bool>(this, t.EnableOrgTreeColumn); } set { this[t.EnableOrgTreeColumn] = value; } }
-            public bool EnableLeaveAlerts { get { return TypedValue.Get<bool>(this, t.EnableLeaveAlertsColumn); } set { this[t.EnableLeaveAlertsColumn] = value; } }
-            public bool EnableScheduleAlerts { get { return TypedValue.Get<bool>(this, t.EnableScheduleAlertsColumn); } set { this[t.EnableScheduleAlertsColumn] = value; } }
-            public string SmtpAddress { get { return TypedValue.Get<string>(this, t.SmtpAddressColumn); } set { this[t.SmtpAddressColumn] = value; } }
-            public int SmtpPort { get { return TypedValue.Get<int>(this, t.SmtpPortColumn); } set { this[t.SmtpPortColumn] = value; } }
-            public bool SmtpEnableSsl { get { return TypedValue.Get<bool>(this, t.SmtpEnableSslColumn); } set { this[t.SmtpEnableSslColumn] = value; } }
-            public bool SmtpUseCredentials { get { return TypedValue.Get<bool>(this, t.SmtpUseCredentialsColumn); } set { this[t.SmtpUseCredentialsColumn] = value; } }
-            public bool SmtpUseDefaultCredentials { get { return TypedValue.Get<bool>(this, t.SmtpUseDefaultCredentialsColumn); } set { this[t.SmtpUseDefaultCredentialsColumn] = value; } }
-            public string SmtpUser { get { return TypedValue.Get<string>(this, t.SmtpUserColumn); } set { this[t.SmtpUserColumn] = value; } }
-            public string SmtpPassword { get { return TypedValue.Get<string>(this, t.SmtpPasswordColumn); } set { this[t.SmtpPasswordColumn] = value; } }
-            public string SystemEmailAddress { get { return TypedValue.Get<string>(this, t.SystemEmailAddressColumn); } set { this[t.SystemEmailAddressColumn] = value; } }
-            public string ErrorEmailAddress { get { return TypedValue.Get<string>(this, t.ErrorEmailAddressColumn); } set { this[t.ErrorEmailAddressColumn] = value; } }
-            public bool ErrorAlertsHighPriority { get { return TypedValue.Get<bool>(this, t.ErrorAlertsHighPriorityColumn); } set { this[t.ErrorAlertsHighPriorityColumn] = value; } }
-            public string SubmitAgreementText { get { return TypedValue.Get<string>(this, t.SubmitAgreementTextColumn); } set { this[t.SubmitAgreementTextColumn] = value; } }
-            public string BusinessAdminContact { get { return TypedValue.Get<string>(this, t.BusinessAdminContactColumn); } set { this[t.BusinessAdminContactColumn] = value; } }
-            public string TechnicalAdminContact { get { return TypedValue.Get<string>(this, t.TechnicalAdminContactColumn); } set { this[t.TechnicalAdminContactColumn] = value; } }
-            public int MaxErrorEvents { get { return TypedValue.Get<int>(this, t.MaxErrorEventsColumn); } set { this[t.MaxErrorEventsColumn] = value; } }
-            public int MaxSentAlerts { get { return TypedValue.Get<int>(this, t.MaxSentAlertsColumn); } set { this[t.MaxSentAlertsColumn] = value; } }
-            public bool IsCultureShortNameNull() { return IsNull(t.CultureShortNameColumn); }
-            public void SetCultureShortNameNull() { this[t.CultureShortNameColumn] = Convert.DBNull; }
-            public bool IsFirstDayOfWeekNull() { return IsNull(t.FirstDayOfWeekColumn); }
-            public void SetFirstDayOfWeekNull() { this[t.FirstDayOfWeekColumn] = Convert.DBNull; }
-            public bool IsSmtpAddressNull() { return IsNull(t.SmtpAddressColumn); }
-            public void SetSmtpAddressNull() { this[t.SmtpAddressColumn] = Convert.DBNull; }
-            public bool IsSmtpUserNull() { return IsNull(t.SmtpUserColumn); }
-            public void SetSmtpUserNull() { this[t.SmtpUserColumn] = Convert.DBNull; }
-            public bool IsSmtpPasswordNull() { return IsNull(t.SmtpPasswordColumn); }
-            public void SetSmtpPasswordNull() { this[t.SmtpPasswordColumn] = Convert.DBNull; }
-            public bool IsSystemEmailAddressNull() { return IsNull(t.SystemEmailAddressColumn); }
-            public void SetSystemEmailAddressNull() { this[t.SystemEmailAddressColumn] = Convert.DBNull; }
-            public bool IsErrorEmailAddressNull() { return IsNull(t.ErrorEmailAddressColumn); }
-            public void SetErrorEmailAddressNull() { this[t.ErrorEmailAddressColumn] = Convert.DBNull; }
-            public bool IsSubmitAgreementTextNull() { return IsNull(t.SubmitAgreementTextColumn); }
-            public void SetSubmitAgreementTextNull() { this[t.SubmitAgreementTextColumn] = Convert.DBNull; }
-            public bool IsBusinessAdminContactNull() { return IsNull(t.BusinessAdminContactColumn); }
-            public void SetBusinessAdminContactNull() { this[t.BusinessAdminContactColumn] = Convert.DBNull; }
-            public bool IsTechnicalAdminContactNull() { return IsNull(t.TechnicalAdminContactColumn); }
-            public void SetTechnicalAdminContactNull() { this[t.TechnicalAdminContactColumn] = Convert.DBNull; }
+            internal ViewConfigurationRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewConfigurationDataTable)Table;
+            }
+            public int ConfigurationID
+            {
+                get { return TypedValue.Get<int>(this, t.ConfigurationIDColumn); }
+                set { this[t.ConfigurationIDColumn] = value; }
+            }
+            public int CultureID
+            {
+                get { return TypedValue.Get<int>(this, t.CultureIDColumn); }
+                set { this[t.CultureIDColumn] = value; }
+            }
+            public string CultureShortName
+            {
+                get { return TypedValue.Get<string>(this, t.CultureShortNameColumn); }
+                set { this[t.CultureShortNameColumn] = value; }
+            }
+            public DateTime SystemStartDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.SystemStartDateColumn); }
+                set { this[t.SystemStartDateColumn] = value; }
+            }
+            public DateTime SystemEndDate
+            {
+                get { return TypedValue.Get<DateTime>(this, t.SystemEndDateColumn); }
+                set { this[t.SystemEndDateColumn] = value; }
+            }
+            public int FirstDayOfWeekID
+            {
+                get { return TypedValue.Get<int>(this, t.FirstDayOfWeekIDColumn); }
+                set { this[t.FirstDayOfWeekIDColumn] = value; }
+            }
+            public string FirstDayOfWeek
+            {
+                get { return TypedValue.Get<string>(this, t.FirstDayOfWeekColumn); }
+                set { this[t.FirstDayOfWeekColumn] = value; }
+            }
+            public int NameFormatID
+            {
+                get { return TypedValue.Get<int>(this, t.NameFormatIDColumn); }
+                set { this[t.NameFormatIDColumn] = value; }
+            }
+            public int ServiceYearOptionID
+            {
+                get { return TypedValue.Get<int>(this, t.ServiceYearOptionIDColumn); }
+                set { this[t.ServiceYearOptionIDColumn] = value; }
+            }
+            public bool EnableDemographics
+            {
+                get { return TypedValue.Get<bool>(this, t.EnableDemographicsColumn); }
+                set { this[t.EnableDemographicsColumn] = value; }
+            }
+            public bool EnableDirectory
+            {
+                get { return TypedValue.Get<bool>(this, t.EnableDirectoryColumn); }
+                set { this[t.EnableDirectoryColumn] = value; }
+            }
+            public bool EnableOrgTree
+            {
+                get { return TypedValue.Get<bool>(this, t.EnableOrgTreeColumn); }
+                set { this[t.EnableOrgTreeColumn] = value; }
+            }
+            public bool EnableLeaveAlerts
+            {
+                get { return TypedValue.Get<bool>(this, t.EnableLeaveAlertsColumn); }
+                set { this[t.EnableLeaveAlertsColumn] = value; }
+            }
+            public bool EnableScheduleAlerts
+            {
+                get { return TypedValue.Get<bool>(this, t.EnableScheduleAlertsColumn); }
+                set { this[t.EnableScheduleAlertsColumn] = value; }
+            }
+            public string SmtpAddress
+            {
+                get { return TypedValue.Get<string>(this, t.SmtpAddressColumn); }
+                set { this[t.SmtpAddressColumn] = value; }
+            }
+            public int SmtpPort
+            {
+                get { return TypedValue.Get<int>(this, t.SmtpPortColumn); }
+                set { this[t.SmtpPortColumn] = value; }
+            }
+            public bool SmtpEnableSsl
+            {
+                get { return TypedValue.Get<bool>(this, t.SmtpEnableSslColumn); }
+                set { this[t.SmtpEnableSslColumn] = value; }
+            }
+            public bool SmtpUseCredentials
+            {
+                get { return TypedValue.Get<bool>(this, t.SmtpUseCredentialsColumn); }
+                set { this[t.SmtpUseCredentialsColumn] = value; }
+            }
+            public bool SmtpUseDefaultCredentials
+            {
+                get { return TypedValue.Get<bool>(this, t.SmtpUseDefaultCredentialsColumn); }
+                set { this[t.SmtpUseDefaultCredentialsColumn] = value; }
+            }
+            public string SmtpUser
+            {
+                get { return TypedValue.Get<string>(this, t.SmtpUserColumn); }
+                set { this[t.SmtpUserColumn] = value; }
+            }
+            public string SmtpPassword
+            {
+                get { return TypedValue.Get<string>(this, t.SmtpPasswordColumn); }
+                set { this[t.SmtpPasswordColumn] = value; }
+            }
+            public string SystemEmailAddress
+            {
+                get { return TypedValue.Get<string>(this, t.SystemEmailAddressColumn); }
+                set { this[t.SystemEmailAddressColumn] = value; }
+            }
+            public string ErrorEmailAddress
+            {
+                get { return TypedValue.Get<string>(this, t.ErrorEmailAddressColumn); }
+                set { this[t.ErrorEmailAddressColumn] = value; }
+            }
+            public bool ErrorAlertsHighPriority
+            {
+                get { return TypedValue.Get<bool>(this, t.ErrorAlertsHighPriorityColumn); }
+                set { this[t.ErrorAlertsHighPriorityColumn] = value; }
+            }
+            public string SubmitAgreementText
+            {
+                get { return TypedValue.Get<string>(this, t.SubmitAgreementTextColumn); }
+                set { this[t.SubmitAgreementTextColumn] = value; }
+            }
+            public string BusinessAdminContact
+            {
+                get { return TypedValue.Get<string>(this, t.BusinessAdminContactColumn); }
+                set { this[t.BusinessAdminContactColumn] = value; }
+            }
+            public string TechnicalAdminContact
+            {
+                get { return TypedValue.Get<string>(this, t.TechnicalAdminContactColumn); }
+                set { this[t.TechnicalAdminContactColumn] = value; }
+            }
+            public int MaxErrorEvents
+            {
+                get { return TypedValue.Get<int>(this, t.MaxErrorEventsColumn); }
+                set { this[t.MaxErrorEventsColumn] = value; }
+            }
+            public int MaxSentAlerts
+            {
+                get { return TypedValue.Get<int>(this, t.MaxSentAlertsColumn); }
+                set { this[t.MaxSentAlertsColumn] = value; }
+            }
+            public bool IsCultureShortNameNull()
+            {
+                return IsNull(t.CultureShortNameColumn);
+            }
+            public void SetCultureShortNameNull()
+            {
+                this[t.CultureShortNameColumn] = Convert.DBNull;
+            }
+            public bool IsFirstDayOfWeekNull()
+            {
+                return IsNull(t.FirstDayOfWeekColumn);
+            }
+            public void SetFirstDayOfWeekNull()
+            {
+                this[t.FirstDayOfWeekColumn] = Convert.DBNull;
+            }
+            public bool IsSmtpAddressNull()
+            {
+                return IsNull(t.SmtpAddressColumn);
+            }
+            public void SetSmtpAddressNull()
+            {
+                this[t.SmtpAddressColumn] = Convert.DBNull;
+            }
+            public bool IsSmtpUserNull()
+            {
+                return IsNull(t.SmtpUserColumn);
+            }
+            public void SetSmtpUserNull()
+            {
+                this[t.SmtpUserColumn] = Convert.DBNull;
+            }
+            public bool IsSmtpPasswordNull()
+            {
+                return IsNull(t.SmtpPasswordColumn);
+            }
+            public void SetSmtpPasswordNull()
+            {
+                this[t.SmtpPasswordColumn] = Convert.DBNull;
+            }
+            public bool IsSystemEmailAddressNull()
+            {
+                return IsNull(t.SystemEmailAddressColumn);
+            }
+            public void SetSystemEmailAddressNull()
+            {
+                this[t.SystemEmailAddressColumn] = Convert.DBNull;
+            }
+            public bool IsErrorEmailAddressNull()
+            {
+                return IsNull(t.ErrorEmailAddressColumn);
+            }
+            public void SetErrorEmailAddressNull()
+            {
+                this[t.ErrorEmailAddressColumn] = Convert.DBNull;
+            }
+            public bool IsSubmitAgreementTextNull()
+            {
+                return IsNull(t.SubmitAgreementTextColumn);
+            }
+            public void SetSubmitAgreementTextNull()
+            {
+                this[t.SubmitAgreementTextColumn] = Convert.DBNull;
+            }
+            public bool IsBusinessAdminContactNull()
+            {
+                return IsNull(t.BusinessAdminContactColumn);
+            }
+            public void SetBusinessAdminContactNull()
+            {
+                this[t.BusinessAdminContactColumn] = Convert.DBNull;
+            }
+            public bool IsTechnicalAdminContactNull()
+            {
+                return IsNull(t.TechnicalAdminContactColumn);
+            }
+            public void SetTechnicalAdminContactNull()
+            {
+                this[t.TechnicalAdminContactColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class CulturesDataTable : TypedTable<CulturesRow>
@@ -758,7 +1253,8 @@ namespace Vallanor.Data
             internal CulturesDataTable(DataTable table) : base(table)
             {
             }
-            protected CulturesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected CulturesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -786,19 +1282,49 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CulturesRow(builder); }
-            public CulturesRow NewCulturesRow() { return (CulturesRow)NewRow(); }
-            public void AddCulturesRow(CulturesRow row) { Rows.Add(row); }
-            public void RemoveCulturesRow(CulturesRow row) { Rows.Remove(row); }
-            public CulturesRow FindByCultureID(int CultureID) { return (CulturesRow)Rows.Find(new object[] { CultureID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new CulturesRow(builder);
+            }
+            public CulturesRow NewCulturesRow()
+            {
+                return (CulturesRow)NewRow();
+            }
+            public void AddCulturesRow(CulturesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveCulturesRow(CulturesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public CulturesRow FindByCultureID(int CultureID)
+            {
+                return (CulturesRow)Rows.Find(new object[] { CultureID });
+            }
         }
         public partial class CulturesRow : DataRow
         {
             private readonly CulturesDataTable t;
-            internal CulturesRow(DataRowBuilder rb) : base(rb) { t = (CulturesDataTable)Table; }
-            public int CultureID { get { return TypedValue.Get<int>(this, t.CultureIDColumn); } set { this[t.CultureIDColumn] = value; } }
-            public string CultureShortName { get { return TypedValue.Get<string>(this, t.CultureShortNameColumn); } set { this[t.CultureShortNameColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal CulturesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (CulturesDataTable)Table;
+            }
+            public int CultureID
+            {
+                get { return TypedValue.Get<int>(this, t.CultureIDColumn); }
+                set { this[t.CultureIDColumn] = value; }
+            }
+            public string CultureShortName
+            {
+                get { return TypedValue.Get<string>(this, t.CultureShortNameColumn); }
+                set { this[t.CultureShortNameColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class NameFormatsDataTable : TypedTable<NameFormatsRow>
@@ -812,7 +1338,8 @@ namespace Vallanor.Data
             internal NameFormatsDataTable(DataTable table) : base(table)
             {
             }
-            protected NameFormatsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected NameFormatsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -836,18 +1363,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new NameFormatsRow(builder); }
-            public NameFormatsRow NewNameFormatsRow() { return (NameFormatsRow)NewRow(); }
-            public void AddNameFormatsRow(NameFormatsRow row) { Rows.Add(row); }
-            public void RemoveNameFormatsRow(NameFormatsRow row) { Rows.Remove(row); }
-            public NameFormatsRow FindByNameFormatID(int NameFormatID) { return (NameFormatsRow)Rows.Find(new object[] { NameFormatID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new NameFormatsRow(builder);
+            }
+            public NameFormatsRow NewNameFormatsRow()
+            {
+                return (NameFormatsRow)NewRow();
+            }
+            public void AddNameFormatsRow(NameFormatsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveNameFormatsRow(NameFormatsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public NameFormatsRow FindByNameFormatID(int NameFormatID)
+            {
+                return (NameFormatsRow)Rows.Find(new object[] { NameFormatID });
+            }
         }
         public partial class NameFormatsRow : DataRow
         {
             private readonly NameFormatsDataTable t;
-            internal NameFormatsRow(DataRowBuilder rb) : base(rb) { t = (NameFormatsDataTable)Table; }
-            public int NameFormatID { get { return TypedValue.Get<int>(this, t.NameFormatIDColumn); } set { this[t.NameFormatIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal NameFormatsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (NameFormatsDataTable)Table;
+            }
+            public int NameFormatID
+            {
+                get { return TypedValue.Get<int>(this, t.NameFormatIDColumn); }
+                set { this[t.NameFormatIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class ServiceYearOptionsDataTable : TypedTable<ServiceYearOptionsRow>
@@ -861,7 +1414,8 @@ namespace Vallanor.Data
             internal ServiceYearOptionsDataTable(DataTable table) : base(table)
             {
             }
-            protected ServiceYearOptionsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ServiceYearOptionsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -885,18 +1439,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ServiceYearOptionsRow(builder); }
-            public ServiceYearOptionsRow NewServiceYearOptionsRow() { return (ServiceYearOptionsRow)NewRow(); }
-            public void AddServiceYearOptionsRow(ServiceYearOptionsRow row) { Rows.Add(row); }
-            public void RemoveServiceYearOptionsRow(ServiceYearOptionsRow row) { Rows.Remove(row); }
-            public ServiceYearOptionsRow FindByServiceYearOptionID(int ServiceYearOptionID) { return (ServiceYearOptionsRow)Rows.Find(new object[] { ServiceYearOptionID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ServiceYearOptionsRow(builder);
+            }
+            public ServiceYearOptionsRow NewServiceYearOptionsRow()
+            {
+                return (ServiceYearOptionsRow)NewRow();
+            }
+            public void AddServiceYearOptionsRow(ServiceYearOptionsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveServiceYearOptionsRow(ServiceYearOptionsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ServiceYearOptionsRow FindByServiceYearOptionID(int ServiceYearOptionID)
+            {
+                return (ServiceYearOptionsRow)Rows.Find(new object[] { ServiceYearOptionID });
+            }
         }
         public partial class ServiceYearOptionsRow : DataRow
         {
             private readonly ServiceYearOptionsDataTable t;
-            internal ServiceYearOptionsRow(DataRowBuilder rb) : base(rb) { t = (ServiceYearOptionsDataTable)Table; }
-            public int ServiceYearOptionID { get { return TypedValue.Get<int>(this, t.ServiceYearOptionIDColumn); } set { this[t.ServiceYearOptionIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal ServiceYearOptionsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ServiceYearOptionsDataTable)Table;
+            }
+            public int ServiceYearOptionID
+            {
+                get { return TypedValue.Get<int>(this, t.ServiceYearOptionIDColumn); }
+                set { this[t.ServiceYearOptionIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class ApprovalOptionsDataTable : TypedTable<ApprovalOptionsRow>
@@ -910,7 +1490,8 @@ namespace Vallanor.Data
             internal ApprovalOptionsDataTable(DataTable table) : base(table)
             {
             }
-            protected ApprovalOptionsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ApprovalOptionsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -934,18 +1515,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ApprovalOptionsRow(builder); }
-            public ApprovalOptionsRow NewApprovalOptionsRow() { return (ApprovalOptionsRow)NewRow(); }
-            public void AddApprovalOptionsRow(ApprovalOptionsRow row) { Rows.Add(row); }
-            public void RemoveApprovalOptionsRow(ApprovalOptionsRow row) { Rows.Remove(row); }
-            public ApprovalOptionsRow FindByApprovalOptionID(int ApprovalOptionID) { return (ApprovalOptionsRow)Rows.Find(new object[] { ApprovalOptionID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ApprovalOptionsRow(builder);
+            }
+            public ApprovalOptionsRow NewApprovalOptionsRow()
+            {
+                return (ApprovalOptionsRow)NewRow();
+            }
+            public void AddApprovalOptionsRow(ApprovalOptionsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveApprovalOptionsRow(ApprovalOptionsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ApprovalOptionsRow FindByApprovalOptionID(int ApprovalOptionID)
+            {
+                return (ApprovalOptionsRow)Rows.Find(new object[] { ApprovalOptionID });
+            }
         }
         public partial class ApprovalOptionsRow : DataRow
         {
             private readonly ApprovalOptionsDataTable t;
-            internal ApprovalOptionsRow(DataRowBuilder rb) : base(rb) { t = (ApprovalOptionsDataTable)Table; }
-            public int ApprovalOptionID { get { return TypedValue.Get<int>(this, t.ApprovalOptionIDColumn); } set { this[t.ApprovalOptionIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal ApprovalOptionsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ApprovalOptionsDataTable)Table;
+            }
+            public int ApprovalOptionID
+            {
+                get { return TypedValue.Get<int>(this, t.ApprovalOptionIDColumn); }
+                set { this[t.ApprovalOptionIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class DaysOfWeekDataTable : TypedTable<DaysOfWeekRow>
@@ -961,7 +1568,8 @@ namespace Vallanor.Data
             internal DaysOfWeekDataTable(DataTable table) : base(table)
             {
             }
-            protected DaysOfWeekDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected DaysOfWeekDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -991,20 +1599,54 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DaysOfWeekRow(builder); }
-            public DaysOfWeekRow NewDaysOfWeekRow() { return (DaysOfWeekRow)NewRow(); }
-            public void AddDaysOfWeekRow(DaysOfWeekRow row) { Rows.Add(row); }
-            public void RemoveDaysOfWeekRow(DaysOfWeekRow row) { Rows.Remove(row); }
-            public DaysOfWeekRow FindByDayOfWeekID(int DayOfWeekID) { return (DaysOfWeekRow)Rows.Find(new object[] { DayOfWeekID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new DaysOfWeekRow(builder);
+            }
+            public DaysOfWeekRow NewDaysOfWeekRow()
+            {
+                return (DaysOfWeekRow)NewRow();
+            }
+            public void AddDaysOfWeekRow(DaysOfWeekRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveDaysOfWeekRow(DaysOfWeekRow row)
+            {
+                Rows.Remove(row);
+            }
+            public DaysOfWeekRow FindByDayOfWeekID(int DayOfWeekID)
+            {
+                return (DaysOfWeekRow)Rows.Find(new object[] { DayOfWeekID });
+            }
         }
         public partial class DaysOfWeekRow : DataRow
         {
             private readonly DaysOfWeekDataTable t;
-            internal DaysOfWeekRow(DataRowBuilder rb) : base(rb) { t = (DaysOfWeekDataTable)Table; }
-            public int DayOfWeekID { get { return TypedValue.Get<int>(this, t.DayOfWeekIDColumn); } set { this[t.DayOfWeekIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
-            public bool IsWorking { get { return TypedValue.Get<bool>(this, t.IsWorkingColumn); } set { this[t.IsWorkingColumn] = value; } }
-            public int Ordinal { get { return TypedValue.Get<int>(this, t.OrdinalColumn); } set { this[t.OrdinalColumn] = value; } }
+            internal DaysOfWeekRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (DaysOfWeekDataTable)Table;
+            }
+            public int DayOfWeekID
+            {
+                get { return TypedValue.Get<int>(this, t.DayOfWeekIDColumn); }
+                set { this[t.DayOfWeekIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
+            public bool IsWorking
+            {
+                get { return TypedValue.Get<bool>(this, t.IsWorkingColumn); }
+                set { this[t.IsWorkingColumn] = value; }
+            }
+            public int Ordinal
+            {
+                get { return TypedValue.Get<int>(this, t.OrdinalColumn); }
+                set { this[t.OrdinalColumn] = value; }
+            }
         }
         [Serializable]
         public partial class DistinctYearsDataTable : TypedTable<DistinctYearsRow>
@@ -1017,7 +1659,8 @@ namespace Vallanor.Data
             internal DistinctYearsDataTable(DataTable table) : base(table)
             {
             }
-            protected DistinctYearsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected DistinctYearsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1037,17 +1680,39 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new DistinctYearsRow(builder); }
-            public DistinctYearsRow NewDistinctYearsRow() { return (DistinctYearsRow)NewRow(); }
-            public void AddDistinctYearsRow(DistinctYearsRow row) { Rows.Add(row); }
-            public void RemoveDistinctYearsRow(DistinctYearsRow row) { Rows.Remove(row); }
-            public DistinctYearsRow FindByYear(int Year) { return (DistinctYearsRow)Rows.Find(new object[] { Year }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new DistinctYearsRow(builder);
+            }
+            public DistinctYearsRow NewDistinctYearsRow()
+            {
+                return (DistinctYearsRow)NewRow();
+            }
+            public void AddDistinctYearsRow(DistinctYearsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveDistinctYearsRow(DistinctYearsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public DistinctYearsRow FindByYear(int Year)
+            {
+                return (DistinctYearsRow)Rows.Find(new object[] { Year });
+            }
         }
         public partial class DistinctYearsRow : DataRow
         {
             private readonly DistinctYearsDataTable t;
-            internal DistinctYearsRow(DataRowBuilder rb) : base(rb) { t = (DistinctYearsDataTable)Table; }
-            public int Year { get { return TypedValue.Get<int>(this, t.YearColumn); } set { this[t.YearColumn] = value; } }
+            internal DistinctYearsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (DistinctYearsDataTable)Table;
+            }
+            public int Year
+            {
+                get { return TypedValue.Get<int>(this, t.YearColumn); }
+                set { this[t.YearColumn] = value; }
+            }
         }
         [Serializable]
         public partial class EmployeeNumberDataTable : TypedTable<EmployeeNumberRow>
@@ -1061,7 +1726,8 @@ namespace Vallanor.Data
             internal EmployeeNumberDataTable(DataTable table) : base(table)
             {
             }
-            protected EmployeeNumberDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EmployeeNumberDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1084,18 +1750,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EmployeeNumberRow(builder); }
-            public EmployeeNumberRow NewEmployeeNumberRow() { return (EmployeeNumberRow)NewRow(); }
-            public void AddEmployeeNumberRow(EmployeeNumberRow row) { Rows.Add(row); }
-            public void RemoveEmployeeNumberRow(EmployeeNumberRow row) { Rows.Remove(row); }
-            public EmployeeNumberRow FindByEmployeeNumberID(int EmployeeNumberID) { return (EmployeeNumberRow)Rows.Find(new object[] { EmployeeNumberID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EmployeeNumberRow(builder);
+            }
+            public EmployeeNumberRow NewEmployeeNumberRow()
+            {
+                return (EmployeeNumberRow)NewRow();
+            }
+            public void AddEmployeeNumberRow(EmployeeNumberRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEmployeeNumberRow(EmployeeNumberRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EmployeeNumberRow FindByEmployeeNumberID(int EmployeeNumberID)
+            {
+                return (EmployeeNumberRow)Rows.Find(new object[] { EmployeeNumberID });
+            }
         }
         public partial class EmployeeNumberRow : DataRow
         {
             private readonly EmployeeNumberDataTable t;
-            internal EmployeeNumberRow(DataRowBuilder rb) : base(rb) { t = (EmployeeNumberDataTable)Table; }
-            public int EmployeeNumberID { get { return TypedValue.Get<int>(this, t.EmployeeNumberIDColumn); } set { this[t.EmployeeNumberIDColumn] = value; } }
-            public int NextEmployeeNumber { get { return TypedValue.Get<int>(this, t.NextEmployeeNumberColumn); } set { this[t.NextEmployeeNumberColumn] = value; } }
+            internal EmployeeNumberRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EmployeeNumberDataTable)Table;
+            }
+            public int EmployeeNumberID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeNumberIDColumn); }
+                set { this[t.EmployeeNumberIDColumn] = value; }
+            }
+            public int NextEmployeeNumber
+            {
+                get { return TypedValue.Get<int>(this, t.NextEmployeeNumberColumn); }
+                set { this[t.NextEmployeeNumberColumn] = value; }
+            }
         }
         [Serializable]
         public partial class EventLogDataTable : TypedTable<EventLogRow>
@@ -1117,7 +1809,8 @@ namespace Vallanor.Data
             internal EventLogDataTable(DataTable table) : base(table)
             {
             }
-            protected EventLogDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EventLogDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1166,40 +1859,140 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EventLogRow(builder); }
-            public EventLogRow NewEventLogRow() { return (EventLogRow)NewRow(); }
-            public void AddEventLogRow(EventLogRow row) { Rows.Add(row); }
-            public void RemoveEventLogRow(EventLogRow row) { Rows.Remove(row); }
-            public EventLogRow FindByEventLogID(int EventLogID) { return (EventLogRow)Rows.Find(new object[] { EventLogID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EventLogRow(builder);
+            }
+            public EventLogRow NewEventLogRow()
+            {
+                return (EventLogRow)NewRow();
+            }
+            public void AddEventLogRow(EventLogRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEventLogRow(EventLogRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EventLogRow FindByEventLogID(int EventLogID)
+            {
+                return (EventLogRow)Rows.Find(new object[] { EventLogID });
+            }
         }
         public partial class EventLogRow : DataRow
         {
             private readonly EventLogDataTable t;
-            internal EventLogRow(DataRowBuilder rb) : base(rb) { t = (EventLogDataTable)Table; }
-            public int EventLogID { get { return TypedValue.Get<int>(this, t.EventLogIDColumn); } set { this[t.EventLogIDColumn] = value; } }
-            public DateTime EventDateTime { get { return TypedValue.Get<DateTime>(this, t.EventDateTimeColumn); } set { this[t.EventDateTimeColumn] = value; } }
-            public int EventLevelID { get { return TypedValue.Get<int>(this, t.EventLevelIDColumn); } set { this[t.EventLevelIDColumn] = value; } }
-            public int UserEmployeeID { get { return TypedValue.Get<int>(this, t.UserEmployeeIDColumn); } set { this[t.UserEmployeeIDColumn] = value; } }
-            public string Machine { get { return TypedValue.Get<string>(this, t.MachineColumn); } set { this[t.MachineColumn] = value; } }
-            public int RecordTypeID { get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); } set { this[t.RecordTypeIDColumn] = value; } }
-            public int RecordID { get { return TypedValue.Get<int>(this, t.RecordIDColumn); } set { this[t.RecordIDColumn] = value; } }
-            public string EventLabel { get { return TypedValue.Get<string>(this, t.EventLabelColumn); } set { this[t.EventLabelColumn] = value; } }
-            public string EventDetail { get { return TypedValue.Get<string>(this, t.EventDetailColumn); } set { this[t.EventDetailColumn] = value; } }
-            public string EventData { get { return TypedValue.Get<string>(this, t.EventDataColumn); } set { this[t.EventDataColumn] = value; } }
-            public bool IsUserEmployeeIDNull() { return IsNull(t.UserEmployeeIDColumn); }
-            public void SetUserEmployeeIDNull() { this[t.UserEmployeeIDColumn] = Convert.DBNull; }
-            public bool IsMachineNull() { return IsNull(t.MachineColumn); }
-            public void SetMachineNull() { this[t.MachineColumn] = Convert.DBNull; }
-            public bool IsRecordTypeIDNull() { return IsNull(t.RecordTypeIDColumn); }
-            public void SetRecordTypeIDNull() { this[t.RecordTypeIDColumn] = Convert.DBNull; }
-            public bool IsRecordIDNull() { return IsNull(t.RecordIDColumn); }
-            public void SetRecordIDNull() { this[t.RecordIDColumn] = Convert.DBNull; }
-            public bool IsEventLabelNull() { return IsNull(t.EventLabelColumn); }
-            public void SetEventLabelNull() { this[t.EventLabelColumn] = Convert.DBNull; }
-            public bool IsEventDetailNull() { return IsNull(t.EventDetailColumn); }
-            public void SetEventDetailNull() { this[t.EventDetailColumn] = Convert.DBNull; }
-            public bool IsEventDataNull() { return IsNull(t.EventDataColumn); }
-            public void SetEventDataNull() { this[t.EventDataColumn] = Convert.DBNull; }
+            internal EventLogRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EventLogDataTable)Table;
+            }
+            public int EventLogID
+            {
+                get { return TypedValue.Get<int>(this, t.EventLogIDColumn); }
+                set { this[t.EventLogIDColumn] = value; }
+            }
+            public DateTime EventDateTime
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EventDateTimeColumn); }
+                set { this[t.EventDateTimeColumn] = value; }
+            }
+            public int EventLevelID
+            {
+                get { return TypedValue.Get<int>(this, t.EventLevelIDColumn); }
+                set { this[t.EventLevelIDColumn] = value; }
+            }
+            public int UserEmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.UserEmployeeIDColumn); }
+                set { this[t.UserEmployeeIDColumn] = value; }
+            }
+            public string Machine
+            {
+                get { return TypedValue.Get<string>(this, t.MachineColumn); }
+                set { this[t.MachineColumn] = value; }
+            }
+            public int RecordTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); }
+                set { this[t.RecordTypeIDColumn] = value; }
+            }
+            public int RecordID
+            {
+                get { return TypedValue.Get<int>(this, t.RecordIDColumn); }
+                set { this[t.RecordIDColumn] = value; }
+            }
+            public string EventLabel
+            {
+                get { return TypedValue.Get<string>(this, t.EventLabelColumn); }
+                set { this[t.EventLabelColumn] = value; }
+            }
+            public string EventDetail
+            {
+                get { return TypedValue.Get<string>(this, t.EventDetailColumn); }
+                set { this[t.EventDetailColumn] = value; }
+            }
+            public string EventData
+            {
+                get { return TypedValue.Get<string>(this, t.EventDataColumn); }
+                set { this[t.EventDataColumn] = value; }
+            }
+            public bool IsUserEmployeeIDNull()
+            {
+                return IsNull(t.UserEmployeeIDColumn);
+            }
+            public void SetUserEmployeeIDNull()
+            {
+                this[t.UserEmployeeIDColumn] = Convert.DBNull;
+            }
+            public bool IsMachineNull()
+            {
+                return IsNull(t.MachineColumn);
+            }
+            public void SetMachineNull()
+            {
+                this[t.MachineColumn] = Convert.DBNull;
+            }
+            public bool IsRecordTypeIDNull()
+            {
+                return IsNull(t.RecordTypeIDColumn);
+            }
+            public void SetRecordTypeIDNull()
+            {
+                this[t.RecordTypeIDColumn] = Convert.DBNull;
+            }
+            public bool IsRecordIDNull()
+            {
+                return IsNull(t.RecordIDColumn);
+            }
+            public void SetRecordIDNull()
+            {
+                this[t.RecordIDColumn] = Convert.DBNull;
+            }
+            public bool IsEventLabelNull()
+            {
+                return IsNull(t.EventLabelColumn);
+            }
+            public void SetEventLabelNull()
+            {
+                this[t.EventLabelColumn] = Convert.DBNull;
+            }
+            public bool IsEventDetailNull()
+            {
+                return IsNull(t.EventDetailColumn);
+            }
+            public void SetEventDetailNull()
+            {
+                this[t.EventDetailColumn] = Convert.DBNull;
+            }
+            public bool IsEventDataNull()
+            {
+                return IsNull(t.EventDataColumn);
+            }
+            public void SetEventDataNull()
+            {
+                this[t.EventDataColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewEventLogDataTable : TypedTable<ViewEventLogRow>
@@ -1224,7 +2017,8 @@ namespace Vallanor.Data
             internal ViewEventLogDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewEventLogDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewEventLogDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1280,49 +2074,179 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewEventLogRow(builder); }
-            public ViewEventLogRow NewViewEventLogRow() { return (ViewEventLogRow)NewRow(); }
-            public void AddViewEventLogRow(ViewEventLogRow row) { Rows.Add(row); }
-            public void RemoveViewEventLogRow(ViewEventLogRow row) { Rows.Remove(row); }
-            public ViewEventLogRow FindByEventLogID(int EventLogID) { return (ViewEventLogRow)Rows.Find(new object[] { EventLogID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewEventLogRow(builder);
+            }
+            public ViewEventLogRow NewViewEventLogRow()
+            {
+                return (ViewEventLogRow)NewRow();
+            }
+            public void AddViewEventLogRow(ViewEventLogRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewEventLogRow(ViewEventLogRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewEventLogRow FindByEventLogID(int EventLogID)
+            {
+                return (ViewEventLogRow)Rows.Find(new object[] { EventLogID });
+            }
         }
         public partial class ViewEventLogRow : DataRow
         {
             private readonly ViewEventLogDataTable t;
-            internal ViewEventLogRow(DataRowBuilder rb) : base(rb) { t = (ViewEventLogDataTable)Table; }
-            public int EventLogID { get { return TypedValue.Get<int>(this, t.EventLogIDColumn); } set { this[t.EventLogIDColumn] = value; } }
-            public DateTime EventDateTime { get { return TypedValue.Get<DateTime>(this, t.EventDateTimeColumn); } set { this[t.EventDateTimeColumn] = value; } }
-            public int EventLevelID { get { return TypedValue.Get<int>(this, t.EventLevelIDColumn); } set { this[t.EventLevelIDColumn] = value; } }
-            public string EventLevel { get { return TypedValue.Get<string>(this, t.EventLevelColumn); } set { this[t.EventLevelColumn] = value; } }
-            public int UserEmployeeID { get { return TypedValue.Get<int>(this, t.UserEmployeeIDColumn); } set { this[t.UserEmployeeIDColumn] = value; } }
-            public string EmployeeFullName { get { return TypedValue.Get<string>(this, t.EmployeeFullNameColumn); } set { this[t.EmployeeFullNameColumn] = value; } }
-            public string Machine { get { return TypedValue.Get<string>(this, t.MachineColumn); } set { this[t.MachineColumn] = value; } }
-            public int RecordTypeID { get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); } set { this[t.RecordTypeIDColumn] = value; } }
-            public string RecordType { get { return TypedValue.Get<string>(this, t.RecordTypeColumn); } set { this[t.RecordTypeColumn] = value; } }
-            public int RecordID { get { return TypedValue.Get<int>(this, t.RecordIDColumn); } set { this[t.RecordIDColumn] = value; } }
-            public string EventLabel { get { return TypedValue.Get<string>(this, t.EventLabelColumn); } set { this[t.EventLabelColumn] = value; } }
-            public string EventDetail { get { return TypedValue.Get<string>(this, t.EventDetailColumn); } set { this[t.EventDetailColumn] = value; } }
-            public string EventData { get { return TypedValue.Get<string>(this, t.EventDataColumn); } set { this[t.EventDataColumn] = value; } }
-            public bool IsEventLevelNull() { return IsNull(t.EventLevelColumn); }
-            public void SetEventLevelNull() { this[t.EventLevelColumn] = Convert.DBNull; }
-            public bool IsUserEmployeeIDNull() { return IsNull(t.UserEmployeeIDColumn); }
-            public void SetUserEmployeeIDNull() { this[t.UserEmployeeIDColumn] = Convert.DBNull; }
-            public bool IsEmployeeFullNameNull() { return IsNull(t.EmployeeFullNameColumn); }
-            public void SetEmployeeFullNameNull() { this[t.EmployeeFullNameColumn] = Convert.DBNull; }
-            public bool IsMachineNull() { return IsNull(t.MachineColumn); }
-            public void SetMachineNull() { this[t.MachineColumn] = Convert.DBNull; }
-            public bool IsRecordTypeIDNull() { return IsNull(t.RecordTypeIDColumn); }
-            public void SetRecordTypeIDNull() { this[t.RecordTypeIDColumn] = Convert.DBNull; }
-            public bool IsRecordTypeNull() { return IsNull(t.RecordTypeColumn); }
-            public void SetRecordTypeNull() { this[t.RecordTypeColumn] = Convert.DBNull; }
-            public bool IsRecordIDNull() { return IsNull(t.RecordIDColumn); }
-            public void SetRecordIDNull() { this[t.RecordIDColumn] = Convert.DBNull; }
-            public bool IsEventLabelNull() { return IsNull(t.EventLabelColumn); }
-            public void SetEventLabelNull() { this[t.EventLabelColumn] = Convert.DBNull; }
-            public bool IsEventDetailNull() { return IsNull(t.EventDetailColumn); }
-            public void SetEventDetailNull() { this[t.EventDetailColumn] = Convert.DBNull; }
-            public bool IsEventDataNull() { return IsNull(t.EventDataColumn); }
-            public void SetEventDataNull() { this[t.EventDataColumn] = Convert.DBNull; }
+            internal ViewEventLogRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewEventLogDataTable)Table;
+            }
+            public int EventLogID
+            {
+                get { return TypedValue.Get<int>(this, t.EventLogIDColumn); }
+                set { this[t.EventLogIDColumn] = value; }
+            }
+            public DateTime EventDateTime
+            {
+                get { return TypedValue.Get<DateTime>(this, t.EventDateTimeColumn); }
+                set { this[t.EventDateTimeColumn] = value; }
+            }
+            public int EventLevelID
+            {
+                get { return TypedValue.Get<int>(this, t.EventLevelIDColumn); }
+                set { this[t.EventLevelIDColumn] = value; }
+            }
+            public string EventLevel
+            {
+                get { return TypedValue.Get<string>(this, t.EventLevelColumn); }
+                set { this[t.EventLevelColumn] = value; }
+            }
+            public int UserEmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.UserEmployeeIDColumn); }
+                set { this[t.UserEmployeeIDColumn] = value; }
+            }
+            public string EmployeeFullName
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeFullNameColumn); }
+                set { this[t.EmployeeFullNameColumn] = value; }
+            }
+            public string Machine
+            {
+                get { return TypedValue.Get<string>(this, t.MachineColumn); }
+                set { this[t.MachineColumn] = value; }
+            }
+            public int RecordTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); }
+                set { this[t.RecordTypeIDColumn] = value; }
+            }
+            public string RecordType
+            {
+                get { return TypedValue.Get<string>(this, t.RecordTypeColumn); }
+                set { this[t.RecordTypeColumn] = value; }
+            }
+            public int RecordID
+            {
+                get { return TypedValue.Get<int>(this, t.RecordIDColumn); }
+                set { this[t.RecordIDColumn] = value; }
+            }
+            public string EventLabel
+            {
+                get { return TypedValue.Get<string>(this, t.EventLabelColumn); }
+                set { this[t.EventLabelColumn] = value; }
+            }
+            public string EventDetail
+            {
+                get { return TypedValue.Get<string>(this, t.EventDetailColumn); }
+                set { this[t.EventDetailColumn] = value; }
+            }
+            public string EventData
+            {
+                get { return TypedValue.Get<string>(this, t.EventDataColumn); }
+                set { this[t.EventDataColumn] = value; }
+            }
+            public bool IsEventLevelNull()
+            {
+                return IsNull(t.EventLevelColumn);
+            }
+            public void SetEventLevelNull()
+            {
+                this[t.EventLevelColumn] = Convert.DBNull;
+            }
+            public bool IsUserEmployeeIDNull()
+            {
+                return IsNull(t.UserEmployeeIDColumn);
+            }
+            public void SetUserEmployeeIDNull()
+            {
+                this[t.UserEmployeeIDColumn] = Convert.DBNull;
+            }
+            public bool IsEmployeeFullNameNull()
+            {
+                return IsNull(t.EmployeeFullNameColumn);
+            }
+            public void SetEmployeeFullNameNull()
+            {
+                this[t.EmployeeFullNameColumn] = Convert.DBNull;
+            }
+            public bool IsMachineNull()
+            {
+                return IsNull(t.MachineColumn);
+            }
+            public void SetMachineNull()
+            {
+                this[t.MachineColumn] = Convert.DBNull;
+            }
+            public bool IsRecordTypeIDNull()
+            {
+                return IsNull(t.RecordTypeIDColumn);
+            }
+            public void SetRecordTypeIDNull()
+            {
+                this[t.RecordTypeIDColumn] = Convert.DBNull;
+            }
+            public bool IsRecordTypeNull()
+            {
+                return IsNull(t.RecordTypeColumn);
+            }
+            public void SetRecordTypeNull()
+            {
+                this[t.RecordTypeColumn] = Convert.DBNull;
+            }
+            public bool IsRecordIDNull()
+            {
+                return IsNull(t.RecordIDColumn);
+            }
+            public void SetRecordIDNull()
+            {
+                this[t.RecordIDColumn] = Convert.DBNull;
+            }
+            public bool IsEventLabelNull()
+            {
+                return IsNull(t.EventLabelColumn);
+            }
+            public void SetEventLabelNull()
+            {
+                this[t.EventLabelColumn] = Convert.DBNull;
+            }
+            public bool IsEventDetailNull()
+            {
+                return IsNull(t.EventDetailColumn);
+            }
+            public void SetEventDetailNull()
+            {
+                this[t.EventDetailColumn] = Convert.DBNull;
+            }
+            public bool IsEventDataNull()
+            {
+                return IsNull(t.EventDataColumn);
+            }
+            public void SetEventDataNull()
+            {
+                this[t.EventDataColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class EventLevelsDataTable : TypedTable<EventLevelsRow>
@@ -1336,7 +2260,8 @@ namespace Vallanor.Data
             internal EventLevelsDataTable(DataTable table) : base(table)
             {
             }
-            protected EventLevelsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected EventLevelsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1360,18 +2285,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EventLevelsRow(builder); }
-            public EventLevelsRow NewEventLevelsRow() { return (EventLevelsRow)NewRow(); }
-            public void AddEventLevelsRow(EventLevelsRow row) { Rows.Add(row); }
-            public void RemoveEventLevelsRow(EventLevelsRow row) { Rows.Remove(row); }
-            public EventLevelsRow FindByEventLevelID(int EventLevelID) { return (EventLevelsRow)Rows.Find(new object[] { EventLevelID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new EventLevelsRow(builder);
+            }
+            public EventLevelsRow NewEventLevelsRow()
+            {
+                return (EventLevelsRow)NewRow();
+            }
+            public void AddEventLevelsRow(EventLevelsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveEventLevelsRow(EventLevelsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public EventLevelsRow FindByEventLevelID(int EventLevelID)
+            {
+                return (EventLevelsRow)Rows.Find(new object[] { EventLevelID });
+            }
         }
         public partial class EventLevelsRow : DataRow
         {
             private readonly EventLevelsDataTable t;
-            internal EventLevelsRow(DataRowBuilder rb) : base(rb) { t = (EventLevelsDataTable)Table; }
-            public int EventLevelID { get { return TypedValue.Get<int>(this, t.EventLevelIDColumn); } set { this[t.EventLevelIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal EventLevelsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (EventLevelsDataTable)Table;
+            }
+            public int EventLevelID
+            {
+                get { return TypedValue.Get<int>(this, t.EventLevelIDColumn); }
+                set { this[t.EventLevelIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class RecordTypesDataTable : TypedTable<RecordTypesRow>
@@ -1385,7 +2336,8 @@ namespace Vallanor.Data
             internal RecordTypesDataTable(DataTable table) : base(table)
             {
             }
-            protected RecordTypesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected RecordTypesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1409,18 +2361,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RecordTypesRow(builder); }
-            public RecordTypesRow NewRecordTypesRow() { return (RecordTypesRow)NewRow(); }
-            public void AddRecordTypesRow(RecordTypesRow row) { Rows.Add(row); }
-            public void RemoveRecordTypesRow(RecordTypesRow row) { Rows.Remove(row); }
-            public RecordTypesRow FindByRecordTypeID(int RecordTypeID) { return (RecordTypesRow)Rows.Find(new object[] { RecordTypeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new RecordTypesRow(builder);
+            }
+            public RecordTypesRow NewRecordTypesRow()
+            {
+                return (RecordTypesRow)NewRow();
+            }
+            public void AddRecordTypesRow(RecordTypesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveRecordTypesRow(RecordTypesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public RecordTypesRow FindByRecordTypeID(int RecordTypeID)
+            {
+                return (RecordTypesRow)Rows.Find(new object[] { RecordTypeID });
+            }
         }
         public partial class RecordTypesRow : DataRow
         {
             private readonly RecordTypesDataTable t;
-            internal RecordTypesRow(DataRowBuilder rb) : base(rb) { t = (RecordTypesDataTable)Table; }
-            public int RecordTypeID { get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); } set { this[t.RecordTypeIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal RecordTypesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (RecordTypesDataTable)Table;
+            }
+            public int RecordTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); }
+                set { this[t.RecordTypeIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class ImportLogDataTable : TypedTable<ImportLogRow>
@@ -1438,7 +2416,8 @@ namespace Vallanor.Data
             internal ImportLogDataTable(DataTable table) : base(table)
             {
             }
-            protected ImportLogDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ImportLogDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1474,24 +2453,72 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ImportLogRow(builder); }
-            public ImportLogRow NewImportLogRow() { return (ImportLogRow)NewRow(); }
-            public void AddImportLogRow(ImportLogRow row) { Rows.Add(row); }
-            public void RemoveImportLogRow(ImportLogRow row) { Rows.Remove(row); }
-            public ImportLogRow FindByImportLogID(int ImportLogID) { return (ImportLogRow)Rows.Find(new object[] { ImportLogID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ImportLogRow(builder);
+            }
+            public ImportLogRow NewImportLogRow()
+            {
+                return (ImportLogRow)NewRow();
+            }
+            public void AddImportLogRow(ImportLogRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveImportLogRow(ImportLogRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ImportLogRow FindByImportLogID(int ImportLogID)
+            {
+                return (ImportLogRow)Rows.Find(new object[] { ImportLogID });
+            }
         }
         public partial class ImportLogRow : DataRow
         {
             private readonly ImportLogDataTable t;
-            internal ImportLogRow(DataRowBuilder rb) : base(rb) { t = (ImportLogDataTable)Table; }
-            public int ImportLogID { get { return TypedValue.Get<int>(this, t.ImportLogIDColumn); } set { this[t.ImportLogIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime Imported { get { return TypedValue.Get<DateTime>(this, t.ImportedColumn); } set { this[t.ImportedColumn] = value; } }
-            public string ImportType { get { return TypedValue.Get<string>(this, t.ImportTypeColumn); } set { this[t.ImportTypeColumn] = value; } }
-            public int RecordCount { get { return TypedValue.Get<int>(this, t.RecordCountColumn); } set { this[t.RecordCountColumn] = value; } }
-            public string Records { get { return TypedValue.Get<string>(this, t.RecordsColumn); } set { this[t.RecordsColumn] = value; } }
-            public bool IsRecordsNull() { return IsNull(t.RecordsColumn); }
-            public void SetRecordsNull() { this[t.RecordsColumn] = Convert.DBNull; }
+            internal ImportLogRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ImportLogDataTable)Table;
+            }
+            public int ImportLogID
+            {
+                get { return TypedValue.Get<int>(this, t.ImportLogIDColumn); }
+                set { this[t.ImportLogIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime Imported
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ImportedColumn); }
+                set { this[t.ImportedColumn] = value; }
+            }
+            public string ImportType
+            {
+                get { return TypedValue.Get<string>(this, t.ImportTypeColumn); }
+                set { this[t.ImportTypeColumn] = value; }
+            }
+            public int RecordCount
+            {
+                get { return TypedValue.Get<int>(this, t.RecordCountColumn); }
+                set { this[t.RecordCountColumn] = value; }
+            }
+            public string Records
+            {
+                get { return TypedValue.Get<string>(this, t.RecordsColumn); }
+                set { this[t.RecordsColumn] = value; }
+            }
+            public bool IsRecordsNull()
+            {
+                return IsNull(t.RecordsColumn);
+            }
+            public void SetRecordsNull()
+            {
+                this[t.RecordsColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewImportLogDataTable : TypedTable<ViewImportLogRow>
@@ -1510,7 +2537,8 @@ namespace Vallanor.Data
             internal ViewImportLogDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewImportLogDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewImportLogDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1548,27 +2576,85 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewImportLogRow(builder); }
-            public ViewImportLogRow NewViewImportLogRow() { return (ViewImportLogRow)NewRow(); }
-            public void AddViewImportLogRow(ViewImportLogRow row) { Rows.Add(row); }
-            public void RemoveViewImportLogRow(ViewImportLogRow row) { Rows.Remove(row); }
-            public ViewImportLogRow FindByImportLogID(int ImportLogID) { return (ViewImportLogRow)Rows.Find(new object[] { ImportLogID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewImportLogRow(builder);
+            }
+            public ViewImportLogRow NewViewImportLogRow()
+            {
+                return (ViewImportLogRow)NewRow();
+            }
+            public void AddViewImportLogRow(ViewImportLogRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewImportLogRow(ViewImportLogRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewImportLogRow FindByImportLogID(int ImportLogID)
+            {
+                return (ViewImportLogRow)Rows.Find(new object[] { ImportLogID });
+            }
         }
         public partial class ViewImportLogRow : DataRow
         {
             private readonly ViewImportLogDataTable t;
-            internal ViewImportLogRow(DataRowBuilder rb) : base(rb) { t = (ViewImportLogDataTable)Table; }
-            public int ImportLogID { get { return TypedValue.Get<int>(this, t.ImportLogIDColumn); } set { this[t.ImportLogIDColumn] = value; } }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string Employee { get { return TypedValue.Get<string>(this, t.EmployeeColumn); } set { this[t.EmployeeColumn] = value; } }
-            public DateTime Imported { get { return TypedValue.Get<DateTime>(this, t.ImportedColumn); } set { this[t.ImportedColumn] = value; } }
-            public string ImportType { get { return TypedValue.Get<string>(this, t.ImportTypeColumn); } set { this[t.ImportTypeColumn] = value; } }
-            public int RecordCount { get { return TypedValue.Get<int>(this, t.RecordCountColumn); } set { this[t.RecordCountColumn] = value; } }
-            public string Records { get { return TypedValue.Get<string>(this, t.RecordsColumn); } set { this[t.RecordsColumn] = value; } }
-            public bool IsEmployeeNull() { return IsNull(t.EmployeeColumn); }
-            public void SetEmployeeNull() { this[t.EmployeeColumn] = Convert.DBNull; }
-            public bool IsRecordsNull() { return IsNull(t.RecordsColumn); }
-            public void SetRecordsNull() { this[t.RecordsColumn] = Convert.DBNull; }
+            internal ViewImportLogRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewImportLogDataTable)Table;
+            }
+            public int ImportLogID
+            {
+                get { return TypedValue.Get<int>(this, t.ImportLogIDColumn); }
+                set { this[t.ImportLogIDColumn] = value; }
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string Employee
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeColumn); }
+                set { this[t.EmployeeColumn] = value; }
+            }
+            public DateTime Imported
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ImportedColumn); }
+                set { this[t.ImportedColumn] = value; }
+            }
+            public string ImportType
+            {
+                get { return TypedValue.Get<string>(this, t.ImportTypeColumn); }
+                set { this[t.ImportTypeColumn] = value; }
+            }
+            public int RecordCount
+            {
+                get { return TypedValue.Get<int>(this, t.RecordCountColumn); }
+                set { this[t.RecordCountColumn] = value; }
+            }
+            public string Records
+            {
+                get { return TypedValue.Get<string>(this, t.RecordsColumn); }
+                set { this[t.RecordsColumn] = value; }
+            }
+            public bool IsEmployeeNull()
+            {
+                return IsNull(t.EmployeeColumn);
+            }
+            public void SetEmployeeNull()
+            {
+                this[t.EmployeeColumn] = Convert.DBNull;
+            }
+            public bool IsRecordsNull()
+            {
+                return IsNull(t.RecordsColumn);
+            }
+            public void SetRecordsNull()
+            {
+                this[t.RecordsColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class InternalStateDataTable : TypedTable<InternalStateRow>
@@ -1586,7 +2672,8 @@ namespace Vallanor.Data
             internal InternalStateDataTable(DataTable table) : base(table)
             {
             }
-            protected InternalStateDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected InternalStateDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1622,28 +2709,88 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new InternalStateRow(builder); }
-            public InternalStateRow NewInternalStateRow() { return (InternalStateRow)NewRow(); }
-            public void AddInternalStateRow(InternalStateRow row) { Rows.Add(row); }
-            public void RemoveInternalStateRow(InternalStateRow row) { Rows.Remove(row); }
-            public InternalStateRow FindByInternalStateID(int InternalStateID) { return (InternalStateRow)Rows.Find(new object[] { InternalStateID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new InternalStateRow(builder);
+            }
+            public InternalStateRow NewInternalStateRow()
+            {
+                return (InternalStateRow)NewRow();
+            }
+            public void AddInternalStateRow(InternalStateRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveInternalStateRow(InternalStateRow row)
+            {
+                Rows.Remove(row);
+            }
+            public InternalStateRow FindByInternalStateID(int InternalStateID)
+            {
+                return (InternalStateRow)Rows.Find(new object[] { InternalStateID });
+            }
         }
         public partial class InternalStateRow : DataRow
         {
             private readonly InternalStateDataTable t;
-            internal InternalStateRow(DataRowBuilder rb) : base(rb) { t = (InternalStateDataTable)Table; }
-            public int InternalStateID { get { return TypedValue.Get<int>(this, t.InternalStateIDColumn); } set { this[t.InternalStateIDColumn] = value; } }
-            public bool MailEnabled { get { return TypedValue.Get<bool>(this, t.MailEnabledColumn); } set { this[t.MailEnabledColumn] = value; } }
-            public Guid MailGuid { get { return TypedValue.Get<Guid>(this, t.MailGuidColumn); } set { this[t.MailGuidColumn] = value; } }
-            public DateTime MailPingDateTime { get { return TypedValue.Get<DateTime>(this, t.MailPingDateTimeColumn); } set { this[t.MailPingDateTimeColumn] = value; } }
-            public bool ShowSetupTasks { get { return TypedValue.Get<bool>(this, t.ShowSetupTasksColumn); } set { this[t.ShowSetupTasksColumn] = value; } }
-            public string ProcessingDateFormat { get { return TypedValue.Get<string>(this, t.ProcessingDateFormatColumn); } set { this[t.ProcessingDateFormatColumn] = value; } }
-            public bool IsMailGuidNull() { return IsNull(t.MailGuidColumn); }
-            public void SetMailGuidNull() { this[t.MailGuidColumn] = Convert.DBNull; }
-            public bool IsMailPingDateTimeNull() { return IsNull(t.MailPingDateTimeColumn); }
-            public void SetMailPingDateTimeNull() { this[t.MailPingDateTimeColumn] = Convert.DBNull; }
-            public bool IsProcessingDateFormatNull() { return IsNull(t.ProcessingDateFormatColumn); }
-            public void SetProcessingDateFormatNull() { this[t.ProcessingDateFormatColumn] = Convert.DBNull; }
+            internal InternalStateRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (InternalStateDataTable)Table;
+            }
+            public int InternalStateID
+            {
+                get { return TypedValue.Get<int>(this, t.InternalStateIDColumn); }
+                set { this[t.InternalStateIDColumn] = value; }
+            }
+            public bool MailEnabled
+            {
+                get { return TypedValue.Get<bool>(this, t.MailEnabledColumn); }
+                set { this[t.MailEnabledColumn] = value; }
+            }
+            public Guid MailGuid
+            {
+                get { return TypedValue.Get<Guid>(this, t.MailGuidColumn); }
+                set { this[t.MailGuidColumn] = value; }
+            }
+            public DateTime MailPingDateTime
+            {
+                get { return TypedValue.Get<DateTime>(this, t.MailPingDateTimeColumn); }
+                set { this[t.MailPingDateTimeColumn] = value; }
+            }
+            public bool ShowSetupTasks
+            {
+                get { return TypedValue.Get<bool>(this, t.ShowSetupTasksColumn); }
+                set { this[t.ShowSetupTasksColumn] = value; }
+            }
+            public string ProcessingDateFormat
+            {
+                get { return TypedValue.Get<string>(this, t.ProcessingDateFormatColumn); }
+                set { this[t.ProcessingDateFormatColumn] = value; }
+            }
+            public bool IsMailGuidNull()
+            {
+                return IsNull(t.MailGuidColumn);
+            }
+            public void SetMailGuidNull()
+            {
+                this[t.MailGuidColumn] = Convert.DBNull;
+            }
+            public bool IsMailPingDateTimeNull()
+            {
+                return IsNull(t.MailPingDateTimeColumn);
+            }
+            public void SetMailPingDateTimeNull()
+            {
+                this[t.MailPingDateTimeColumn] = Convert.DBNull;
+            }
+            public bool IsProcessingDateFormatNull()
+            {
+                return IsNull(t.ProcessingDateFormatColumn);
+            }
+            public void SetProcessingDateFormatNull()
+            {
+                this[t.ProcessingDateFormatColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class LicensingDataTable : TypedTable<LicensingRow>
@@ -1657,7 +2804,8 @@ namespace Vallanor.Data
             internal LicensingDataTable(DataTable table) : base(table)
             {
             }
-            protected LicensingDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected LicensingDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1679,21 +2827,56 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new LicensingRow(builder); }
-            public LicensingRow NewLicensingRow() { return (LicensingRow)NewRow(); }
-            public void AddLicensingRow(LicensingRow row) { Rows.Add(row); }
-            public void RemoveLicensingRow(LicensingRow row) { Rows.Remove(row); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new LicensingRow(builder);
+            }
+            public LicensingRow NewLicensingRow()
+            {
+                return (LicensingRow)NewRow();
+            }
+            public void AddLicensingRow(LicensingRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveLicensingRow(LicensingRow row)
+            {
+                Rows.Remove(row);
+            }
         }
         public partial class LicensingRow : DataRow
         {
             private readonly LicensingDataTable t;
-            internal LicensingRow(DataRowBuilder rb) : base(rb) { t = (LicensingDataTable)Table; }
-            public DateTime Expiry { get { return TypedValue.Get<DateTime>(this, t.ExpiryColumn); } set { this[t.ExpiryColumn] = value; } }
-            public byte[] LicenseData { get { return TypedValue.Get<byte[]>(this, t.LicenseDataColumn); } set { this[t.LicenseDataColumn] = value; } }
-            public bool IsExpiryNull() { return IsNull(t.ExpiryColumn); }
-            public void SetExpiryNull() { this[t.ExpiryColumn] = Convert.DBNull; }
-            public bool IsLicenseDataNull() { return IsNull(t.LicenseDataColumn); }
-            public void SetLicenseDataNull() { this[t.LicenseDataColumn] = Convert.DBNull; }
+            internal LicensingRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (LicensingDataTable)Table;
+            }
+            public DateTime Expiry
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ExpiryColumn); }
+                set { this[t.ExpiryColumn] = value; }
+            }
+            public byte[] LicenseData
+            {
+                get { return TypedValue.Get<byte[]>(this, t.LicenseDataColumn); }
+                set { this[t.LicenseDataColumn] = value; }
+            }
+            public bool IsExpiryNull()
+            {
+                return IsNull(t.ExpiryColumn);
+            }
+            public void SetExpiryNull()
+            {
+                this[t.ExpiryColumn] = Convert.DBNull;
+            }
+            public bool IsLicenseDataNull()
+            {
+                return IsNull(t.LicenseDataColumn);
+            }
+            public void SetLicenseDataNull()
+            {
+                this[t.LicenseDataColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class SysAdminLoginsDataTable : TypedTable<SysAdminLoginsRow>
@@ -1706,7 +2889,8 @@ namespace Vallanor.Data
             internal SysAdminLoginsDataTable(DataTable table) : base(table)
             {
             }
-            protected SysAdminLoginsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected SysAdminLoginsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1726,17 +2910,39 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SysAdminLoginsRow(builder); }
-            public SysAdminLoginsRow NewSysAdminLoginsRow() { return (SysAdminLoginsRow)NewRow(); }
-            public void AddSysAdminLoginsRow(SysAdminLoginsRow row) { Rows.Add(row); }
-            public void RemoveSysAdminLoginsRow(SysAdminLoginsRow row) { Rows.Remove(row); }
-            public SysAdminLoginsRow FindByDomainLogin(string DomainLogin) { return (SysAdminLoginsRow)Rows.Find(new object[] { DomainLogin }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SysAdminLoginsRow(builder);
+            }
+            public SysAdminLoginsRow NewSysAdminLoginsRow()
+            {
+                return (SysAdminLoginsRow)NewRow();
+            }
+            public void AddSysAdminLoginsRow(SysAdminLoginsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveSysAdminLoginsRow(SysAdminLoginsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public SysAdminLoginsRow FindByDomainLogin(string DomainLogin)
+            {
+                return (SysAdminLoginsRow)Rows.Find(new object[] { DomainLogin });
+            }
         }
         public partial class SysAdminLoginsRow : DataRow
         {
             private readonly SysAdminLoginsDataTable t;
-            internal SysAdminLoginsRow(DataRowBuilder rb) : base(rb) { t = (SysAdminLoginsDataTable)Table; }
-            public string DomainLogin { get { return TypedValue.Get<string>(this, t.DomainLoginColumn); } set { this[t.DomainLoginColumn] = value; } }
+            internal SysAdminLoginsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (SysAdminLoginsDataTable)Table;
+            }
+            public string DomainLogin
+            {
+                get { return TypedValue.Get<string>(this, t.DomainLoginColumn); }
+                set { this[t.DomainLoginColumn] = value; }
+            }
         }
         [Serializable]
         public partial class LocalResourcesDataTable : TypedTable<LocalResourcesRow>
@@ -1752,7 +2958,8 @@ namespace Vallanor.Data
             internal LocalResourcesDataTable(DataTable table) : base(table)
             {
             }
-            protected LocalResourcesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected LocalResourcesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1783,20 +2990,54 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new LocalResourcesRow(builder); }
-            public LocalResourcesRow NewLocalResourcesRow() { return (LocalResourcesRow)NewRow(); }
-            public void AddLocalResourcesRow(LocalResourcesRow row) { Rows.Add(row); }
-            public void RemoveLocalResourcesRow(LocalResourcesRow row) { Rows.Remove(row); }
-            public LocalResourcesRow FindByLocalResourceID(int LocalResourceID) { return (LocalResourcesRow)Rows.Find(new object[] { LocalResourceID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new LocalResourcesRow(builder);
+            }
+            public LocalResourcesRow NewLocalResourcesRow()
+            {
+                return (LocalResourcesRow)NewRow();
+            }
+            public void AddLocalResourcesRow(LocalResourcesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveLocalResourcesRow(LocalResourcesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public LocalResourcesRow FindByLocalResourceID(int LocalResourceID)
+            {
+                return (LocalResourcesRow)Rows.Find(new object[] { LocalResourceID });
+            }
         }
         public partial class LocalResourcesRow : DataRow
         {
             private readonly LocalResourcesDataTable t;
-            internal LocalResourcesRow(DataRowBuilder rb) : base(rb) { t = (LocalResourcesDataTable)Table; }
-            public int LocalResourceID { get { return TypedValue.Get<int>(this, t.LocalResourceIDColumn); } set { this[t.LocalResourceIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
-            public string Url { get { return TypedValue.Get<string>(this, t.UrlColumn); } set { this[t.UrlColumn] = value; } }
-            public int Ordinal { get { return TypedValue.Get<int>(this, t.OrdinalColumn); } set { this[t.OrdinalColumn] = value; } }
+            internal LocalResourcesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (LocalResourcesDataTable)Table;
+            }
+            public int LocalResourceID
+            {
+                get { return TypedValue.Get<int>(this, t.LocalResourceIDColumn); }
+                set { this[t.LocalResourceIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
+            public string Url
+            {
+                get { return TypedValue.Get<string>(this, t.UrlColumn); }
+                set { this[t.UrlColumn] = value; }
+            }
+            public int Ordinal
+            {
+                get { return TypedValue.Get<int>(this, t.OrdinalColumn); }
+                set { this[t.OrdinalColumn] = value; }
+            }
         }
         [Serializable]
         public partial class CustomizableListFieldsDataTable : TypedTable<CustomizableListFieldsRow>
@@ -1817,7 +3058,8 @@ namespace Vallanor.Data
             internal CustomizableListFieldsDataTable(DataTable table) : base(table)
             {
             }
-            protected CustomizableListFieldsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected CustomizableListFieldsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1863,35 +3105,119 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CustomizableListFieldsRow(builder); }
-            public CustomizableListFieldsRow NewCustomizableListFieldsRow() { return (CustomizableListFieldsRow)NewRow(); }
-            public void AddCustomizableListFieldsRow(CustomizableListFieldsRow row) { Rows.Add(row); }
-            public void RemoveCustomizableListFieldsRow(CustomizableListFieldsRow row) { Rows.Remove(row); }
-            public CustomizableListFieldsRow FindByCustomizableListIDFieldName(int CustomizableListID, string FieldName) { return (CustomizableListFieldsRow)Rows.Find(new object[] { CustomizableListID, FieldName }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new CustomizableListFieldsRow(builder);
+            }
+            public CustomizableListFieldsRow NewCustomizableListFieldsRow()
+            {
+                return (CustomizableListFieldsRow)NewRow();
+            }
+            public void AddCustomizableListFieldsRow(CustomizableListFieldsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveCustomizableListFieldsRow(CustomizableListFieldsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public CustomizableListFieldsRow FindByCustomizableListIDFieldName(int CustomizableListID, string FieldName)
+            {
+                return (CustomizableListFieldsRow)Rows.Find(new object[] { CustomizableListID, FieldName });
+            }
         }
         public partial class CustomizableListFieldsRow : DataRow
         {
             private readonly CustomizableListFieldsDataTable t;
-            internal CustomizableListFieldsRow(DataRowBuilder rb) : base(rb) { t = (CustomizableListFieldsDataTable)Table; }
-            public int CustomizableListID { get { return TypedValue.Get<int>(this, t.CustomizableListIDColumn); } set { this[t.CustomizableListIDColumn] = value; } }
-            public string FieldName { get { return TypedValue.Get<string>(this, t.FieldNameColumn); } set { this[t.FieldNameColumn] = value; } }
-            public string Caption { get { return TypedValue.Get<string>(this, t.CaptionColumn); } set { this[t.CaptionColumn] = value; } }
-            public bool Visible { get { return TypedValue.Get<bool>(this, t.VisibleColumn); } set { this[t.VisibleColumn] = value; } }
-            public bool DefaultVisible { get { return TypedValue.Get<bool>(this, t.DefaultVisibleColumn); } set { this[t.DefaultVisibleColumn] = value; } }
-            public int Ordinal { get { return TypedValue.Get<int>(this, t.OrdinalColumn); } set { this[t.OrdinalColumn] = value; } }
-            public int DefaultOrdinal { get { return TypedValue.Get<int>(this, t.DefaultOrdinalColumn); } set { this[t.DefaultOrdinalColumn] = value; } }
-            public int Length { get { return TypedValue.Get<int>(this, t.LengthColumn); } set { this[t.LengthColumn] = value; } }
-            public int DefaultLength { get { return TypedValue.Get<int>(this, t.DefaultLengthColumn); } set { this[t.DefaultLengthColumn] = value; } }
-            public bool IsCaptionNull() { return IsNull(t.CaptionColumn); }
-            public void SetCaptionNull() { this[t.CaptionColumn] = Convert.DBNull; }
-            public bool IsOrdinalNull() { return IsNull(t.OrdinalColumn); }
-            public void SetOrdinalNull() { this[t.OrdinalColumn] = Convert.DBNull; }
-            public bool IsDefaultOrdinalNull() { return IsNull(t.DefaultOrdinalColumn); }
-            public void SetDefaultOrdinalNull() { this[t.DefaultOrdinalColumn] = Convert.DBNull; }
-            public bool IsLengthNull() { return IsNull(t.LengthColumn); }
-            public void SetLengthNull() { this[t.LengthColumn] = Convert.DBNull; }
-            public bool IsDefaultLengthNull() { return IsNull(t.DefaultLengthColumn); }
-            public void SetDefaultLengthNull() { this[t.DefaultLengthColumn] = Convert.DBNull; }
+            internal CustomizableListFieldsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (CustomizableListFieldsDataTable)Table;
+            }
+            public int CustomizableListID
+            {
+                get { return TypedValue.Get<int>(this, t.CustomizableListIDColumn); }
+                set { this[t.CustomizableListIDColumn] = value; }
+            }
+            public string FieldName
+            {
+                get { return TypedValue.Get<string>(this, t.FieldNameColumn); }
+                set { this[t.FieldNameColumn] = value; }
+            }
+            public string Caption
+            {
+                get { return TypedValue.Get<string>(this, t.CaptionColumn); }
+                set { this[t.CaptionColumn] = value; }
+            }
+            public bool Visible
+            {
+                get { return TypedValue.Get<bool>(this, t.VisibleColumn); }
+                set { this[t.VisibleColumn] = value; }
+            }
+            public bool DefaultVisible
+            {
+                get { return TypedValue.Get<bool>(this, t.DefaultVisibleColumn); }
+                set { this[t.DefaultVisibleColumn] = value; }
+            }
+            public int Ordinal
+            {
+                get { return TypedValue.Get<int>(this, t.OrdinalColumn); }
+                set { this[t.OrdinalColumn] = value; }
+            }
+            public int DefaultOrdinal
+            {
+                get { return TypedValue.Get<int>(this, t.DefaultOrdinalColumn); }
+                set { this[t.DefaultOrdinalColumn] = value; }
+            }
+            public int Length
+            {
+                get { return TypedValue.Get<int>(this, t.LengthColumn); }
+                set { this[t.LengthColumn] = value; }
+            }
+            public int DefaultLength
+            {
+                get { return TypedValue.Get<int>(this, t.DefaultLengthColumn); }
+                set { this[t.DefaultLengthColumn] = value; }
+            }
+            public bool IsCaptionNull()
+            {
+                return IsNull(t.CaptionColumn);
+            }
+            public void SetCaptionNull()
+            {
+                this[t.CaptionColumn] = Convert.DBNull;
+            }
+            public bool IsOrdinalNull()
+            {
+                return IsNull(t.OrdinalColumn);
+            }
+            public void SetOrdinalNull()
+            {
+                this[t.OrdinalColumn] = Convert.DBNull;
+            }
+            public bool IsDefaultOrdinalNull()
+            {
+                return IsNull(t.DefaultOrdinalColumn);
+            }
+            public void SetDefaultOrdinalNull()
+            {
+                this[t.DefaultOrdinalColumn] = Convert.DBNull;
+            }
+            public bool IsLengthNull()
+            {
+                return IsNull(t.LengthColumn);
+            }
+            public void SetLengthNull()
+            {
+                this[t.LengthColumn] = Convert.DBNull;
+            }
+            public bool IsDefaultLengthNull()
+            {
+                return IsNull(t.DefaultLengthColumn);
+            }
+            public void SetDefaultLengthNull()
+            {
+                this[t.DefaultLengthColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class SystemStatesDataTable : TypedTable<SystemStatesRow>
@@ -1906,7 +3232,8 @@ namespace Vallanor.Data
             internal SystemStatesDataTable(DataTable table) : base(table)
             {
             }
-            protected SystemStatesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected SystemStatesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1933,21 +3260,57 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SystemStatesRow(builder); }
-            public SystemStatesRow NewSystemStatesRow() { return (SystemStatesRow)NewRow(); }
-            public void AddSystemStatesRow(SystemStatesRow row) { Rows.Add(row); }
-            public void RemoveSystemStatesRow(SystemStatesRow row) { Rows.Remove(row); }
-            public SystemStatesRow FindBySystemStateID(int SystemStateID) { return (SystemStatesRow)Rows.Find(new object[] { SystemStateID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SystemStatesRow(builder);
+            }
+            public SystemStatesRow NewSystemStatesRow()
+            {
+                return (SystemStatesRow)NewRow();
+            }
+            public void AddSystemStatesRow(SystemStatesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveSystemStatesRow(SystemStatesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public SystemStatesRow FindBySystemStateID(int SystemStateID)
+            {
+                return (SystemStatesRow)Rows.Find(new object[] { SystemStateID });
+            }
         }
         public partial class SystemStatesRow : DataRow
         {
             private readonly SystemStatesDataTable t;
-            internal SystemStatesRow(DataRowBuilder rb) : base(rb) { t = (SystemStatesDataTable)Table; }
-            public int SystemStateID { get { return TypedValue.Get<int>(this, t.SystemStateIDColumn); } set { this[t.SystemStateIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
-            public string Message { get { return TypedValue.Get<string>(this, t.MessageColumn); } set { this[t.MessageColumn] = value; } }
-            public bool IsMessageNull() { return IsNull(t.MessageColumn); }
-            public void SetMessageNull() { this[t.MessageColumn] = Convert.DBNull; }
+            internal SystemStatesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (SystemStatesDataTable)Table;
+            }
+            public int SystemStateID
+            {
+                get { return TypedValue.Get<int>(this, t.SystemStateIDColumn); }
+                set { this[t.SystemStateIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
+            public string Message
+            {
+                get { return TypedValue.Get<string>(this, t.MessageColumn); }
+                set { this[t.MessageColumn] = value; }
+            }
+            public bool IsMessageNull()
+            {
+                return IsNull(t.MessageColumn);
+            }
+            public void SetMessageNull()
+            {
+                this[t.MessageColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class SystemStateDataDataTable : TypedTable<SystemStateDataRow>
@@ -1964,7 +3327,8 @@ namespace Vallanor.Data
             internal SystemStateDataDataTable(DataTable table) : base(table)
             {
             }
-            protected SystemStateDataDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected SystemStateDataDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -1996,27 +3360,83 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SystemStateDataRow(builder); }
-            public SystemStateDataRow NewSystemStateDataRow() { return (SystemStateDataRow)NewRow(); }
-            public void AddSystemStateDataRow(SystemStateDataRow row) { Rows.Add(row); }
-            public void RemoveSystemStateDataRow(SystemStateDataRow row) { Rows.Remove(row); }
-            public SystemStateDataRow FindBySystemStateDataID(int SystemStateDataID) { return (SystemStateDataRow)Rows.Find(new object[] { SystemStateDataID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new SystemStateDataRow(builder);
+            }
+            public SystemStateDataRow NewSystemStateDataRow()
+            {
+                return (SystemStateDataRow)NewRow();
+            }
+            public void AddSystemStateDataRow(SystemStateDataRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveSystemStateDataRow(SystemStateDataRow row)
+            {
+                Rows.Remove(row);
+            }
+            public SystemStateDataRow FindBySystemStateDataID(int SystemStateDataID)
+            {
+                return (SystemStateDataRow)Rows.Find(new object[] { SystemStateDataID });
+            }
         }
         public partial class SystemStateDataRow : DataRow
         {
             private readonly SystemStateDataDataTable t;
-            internal SystemStateDataRow(DataRowBuilder rb) : base(rb) { t = (SystemStateDataDataTable)Table; }
-            public int SystemStateDataID { get { return TypedValue.Get<int>(this, t.SystemStateDataIDColumn); } set { this[t.SystemStateDataIDColumn] = value; } }
-            public int SystemStateID { get { return TypedValue.Get<int>(this, t.SystemStateIDColumn); } set { this[t.SystemStateIDColumn] = value; } }
-            public string CustomMessage { get { return TypedValue.Get<string>(this, t.CustomMessageColumn); } set { this[t.CustomMessageColumn] = value; } }
-            public DateTime Modified { get { return TypedValue.Get<DateTime>(this, t.ModifiedColumn); } set { this[t.ModifiedColumn] = value; } }
-            public int ModifiedByEmployeeID { get { return TypedValue.Get<int>(this, t.ModifiedByEmployeeIDColumn); } set { this[t.ModifiedByEmployeeIDColumn] = value; } }
-            public bool IsCustomMessageNull() { return IsNull(t.CustomMessageColumn); }
-            public void SetCustomMessageNull() { this[t.CustomMessageColumn] = Convert.DBNull; }
-            public bool IsModifiedNull() { return IsNull(t.ModifiedColumn); }
-            public void SetModifiedNull() { this[t.ModifiedColumn] = Convert.DBNull; }
-            public bool IsModifiedByEmployeeIDNull() { return IsNull(t.ModifiedByEmployeeIDColumn); }
-            public void SetModifiedByEmployeeIDNull() { this[t.ModifiedByEmployeeIDColumn] = Convert.DBNull; }
+            internal SystemStateDataRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (SystemStateDataDataTable)Table;
+            }
+            public int SystemStateDataID
+            {
+                get { return TypedValue.Get<int>(this, t.SystemStateDataIDColumn); }
+                set { this[t.SystemStateDataIDColumn] = value; }
+            }
+            public int SystemStateID
+            {
+                get { return TypedValue.Get<int>(this, t.SystemStateIDColumn); }
+                set { this[t.SystemStateIDColumn] = value; }
+            }
+            public string CustomMessage
+            {
+                get { return TypedValue.Get<string>(this, t.CustomMessageColumn); }
+                set { this[t.CustomMessageColumn] = value; }
+            }
+            public DateTime Modified
+            {
+                get { return TypedValue.Get<DateTime>(this, t.ModifiedColumn); }
+                set { this[t.ModifiedColumn] = value; }
+            }
+            public int ModifiedByEmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.ModifiedByEmployeeIDColumn); }
+                set { this[t.ModifiedByEmployeeIDColumn] = value; }
+            }
+            public bool IsCustomMessageNull()
+            {
+                return IsNull(t.CustomMessageColumn);
+            }
+            public void SetCustomMessageNull()
+            {
+                this[t.CustomMessageColumn] = Convert.DBNull;
+            }
+            public bool IsModifiedNull()
+            {
+                return IsNull(t.ModifiedColumn);
+            }
+            public void SetModifiedNull()
+            {
+                this[t.ModifiedColumn] = Convert.DBNull;
+            }
+            public bool IsModifiedByEmployeeIDNull()
+            {
+                return IsNull(t.ModifiedByEmployeeIDColumn);
+            }
+            public void SetModifiedByEmployeeIDNull()
+            {
+                this[t.ModifiedByEmployeeIDColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class UserActivityDataTable : TypedTable<UserActivityRow>
@@ -2032,7 +3452,8 @@ namespace Vallanor.Data
             internal UserActivityDataTable(DataTable table) : base(table)
             {
             }
-            protected UserActivityDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected UserActivityDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2062,24 +3483,70 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserActivityRow(builder); }
-            public UserActivityRow NewUserActivityRow() { return (UserActivityRow)NewRow(); }
-            public void AddUserActivityRow(UserActivityRow row) { Rows.Add(row); }
-            public void RemoveUserActivityRow(UserActivityRow row) { Rows.Remove(row); }
-            public UserActivityRow FindByEmployeeID(int EmployeeID) { return (UserActivityRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new UserActivityRow(builder);
+            }
+            public UserActivityRow NewUserActivityRow()
+            {
+                return (UserActivityRow)NewRow();
+            }
+            public void AddUserActivityRow(UserActivityRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveUserActivityRow(UserActivityRow row)
+            {
+                Rows.Remove(row);
+            }
+            public UserActivityRow FindByEmployeeID(int EmployeeID)
+            {
+                return (UserActivityRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class UserActivityRow : DataRow
         {
             private readonly UserActivityDataTable t;
-            internal UserActivityRow(DataRowBuilder rb) : base(rb) { t = (UserActivityDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public DateTime LastAccessDateTime { get { return TypedValue.Get<DateTime>(this, t.LastAccessDateTimeColumn); } set { this[t.LastAccessDateTimeColumn] = value; } }
-            public string Machine { get { return TypedValue.Get<string>(this, t.MachineColumn); } set { this[t.MachineColumn] = value; } }
-            public string Url { get { return TypedValue.Get<string>(this, t.UrlColumn); } set { this[t.UrlColumn] = value; } }
-            public bool IsMachineNull() { return IsNull(t.MachineColumn); }
-            public void SetMachineNull() { this[t.MachineColumn] = Convert.DBNull; }
-            public bool IsUrlNull() { return IsNull(t.UrlColumn); }
-            public void SetUrlNull() { this[t.UrlColumn] = Convert.DBNull; }
+            internal UserActivityRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (UserActivityDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public DateTime LastAccessDateTime
+            {
+                get { return TypedValue.Get<DateTime>(this, t.LastAccessDateTimeColumn); }
+                set { this[t.LastAccessDateTimeColumn] = value; }
+            }
+            public string Machine
+            {
+                get { return TypedValue.Get<string>(this, t.MachineColumn); }
+                set { this[t.MachineColumn] = value; }
+            }
+            public string Url
+            {
+                get { return TypedValue.Get<string>(this, t.UrlColumn); }
+                set { this[t.UrlColumn] = value; }
+            }
+            public bool IsMachineNull()
+            {
+                return IsNull(t.MachineColumn);
+            }
+            public void SetMachineNull()
+            {
+                this[t.MachineColumn] = Convert.DBNull;
+            }
+            public bool IsUrlNull()
+            {
+                return IsNull(t.UrlColumn);
+            }
+            public void SetUrlNull()
+            {
+                this[t.UrlColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewUserActivityDataTable : TypedTable<ViewUserActivityRow>
@@ -2097,7 +3564,8 @@ namespace Vallanor.Data
             internal ViewUserActivityDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewUserActivityDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewUserActivityDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2132,30 +3600,96 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewUserActivityRow(builder); }
-            public ViewUserActivityRow NewViewUserActivityRow() { return (ViewUserActivityRow)NewRow(); }
-            public void AddViewUserActivityRow(ViewUserActivityRow row) { Rows.Add(row); }
-            public void RemoveViewUserActivityRow(ViewUserActivityRow row) { Rows.Remove(row); }
-            public ViewUserActivityRow FindByEmployeeID(int EmployeeID) { return (ViewUserActivityRow)Rows.Find(new object[] { EmployeeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewUserActivityRow(builder);
+            }
+            public ViewUserActivityRow NewViewUserActivityRow()
+            {
+                return (ViewUserActivityRow)NewRow();
+            }
+            public void AddViewUserActivityRow(ViewUserActivityRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewUserActivityRow(ViewUserActivityRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewUserActivityRow FindByEmployeeID(int EmployeeID)
+            {
+                return (ViewUserActivityRow)Rows.Find(new object[] { EmployeeID });
+            }
         }
         public partial class ViewUserActivityRow : DataRow
         {
             private readonly ViewUserActivityDataTable t;
-            internal ViewUserActivityRow(DataRowBuilder rb) : base(rb) { t = (ViewUserActivityDataTable)Table; }
-            public int EmployeeID { get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); } set { this[t.EmployeeIDColumn] = value; } }
-            public string EmployeeFullName { get { return TypedValue.Get<string>(this, t.EmployeeFullNameColumn); } set { this[t.EmployeeFullNameColumn] = value; } }
-            public DateTime LastAccessDateTime { get { return TypedValue.Get<DateTime>(this, t.LastAccessDateTimeColumn); } set { this[t.LastAccessDateTimeColumn] = value; } }
-            public string Machine { get { return TypedValue.Get<string>(this, t.MachineColumn); } set { this[t.MachineColumn] = value; } }
-            public string Url { get { return TypedValue.Get<string>(this, t.UrlColumn); } set { this[t.UrlColumn] = value; } }
-            public TimeSpan TimeSpan { get { return TypedValue.Get<TimeSpan>(this, t.TimeSpanColumn); } set { this[t.TimeSpanColumn] = value; } }
-            public bool IsEmployeeFullNameNull() { return IsNull(t.EmployeeFullNameColumn); }
-            public void SetEmployeeFullNameNull() { this[t.EmployeeFullNameColumn] = Convert.DBNull; }
-            public bool IsMachineNull() { return IsNull(t.MachineColumn); }
-            public void SetMachineNull() { this[t.MachineColumn] = Convert.DBNull; }
-            public bool IsUrlNull() { return IsNull(t.UrlColumn); }
-            public void SetUrlNull() { this[t.UrlColumn] = Convert.DBNull; }
-            public bool IsTimeSpanNull() { return IsNull(t.TimeSpanColumn); }
-            public void SetTimeSpanNull() { this[t.TimeSpanColumn] = Convert.DBNull; }
+            internal ViewUserActivityRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewUserActivityDataTable)Table;
+            }
+            public int EmployeeID
+            {
+                get { return TypedValue.Get<int>(this, t.EmployeeIDColumn); }
+                set { this[t.EmployeeIDColumn] = value; }
+            }
+            public string EmployeeFullName
+            {
+                get { return TypedValue.Get<string>(this, t.EmployeeFullNameColumn); }
+                set { this[t.EmployeeFullNameColumn] = value; }
+            }
+            public DateTime LastAccessDateTime
+            {
+                get { return TypedValue.Get<DateTime>(this, t.LastAccessDateTimeColumn); }
+                set { this[t.LastAccessDateTimeColumn] = value; }
+            }
+            public string Machine
+            {
+                get { return TypedValue.Get<string>(this, t.MachineColumn); }
+                set { this[t.MachineColumn] = value; }
+            }
+            public string Url
+            {
+                get { return TypedValue.Get<string>(this, t.UrlColumn); }
+                set { this[t.UrlColumn] = value; }
+            }
+            public TimeSpan TimeSpan
+            {
+                get { return TypedValue.Get<TimeSpan>(this, t.TimeSpanColumn); }
+                set { this[t.TimeSpanColumn] = value; }
+            }
+            public bool IsEmployeeFullNameNull()
+            {
+                return IsNull(t.EmployeeFullNameColumn);
+            }
+            public void SetEmployeeFullNameNull()
+            {
+                this[t.EmployeeFullNameColumn] = Convert.DBNull;
+            }
+            public bool IsMachineNull()
+            {
+                return IsNull(t.MachineColumn);
+            }
+            public void SetMachineNull()
+            {
+                this[t.MachineColumn] = Convert.DBNull;
+            }
+            public bool IsUrlNull()
+            {
+                return IsNull(t.UrlColumn);
+            }
+            public void SetUrlNull()
+            {
+                this[t.UrlColumn] = Convert.DBNull;
+            }
+            public bool IsTimeSpanNull()
+            {
+                return IsNull(t.TimeSpanColumn);
+            }
+            public void SetTimeSpanNull()
+            {
+                this[t.TimeSpanColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class AlertsDataTable : TypedTable<AlertsRow>
@@ -2181,7 +3715,8 @@ namespace Vallanor.Data
             internal AlertsDataTable(DataTable table) : base(table)
             {
             }
-            protected AlertsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected AlertsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2242,48 +3777,176 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AlertsRow(builder); }
-            public AlertsRow NewAlertsRow() { return (AlertsRow)NewRow(); }
-            public void AddAlertsRow(AlertsRow row) { Rows.Add(row); }
-            public void RemoveAlertsRow(AlertsRow row) { Rows.Remove(row); }
-            public AlertsRow FindByAlertID(int AlertID) { return (AlertsRow)Rows.Find(new object[] { AlertID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new AlertsRow(builder);
+            }
+            public AlertsRow NewAlertsRow()
+            {
+                return (AlertsRow)NewRow();
+            }
+            public void AddAlertsRow(AlertsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveAlertsRow(AlertsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public AlertsRow FindByAlertID(int AlertID)
+            {
+                return (AlertsRow)Rows.Find(new object[] { AlertID });
+            }
         }
         public partial class AlertsRow : DataRow
         {
             private readonly AlertsDataTable t;
-            internal AlertsRow(DataRowBuilder rb) : base(rb) { t = (AlertsDataTable)Table; }
-            public int AlertID { get { return TypedValue.Get<int>(this, t.AlertIDColumn); } set { this[t.AlertIDColumn] = value; } }
-            public DateTime Queued { get { return TypedValue.Get<DateTime>(this, t.QueuedColumn); } set { this[t.QueuedColumn] = value; } }
-            public int AlertTypeID { get { return TypedValue.Get<int>(this, t.AlertTypeIDColumn); } set { this[t.AlertTypeIDColumn] = value; } }
-            public string FromAddress { get { return TypedValue.Get<string>(this, t.FromAddressColumn); } set { this[t.FromAddressColumn] = value; } }
-            public string ToAddress { get { return TypedValue.Get<string>(this, t.ToAddressColumn); } set { this[t.ToAddressColumn] = value; } }
-            public string CcAddress { get { return TypedValue.Get<string>(this, t.CcAddressColumn); } set { this[t.CcAddressColumn] = value; } }
-            public int Priority { get { return TypedValue.Get<int>(this, t.PriorityColumn); } set { this[t.PriorityColumn] = value; } }
-            public bool IsHtml { get { return TypedValue.Get<bool>(this, t.IsHtmlColumn); } set { this[t.IsHtmlColumn] = value; } }
-            public string Subject { get { return TypedValue.Get<string>(this, t.SubjectColumn); } set { this[t.SubjectColumn] = value; } }
-            public string Body { get { return TypedValue.Get<string>(this, t.BodyColumn); } set { this[t.BodyColumn] = value; } }
-            public int Retries { get { return TypedValue.Get<int>(this, t.RetriesColumn); } set { this[t.RetriesColumn] = value; } }
-            public DateTime LastSendAttempt { get { return TypedValue.Get<DateTime>(this, t.LastSendAttemptColumn); } set { this[t.LastSendAttemptColumn] = value; } }
-            public DateTime Sent { get { return TypedValue.Get<DateTime>(this, t.SentColumn); } set { this[t.SentColumn] = value; } }
-            public string Error { get { return TypedValue.Get<string>(this, t.ErrorColumn); } set { this[t.ErrorColumn] = value; } }
-            public bool IsFromAddressNull() { return IsNull(t.FromAddressColumn); }
-            public void SetFromAddressNull() { this[t.FromAddressColumn] = Convert.DBNull; }
-            public bool IsToAddressNull() { return IsNull(t.ToAddressColumn); }
-            public void SetToAddressNull() { this[t.ToAddressColumn] = Convert.DBNull; }
-            public bool IsCcAddressNull() { return IsNull(t.CcAddressColumn); }
-            public void SetCcAddressNull() { this[t.CcAddressColumn] = Convert.DBNull; }
-            public bool IsSubjectNull() { return IsNull(t.SubjectColumn); }
-            public void SetSubjectNull() { this[t.SubjectColumn] = Convert.DBNull; }
-            public bool IsBodyNull() { return IsNull(t.BodyColumn); }
-            public void SetBodyNull() { this[t.BodyColumn] = Convert.DBNull; }
-            public bool IsRetriesNull() { return IsNull(t.RetriesColumn); }
-            public void SetRetriesNull() { this[t.RetriesColumn] = Convert.DBNull; }
-            public bool IsLastSendAttemptNull() { return IsNull(t.LastSendAttemptColumn); }
-            public void SetLastSendAttemptNull() { this[t.LastSendAttemptColumn] = Convert.DBNull; }
-            public bool IsSentNull() { return IsNull(t.SentColumn); }
-            public void SetSentNull() { this[t.SentColumn] = Convert.DBNull; }
-            public bool IsErrorNull() { return IsNull(t.ErrorColumn); }
-            public void SetErrorNull() { this[t.ErrorColumn] = Convert.DBNull; }
+            internal AlertsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (AlertsDataTable)Table;
+            }
+            public int AlertID
+            {
+                get { return TypedValue.Get<int>(this, t.AlertIDColumn); }
+                set { this[t.AlertIDColumn] = value; }
+            }
+            public DateTime Queued
+            {
+                get { return TypedValue.Get<DateTime>(this, t.QueuedColumn); }
+                set { this[t.QueuedColumn] = value; }
+            }
+            public int AlertTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.AlertTypeIDColumn); }
+                set { this[t.AlertTypeIDColumn] = value; }
+            }
+            public string FromAddress
+            {
+                get { return TypedValue.Get<string>(this, t.FromAddressColumn); }
+                set { this[t.FromAddressColumn] = value; }
+            }
+            public string ToAddress
+            {
+                get { return TypedValue.Get<string>(this, t.ToAddressColumn); }
+                set { this[t.ToAddressColumn] = value; }
+            }
+            public string CcAddress
+            {
+                get { return TypedValue.Get<string>(this, t.CcAddressColumn); }
+                set { this[t.CcAddressColumn] = value; }
+            }
+            public int Priority
+            {
+                get { return TypedValue.Get<int>(this, t.PriorityColumn); }
+                set { this[t.PriorityColumn] = value; }
+            }
+            public bool IsHtml
+            {
+                get { return TypedValue.Get<bool>(this, t.IsHtmlColumn); }
+                set { this[t.IsHtmlColumn] = value; }
+            }
+            public string Subject
+            {
+                get { return TypedValue.Get<string>(this, t.SubjectColumn); }
+                set { this[t.SubjectColumn] = value; }
+            }
+            public string Body
+            {
+                get { return TypedValue.Get<string>(this, t.BodyColumn); }
+                set { this[t.BodyColumn] = value; }
+            }
+            public int Retries
+            {
+                get { return TypedValue.Get<int>(this, t.RetriesColumn); }
+                set { this[t.RetriesColumn] = value; }
+            }
+            public DateTime LastSendAttempt
+            {
+                get { return TypedValue.Get<DateTime>(this, t.LastSendAttemptColumn); }
+                set { this[t.LastSendAttemptColumn] = value; }
+            }
+            public DateTime Sent
+            {
+                get { return TypedValue.Get<DateTime>(this, t.SentColumn); }
+                set { this[t.SentColumn] = value; }
+            }
+            public string Error
+            {
+                get { return TypedValue.Get<string>(this, t.ErrorColumn); }
+                set { this[t.ErrorColumn] = value; }
+            }
+            public bool IsFromAddressNull()
+            {
+                return IsNull(t.FromAddressColumn);
+            }
+            public void SetFromAddressNull()
+            {
+                this[t.FromAddressColumn] = Convert.DBNull;
+            }
+            public bool IsToAddressNull()
+            {
+                return IsNull(t.ToAddressColumn);
+            }
+            public void SetToAddressNull()
+            {
+                this[t.ToAddressColumn] = Convert.DBNull;
+            }
+            public bool IsCcAddressNull()
+            {
+                return IsNull(t.CcAddressColumn);
+            }
+            public void SetCcAddressNull()
+            {
+                this[t.CcAddressColumn] = Convert.DBNull;
+            }
+            public bool IsSubjectNull()
+            {
+                return IsNull(t.SubjectColumn);
+            }
+            public void SetSubjectNull()
+            {
+                this[t.SubjectColumn] = Convert.DBNull;
+            }
+            public bool IsBodyNull()
+            {
+                return IsNull(t.BodyColumn);
+            }
+            public void SetBodyNull()
+            {
+                this[t.BodyColumn] = Convert.DBNull;
+            }
+            public bool IsRetriesNull()
+            {
+                return IsNull(t.RetriesColumn);
+            }
+            public void SetRetriesNull()
+            {
+                this[t.RetriesColumn] = Convert.DBNull;
+            }
+            public bool IsLastSendAttemptNull()
+            {
+                return IsNull(t.LastSendAttemptColumn);
+            }
+            public void SetLastSendAttemptNull()
+            {
+                this[t.LastSendAttemptColumn] = Convert.DBNull;
+            }
+            public bool IsSentNull()
+            {
+                return IsNull(t.SentColumn);
+            }
+            public void SetSentNull()
+            {
+                this[t.SentColumn] = Convert.DBNull;
+            }
+            public bool IsErrorNull()
+            {
+                return IsNull(t.ErrorColumn);
+            }
+            public void SetErrorNull()
+            {
+                this[t.ErrorColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewAlertsDataTable : TypedTable<ViewAlertsRow>
@@ -2310,7 +3973,8 @@ namespace Vallanor.Data
             internal ViewAlertsDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewAlertsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewAlertsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2372,51 +4036,189 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewAlertsRow(builder); }
-            public ViewAlertsRow NewViewAlertsRow() { return (ViewAlertsRow)NewRow(); }
-            public void AddViewAlertsRow(ViewAlertsRow row) { Rows.Add(row); }
-            public void RemoveViewAlertsRow(ViewAlertsRow row) { Rows.Remove(row); }
-            public ViewAlertsRow FindByAlertID(int AlertID) { return (ViewAlertsRow)Rows.Find(new object[] { AlertID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewAlertsRow(builder);
+            }
+            public ViewAlertsRow NewViewAlertsRow()
+            {
+                return (ViewAlertsRow)NewRow();
+            }
+            public void AddViewAlertsRow(ViewAlertsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewAlertsRow(ViewAlertsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewAlertsRow FindByAlertID(int AlertID)
+            {
+                return (ViewAlertsRow)Rows.Find(new object[] { AlertID });
+            }
         }
         public partial class ViewAlertsRow : DataRow
         {
             private readonly ViewAlertsDataTable t;
-            internal ViewAlertsRow(DataRowBuilder rb) : base(rb) { t = (ViewAlertsDataTable)Table; }
-            public int AlertID { get { return TypedValue.Get<int>(this, t.AlertIDColumn); } set { this[t.AlertIDColumn] = value; } }
-            public DateTime Queued { get { return TypedValue.Get<DateTime>(this, t.QueuedColumn); } set { this[t.QueuedColumn] = value; } }
-            public int AlertTypeID { get { return TypedValue.Get<int>(this, t.AlertTypeIDColumn); } set { this[t.AlertTypeIDColumn] = value; } }
-            public string AlertType { get { return TypedValue.Get<string>(this, t.AlertTypeColumn); } set { this[t.AlertTypeColumn] = value; } }
-            public string FromAddress { get { return TypedValue.Get<string>(this, t.FromAddressColumn); } set { this[t.FromAddressColumn] = value; } }
-            public string ToAddress { get { return TypedValue.Get<string>(this, t.ToAddressColumn); } set { this[t.ToAddressColumn] = value; } }
-            public string CcAddress { get { return TypedValue.Get<string>(this, t.CcAddressColumn); } set { this[t.CcAddressColumn] = value; } }
-            public int Priority { get { return TypedValue.Get<int>(this, t.PriorityColumn); } set { this[t.PriorityColumn] = value; } }
-            public bool IsHtml { get { return TypedValue.Get<bool>(this, t.IsHtmlColumn); } set { this[t.IsHtmlColumn] = value; } }
-            public string Subject { get { return TypedValue.Get<string>(this, t.SubjectColumn); } set { this[t.SubjectColumn] = value; } }
-            public string Body { get { return TypedValue.Get<string>(this, t.BodyColumn); } set { this[t.BodyColumn] = value; } }
-            public int Retries { get { return TypedValue.Get<int>(this, t.RetriesColumn); } set { this[t.RetriesColumn] = value; } }
-            public DateTime LastSendAttempt { get { return TypedValue.Get<DateTime>(this, t.LastSendAttemptColumn); } set { this[t.LastSendAttemptColumn] = value; } }
-            public DateTime Sent { get { return TypedValue.Get<DateTime>(this, t.SentColumn); } set { this[t.SentColumn] = value; } }
-            public string Error { get { return TypedValue.Get<string>(this, t.ErrorColumn); } set { this[t.ErrorColumn] = value; } }
-            public bool IsAlertTypeNull() { return IsNull(t.AlertTypeColumn); }
-            public void SetAlertTypeNull() { this[t.AlertTypeColumn] = Convert.DBNull; }
-            public bool IsFromAddressNull() { return IsNull(t.FromAddressColumn); }
-            public void SetFromAddressNull() { this[t.FromAddressColumn] = Convert.DBNull; }
-            public bool IsToAddressNull() { return IsNull(t.ToAddressColumn); }
-            public void SetToAddressNull() { this[t.ToAddressColumn] = Convert.DBNull; }
-            public bool IsCcAddressNull() { return IsNull(t.CcAddressColumn); }
-            public void SetCcAddressNull() { this[t.CcAddressColumn] = Convert.DBNull; }
-            public bool IsSubjectNull() { return IsNull(t.SubjectColumn); }
-            public void SetSubjectNull() { this[t.SubjectColumn] = Convert.DBNull; }
-            public bool IsBodyNull() { return IsNull(t.BodyColumn); }
-            public void SetBodyNull() { this[t.BodyColumn] = Convert.DBNull; }
-            public bool IsRetriesNull() { return IsNull(t.RetriesColumn); }
-            public void SetRetriesNull() { this[t.RetriesColumn] = Convert.DBNull; }
-            public bool IsLastSendAttemptNull() { return IsNull(t.LastSendAttemptColumn); }
-            public void SetLastSendAttemptNull() { this[t.LastSendAttemptColumn] = Convert.DBNull; }
-            public bool IsSentNull() { return IsNull(t.SentColumn); }
-            public void SetSentNull() { this[t.SentColumn] = Convert.DBNull; }
-            public bool IsErrorNull() { return IsNull(t.ErrorColumn); }
-            public void SetErrorNull() { this[t.ErrorColumn] = Convert.DBNull; }
+            internal ViewAlertsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewAlertsDataTable)Table;
+            }
+            public int AlertID
+            {
+                get { return TypedValue.Get<int>(this, t.AlertIDColumn); }
+                set { this[t.AlertIDColumn] = value; }
+            }
+            public DateTime Queued
+            {
+                get { return TypedValue.Get<DateTime>(this, t.QueuedColumn); }
+                set { this[t.QueuedColumn] = value; }
+            }
+            public int AlertTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.AlertTypeIDColumn); }
+                set { this[t.AlertTypeIDColumn] = value; }
+            }
+            public string AlertType
+            {
+                get { return TypedValue.Get<string>(this, t.AlertTypeColumn); }
+                set { this[t.AlertTypeColumn] = value; }
+            }
+            public string FromAddress
+            {
+                get { return TypedValue.Get<string>(this, t.FromAddressColumn); }
+                set { this[t.FromAddressColumn] = value; }
+            }
+            public string ToAddress
+            {
+                get { return TypedValue.Get<string>(this, t.ToAddressColumn); }
+                set { this[t.ToAddressColumn] = value; }
+            }
+            public string CcAddress
+            {
+                get { return TypedValue.Get<string>(this, t.CcAddressColumn); }
+                set { this[t.CcAddressColumn] = value; }
+            }
+            public int Priority
+            {
+                get { return TypedValue.Get<int>(this, t.PriorityColumn); }
+                set { this[t.PriorityColumn] = value; }
+            }
+            public bool IsHtml
+            {
+                get { return TypedValue.Get<bool>(this, t.IsHtmlColumn); }
+                set { this[t.IsHtmlColumn] = value; }
+            }
+            public string Subject
+            {
+                get { return TypedValue.Get<string>(this, t.SubjectColumn); }
+                set { this[t.SubjectColumn] = value; }
+            }
+            public string Body
+            {
+                get { return TypedValue.Get<string>(this, t.BodyColumn); }
+                set { this[t.BodyColumn] = value; }
+            }
+            public int Retries
+            {
+                get { return TypedValue.Get<int>(this, t.RetriesColumn); }
+                set { this[t.RetriesColumn] = value; }
+            }
+            public DateTime LastSendAttempt
+            {
+                get { return TypedValue.Get<DateTime>(this, t.LastSendAttemptColumn); }
+                set { this[t.LastSendAttemptColumn] = value; }
+            }
+            public DateTime Sent
+            {
+                get { return TypedValue.Get<DateTime>(this, t.SentColumn); }
+                set { this[t.SentColumn] = value; }
+            }
+            public string Error
+            {
+                get { return TypedValue.Get<string>(this, t.ErrorColumn); }
+                set { this[t.ErrorColumn] = value; }
+            }
+            public bool IsAlertTypeNull()
+            {
+                return IsNull(t.AlertTypeColumn);
+            }
+            public void SetAlertTypeNull()
+            {
+                this[t.AlertTypeColumn] = Convert.DBNull;
+            }
+            public bool IsFromAddressNull()
+            {
+                return IsNull(t.FromAddressColumn);
+            }
+            public void SetFromAddressNull()
+            {
+                this[t.FromAddressColumn] = Convert.DBNull;
+            }
+            public bool IsToAddressNull()
+            {
+                return IsNull(t.ToAddressColumn);
+            }
+            public void SetToAddressNull()
+            {
+                this[t.ToAddressColumn] = Convert.DBNull;
+            }
+            public bool IsCcAddressNull()
+            {
+                return IsNull(t.CcAddressColumn);
+            }
+            public void SetCcAddressNull()
+            {
+                this[t.CcAddressColumn] = Convert.DBNull;
+            }
+            public bool IsSubjectNull()
+            {
+                return IsNull(t.SubjectColumn);
+            }
+            public void SetSubjectNull()
+            {
+                this[t.SubjectColumn] = Convert.DBNull;
+            }
+            public bool IsBodyNull()
+            {
+                return IsNull(t.BodyColumn);
+            }
+            public void SetBodyNull()
+            {
+                this[t.BodyColumn] = Convert.DBNull;
+            }
+            public bool IsRetriesNull()
+            {
+                return IsNull(t.RetriesColumn);
+            }
+            public void SetRetriesNull()
+            {
+                this[t.RetriesColumn] = Convert.DBNull;
+            }
+            public bool IsLastSendAttemptNull()
+            {
+                return IsNull(t.LastSendAttemptColumn);
+            }
+            public void SetLastSendAttemptNull()
+            {
+                this[t.LastSendAttemptColumn] = Convert.DBNull;
+            }
+            public bool IsSentNull()
+            {
+                return IsNull(t.SentColumn);
+            }
+            public void SetSentNull()
+            {
+                this[t.SentColumn] = Convert.DBNull;
+            }
+            public bool IsErrorNull()
+            {
+                return IsNull(t.ErrorColumn);
+            }
+            public void SetErrorNull()
+            {
+                this[t.ErrorColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class AlertRecipientTypesDataTable : TypedTable<AlertRecipientTypesRow>
@@ -2430,7 +4232,8 @@ namespace Vallanor.Data
             internal AlertRecipientTypesDataTable(DataTable table) : base(table)
             {
             }
-            protected AlertRecipientTypesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected AlertRecipientTypesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2454,18 +4257,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AlertRecipientTypesRow(builder); }
-            public AlertRecipientTypesRow NewAlertRecipientTypesRow() { return (AlertRecipientTypesRow)NewRow(); }
-            public void AddAlertRecipientTypesRow(AlertRecipientTypesRow row) { Rows.Add(row); }
-            public void RemoveAlertRecipientTypesRow(AlertRecipientTypesRow row) { Rows.Remove(row); }
-            public AlertRecipientTypesRow FindByAlertRecipientTypeID(int AlertRecipientTypeID) { return (AlertRecipientTypesRow)Rows.Find(new object[] { AlertRecipientTypeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new AlertRecipientTypesRow(builder);
+            }
+            public AlertRecipientTypesRow NewAlertRecipientTypesRow()
+            {
+                return (AlertRecipientTypesRow)NewRow();
+            }
+            public void AddAlertRecipientTypesRow(AlertRecipientTypesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveAlertRecipientTypesRow(AlertRecipientTypesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public AlertRecipientTypesRow FindByAlertRecipientTypeID(int AlertRecipientTypeID)
+            {
+                return (AlertRecipientTypesRow)Rows.Find(new object[] { AlertRecipientTypeID });
+            }
         }
         public partial class AlertRecipientTypesRow : DataRow
         {
             private readonly AlertRecipientTypesDataTable t;
-            internal AlertRecipientTypesRow(DataRowBuilder rb) : base(rb) { t = (AlertRecipientTypesDataTable)Table; }
-            public int AlertRecipientTypeID { get { return TypedValue.Get<int>(this, t.AlertRecipientTypeIDColumn); } set { this[t.AlertRecipientTypeIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal AlertRecipientTypesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (AlertRecipientTypesDataTable)Table;
+            }
+            public int AlertRecipientTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.AlertRecipientTypeIDColumn); }
+                set { this[t.AlertRecipientTypeIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class AlertTypesDataTable : TypedTable<AlertTypesRow>
@@ -2479,7 +4308,8 @@ namespace Vallanor.Data
             internal AlertTypesDataTable(DataTable table) : base(table)
             {
             }
-            protected AlertTypesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected AlertTypesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2503,18 +4333,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new AlertTypesRow(builder); }
-            public AlertTypesRow NewAlertTypesRow() { return (AlertTypesRow)NewRow(); }
-            public void AddAlertTypesRow(AlertTypesRow row) { Rows.Add(row); }
-            public void RemoveAlertTypesRow(AlertTypesRow row) { Rows.Remove(row); }
-            public AlertTypesRow FindByAlertTypeID(int AlertTypeID) { return (AlertTypesRow)Rows.Find(new object[] { AlertTypeID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new AlertTypesRow(builder);
+            }
+            public AlertTypesRow NewAlertTypesRow()
+            {
+                return (AlertTypesRow)NewRow();
+            }
+            public void AddAlertTypesRow(AlertTypesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveAlertTypesRow(AlertTypesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public AlertTypesRow FindByAlertTypeID(int AlertTypeID)
+            {
+                return (AlertTypesRow)Rows.Find(new object[] { AlertTypeID });
+            }
         }
         public partial class AlertTypesRow : DataRow
         {
             private readonly AlertTypesDataTable t;
-            internal AlertTypesRow(DataRowBuilder rb) : base(rb) { t = (AlertTypesDataTable)Table; }
-            public int AlertTypeID { get { return TypedValue.Get<int>(this, t.AlertTypeIDColumn); } set { this[t.AlertTypeIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal AlertTypesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (AlertTypesDataTable)Table;
+            }
+            public int AlertTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.AlertTypeIDColumn); }
+                set { this[t.AlertTypeIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class ConcurrencyStatesDataTable : TypedTable<ConcurrencyStatesRow>
@@ -2529,7 +4385,8 @@ namespace Vallanor.Data
             internal ConcurrencyStatesDataTable(DataTable table) : base(table)
             {
             }
-            protected ConcurrencyStatesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ConcurrencyStatesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2555,19 +4412,49 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ConcurrencyStatesRow(builder); }
-            public ConcurrencyStatesRow NewConcurrencyStatesRow() { return (ConcurrencyStatesRow)NewRow(); }
-            public void AddConcurrencyStatesRow(ConcurrencyStatesRow row) { Rows.Add(row); }
-            public void RemoveConcurrencyStatesRow(ConcurrencyStatesRow row) { Rows.Remove(row); }
-            public ConcurrencyStatesRow FindByRecordTypeIDRecordID(int RecordTypeID, int RecordID) { return (ConcurrencyStatesRow)Rows.Find(new object[] { RecordTypeID, RecordID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ConcurrencyStatesRow(builder);
+            }
+            public ConcurrencyStatesRow NewConcurrencyStatesRow()
+            {
+                return (ConcurrencyStatesRow)NewRow();
+            }
+            public void AddConcurrencyStatesRow(ConcurrencyStatesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveConcurrencyStatesRow(ConcurrencyStatesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ConcurrencyStatesRow FindByRecordTypeIDRecordID(int RecordTypeID, int RecordID)
+            {
+                return (ConcurrencyStatesRow)Rows.Find(new object[] { RecordTypeID, RecordID });
+            }
         }
         public partial class ConcurrencyStatesRow : DataRow
         {
             private readonly ConcurrencyStatesDataTable t;
-            internal ConcurrencyStatesRow(DataRowBuilder rb) : base(rb) { t = (ConcurrencyStatesDataTable)Table; }
-            public int RecordTypeID { get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); } set { this[t.RecordTypeIDColumn] = value; } }
-            public int RecordID { get { return TypedValue.Get<int>(this, t.RecordIDColumn); } set { this[t.RecordIDColumn] = value; } }
-            public int Version { get { return TypedValue.Get<int>(this, t.VersionColumn); } set { this[t.VersionColumn] = value; } }
+            internal ConcurrencyStatesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ConcurrencyStatesDataTable)Table;
+            }
+            public int RecordTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); }
+                set { this[t.RecordTypeIDColumn] = value; }
+            }
+            public int RecordID
+            {
+                get { return TypedValue.Get<int>(this, t.RecordIDColumn); }
+                set { this[t.RecordIDColumn] = value; }
+            }
+            public int Version
+            {
+                get { return TypedValue.Get<int>(this, t.VersionColumn); }
+                set { this[t.VersionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class UserRolesDataTable : TypedTable<UserRolesRow>
@@ -2581,7 +4468,8 @@ namespace Vallanor.Data
             internal UserRolesDataTable(DataTable table) : base(table)
             {
             }
-            protected UserRolesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected UserRolesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -2605,18 +4493,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new UserRolesRow(builder); }
-            public UserRolesRow NewUserRolesRow() { return (UserRolesRow)NewRow(); }
-            public void AddUserRolesRow(UserRolesRow row) { Rows.Add(row); }
-            public void RemoveUserRolesRow(UserRolesRow row) { Rows.Remove(row); }
-            public UserRolesRow FindByUserRoleID(int UserRoleID) { return (UserRolesRow)Rows.Find(new object[] { UserRoleID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new UserRolesRow(builder);
+            }
+            public UserRolesRow NewUserRolesRow()
+            {
+                return (UserRolesRow)NewRow();
+            }
+            public void AddUserRolesRow(UserRolesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveUserRolesRow(UserRolesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public UserRolesRow FindByUserRoleID(int UserRoleID)
+            {
+                return (UserRolesRow)Rows.Find(new object[] { UserRoleID });
+            }
         }
         public partial class UserRolesRow : DataRow
         {
             private readonly UserRolesDataTable t;
-            internal UserRolesRow(DataRowBuilder rb) : base(rb) { t = (UserRolesDataTable)Table; }
-            public int UserRoleID { get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); } set { this[t.UserRoleIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal UserRolesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (UserRolesDataTable)Table;
+            }
+            public int UserRoleID
+            {
+                get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); }
+                set { this[t.UserRoleIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
     }
 }
@@ -2627,84 +4541,209 @@ namespace Vallanor.Data.SysDataTableAdapters
     {
         protected override string UpdateTable { get { return "Pages"; } }
         protected override string[] UpdateKey { get { return new string[] { "PageID" }; } }
-        public SysData.PagesDataTable GetData() { return GetTable<SysData.PagesDataTable>(@"SELECT * FROM Pages ORDER BY ParentPageID, PageID"); }
-        public SysData.PagesDataTable GetDataByTag(string Tag1) { return GetTable<SysData.PagesDataTable>(@"SELECT * FROM Pages WHERE Tag1 = @Tag1 ORDER BY PageID", "Tag1", Tag1); }
-        public int UpdateState(bool TaskState, string Tag1) { return Execute(@"UPDATE Pages SET TaskState = @TaskState WHERE Tag1 = @Tag1", "TaskState", TaskState, "Tag1", Tag1); }
-        public int UpdateTaskState(bool TaskState, int PageID) { return Execute(@"UPDATE Pages SET TaskState = @TaskState WHERE PageID = @PageID", "TaskState", TaskState, "PageID", PageID); }
-        public int Insert(int PageID, string Path, string Title, int? ParentPageID, string ImagePath, int MinUserRoleID, string Tag1, string Tag2, string Tag3, string Description, bool TaskState) { return Execute(@"INSERT INTO Pages (PageID, Path, Title, ParentPageID, ImagePath, MinUserRoleID, Tag1, Tag2, Tag3, Description, TaskState) VALUES (@PageID, @Path, @Title, @ParentPageID, @ImagePath, @MinUserRoleID, @Tag1, @Tag2, @Tag3, @Description, @TaskState)", "PageID", PageID, "Path", Path, "Title", Title, "ParentPageID", ParentPageID, "ImagePath", ImagePath, "MinUserRoleID", MinUserRoleID, "Tag1", Tag1, "Tag2", Tag2, "Tag3", Tag3, "Description", Description, "TaskState", TaskState); }
-        public int Update(string Path, string Title, int? ParentPageID, string ImagePath, int MinUserRoleID, string Tag1, string Tag2, string Tag3, string Description, bool TaskState, int Original_PageID) { return Execute(@"UPDATE Pages SET Path = @Path, Title = @Title, ParentPageID = @ParentPageID, ImagePath = @ImagePath, MinUserRoleID = @MinUserRoleID, Tag1 = @Tag1, Tag2 = @Tag2, Tag3 = @Tag3, Description = @Description, TaskState = @TaskState WHERE PageID = @Original_PageID", "Path", Path, "Title", Title, "ParentPageID", ParentPageID, "ImagePath", ImagePath, "MinUserRoleID", MinUserRoleID, "Tag1", Tag1, "Tag2", Tag2, "Tag3", Tag3, "Description", Description, "TaskState", TaskState, "Original_PageID", Original_PageID); }
-        public int Delete(int Original_PageID) { return Execute(@"DELETE FROM Pages WHERE PageID = @Original_PageID", "Original_PageID", Original_PageID); }
+        public SysData.PagesDataTable GetData()
+        {
+            return GetTable<SysData.PagesDataTable>(@"SELECT * FROM Pages ORDER BY ParentPageID, PageID");
+        }
+        public SysData.PagesDataTable GetDataByTag(string Tag1)
+        {
+            return GetTable<SysData.PagesDataTable>(@"SELECT * FROM Pages WHERE Tag1 = @Tag1 ORDER BY PageID",
+                "Tag1", Tag1);
+        }
+        public int UpdateState(bool TaskState, string Tag1)
+        {
+            return Execute(@"UPDATE Pages SET TaskState = @TaskState WHERE Tag1 = @Tag1",
+                "TaskState", TaskState, "Tag1", Tag1);
+        }
+        public int UpdateTaskState(bool TaskState, int PageID)
+        {
+            return Execute(@"UPDATE Pages SET TaskState = @TaskState WHERE PageID = @PageID",
+                "TaskState", TaskState, "PageID", PageID);
+        }
+        public int Insert(int PageID, string Path, string Title, int? ParentPageID, string ImagePath, int MinUserRoleID,
+            string Tag1, string Tag2, string Tag3, string Description, bool TaskState)
+        {
+            return Execute(@"INSERT INTO Pages (PageID, Path, Title, ParentPageID, ImagePath, MinUserRoleID, Tag1,
+                Tag2, Tag3, Description, TaskState) VALUES (@PageID, @Path, @Title, @ParentPageID, @ImagePath,
+                @MinUserRoleID, @Tag1, @Tag2, @Tag3, @Description, @TaskState)",
+                "PageID", PageID, "Path", Path, "Title", Title, "ParentPageID", ParentPageID, "ImagePath", ImagePath,
+                "MinUserRoleID", MinUserRoleID, "Tag1", Tag1, "Tag2", Tag2, "Tag3", Tag3, "Description", Description,
+                "TaskState", TaskState);
+        }
+        public int Update(string Path, string Title, int? ParentPageID, string ImagePath, int MinUserRoleID,
+            string Tag1, string Tag2, string Tag3, string Description, bool TaskState, int Original_PageID)
+        {
+            return Execute(@"UPDATE Pages SET Path = @Path, Title = @Title, ParentPageID = @ParentPageID,
+                ImagePath = @ImagePath, MinUserRoleID = @MinUserRoleID, Tag1 = @Tag1, Tag2 = @Tag2, Tag3 = @Tag3,
+                Description = @Description, TaskState = @TaskState WHERE PageID = @Original_PageID",
+                "Path", Path, "Title", Title, "ParentPageID", ParentPageID, "ImagePath", ImagePath,
+                "MinUserRoleID", MinUserRoleID, "Tag1", Tag1, "Tag2", Tag2, "Tag3", Tag3, "Description", Description,
+                "TaskState", TaskState, "Original_PageID", Original_PageID);
+        }
+        public int Delete(int Original_PageID)
+        {
+            return Execute(@"DELETE FROM Pages WHERE PageID = @Original_PageID", "Original_PageID", Original_PageID);
+        }
     }
     public partial class ConfigurationTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "Configuration"; } }
         protected override string[] UpdateKey { get { return new string[] { "ConfigurationID" }; } }
-        public SysData.ConfigurationDataTable GetData() { return GetTable<SysData.ConfigurationDataTable>(@"SELECT * FROM Configuration"); }
+        public SysData.ConfigurationDataTable GetData()
+        {
+            return GetTable<SysData.ConfigurationDataTable>(@"SELECT * FROM Configuration");
+        }
     }
     public partial class ViewConfigurationTableAdapter : TableAdapterBase
     {
-        public SysData.ViewConfigurationDataTable GetData() { return GetTable<SysData.ViewConfigurationDataTable>(@"SELECT * FROM ViewConfiguration"); }
+        public SysData.ViewConfigurationDataTable GetData()
+        {
+            return GetTable<SysData.ViewConfigurationDataTable>(@"SELECT * FROM ViewConfiguration");
+        }
     }
     public partial class CulturesTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "Cultures"; } }
         protected override string[] UpdateKey { get { return new string[] { "CultureID" }; } }
-        public SysData.CulturesDataTable GetData() { return GetTable<SysData.CulturesDataTable>(@"SELECT * FROM Cultures ORDER BY Description"); }
+        public SysData.CulturesDataTable GetData()
+        {
+            return GetTable<SysData.CulturesDataTable>(@"SELECT * FROM Cultures ORDER BY Description");
+        }
     }
     public partial class NameFormatsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "NameFormats"; } }
         protected override string[] UpdateKey { get { return new string[] { "NameFormatID" }; } }
-        public SysData.NameFormatsDataTable GetData() { return GetTable<SysData.NameFormatsDataTable>(@"SELECT * FROM NameFormats ORDER BY NameFormatID"); }
+        public SysData.NameFormatsDataTable GetData()
+        {
+            return GetTable<SysData.NameFormatsDataTable>(@"SELECT * FROM NameFormats ORDER BY NameFormatID");
+        }
     }
     public partial class ServiceYearOptionsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "ServiceYearOptions"; } }
         protected override string[] UpdateKey { get { return new string[] { "ServiceYearOptionID" }; } }
-        public SysData.ServiceYearOptionsDataTable GetData() { return GetTable<SysData.ServiceYearOptionsDataTable>(@"SELECT * FROM ServiceYearOptions ORDER BY ServiceYearOptionID"); }
+        public SysData.ServiceYearOptionsDataTable GetData()
+        {
+            return GetTable<SysData.ServiceYearOptionsDataTable>(@"SELECT * FROM ServiceYearOptions
+                ORDER BY ServiceYearOptionID");
+        }
     }
     public partial class ApprovalOptionsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "ApprovalOptions"; } }
         protected override string[] UpdateKey { get { return new string[] { "ApprovalOptionID" }; } }
-        public SysData.ApprovalOptionsDataTable GetData() { return GetTable<SysData.ApprovalOptionsDataTable>(@"SELECT * FROM ApprovalOptions ORDER BY ApprovalOptionID"); }
+        public SysData.ApprovalOptionsDataTable GetData()
+        {
+            return GetTable<SysData.ApprovalOptionsDataTable>(@"SELECT * FROM ApprovalOptions
+                ORDER BY ApprovalOptionID");
+        }
     }
     public partial class DaysOfWeekTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "DaysOfWeek"; } }
         protected override string[] UpdateKey { get { return new string[] { "DayOfWeekID" }; } }
-        public SysData.DaysOfWeekDataTable GetData() { return GetTable<SysData.DaysOfWeekDataTable>(@"SELECT * FROM DaysOfWeek ORDER BY Ordinal, DayOfWeekID"); }
-        public int Insert(int DayOfWeekID, string Description, bool IsWorking) { return Execute(@"INSERT INTO DaysOfWeek (DayOfWeekID, Description, IsWorking) VALUES (@DayOfWeekID, @Description, @IsWorking)", "DayOfWeekID", DayOfWeekID, "Description", Description, "IsWorking", IsWorking); }
-        public int Update(string Description, bool IsWorking, int Original_DayOfWeekID, string Original_Description, bool Original_IsWorking) { return Execute(@"UPDATE DaysOfWeek SET Description = @Description, IsWorking = @IsWorking WHERE DayOfWeekID = @Original_DayOfWeekID", "Description", Description, "IsWorking", IsWorking, "Original_DayOfWeekID", Original_DayOfWeekID, "Original_Description", Original_Description, "Original_IsWorking", Original_IsWorking); }
-        public int Delete(int Original_DayOfWeekID, string Original_Description, bool Original_IsWorking) { return Execute(@"DELETE FROM DaysOfWeek WHERE DayOfWeekID = @Original_DayOfWeekID", "Original_DayOfWeekID", Original_DayOfWeekID, "Original_Description", Original_Description, "Original_IsWorking", Original_IsWorking); }
+        public SysData.DaysOfWeekDataTable GetData()
+        {
+            return GetTable<SysData.DaysOfWeekDataTable>(@"SELECT * FROM DaysOfWeek ORDER BY Ordinal, DayOfWeekID");
+        }
+        public int Insert(int DayOfWeekID, string Description, bool IsWorking)
+        {
+            return Execute(@"INSERT INTO DaysOfWeek (DayOfWeekID, Description, IsWorking)
+                VALUES (@DayOfWeekID, @Description, @IsWorking)",
+                "DayOfWeekID", DayOfWeekID, "Description", Description, "IsWorking", IsWorking);
+        }
+        public int Update(string Description, bool IsWorking, int Original_DayOfWeekID, string Original_Description,
+            bool Original_IsWorking)
+        {
+            return Execute(@"UPDATE DaysOfWeek SET Description = @Description, IsWorking = @IsWorking
+                WHERE DayOfWeekID = @Original_DayOfWeekID",
+                "Description", Description, "IsWorking", IsWorking, "Original_DayOfWeekID", Original_DayOfWeekID,
+                "Original_Description", Original_Description, "Original_IsWorking", Original_IsWorking);
+        }
+        public int Delete(int Original_DayOfWeekID, string Original_Description, bool Original_IsWorking)
+        {
+            return Execute(@"DELETE FROM DaysOfWeek WHERE DayOfWeekID = @Original_DayOfWeekID",
+                "Original_DayOfWeekID", Original_DayOfWeekID, "Original_Description", Original_Description,
+                "Original_IsWorking", Original_IsWorking);
+        }
     }
     public partial class DistinctYearsTableAdapter : TableAdapterBase
     {
-        public SysData.DistinctYearsDataTable GetData(int CalendarID) { return GetTable<SysData.DistinctYearsDataTable>(@"SELECT CAST(YEAR(c.SystemStartDate) + n.N AS int) AS [Year] FROM Configuration c CROSS JOIN ViewNumbers n WHERE n.N <= YEAR(c.SystemEndDate) - YEAR(c.SystemStartDate) AND YEAR(c.SystemStartDate) + n.N NOT IN (SELECT [Year] FROM CalendarYears WHERE CalendarID = @CalendarID) ORDER BY [Year]", "CalendarID", CalendarID); }
+        public SysData.DistinctYearsDataTable GetData(int CalendarID)
+        {
+            return GetTable<SysData.DistinctYearsDataTable>(@"SELECT
+                CAST(YEAR(c.SystemStartDate) + n.N AS int) AS [Year] FROM Configuration c
+                CROSS JOIN ViewNumbers n WHERE n.N <= YEAR(c.SystemEndDate) - YEAR(c.SystemStartDate)
+                AND YEAR(c.SystemStartDate) + n.N NOT IN (SELECT [Year] FROM CalendarYears
+                WHERE CalendarID = @CalendarID) ORDER BY [Year]", "CalendarID", CalendarID);
+        }
     }
     public partial class EmployeeNumberTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EmployeeNumber"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeNumberID" }; } }
-        public SysData.EmployeeNumberDataTable GetData() { return GetTable<SysData.EmployeeNumberDataTable>(@"SELECT * FROM EmployeeNumber"); }
-        public int SetNextEmployeeNumber(int NextEmployeeNumber) { return Execute(@"UPDATE EmployeeNumber SET NextEmployeeNumber = @NextEmployeeNumber", "NextEmployeeNumber", NextEmployeeNumber); }
-        public int Update(int NextEmployeeNumber, int Original_NextEmployeeNumber) { return Execute(@"UPDATE EmployeeNumber SET NextEmployeeNumber = @NextEmployeeNumber WHERE NextEmployeeNumber = @Original_NextEmployeeNumber", "NextEmployeeNumber", NextEmployeeNumber, "Original_NextEmployeeNumber", Original_NextEmployeeNumber); }
+        public SysData.EmployeeNumberDataTable GetData()
+        {
+            return GetTable<SysData.EmployeeNumberDataTable>(@"SELECT * FROM EmployeeNumber");
+        }
+        public int SetNextEmployeeNumber(int NextEmployeeNumber)
+        {
+            return Execute(@"UPDATE EmployeeNumber SET NextEmployeeNumber = @NextEmployeeNumber",
+                "NextEmployeeNumber", NextEmployeeNumber);
+        }
+        public int Update(int NextEmployeeNumber, int Original_NextEmployeeNumber)
+        {
+            return Execute(@"UPDATE EmployeeNumber SET NextEmployeeNumber = @NextEmployeeNumber
+                WHERE NextEmployeeNumber = @Original_NextEmployeeNumber",
+                "NextEmployeeNumber", NextEmployeeNumber, "Original_NextEmployeeNumber", Original_NextEmployeeNumber);
+        }
     }
     public partial class EventLogTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "EventLog"; } }
         protected override string[] UpdateKey { get { return new string[] { "EventLogID" }; } }
         protected override string UpdateIdentity { get { return "EventLogID"; } }
-        public int Insert(DateTime EventDateTime, int EventLevelID, int? UserEmployeeID, string Machine, int? RecordTypeID, int? RecordID, string EventLabel, string EventDetail, string EventData) { return Execute(@"INSERT INTO EventLog (EventDateTime, EventLevelID, UserEmployeeID, Machine, RecordTypeID, RecordID, EventLabel, EventDetail, EventData) VALUES (@EventDateTime, @EventLevelID, @UserEmployeeID, @Machine, @RecordTypeID, @RecordID, @EventLabel, @EventDetail, @EventData)", "EventDateTime", EventDateTime, "EventLevelID", EventLevelID, "UserEmployeeID", UserEmployeeID, "Machine", Machine, "RecordTypeID", RecordTypeID, "RecordID", RecordID, "EventLabel", EventLabel, "EventDetail", EventDetail, "EventData", EventData); }
-        public int DeleteAll() { return Execute(@"DELETE FROM EventLog WHERE EventLevelID <> 10"); }
-        public int PurgeExcessErrorEvents() { return Execute(@"DELETE FROM EventLog WHERE EventLevelID <> 10
-AND (SELECT COUNT(*) FROM EventLog n WHERE n.EventLevelID <> 10 AND n.EventLogID > EventLog.EventLogID) >= (SELECT MAX(MaxErrorEvents) FROM Configuration)"); }
+        public int Insert(DateTime EventDateTime, int EventLevelID, int? UserEmployeeID, string Machine,
+            int? RecordTypeID, int? RecordID, string EventLabel, string EventDetail, string EventData)
+        {
+            return Execute(@"INSERT INTO EventLog (EventDateTime, EventLevelID, UserEmployeeID, Machine,
+                RecordTypeID, RecordID, EventLabel, EventDetail, EventData)
+                VALUES (@EventDateTime, @EventLevelID, @UserEmployeeID, @Machine, @RecordTypeID, @RecordID,
+                @EventLabel, @EventDetail, @EventData)",
+                "EventDateTime", EventDateTime, "EventLevelID", EventLevelID, "UserEmployeeID", UserEmployeeID,
+                "Machine", Machine, "RecordTypeID", RecordTypeID, "RecordID", RecordID, "EventLabel", EventLabel,
+                "EventDetail", EventDetail, "EventData", EventData);
+        }
+        public int DeleteAll()
+        {
+            return Execute(@"DELETE FROM EventLog WHERE EventLevelID <> 10");
+        }
+        public int PurgeExcessErrorEvents()
+        {
+            return Execute(@"DELETE FROM EventLog WHERE EventLevelID <> 10
+                AND (SELECT COUNT(*) FROM EventLog n WHERE n.EventLevelID <> 10
+                AND n.EventLogID > EventLog.EventLogID) >= (SELECT MAX(MaxErrorEvents) FROM Configuration)");
+        }
     }
     public partial class ViewEventLogTableAdapter : TableAdapterBase
     {
-        public SysData.ViewEventLogDataTable GetDataByNonData() { return GetTable<SysData.ViewEventLogDataTable>(@"SELECT * FROM ViewEventLog WHERE EventLevelID <> 10 ORDER BY EventLogID DESC"); }
-        public SysData.ViewEventLogDataTable GetDataByID(int EventLogID) { return GetTable<SysData.ViewEventLogDataTable>(@"SELECT * FROM ViewEventLog WHERE EventLogID = @EventLogID", "EventLogID", EventLogID); }
-        public SysData.ViewEventLogDataTable GetDataByDataLog(int RecordTypeID, int RecordID) { return GetTable<SysData.ViewEventLogDataTable>(@"SELECT * FROM ViewEventLog WHERE EventLevelID = 10 AND RecordTypeID = @RecordTypeID AND RecordID = @RecordID ORDER BY EventLogID DESC", "RecordTypeID", RecordTypeID, "RecordID", RecordID); }
+        public SysData.ViewEventLogDataTable GetDataByNonData()
+        {
+            return GetTable<SysData.ViewEventLogDataTable>(@"SELECT * FROM ViewEventLog WHERE EventLevelID <> 10
+                ORDER BY EventLogID DESC");
+        }
+        public SysData.ViewEventLogDataTable GetDataByID(int EventLogID)
+        {
+            return GetTable<SysData.ViewEventLogDataTable>(@"SELECT * FROM ViewEventLog
+                WHERE EventLogID = @EventLogID", "EventLogID", EventLogID);
+        }
+        public SysData.ViewEventLogDataTable GetDataByDataLog(int RecordTypeID, int RecordID)
+        {
+            return GetTable<SysData.ViewEventLogDataTable>(@"SELECT * FROM ViewEventLog WHERE EventLevelID = 10
+                AND RecordTypeID = @RecordTypeID AND RecordID = @RecordID ORDER BY EventLogID DESC",
+                "RecordTypeID", RecordTypeID, "RecordID", RecordID);
+        }
     }
     public partial class EventLevelsTableAdapter : TableAdapterBase
     {
@@ -2715,113 +4754,309 @@ AND (SELECT COUNT(*) FROM EventLog n WHERE n.EventLevelID <> 10 AND n.EventLogID
     {
         protected override string UpdateTable { get { return "RecordTypes"; } }
         protected override string[] UpdateKey { get { return new string[] { "RecordTypeID" }; } }
-        public SysData.RecordTypesDataTable GetDataByID(int RecordTypeID) { return GetTable<SysData.RecordTypesDataTable>(@"SELECT * FROM RecordTypes WHERE RecordTypeID = @RecordTypeID", "RecordTypeID", RecordTypeID); }
+        public SysData.RecordTypesDataTable GetDataByID(int RecordTypeID)
+        {
+            return GetTable<SysData.RecordTypesDataTable>(@"SELECT * FROM RecordTypes
+                WHERE RecordTypeID = @RecordTypeID", "RecordTypeID", RecordTypeID);
+        }
     }
     public partial class ImportLogTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "ImportLog"; } }
         protected override string[] UpdateKey { get { return new string[] { "ImportLogID" }; } }
         protected override string UpdateIdentity { get { return "ImportLogID"; } }
-        public int Insert(int EmployeeID, DateTime Imported, string ImportType, int RecordCount, string Records) { return Execute(@"INSERT INTO ImportLog (EmployeeID, Imported, ImportType, RecordCount, Records) VALUES (@EmployeeID, @Imported, @ImportType, @RecordCount, @Records)", "EmployeeID", EmployeeID, "Imported", Imported, "ImportType", ImportType, "RecordCount", RecordCount, "Records", Records); }
-        public SysData.ImportLogDataTable GetDataByID(int ImportLogID) { return GetTable<SysData.ImportLogDataTable>(@"SELECT * FROM ImportLog WHERE ImportLogID = @ImportLogID", "ImportLogID", ImportLogID); }
+        public int Insert(int EmployeeID, DateTime Imported, string ImportType, int RecordCount, string Records)
+        {
+            return Execute(@"INSERT INTO ImportLog (EmployeeID, Imported, ImportType, RecordCount, Records)
+                VALUES (@EmployeeID, @Imported, @ImportType, @RecordCount, @Records)",
+                "EmployeeID", EmployeeID, "Imported", Imported, "ImportType", ImportType, "RecordCount", RecordCount,
+                "Records", Records);
+        }
+        public SysData.ImportLogDataTable GetDataByID(int ImportLogID)
+        {
+            return GetTable<SysData.ImportLogDataTable>(@"SELECT * FROM ImportLog WHERE ImportLogID = @ImportLogID",
+                "ImportLogID", ImportLogID);
+        }
     }
     public partial class ViewImportLogTableAdapter : TableAdapterBase
     {
-        public SysData.ViewImportLogDataTable GetData() { return GetTable<SysData.ViewImportLogDataTable>(@"SELECT * FROM ViewImportLog ORDER BY ImportLogID DESC"); }
+        public SysData.ViewImportLogDataTable GetData()
+        {
+            return GetTable<SysData.ViewImportLogDataTable>(@"SELECT * FROM ViewImportLog ORDER BY ImportLogID DESC");
+        }
     }
     public partial class InternalStateTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "InternalState"; } }
         protected override string[] UpdateKey { get { return new string[] { "InternalStateID" }; } }
-        public SysData.InternalStateDataTable GetData() { return GetTable<SysData.InternalStateDataTable>(@"SELECT * FROM InternalState"); }
-        public bool? GetMailEnabled() { return Scalar<bool?>(@"SELECT MailEnabled FROM InternalState"); }
-        public bool? GetShowSetupTasks() { return Scalar<bool?>(@"SELECT ShowSetupTasks FROM InternalState"); }
-        public int UpdateMailEnabled(bool MailEnabled) { return Execute(@"UPDATE InternalState SET MailEnabled = @MailEnabled", "MailEnabled", MailEnabled); }
-        public int UpdateShowSetupTasks(bool ShowSetupTasks) { return Execute(@"UPDATE InternalState SET ShowSetupTasks = @ShowSetupTasks", "ShowSetupTasks", ShowSetupTasks); }
-        public int UpdateDateFormat(string ProcessingDateFormat) { return Execute(@"UPDATE InternalState SET ProcessingDateFormat = @ProcessingDateFormat", "ProcessingDateFormat", ProcessingDateFormat); }
-        public int PingMail(Guid? MailGuid, DateTime? MailPingDateTime, Guid? Original_MailGuid, DateTime? Original_MailPingDateTime) { return Execute(@"UPDATE InternalState SET MailGuid = @MailGuid, MailPingDateTime = @MailPingDateTime
-WHERE ((@Original_MailGuid IS NULL AND MailGuid IS NULL) OR MailGuid = @Original_MailGuid) AND ((@Original_MailPingDateTime IS NULL AND MailPingDateTime IS NULL) OR MailPingDateTime = @Original_MailPingDateTime)", "MailGuid", MailGuid, "MailPingDateTime", MailPingDateTime, "Original_MailGuid", Original_MailGuid, "Original_MailPingDateTime", Original_MailPingDateTime); }
+        public SysData.InternalStateDataTable GetData()
+        {
+            return GetTable<SysData.InternalStateDataTable>(@"SELECT * FROM InternalState");
+        }
+        public bool? GetMailEnabled()
+        {
+            return Scalar<bool?>(@"SELECT MailEnabled FROM InternalState");
+        }
+        public bool? GetShowSetupTasks()
+        {
+            return Scalar<bool?>(@"SELECT ShowSetupTasks FROM InternalState");
+        }
+        public int UpdateMailEnabled(bool MailEnabled)
+        {
+            return Execute(@"UPDATE InternalState SET MailEnabled = @MailEnabled", "MailEnabled", MailEnabled);
+        }
+        public int UpdateShowSetupTasks(bool ShowSetupTasks)
+        {
+            return Execute(@"UPDATE InternalState SET ShowSetupTasks = @ShowSetupTasks",
+                "ShowSetupTasks", ShowSetupTasks);
+        }
+        public int UpdateDateFormat(string ProcessingDateFormat)
+        {
+            return Execute(@"UPDATE InternalState SET ProcessingDateFormat = @ProcessingDateFormat",
+                "ProcessingDateFormat", ProcessingDateFormat);
+        }
+        public int PingMail(Guid? MailGuid, DateTime? MailPingDateTime, Guid? Original_MailGuid,
+            DateTime? Original_MailPingDateTime)
+        {
+            return Execute(@"UPDATE InternalState SET MailGuid = @MailGuid, MailPingDateTime = @MailPingDateTime
+                WHERE ((@Original_MailGuid IS NULL AND MailGuid IS NULL) OR MailGuid = @Original_MailGuid)
+                AND ((@Original_MailPingDateTime IS NULL AND MailPingDateTime IS NULL)
+                OR MailPingDateTime = @Original_MailPingDateTime)",
+                "MailGuid", MailGuid, "MailPingDateTime", MailPingDateTime, "Original_MailGuid", Original_MailGuid,
+                "Original_MailPingDateTime", Original_MailPingDateTime);
+        }
     }
     public partial class LicensingTableAdapter : TableAdapterBase
     {
-        public SysData.LicensingDataTable GetData() { return GetTable<SysData.LicensingDataTable>(@"SELECT * FROM Licensing"); }
-        public int ClearLicenseData() { return Execute(@"DELETE FROM Licensing"); }
-        public int Insert(DateTime? Expiry, byte[] LicenseData) { return Execute(@"INSERT INTO Licensing (Expiry, LicenseData) VALUES (@Expiry, @LicenseData)", "Expiry", Expiry, "LicenseData", LicenseData); }
+        public SysData.LicensingDataTable GetData()
+        {
+            return GetTable<SysData.LicensingDataTable>(@"SELECT * FROM Licensing");
+        }
+        public int ClearLicenseData()
+        {
+            return Execute(@"DELETE FROM Licensing");
+        }
+        public int Insert(DateTime? Expiry, byte[] LicenseData)
+        {
+            return Execute(@"INSERT INTO Licensing (Expiry, LicenseData) VALUES (@Expiry, @LicenseData)",
+                "Expiry", Expiry, "LicenseData", LicenseData);
+        }
     }
     public partial class SysAdminLoginsTableAdapter : TableAdapterBase
     {
-        public SysData.SysAdminLoginsDataTable GetData() { return GetTable<SysData.SysAdminLoginsDataTable>(@"SELECT * FROM SysAdminLogins ORDER BY DomainLogin"); }
-        public object CountByLogin(string DomainLogin) { return Scalar(@"SELECT COUNT(*) FROM SysAdminLogins WHERE UPPER(DomainLogin) = UPPER(@DomainLogin)", "DomainLogin", DomainLogin); }
-        public int Insert(string DomainLogin) { return Execute(@"INSERT INTO SysAdminLogins (DomainLogin) VALUES (@DomainLogin)", "DomainLogin", DomainLogin); }
-        public int Update(string DomainLogin, string Original_DomainLogin) { return Execute(@"UPDATE SysAdminLogins SET DomainLogin = @DomainLogin WHERE DomainLogin = @Original_DomainLogin", "DomainLogin", DomainLogin, "Original_DomainLogin", Original_DomainLogin); }
-        public int Delete(string Original_DomainLogin) { return Execute(@"DELETE FROM SysAdminLogins WHERE DomainLogin = @Original_DomainLogin", "Original_DomainLogin", Original_DomainLogin); }
+        public SysData.SysAdminLoginsDataTable GetData()
+        {
+            return GetTable<SysData.SysAdminLoginsDataTable>(@"SELECT * FROM SysAdminLogins ORDER BY DomainLogin");
+        }
+        public object CountByLogin(string DomainLogin)
+        {
+            return Scalar(@"SELECT COUNT(*) FROM SysAdminLogins WHERE UPPER(DomainLogin) = UPPER(@DomainLogin)",
+                "DomainLogin", DomainLogin);
+        }
+        public int Insert(string DomainLogin)
+        {
+            return Execute(@"INSERT INTO SysAdminLogins (DomainLogin) VALUES (@DomainLogin)",
+                "DomainLogin", DomainLogin);
+        }
+        public int Update(string DomainLogin, string Original_DomainLogin)
+        {
+            return Execute(@"UPDATE SysAdminLogins SET DomainLogin = @DomainLogin
+                WHERE DomainLogin = @Original_DomainLogin",
+                "DomainLogin", DomainLogin, "Original_DomainLogin", Original_DomainLogin);
+        }
+        public int Delete(string Original_DomainLogin)
+        {
+            return Execute(@"DELETE FROM SysAdminLogins WHERE DomainLogin = @Original_DomainLogin",
+                "Original_DomainLogin", Original_DomainLogin);
+        }
     }
     public partial class LocalResourcesTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "LocalResources"; } }
         protected override string[] UpdateKey { get { return new string[] { "LocalResourceID" }; } }
         protected override string UpdateIdentity { get { return "LocalResourceID"; } }
-        public SysData.LocalResourcesDataTable GetData() { return GetTable<SysData.LocalResourcesDataTable>(@"SELECT * FROM LocalResources ORDER BY Ordinal, LocalResourceID"); }
-        public int Insert(string Description, string Url, int Ordinal) { return Execute(@"INSERT INTO LocalResources (Description, Url, Ordinal) VALUES (@Description, @Url, @Ordinal)", "Description", Description, "Url", Url, "Ordinal", Ordinal); }
-        public int Update(string Description, string Url, int Ordinal, int Original_LocalResourceID, string Original_Description, string Original_Url, int Original_Ordinal) { return Execute(@"UPDATE LocalResources SET Description = @Description, Url = @Url, Ordinal = @Ordinal WHERE LocalResourceID = @Original_LocalResourceID", "Description", Description, "Url", Url, "Ordinal", Ordinal, "Original_LocalResourceID", Original_LocalResourceID, "Original_Description", Original_Description, "Original_Url", Original_Url, "Original_Ordinal", Original_Ordinal); }
-        public int Delete(int Original_LocalResourceID, string Original_Description, string Original_Url, int Original_Ordinal) { return Execute(@"DELETE FROM LocalResources WHERE LocalResourceID = @Original_LocalResourceID", "Original_LocalResourceID", Original_LocalResourceID, "Original_Description", Original_Description, "Original_Url", Original_Url, "Original_Ordinal", Original_Ordinal); }
+        public SysData.LocalResourcesDataTable GetData()
+        {
+            return GetTable<SysData.LocalResourcesDataTable>(@"SELECT * FROM LocalResources ORDER BY Ordinal,
+                LocalResourceID");
+        }
+        public int Insert(string Description, string Url, int Ordinal)
+        {
+            return Execute(@"INSERT INTO LocalResources (Description, Url, Ordinal)
+                VALUES (@Description, @Url, @Ordinal)", "Description", Description, "Url", Url, "Ordinal", Ordinal);
+        }
+        public int Update(string Description, string Url, int Ordinal, int Original_LocalResourceID,
+            string Original_Description, string Original_Url, int Original_Ordinal)
+        {
+            return Execute(@"UPDATE LocalResources SET Description = @Description, Url = @Url, Ordinal = @Ordinal
+                WHERE LocalResourceID = @Original_LocalResourceID",
+                "Description", Description, "Url", Url, "Ordinal", Ordinal,
+                "Original_LocalResourceID", Original_LocalResourceID, "Original_Description", Original_Description,
+                "Original_Url", Original_Url, "Original_Ordinal", Original_Ordinal);
+        }
+        public int Delete(int Original_LocalResourceID, string Original_Description, string Original_Url,
+            int Original_Ordinal)
+        {
+            return Execute(@"DELETE FROM LocalResources WHERE LocalResourceID = @Original_LocalResourceID",
+                "Original_LocalResourceID", Original_LocalResourceID, "Original_Description", Original_Description,
+                "Original_Url", Original_Url, "Original_Ordinal", Original_Ordinal);
+        }
     }
     public partial class CustomizableListFieldsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "CustomizableListFields"; } }
         protected override string[] UpdateKey { get { return new string[] { "CustomizableListID", "FieldName" }; } }
-        public SysData.CustomizableListFieldsDataTable GetData() { return GetTable<SysData.CustomizableListFieldsDataTable>(@"SELECT * FROM CustomizableListFields ORDER BY CustomizableListID, Ordinal"); }
-        public SysData.CustomizableListFieldsDataTable GetDataByList(int CustomizableListID) { return GetTable<SysData.CustomizableListFieldsDataTable>(@"SELECT * FROM CustomizableListFields WHERE CustomizableListID = @CustomizableListID ORDER BY Ordinal", "CustomizableListID", CustomizableListID); }
-        public int Reset(int CustomizableListID) { return Execute(@"UPDATE CustomizableListFields SET Visible = DefaultVisible, Ordinal = DefaultOrdinal, Length = DefaultLength WHERE CustomizableListID = @CustomizableListID", "CustomizableListID", CustomizableListID); }
-        public int Insert(int CustomizableListID, string FieldName, bool Visible, bool DefaultVisible, int? Ordinal, int? DefaultOrdinal, int? Length, int? DefaultLength) { return Execute(@"INSERT INTO CustomizableListFields (CustomizableListID, FieldName, Visible, DefaultVisible, Ordinal, DefaultOrdinal, Length, DefaultLength) VALUES (@CustomizableListID, @FieldName, @Visible, @DefaultVisible, @Ordinal, @DefaultOrdinal, @Length, @DefaultLength)", "CustomizableListID", CustomizableListID, "FieldName", FieldName, "Visible", Visible, "DefaultVisible", DefaultVisible, "Ordinal", Ordinal, "DefaultOrdinal", DefaultOrdinal, "Length", Length, "DefaultLength", DefaultLength); }
-        public int Update(bool Visible, bool DefaultVisible, int? Ordinal, int? DefaultOrdinal, int? Length, int? DefaultLength, int Original_CustomizableListID, string Original_FieldName) { return Execute(@"UPDATE CustomizableListFields SET Visible = @Visible, DefaultVisible = @DefaultVisible, Ordinal = @Ordinal, DefaultOrdinal = @DefaultOrdinal, Length = @Length, DefaultLength = @DefaultLength WHERE CustomizableListID = @Original_CustomizableListID AND FieldName = @Original_FieldName", "Visible", Visible, "DefaultVisible", DefaultVisible, "Ordinal", Ordinal, "DefaultOrdinal", DefaultOrdinal, "Length", Length, "DefaultLength", DefaultLength, "Original_CustomizableListID", Original_CustomizableListID, "Original_FieldName", Original_FieldName); }
-        public int Delete(int Original_CustomizableListID, string Original_FieldName) { return Execute(@"DELETE FROM CustomizableListFields WHERE CustomizableListID = @Original_CustomizableListID AND FieldName = @Original_FieldName", "Original_CustomizableListID", Original_CustomizableListID, "Original_FieldName", Original_FieldName); }
+        public SysData.CustomizableListFieldsDataTable GetData()
+        {
+            return GetTable<SysData.CustomizableListFieldsDataTable>(@"SELECT * FROM CustomizableListFields
+                ORDER BY CustomizableListID, Ordinal");
+        }
+        public SysData.CustomizableListFieldsDataTable GetDataByList(int CustomizableListID)
+        {
+            return GetTable<SysData.CustomizableListFieldsDataTable>(@"SELECT * FROM CustomizableListFields
+                WHERE CustomizableListID = @CustomizableListID ORDER BY Ordinal",
+                "CustomizableListID", CustomizableListID);
+        }
+        public int Reset(int CustomizableListID)
+        {
+            return Execute(@"UPDATE CustomizableListFields SET Visible = DefaultVisible, Ordinal = DefaultOrdinal,
+                Length = DefaultLength WHERE CustomizableListID = @CustomizableListID",
+                "CustomizableListID", CustomizableListID);
+        }
+        public int Insert(int CustomizableListID, string FieldName, bool Visible, bool DefaultVisible, int? Ordinal,
+            int? DefaultOrdinal, int? Length, int? DefaultLength)
+        {
+            return Execute(@"INSERT INTO CustomizableListFields (CustomizableListID, FieldName, Visible,
+                DefaultVisible, Ordinal, DefaultOrdinal, Length, DefaultLength)
+                VALUES (@CustomizableListID, @FieldName, @Visible, @DefaultVisible, @Ordinal, @DefaultOrdinal,
+                @Length, @DefaultLength)",
+                "CustomizableListID", CustomizableListID, "FieldName", FieldName, "Visible", Visible,
+                "DefaultVisible", DefaultVisible, "Ordinal", Ordinal, "DefaultOrdinal", DefaultOrdinal,
+                "Length", Length, "DefaultLength", DefaultLength);
+        }
+        public int Update(bool Visible, bool DefaultVisible, int? Ordinal, int? DefaultOrdinal, int? Length,
+            int? DefaultLength, int Original_CustomizableListID, string Original_FieldName)
+        {
+            return Execute(@"UPDATE CustomizableListFields SET Visible = @Visible, DefaultVisible = @DefaultVisible,
+                Ordinal = @Ordinal, DefaultOrdinal = @DefaultOrdinal, Length = @Length,
+                DefaultLength = @DefaultLength WHERE CustomizableListID = @Original_CustomizableListID
+                AND FieldName = @Original_FieldName",
+                "Visible", Visible, "DefaultVisible", DefaultVisible, "Ordinal", Ordinal,
+                "DefaultOrdinal", DefaultOrdinal, "Length", Length, "DefaultLength", DefaultLength,
+                "Original_CustomizableListID", Original_CustomizableListID, "Original_FieldName", Original_FieldName);
+        }
+        public int Delete(int Original_CustomizableListID, string Original_FieldName)
+        {
+            return Execute(@"DELETE FROM CustomizableListFields
+                WHERE CustomizableListID = @Original_CustomizableListID AND FieldName = @Original_FieldName",
+                "Original_CustomizableListID", Original_CustomizableListID, "Original_FieldName", Original_FieldName);
+        }
     }
     public partial class SystemStatesTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "SystemStates"; } }
         protected override string[] UpdateKey { get { return new string[] { "SystemStateID" }; } }
-        public SysData.SystemStatesDataTable GetData() { return GetTable<SysData.SystemStatesDataTable>(@"SELECT * FROM SystemStates ORDER BY SystemStateID"); }
+        public SysData.SystemStatesDataTable GetData()
+        {
+            return GetTable<SysData.SystemStatesDataTable>(@"SELECT * FROM SystemStates ORDER BY SystemStateID");
+        }
     }
     public partial class SystemStateDataTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "SystemStateData"; } }
         protected override string[] UpdateKey { get { return new string[] { "SystemStateDataID" }; } }
-        public SysData.SystemStateDataDataTable GetData() { return GetTable<SysData.SystemStateDataDataTable>(@"SELECT * FROM SystemStateData"); }
+        public SysData.SystemStateDataDataTable GetData()
+        {
+            return GetTable<SysData.SystemStateDataDataTable>(@"SELECT * FROM SystemStateData");
+        }
     }
     public partial class SysTableAdapter : TableAdapterBase
     {
-        public object GetDatabaseVersion() { return Scalar(@"SELECT DatabaseVersion FROM VersionInfo WHERE AppID = 'EmployeeVu'"); }
-        public object GetSqlVersion() { return Scalar(@"SELECT SERVERPROPERTY('productversion')"); }
-        public int OptimizeStats(bool Full) { return Execute(@"EXEC sp_updatestats", "Full", Full); }
+        public object GetDatabaseVersion()
+        {
+            return Scalar(@"SELECT DatabaseVersion FROM VersionInfo WHERE AppID = 'EmployeeVu'");
+        }
+        public object GetSqlVersion()
+        {
+            return Scalar(@"SELECT SERVERPROPERTY('productversion')");
+        }
+        public int OptimizeStats(bool Full)
+        {
+            return Execute(@"EXEC sp_updatestats", "Full", Full);
+        }
     }
     public partial class UserActivityTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "UserActivity"; } }
         protected override string[] UpdateKey { get { return new string[] { "EmployeeID" }; } }
-        public int Insert(int EmployeeID, DateTime LastAccessDateTime, string Machine, string Url) { return Execute(@"INSERT INTO UserActivity (EmployeeID, LastAccessDateTime, Machine, Url) VALUES (@EmployeeID, @LastAccessDateTime, @Machine, @Url)", "EmployeeID", EmployeeID, "LastAccessDateTime", LastAccessDateTime, "Machine", Machine, "Url", Url); }
-        public int CheckIn(string Machine, string Url, int EmployeeID) { return Execute(@"UPDATE UserActivity SET LastAccessDateTime = GETDATE(), Machine = @Machine, Url = @Url WHERE EmployeeID = @EmployeeID", "Machine", Machine, "Url", Url, "EmployeeID", EmployeeID); }
+        public int Insert(int EmployeeID, DateTime LastAccessDateTime, string Machine, string Url)
+        {
+            return Execute(@"INSERT INTO UserActivity (EmployeeID, LastAccessDateTime, Machine, Url)
+                VALUES (@EmployeeID, @LastAccessDateTime, @Machine, @Url)",
+                "EmployeeID", EmployeeID, "LastAccessDateTime", LastAccessDateTime, "Machine", Machine, "Url", Url);
+        }
+        public int CheckIn(string Machine, string Url, int EmployeeID)
+        {
+            return Execute(@"UPDATE UserActivity SET LastAccessDateTime = GETDATE(), Machine = @Machine, Url = @Url
+                WHERE EmployeeID = @EmployeeID", "Machine", Machine, "Url", Url, "EmployeeID", EmployeeID);
+        }
     }
     public partial class ViewUserActivityTableAdapter : TableAdapterBase
     {
-        public int FillByMinutesAgo(SysData.ViewUserActivityDataTable dataTable, int MinutesAgoMax) { return FillTable(dataTable, @"SELECT * FROM ViewUserActivity WHERE LastAccessDateTime >= DATEADD(minute, -@MinutesAgoMax, GETDATE()) ORDER BY LastAccessDateTime DESC", "MinutesAgoMax", MinutesAgoMax); }
+        public int FillByMinutesAgo(SysData.ViewUserActivityDataTable dataTable, int MinutesAgoMax)
+        {
+            return FillTable(dataTable, @"SELECT * FROM ViewUserActivity WHERE LastAccessDateTime >= DATEADD(minute,
+                -@MinutesAgoMax, GETDATE()) ORDER BY LastAccessDateTime DESC", "MinutesAgoMax", MinutesAgoMax);
+        }
     }
     public partial class AlertsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "Alerts"; } }
         protected override string[] UpdateKey { get { return new string[] { "AlertID" }; } }
         protected override string UpdateIdentity { get { return "AlertID"; } }
-        public int Insert(DateTime Queued, int AlertTypeID, string FromAddress, string ToAddress, string CcAddress, int Priority, bool IsHtml, string Subject, string Body, int? Retries, DateTime? LastSendAttempt, DateTime? Sent, string Error) { return Execute(@"INSERT INTO Alerts (Queued, AlertTypeID, FromAddress, ToAddress, CcAddress, Priority, IsHtml, Subject, Body, Retries, LastSendAttempt, Sent, Error) VALUES (@Queued, @AlertTypeID, @FromAddress, @ToAddress, @CcAddress, @Priority, @IsHtml, @Subject, @Body, @Retries, @LastSendAttempt, @Sent, @Error)", "Queued", Queued, "AlertTypeID", AlertTypeID, "FromAddress", FromAddress, "ToAddress", ToAddress, "CcAddress", CcAddress, "Priority", Priority, "IsHtml", IsHtml, "Subject", Subject, "Body", Body, "Retries", Retries, "LastSendAttempt", LastSendAttempt, "Sent", Sent, "Error", Error); }
-        public SysData.AlertsDataTable GetDataByQueued() { return GetTable<SysData.AlertsDataTable>(@"SELECT * FROM Alerts WHERE Sent IS NULL ORDER BY Priority DESC, AlertID"); }
-        public int PurgeExcessSentAlerts() { return Execute(@"DELETE FROM Alerts WHERE Sent IS NOT NULL
-AND (SELECT COUNT(*) FROM Alerts n WHERE n.Sent IS NOT NULL AND n.AlertID > Alerts.AlertID) >= (SELECT MAX(MaxSentAlerts) FROM Configuration)"); }
-        public int DeleteAllSent() { return Execute(@"DELETE FROM Alerts WHERE Sent IS NOT NULL"); }
-        public int DeleteByID(int AlertID) { return Execute(@"DELETE FROM Alerts WHERE AlertID = @AlertID", "AlertID", AlertID); }
+        public int Insert(DateTime Queued, int AlertTypeID, string FromAddress, string ToAddress, string CcAddress,
+            int Priority, bool IsHtml, string Subject, string Body, int? Retries, DateTime? LastSendAttempt,
+            DateTime? Sent, string Error)
+        {
+            return Execute(@"INSERT INTO Alerts (Queued, AlertTypeID, FromAddress, ToAddress, CcAddress, Priority,
+                IsHtml, Subject, Body, Retries, LastSendAttempt, Sent, Error)
+                VALUES (@Queued, @AlertTypeID, @FromAddress, @ToAddress, @CcAddress, @Priority, @IsHtml, @Subject,
+                @Body, @Retries, @LastSendAttempt, @Sent, @Error)",
+                "Queued", Queued, "AlertTypeID", AlertTypeID, "FromAddress", FromAddress, "ToAddress", ToAddress,
+                "CcAddress", CcAddress, "Priority", Priority, "IsHtml", IsHtml, "Subject", Subject, "Body", Body,
+                "Retries", Retries, "LastSendAttempt", LastSendAttempt, "Sent", Sent, "Error", Error);
+        }
+        public SysData.AlertsDataTable GetDataByQueued()
+        {
+            return GetTable<SysData.AlertsDataTable>(@"SELECT * FROM Alerts WHERE Sent IS NULL
+                ORDER BY Priority DESC, AlertID");
+        }
+        public int PurgeExcessSentAlerts()
+        {
+            return Execute(@"DELETE FROM Alerts WHERE Sent IS NOT NULL
+                AND (SELECT COUNT(*) FROM Alerts n WHERE n.Sent IS NOT NULL
+                AND n.AlertID > Alerts.AlertID) >= (SELECT MAX(MaxSentAlerts) FROM Configuration)");
+        }
+        public int DeleteAllSent()
+        {
+            return Execute(@"DELETE FROM Alerts WHERE Sent IS NOT NULL");
+        }
+        public int DeleteByID(int AlertID)
+        {
+            return Execute(@"DELETE FROM Alerts WHERE AlertID = @AlertID", "AlertID", AlertID);
+        }
     }
     public partial class ViewAlertsTableAdapter : TableAdapterBase
     {
-        public SysData.ViewAlertsDataTable GetData() { return GetTable<SysData.ViewAlertsDataTable>(@"SELECT * FROM ViewAlerts ORDER BY AlertID DESC"); }
-        public SysData.ViewAlertsDataTable GetDataByID(int AlertID) { return GetTable<SysData.ViewAlertsDataTable>(@"SELECT * FROM ViewAlerts WHERE AlertID = @AlertID", "AlertID", AlertID); }
+        public SysData.ViewAlertsDataTable GetData()
+        {
+            return GetTable<SysData.ViewAlertsDataTable>(@"SELECT * FROM ViewAlerts ORDER BY AlertID DESC");
+        }
+        public SysData.ViewAlertsDataTable GetDataByID(int AlertID)
+        {
+            return GetTable<SysData.ViewAlertsDataTable>(@"SELECT * FROM ViewAlerts WHERE AlertID = @AlertID",
+                "AlertID", AlertID);
+        }
     }
     public partial class AlertRecipientTypesTableAdapter : TableAdapterBase
     {
@@ -2837,14 +5072,33 @@ AND (SELECT COUNT(*) FROM Alerts n WHERE n.Sent IS NOT NULL AND n.AlertID > Aler
     {
         protected override string UpdateTable { get { return "ConcurrencyStates"; } }
         protected override string[] UpdateKey { get { return new string[] { "RecordTypeID", "RecordID" }; } }
-        public int Insert(int RecordTypeID, int RecordID, int Version) { return Execute(@"INSERT INTO ConcurrencyStates (RecordTypeID, RecordID, Version) VALUES (@RecordTypeID, @RecordID, @Version)", "RecordTypeID", RecordTypeID, "RecordID", RecordID, "Version", Version); }
-        public int? GetVersion(int RecordTypeID, int RecordID) { return Scalar<int?>(@"SELECT Version FROM ConcurrencyStates WHERE RecordTypeID = @RecordTypeID AND RecordID = @RecordID", "RecordTypeID", RecordTypeID, "RecordID", RecordID); }
-        public int UpdateVersion(int Version, int Original_RecordTypeID, int Original_RecordID, int Original_Version) { return Execute(@"UPDATE ConcurrencyStates SET Version = @Version WHERE RecordTypeID = @Original_RecordTypeID AND RecordID = @Original_RecordID AND Version = @Original_Version", "Version", Version, "Original_RecordTypeID", Original_RecordTypeID, "Original_RecordID", Original_RecordID, "Original_Version", Original_Version); }
+        public int Insert(int RecordTypeID, int RecordID, int Version)
+        {
+            return Execute(@"INSERT INTO ConcurrencyStates (RecordTypeID, RecordID, Version)
+                VALUES (@RecordTypeID, @RecordID, @Version)",
+                "RecordTypeID", RecordTypeID, "RecordID", RecordID, "Version", Version);
+        }
+        public int? GetVersion(int RecordTypeID, int RecordID)
+        {
+            return Scalar<int?>(@"SELECT Version FROM ConcurrencyStates WHERE RecordTypeID = @RecordTypeID
+                AND RecordID = @RecordID", "RecordTypeID", RecordTypeID, "RecordID", RecordID);
+        }
+        public int UpdateVersion(int Version, int Original_RecordTypeID, int Original_RecordID, int Original_Version)
+        {
+            return Execute(@"UPDATE ConcurrencyStates SET Version = @Version
+                WHERE RecordTypeID = @Original_RecordTypeID AND RecordID = @Original_RecordID
+                AND Version = @Original_Version",
+                "Version", Version, "Original_RecordTypeID", Original_RecordTypeID,
+                "Original_RecordID", Original_RecordID, "Original_Version", Original_Version);
+        }
     }
     public partial class UserRolesTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "UserRoles"; } }
         protected override string[] UpdateKey { get { return new string[] { "UserRoleID" }; } }
-        public SysData.UserRolesDataTable GetData() { return GetTable<SysData.UserRolesDataTable>(@"SELECT * FROM UserRoles ORDER BY UserRoleID"); }
+        public SysData.UserRolesDataTable GetData()
+        {
+            return GetTable<SysData.UserRolesDataTable>(@"SELECT * FROM UserRoles ORDER BY UserRoleID");
+        }
     }
 }

@@ -29,7 +29,10 @@ namespace Vallanor.Data
         public ViewWorkflowTransitionsDataTable ViewWorkflowTransitions { get { return tableViewWorkflowTransitions; } }
         public WorkflowAlertsDataTable WorkflowAlerts { get { return tableWorkflowAlerts; } }
         public WorkflowAlertRecipientsDataTable WorkflowAlertRecipients { get { return tableWorkflowAlertRecipients; } }
-        public ViewWorkflowAlertRecipientsDataTable ViewWorkflowAlertRecipients { get { return tableViewWorkflowAlertRecipients; } }
+        public ViewWorkflowAlertRecipientsDataTable ViewWorkflowAlertRecipients
+        {
+            get { return tableViewWorkflowAlertRecipients; }
+        }
         public WorkflowStatelessAlertsDataTable WorkflowStatelessAlerts { get { return tableWorkflowStatelessAlerts; } }
         public override DataSet Clone()
         {
@@ -101,7 +104,8 @@ namespace Vallanor.Data
             internal WorkflowsDataTable(DataTable table) : base(table)
             {
             }
-            protected WorkflowsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected WorkflowsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -125,18 +129,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkflowsRow(builder); }
-            public WorkflowsRow NewWorkflowsRow() { return (WorkflowsRow)NewRow(); }
-            public void AddWorkflowsRow(WorkflowsRow row) { Rows.Add(row); }
-            public void RemoveWorkflowsRow(WorkflowsRow row) { Rows.Remove(row); }
-            public WorkflowsRow FindByWorkflowID(int WorkflowID) { return (WorkflowsRow)Rows.Find(new object[] { WorkflowID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new WorkflowsRow(builder);
+            }
+            public WorkflowsRow NewWorkflowsRow()
+            {
+                return (WorkflowsRow)NewRow();
+            }
+            public void AddWorkflowsRow(WorkflowsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveWorkflowsRow(WorkflowsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public WorkflowsRow FindByWorkflowID(int WorkflowID)
+            {
+                return (WorkflowsRow)Rows.Find(new object[] { WorkflowID });
+            }
         }
         public partial class WorkflowsRow : DataRow
         {
             private readonly WorkflowsDataTable t;
-            internal WorkflowsRow(DataRowBuilder rb) : base(rb) { t = (WorkflowsDataTable)Table; }
-            public int WorkflowID { get { return TypedValue.Get<int>(this, t.WorkflowIDColumn); } set { this[t.WorkflowIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal WorkflowsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (WorkflowsDataTable)Table;
+            }
+            public int WorkflowID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowIDColumn); }
+                set { this[t.WorkflowIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class WorkflowStatesDataTable : TypedTable<WorkflowStatesRow>
@@ -153,7 +183,8 @@ namespace Vallanor.Data
             internal WorkflowStatesDataTable(DataTable table) : base(table)
             {
             }
-            protected WorkflowStatesDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected WorkflowStatesDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -188,25 +219,75 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkflowStatesRow(builder); }
-            public WorkflowStatesRow NewWorkflowStatesRow() { return (WorkflowStatesRow)NewRow(); }
-            public void AddWorkflowStatesRow(WorkflowStatesRow row) { Rows.Add(row); }
-            public void RemoveWorkflowStatesRow(WorkflowStatesRow row) { Rows.Remove(row); }
-            public WorkflowStatesRow FindByWorkflowStateID(int WorkflowStateID) { return (WorkflowStatesRow)Rows.Find(new object[] { WorkflowStateID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new WorkflowStatesRow(builder);
+            }
+            public WorkflowStatesRow NewWorkflowStatesRow()
+            {
+                return (WorkflowStatesRow)NewRow();
+            }
+            public void AddWorkflowStatesRow(WorkflowStatesRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveWorkflowStatesRow(WorkflowStatesRow row)
+            {
+                Rows.Remove(row);
+            }
+            public WorkflowStatesRow FindByWorkflowStateID(int WorkflowStateID)
+            {
+                return (WorkflowStatesRow)Rows.Find(new object[] { WorkflowStateID });
+            }
         }
         public partial class WorkflowStatesRow : DataRow
         {
             private readonly WorkflowStatesDataTable t;
-            internal WorkflowStatesRow(DataRowBuilder rb) : base(rb) { t = (WorkflowStatesDataTable)Table; }
-            public int WorkflowStateID { get { return TypedValue.Get<int>(this, t.WorkflowStateIDColumn); } set { this[t.WorkflowStateIDColumn] = value; } }
-            public int RecordTypeID { get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); } set { this[t.RecordTypeIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
-            public string ImageFile { get { return TypedValue.Get<string>(this, t.ImageFileColumn); } set { this[t.ImageFileColumn] = value; } }
-            public string ImageFileBig { get { return TypedValue.Get<string>(this, t.ImageFileBigColumn); } set { this[t.ImageFileBigColumn] = value; } }
-            public bool IsImageFileNull() { return IsNull(t.ImageFileColumn); }
-            public void SetImageFileNull() { this[t.ImageFileColumn] = Convert.DBNull; }
-            public bool IsImageFileBigNull() { return IsNull(t.ImageFileBigColumn); }
-            public void SetImageFileBigNull() { this[t.ImageFileBigColumn] = Convert.DBNull; }
+            internal WorkflowStatesRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (WorkflowStatesDataTable)Table;
+            }
+            public int WorkflowStateID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowStateIDColumn); }
+                set { this[t.WorkflowStateIDColumn] = value; }
+            }
+            public int RecordTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); }
+                set { this[t.RecordTypeIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
+            public string ImageFile
+            {
+                get { return TypedValue.Get<string>(this, t.ImageFileColumn); }
+                set { this[t.ImageFileColumn] = value; }
+            }
+            public string ImageFileBig
+            {
+                get { return TypedValue.Get<string>(this, t.ImageFileBigColumn); }
+                set { this[t.ImageFileBigColumn] = value; }
+            }
+            public bool IsImageFileNull()
+            {
+                return IsNull(t.ImageFileColumn);
+            }
+            public void SetImageFileNull()
+            {
+                this[t.ImageFileColumn] = Convert.DBNull;
+            }
+            public bool IsImageFileBigNull()
+            {
+                return IsNull(t.ImageFileBigColumn);
+            }
+            public void SetImageFileBigNull()
+            {
+                this[t.ImageFileBigColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class WorkflowActionsDataTable : TypedTable<WorkflowActionsRow>
@@ -220,7 +301,8 @@ namespace Vallanor.Data
             internal WorkflowActionsDataTable(DataTable table) : base(table)
             {
             }
-            protected WorkflowActionsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected WorkflowActionsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -244,18 +326,44 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkflowActionsRow(builder); }
-            public WorkflowActionsRow NewWorkflowActionsRow() { return (WorkflowActionsRow)NewRow(); }
-            public void AddWorkflowActionsRow(WorkflowActionsRow row) { Rows.Add(row); }
-            public void RemoveWorkflowActionsRow(WorkflowActionsRow row) { Rows.Remove(row); }
-            public WorkflowActionsRow FindByWorkflowActionID(int WorkflowActionID) { return (WorkflowActionsRow)Rows.Find(new object[] { WorkflowActionID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new WorkflowActionsRow(builder);
+            }
+            public WorkflowActionsRow NewWorkflowActionsRow()
+            {
+                return (WorkflowActionsRow)NewRow();
+            }
+            public void AddWorkflowActionsRow(WorkflowActionsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveWorkflowActionsRow(WorkflowActionsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public WorkflowActionsRow FindByWorkflowActionID(int WorkflowActionID)
+            {
+                return (WorkflowActionsRow)Rows.Find(new object[] { WorkflowActionID });
+            }
         }
         public partial class WorkflowActionsRow : DataRow
         {
             private readonly WorkflowActionsDataTable t;
-            internal WorkflowActionsRow(DataRowBuilder rb) : base(rb) { t = (WorkflowActionsDataTable)Table; }
-            public int WorkflowActionID { get { return TypedValue.Get<int>(this, t.WorkflowActionIDColumn); } set { this[t.WorkflowActionIDColumn] = value; } }
-            public string Description { get { return TypedValue.Get<string>(this, t.DescriptionColumn); } set { this[t.DescriptionColumn] = value; } }
+            internal WorkflowActionsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (WorkflowActionsDataTable)Table;
+            }
+            public int WorkflowActionID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowActionIDColumn); }
+                set { this[t.WorkflowActionIDColumn] = value; }
+            }
+            public string Description
+            {
+                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
+                set { this[t.DescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class WorkflowTransitionsDataTable : TypedTable<WorkflowTransitionsRow>
@@ -275,7 +383,8 @@ namespace Vallanor.Data
             internal WorkflowTransitionsDataTable(DataTable table) : base(table)
             {
             }
-            protected WorkflowTransitionsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected WorkflowTransitionsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -317,24 +426,74 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkflowTransitionsRow(builder); }
-            public WorkflowTransitionsRow NewWorkflowTransitionsRow() { return (WorkflowTransitionsRow)NewRow(); }
-            public void AddWorkflowTransitionsRow(WorkflowTransitionsRow row) { Rows.Add(row); }
-            public void RemoveWorkflowTransitionsRow(WorkflowTransitionsRow row) { Rows.Remove(row); }
-            public WorkflowTransitionsRow FindByWorkflowTransitionID(int WorkflowTransitionID) { return (WorkflowTransitionsRow)Rows.Find(new object[] { WorkflowTransitionID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new WorkflowTransitionsRow(builder);
+            }
+            public WorkflowTransitionsRow NewWorkflowTransitionsRow()
+            {
+                return (WorkflowTransitionsRow)NewRow();
+            }
+            public void AddWorkflowTransitionsRow(WorkflowTransitionsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveWorkflowTransitionsRow(WorkflowTransitionsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public WorkflowTransitionsRow FindByWorkflowTransitionID(int WorkflowTransitionID)
+            {
+                return (WorkflowTransitionsRow)Rows.Find(new object[] { WorkflowTransitionID });
+            }
         }
         public partial class WorkflowTransitionsRow : DataRow
         {
             private readonly WorkflowTransitionsDataTable t;
-            internal WorkflowTransitionsRow(DataRowBuilder rb) : base(rb) { t = (WorkflowTransitionsDataTable)Table; }
-            public int WorkflowTransitionID { get { return TypedValue.Get<int>(this, t.WorkflowTransitionIDColumn); } set { this[t.WorkflowTransitionIDColumn] = value; } }
-            public int WorkflowID { get { return TypedValue.Get<int>(this, t.WorkflowIDColumn); } set { this[t.WorkflowIDColumn] = value; } }
-            public int RecordTypeID { get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); } set { this[t.RecordTypeIDColumn] = value; } }
-            public int FromWorkflowStateID { get { return TypedValue.Get<int>(this, t.FromWorkflowStateIDColumn); } set { this[t.FromWorkflowStateIDColumn] = value; } }
-            public int ToWorkflowStateID { get { return TypedValue.Get<int>(this, t.ToWorkflowStateIDColumn); } set { this[t.ToWorkflowStateIDColumn] = value; } }
-            public int WorkflowActionID { get { return TypedValue.Get<int>(this, t.WorkflowActionIDColumn); } set { this[t.WorkflowActionIDColumn] = value; } }
-            public int UserRoleID { get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); } set { this[t.UserRoleIDColumn] = value; } }
-            public string EventDescription { get { return TypedValue.Get<string>(this, t.EventDescriptionColumn); } set { this[t.EventDescriptionColumn] = value; } }
+            internal WorkflowTransitionsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (WorkflowTransitionsDataTable)Table;
+            }
+            public int WorkflowTransitionID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowTransitionIDColumn); }
+                set { this[t.WorkflowTransitionIDColumn] = value; }
+            }
+            public int WorkflowID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowIDColumn); }
+                set { this[t.WorkflowIDColumn] = value; }
+            }
+            public int RecordTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); }
+                set { this[t.RecordTypeIDColumn] = value; }
+            }
+            public int FromWorkflowStateID
+            {
+                get { return TypedValue.Get<int>(this, t.FromWorkflowStateIDColumn); }
+                set { this[t.FromWorkflowStateIDColumn] = value; }
+            }
+            public int ToWorkflowStateID
+            {
+                get { return TypedValue.Get<int>(this, t.ToWorkflowStateIDColumn); }
+                set { this[t.ToWorkflowStateIDColumn] = value; }
+            }
+            public int WorkflowActionID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowActionIDColumn); }
+                set { this[t.WorkflowActionIDColumn] = value; }
+            }
+            public int UserRoleID
+            {
+                get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); }
+                set { this[t.UserRoleIDColumn] = value; }
+            }
+            public string EventDescription
+            {
+                get { return TypedValue.Get<string>(this, t.EventDescriptionColumn); }
+                set { this[t.EventDescriptionColumn] = value; }
+            }
         }
         [Serializable]
         public partial class ViewWorkflowTransitionsDataTable : TypedTable<ViewWorkflowTransitionsRow>
@@ -357,7 +516,8 @@ namespace Vallanor.Data
             internal ViewWorkflowTransitionsDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewWorkflowTransitionsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewWorkflowTransitionsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -407,42 +567,131 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewWorkflowTransitionsRow(builder); }
-            public ViewWorkflowTransitionsRow NewViewWorkflowTransitionsRow() { return (ViewWorkflowTransitionsRow)NewRow(); }
-            public void AddViewWorkflowTransitionsRow(ViewWorkflowTransitionsRow row) { Rows.Add(row); }
-            public void RemoveViewWorkflowTransitionsRow(ViewWorkflowTransitionsRow row) { Rows.Remove(row); }
-            public ViewWorkflowTransitionsRow AddViewWorkflowTransitionsRow(int WorkflowTransitionID, int WorkflowID, int RecordTypeID, int FromWorkflowStateID, string FromState, int ToWorkflowStateID, string ToState, int WorkflowActionID, string Action, int UserRoleID, string EventDescription)
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewWorkflowTransitionsRow(builder);
+            }
+            public ViewWorkflowTransitionsRow NewViewWorkflowTransitionsRow()
+            {
+                return (ViewWorkflowTransitionsRow)NewRow();
+            }
+            public void AddViewWorkflowTransitionsRow(ViewWorkflowTransitionsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewWorkflowTransitionsRow(ViewWorkflowTransitionsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewWorkflowTransitionsRow AddViewWorkflowTransitionsRow(int WorkflowTransitionID, int WorkflowID,
+                int RecordTypeID, int FromWorkflowStateID, string FromState, int ToWorkflowStateID, string ToState,
+                int WorkflowActionID, string Action, int UserRoleID, string EventDescription)
             {
                 ViewWorkflowTransitionsRow row = NewViewWorkflowTransitionsRow();
-                row.ItemArray = new object[] { WorkflowTransitionID, WorkflowID, RecordTypeID, FromWorkflowStateID, FromState, ToWorkflowStateID, ToState, WorkflowActionID, Action, UserRoleID, EventDescription };
+                row.ItemArray = new object[] { WorkflowTransitionID, WorkflowID, RecordTypeID, FromWorkflowStateID,
+                    FromState, ToWorkflowStateID, ToState, WorkflowActionID, Action, UserRoleID, EventDescription };
                 Rows.Add(row);
                 return row;
             }
-            public ViewWorkflowTransitionsRow FindByWorkflowTransitionID(int WorkflowTransitionID) { return (ViewWorkflowTransitionsRow)Rows.Find(new object[] { WorkflowTransitionID }); }
+            public ViewWorkflowTransitionsRow FindByWorkflowTransitionID(int WorkflowTransitionID)
+            {
+                return (ViewWorkflowTransitionsRow)Rows.Find(new object[] { WorkflowTransitionID });
+            }
         }
         public partial class ViewWorkflowTransitionsRow : DataRow
         {
             private readonly ViewWorkflowTransitionsDataTable t;
-            internal ViewWorkflowTransitionsRow(DataRowBuilder rb) : base(rb) { t = (ViewWorkflowTransitionsDataTable)Table; }
-            public int WorkflowTransitionID { get { return TypedValue.Get<int>(this, t.WorkflowTransitionIDColumn); } set { this[t.WorkflowTransitionIDColumn] = value; } }
-            public int WorkflowID { get { return TypedValue.Get<int>(this, t.WorkflowIDColumn); } set { this[t.WorkflowIDColumn] = value; } }
-            public int RecordTypeID { get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); } set { this[t.RecordTypeIDColumn] = value; } }
-            public int FromWorkflowStateID { get { return TypedValue.Get<int>(this, t.FromWorkflowStateIDColumn); } set { this[t.FromWorkflowStateIDColumn] = value; } }
-            public string FromState { get { return TypedValue.Get<string>(this, t.FromStateColumn); } set { this[t.FromStateColumn] = value; } }
-            public int ToWorkflowStateID { get { return TypedValue.Get<int>(this, t.ToWorkflowStateIDColumn); } set { this[t.ToWorkflowStateIDColumn] = value; } }
-            public string ToState { get { return TypedValue.Get<string>(this, t.ToStateColumn); } set { this[t.ToStateColumn] = value; } }
-            public int WorkflowActionID { get { return TypedValue.Get<int>(this, t.WorkflowActionIDColumn); } set { this[t.WorkflowActionIDColumn] = value; } }
-            public string Action { get { return TypedValue.Get<string>(this, t.ActionColumn); } set { this[t.ActionColumn] = value; } }
-            public int UserRoleID { get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); } set { this[t.UserRoleIDColumn] = value; } }
-            public string EventDescription { get { return TypedValue.Get<string>(this, t.EventDescriptionColumn); } set { this[t.EventDescriptionColumn] = value; } }
-            public bool IsFromStateNull() { return IsNull(t.FromStateColumn); }
-            public void SetFromStateNull() { this[t.FromStateColumn] = Convert.DBNull; }
-            public bool IsToStateNull() { return IsNull(t.ToStateColumn); }
-            public void SetToStateNull() { this[t.ToStateColumn] = Convert.DBNull; }
-            public bool IsActionNull() { return IsNull(t.ActionColumn); }
-            public void SetActionNull() { this[t.ActionColumn] = Convert.DBNull; }
-            public bool IsEventDescriptionNull() { return IsNull(t.EventDescriptionColumn); }
-            public void SetEventDescriptionNull() { this[t.EventDescriptionColumn] = Convert.DBNull; }
+            internal ViewWorkflowTransitionsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewWorkflowTransitionsDataTable)Table;
+            }
+            public int WorkflowTransitionID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowTransitionIDColumn); }
+                set { this[t.WorkflowTransitionIDColumn] = value; }
+            }
+            public int WorkflowID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowIDColumn); }
+                set { this[t.WorkflowIDColumn] = value; }
+            }
+            public int RecordTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); }
+                set { this[t.RecordTypeIDColumn] = value; }
+            }
+            public int FromWorkflowStateID
+            {
+                get { return TypedValue.Get<int>(this, t.FromWorkflowStateIDColumn); }
+                set { this[t.FromWorkflowStateIDColumn] = value; }
+            }
+            public string FromState
+            {
+                get { return TypedValue.Get<string>(this, t.FromStateColumn); }
+                set { this[t.FromStateColumn] = value; }
+            }
+            public int ToWorkflowStateID
+            {
+                get { return TypedValue.Get<int>(this, t.ToWorkflowStateIDColumn); }
+                set { this[t.ToWorkflowStateIDColumn] = value; }
+            }
+            public string ToState
+            {
+                get { return TypedValue.Get<string>(this, t.ToStateColumn); }
+                set { this[t.ToStateColumn] = value; }
+            }
+            public int WorkflowActionID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowActionIDColumn); }
+                set { this[t.WorkflowActionIDColumn] = value; }
+            }
+            public string Action
+            {
+                get { return TypedValue.Get<string>(this, t.ActionColumn); }
+                set { this[t.ActionColumn] = value; }
+            }
+            public int UserRoleID
+            {
+                get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); }
+                set { this[t.UserRoleIDColumn] = value; }
+            }
+            public string EventDescription
+            {
+                get { return TypedValue.Get<string>(this, t.EventDescriptionColumn); }
+                set { this[t.EventDescriptionColumn] = value; }
+            }
+            public bool IsFromStateNull()
+            {
+                return IsNull(t.FromStateColumn);
+            }
+            public void SetFromStateNull()
+            {
+                this[t.FromStateColumn] = Convert.DBNull;
+            }
+            public bool IsToStateNull()
+            {
+                return IsNull(t.ToStateColumn);
+            }
+            public void SetToStateNull()
+            {
+                this[t.ToStateColumn] = Convert.DBNull;
+            }
+            public bool IsActionNull()
+            {
+                return IsNull(t.ActionColumn);
+            }
+            public void SetActionNull()
+            {
+                this[t.ActionColumn] = Convert.DBNull;
+            }
+            public bool IsEventDescriptionNull()
+            {
+                return IsNull(t.EventDescriptionColumn);
+            }
+            public void SetEventDescriptionNull()
+            {
+                this[t.EventDescriptionColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class WorkflowAlertsDataTable : TypedTable<WorkflowAlertsRow>
@@ -457,7 +706,8 @@ namespace Vallanor.Data
             internal WorkflowAlertsDataTable(DataTable table) : base(table)
             {
             }
-            protected WorkflowAlertsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected WorkflowAlertsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -483,19 +733,49 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkflowAlertsRow(builder); }
-            public WorkflowAlertsRow NewWorkflowAlertsRow() { return (WorkflowAlertsRow)NewRow(); }
-            public void AddWorkflowAlertsRow(WorkflowAlertsRow row) { Rows.Add(row); }
-            public void RemoveWorkflowAlertsRow(WorkflowAlertsRow row) { Rows.Remove(row); }
-            public WorkflowAlertsRow FindByWorkflowAlertID(int WorkflowAlertID) { return (WorkflowAlertsRow)Rows.Find(new object[] { WorkflowAlertID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new WorkflowAlertsRow(builder);
+            }
+            public WorkflowAlertsRow NewWorkflowAlertsRow()
+            {
+                return (WorkflowAlertsRow)NewRow();
+            }
+            public void AddWorkflowAlertsRow(WorkflowAlertsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveWorkflowAlertsRow(WorkflowAlertsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public WorkflowAlertsRow FindByWorkflowAlertID(int WorkflowAlertID)
+            {
+                return (WorkflowAlertsRow)Rows.Find(new object[] { WorkflowAlertID });
+            }
         }
         public partial class WorkflowAlertsRow : DataRow
         {
             private readonly WorkflowAlertsDataTable t;
-            internal WorkflowAlertsRow(DataRowBuilder rb) : base(rb) { t = (WorkflowAlertsDataTable)Table; }
-            public int WorkflowAlertID { get { return TypedValue.Get<int>(this, t.WorkflowAlertIDColumn); } set { this[t.WorkflowAlertIDColumn] = value; } }
-            public int WorkflowTransitionID { get { return TypedValue.Get<int>(this, t.WorkflowTransitionIDColumn); } set { this[t.WorkflowTransitionIDColumn] = value; } }
-            public int AlertTypeID { get { return TypedValue.Get<int>(this, t.AlertTypeIDColumn); } set { this[t.AlertTypeIDColumn] = value; } }
+            internal WorkflowAlertsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (WorkflowAlertsDataTable)Table;
+            }
+            public int WorkflowAlertID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowAlertIDColumn); }
+                set { this[t.WorkflowAlertIDColumn] = value; }
+            }
+            public int WorkflowTransitionID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowTransitionIDColumn); }
+                set { this[t.WorkflowTransitionIDColumn] = value; }
+            }
+            public int AlertTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.AlertTypeIDColumn); }
+                set { this[t.AlertTypeIDColumn] = value; }
+            }
         }
         [Serializable]
         public partial class WorkflowAlertRecipientsDataTable : TypedTable<WorkflowAlertRecipientsRow>
@@ -512,7 +792,8 @@ namespace Vallanor.Data
             internal WorkflowAlertRecipientsDataTable(DataTable table) : base(table)
             {
             }
-            protected WorkflowAlertRecipientsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected WorkflowAlertRecipientsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -544,25 +825,75 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkflowAlertRecipientsRow(builder); }
-            public WorkflowAlertRecipientsRow NewWorkflowAlertRecipientsRow() { return (WorkflowAlertRecipientsRow)NewRow(); }
-            public void AddWorkflowAlertRecipientsRow(WorkflowAlertRecipientsRow row) { Rows.Add(row); }
-            public void RemoveWorkflowAlertRecipientsRow(WorkflowAlertRecipientsRow row) { Rows.Remove(row); }
-            public WorkflowAlertRecipientsRow FindByWorkflowAlertRecipientID(int WorkflowAlertRecipientID) { return (WorkflowAlertRecipientsRow)Rows.Find(new object[] { WorkflowAlertRecipientID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new WorkflowAlertRecipientsRow(builder);
+            }
+            public WorkflowAlertRecipientsRow NewWorkflowAlertRecipientsRow()
+            {
+                return (WorkflowAlertRecipientsRow)NewRow();
+            }
+            public void AddWorkflowAlertRecipientsRow(WorkflowAlertRecipientsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveWorkflowAlertRecipientsRow(WorkflowAlertRecipientsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public WorkflowAlertRecipientsRow FindByWorkflowAlertRecipientID(int WorkflowAlertRecipientID)
+            {
+                return (WorkflowAlertRecipientsRow)Rows.Find(new object[] { WorkflowAlertRecipientID });
+            }
         }
         public partial class WorkflowAlertRecipientsRow : DataRow
         {
             private readonly WorkflowAlertRecipientsDataTable t;
-            internal WorkflowAlertRecipientsRow(DataRowBuilder rb) : base(rb) { t = (WorkflowAlertRecipientsDataTable)Table; }
-            public int WorkflowAlertRecipientID { get { return TypedValue.Get<int>(this, t.WorkflowAlertRecipientIDColumn); } set { this[t.WorkflowAlertRecipientIDColumn] = value; } }
-            public int WorkflowAlertID { get { return TypedValue.Get<int>(this, t.WorkflowAlertIDColumn); } set { this[t.WorkflowAlertIDColumn] = value; } }
-            public int AlertRecipientTypeID { get { return TypedValue.Get<int>(this, t.AlertRecipientTypeIDColumn); } set { this[t.AlertRecipientTypeIDColumn] = value; } }
-            public int UserRoleID { get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); } set { this[t.UserRoleIDColumn] = value; } }
-            public string Recipients { get { return TypedValue.Get<string>(this, t.RecipientsColumn); } set { this[t.RecipientsColumn] = value; } }
-            public bool IsUserRoleIDNull() { return IsNull(t.UserRoleIDColumn); }
-            public void SetUserRoleIDNull() { this[t.UserRoleIDColumn] = Convert.DBNull; }
-            public bool IsRecipientsNull() { return IsNull(t.RecipientsColumn); }
-            public void SetRecipientsNull() { this[t.RecipientsColumn] = Convert.DBNull; }
+            internal WorkflowAlertRecipientsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (WorkflowAlertRecipientsDataTable)Table;
+            }
+            public int WorkflowAlertRecipientID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowAlertRecipientIDColumn); }
+                set { this[t.WorkflowAlertRecipientIDColumn] = value; }
+            }
+            public int WorkflowAlertID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowAlertIDColumn); }
+                set { this[t.WorkflowAlertIDColumn] = value; }
+            }
+            public int AlertRecipientTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.AlertRecipientTypeIDColumn); }
+                set { this[t.AlertRecipientTypeIDColumn] = value; }
+            }
+            public int UserRoleID
+            {
+                get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); }
+                set { this[t.UserRoleIDColumn] = value; }
+            }
+            public string Recipients
+            {
+                get { return TypedValue.Get<string>(this, t.RecipientsColumn); }
+                set { this[t.RecipientsColumn] = value; }
+            }
+            public bool IsUserRoleIDNull()
+            {
+                return IsNull(t.UserRoleIDColumn);
+            }
+            public void SetUserRoleIDNull()
+            {
+                this[t.UserRoleIDColumn] = Convert.DBNull;
+            }
+            public bool IsRecipientsNull()
+            {
+                return IsNull(t.RecipientsColumn);
+            }
+            public void SetRecipientsNull()
+            {
+                this[t.RecipientsColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class ViewWorkflowAlertRecipientsDataTable : TypedTable<ViewWorkflowAlertRecipientsRow>
@@ -582,7 +913,8 @@ namespace Vallanor.Data
             internal ViewWorkflowAlertRecipientsDataTable(DataTable table) : base(table)
             {
             }
-            protected ViewWorkflowAlertRecipientsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected ViewWorkflowAlertRecipientsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -623,34 +955,114 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new ViewWorkflowAlertRecipientsRow(builder); }
-            public ViewWorkflowAlertRecipientsRow NewViewWorkflowAlertRecipientsRow() { return (ViewWorkflowAlertRecipientsRow)NewRow(); }
-            public void AddViewWorkflowAlertRecipientsRow(ViewWorkflowAlertRecipientsRow row) { Rows.Add(row); }
-            public void RemoveViewWorkflowAlertRecipientsRow(ViewWorkflowAlertRecipientsRow row) { Rows.Remove(row); }
-            public ViewWorkflowAlertRecipientsRow FindByWorkflowAlertRecipientID(int WorkflowAlertRecipientID) { return (ViewWorkflowAlertRecipientsRow)Rows.Find(new object[] { WorkflowAlertRecipientID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new ViewWorkflowAlertRecipientsRow(builder);
+            }
+            public ViewWorkflowAlertRecipientsRow NewViewWorkflowAlertRecipientsRow()
+            {
+                return (ViewWorkflowAlertRecipientsRow)NewRow();
+            }
+            public void AddViewWorkflowAlertRecipientsRow(ViewWorkflowAlertRecipientsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveViewWorkflowAlertRecipientsRow(ViewWorkflowAlertRecipientsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public ViewWorkflowAlertRecipientsRow FindByWorkflowAlertRecipientID(int WorkflowAlertRecipientID)
+            {
+                return (ViewWorkflowAlertRecipientsRow)Rows.Find(new object[] { WorkflowAlertRecipientID });
+            }
         }
         public partial class ViewWorkflowAlertRecipientsRow : DataRow
         {
             private readonly ViewWorkflowAlertRecipientsDataTable t;
-            internal ViewWorkflowAlertRecipientsRow(DataRowBuilder rb) : base(rb) { t = (ViewWorkflowAlertRecipientsDataTable)Table; }
-            public int WorkflowAlertRecipientID { get { return TypedValue.Get<int>(this, t.WorkflowAlertRecipientIDColumn); } set { this[t.WorkflowAlertRecipientIDColumn] = value; } }
-            public int WorkflowAlertID { get { return TypedValue.Get<int>(this, t.WorkflowAlertIDColumn); } set { this[t.WorkflowAlertIDColumn] = value; } }
-            public int AlertRecipientTypeID { get { return TypedValue.Get<int>(this, t.AlertRecipientTypeIDColumn); } set { this[t.AlertRecipientTypeIDColumn] = value; } }
-            public string RecordType { get { return TypedValue.Get<string>(this, t.RecordTypeColumn); } set { this[t.RecordTypeColumn] = value; } }
-            public string FromState { get { return TypedValue.Get<string>(this, t.FromStateColumn); } set { this[t.FromStateColumn] = value; } }
-            public string Action { get { return TypedValue.Get<string>(this, t.ActionColumn); } set { this[t.ActionColumn] = value; } }
-            public string ToState { get { return TypedValue.Get<string>(this, t.ToStateColumn); } set { this[t.ToStateColumn] = value; } }
-            public string Recipients { get { return TypedValue.Get<string>(this, t.RecipientsColumn); } set { this[t.RecipientsColumn] = value; } }
-            public bool IsRecordTypeNull() { return IsNull(t.RecordTypeColumn); }
-            public void SetRecordTypeNull() { this[t.RecordTypeColumn] = Convert.DBNull; }
-            public bool IsFromStateNull() { return IsNull(t.FromStateColumn); }
-            public void SetFromStateNull() { this[t.FromStateColumn] = Convert.DBNull; }
-            public bool IsActionNull() { return IsNull(t.ActionColumn); }
-            public void SetActionNull() { this[t.ActionColumn] = Convert.DBNull; }
-            public bool IsToStateNull() { return IsNull(t.ToStateColumn); }
-            public void SetToStateNull() { this[t.ToStateColumn] = Convert.DBNull; }
-            public bool IsRecipientsNull() { return IsNull(t.RecipientsColumn); }
-            public void SetRecipientsNull() { this[t.RecipientsColumn] = Convert.DBNull; }
+            internal ViewWorkflowAlertRecipientsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (ViewWorkflowAlertRecipientsDataTable)Table;
+            }
+            public int WorkflowAlertRecipientID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowAlertRecipientIDColumn); }
+                set { this[t.WorkflowAlertRecipientIDColumn] = value; }
+            }
+            public int WorkflowAlertID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowAlertIDColumn); }
+                set { this[t.WorkflowAlertIDColumn] = value; }
+            }
+            public int AlertRecipientTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.AlertRecipientTypeIDColumn); }
+                set { this[t.AlertRecipientTypeIDColumn] = value; }
+            }
+            public string RecordType
+            {
+                get { return TypedValue.Get<string>(this, t.RecordTypeColumn); }
+                set { this[t.RecordTypeColumn] = value; }
+            }
+            public string FromState
+            {
+                get { return TypedValue.Get<string>(this, t.FromStateColumn); }
+                set { this[t.FromStateColumn] = value; }
+            }
+            public string Action
+            {
+                get { return TypedValue.Get<string>(this, t.ActionColumn); }
+                set { this[t.ActionColumn] = value; }
+            }
+            public string ToState
+            {
+                get { return TypedValue.Get<string>(this, t.ToStateColumn); }
+                set { this[t.ToStateColumn] = value; }
+            }
+            public string Recipients
+            {
+                get { return TypedValue.Get<string>(this, t.RecipientsColumn); }
+                set { this[t.RecipientsColumn] = value; }
+            }
+            public bool IsRecordTypeNull()
+            {
+                return IsNull(t.RecordTypeColumn);
+            }
+            public void SetRecordTypeNull()
+            {
+                this[t.RecordTypeColumn] = Convert.DBNull;
+            }
+            public bool IsFromStateNull()
+            {
+                return IsNull(t.FromStateColumn);
+            }
+            public void SetFromStateNull()
+            {
+                this[t.FromStateColumn] = Convert.DBNull;
+            }
+            public bool IsActionNull()
+            {
+                return IsNull(t.ActionColumn);
+            }
+            public void SetActionNull()
+            {
+                this[t.ActionColumn] = Convert.DBNull;
+            }
+            public bool IsToStateNull()
+            {
+                return IsNull(t.ToStateColumn);
+            }
+            public void SetToStateNull()
+            {
+                this[t.ToStateColumn] = Convert.DBNull;
+            }
+            public bool IsRecipientsNull()
+            {
+                return IsNull(t.RecipientsColumn);
+            }
+            public void SetRecipientsNull()
+            {
+                this[t.RecipientsColumn] = Convert.DBNull;
+            }
         }
         [Serializable]
         public partial class WorkflowStatelessAlertsDataTable : TypedTable<WorkflowStatelessAlertsRow>
@@ -667,7 +1079,8 @@ namespace Vallanor.Data
             internal WorkflowStatelessAlertsDataTable(DataTable table) : base(table)
             {
             }
-            protected WorkflowStatelessAlertsDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            protected WorkflowStatelessAlertsDataTable(System.Runtime.Serialization.SerializationInfo info,
+                System.Runtime.Serialization.StreamingContext context) : base(info, context)
             {
                 InitVars();
             }
@@ -699,23 +1112,67 @@ namespace Vallanor.Data
                 cln.InitVars();
                 return cln;
             }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new WorkflowStatelessAlertsRow(builder); }
-            public WorkflowStatelessAlertsRow NewWorkflowStatelessAlertsRow() { return (WorkflowStatelessAlertsRow)NewRow(); }
-            public void AddWorkflowStatelessAlertsRow(WorkflowStatelessAlertsRow row) { Rows.Add(row); }
-            public void RemoveWorkflowStatelessAlertsRow(WorkflowStatelessAlertsRow row) { Rows.Remove(row); }
-            public WorkflowStatelessAlertsRow FindByWorkflowStatelessAlertID(int WorkflowStatelessAlertID) { return (WorkflowStatelessAlertsRow)Rows.Find(new object[] { WorkflowStatelessAlertID }); }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
+            {
+                return new WorkflowStatelessAlertsRow(builder);
+            }
+            public WorkflowStatelessAlertsRow NewWorkflowStatelessAlertsRow()
+            {
+                return (WorkflowStatelessAlertsRow)NewRow();
+            }
+            public void AddWorkflowStatelessAlertsRow(WorkflowStatelessAlertsRow row)
+            {
+                Rows.Add(row);
+            }
+            public void RemoveWorkflowStatelessAlertsRow(WorkflowStatelessAlertsRow row)
+            {
+                Rows.Remove(row);
+            }
+            public WorkflowStatelessAlertsRow FindByWorkflowStatelessAlertID(int WorkflowStatelessAlertID)
+            {
+                return (WorkflowStatelessAlertsRow)Rows.Find(new object[] { WorkflowStatelessAlertID });
+            }
         }
         public partial class WorkflowStatelessAlertsRow : DataRow
         {
             private readonly WorkflowStatelessAlertsDataTable t;
-            internal WorkflowStatelessAlertsRow(DataRowBuilder rb) : base(rb) { t = (WorkflowStatelessAlertsDataTable)Table; }
-            public int WorkflowStatelessAlertID { get { return TypedValue.Get<int>(this, t.WorkflowStatelessAlertIDColumn); } set { this[t.WorkflowStatelessAlertIDColumn] = value; } }
-            public int RecordTypeID { get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); } set { this[t.RecordTypeIDColumn] = value; } }
-            public int WorkflowActionID { get { return TypedValue.Get<int>(this, t.WorkflowActionIDColumn); } set { this[t.WorkflowActionIDColumn] = value; } }
-            public int AlertTypeID { get { return TypedValue.Get<int>(this, t.AlertTypeIDColumn); } set { this[t.AlertTypeIDColumn] = value; } }
-            public string Recipients { get { return TypedValue.Get<string>(this, t.RecipientsColumn); } set { this[t.RecipientsColumn] = value; } }
-            public bool IsRecipientsNull() { return IsNull(t.RecipientsColumn); }
-            public void SetRecipientsNull() { this[t.RecipientsColumn] = Convert.DBNull; }
+            internal WorkflowStatelessAlertsRow(DataRowBuilder rb) : base(rb)
+            {
+                t = (WorkflowStatelessAlertsDataTable)Table;
+            }
+            public int WorkflowStatelessAlertID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowStatelessAlertIDColumn); }
+                set { this[t.WorkflowStatelessAlertIDColumn] = value; }
+            }
+            public int RecordTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); }
+                set { this[t.RecordTypeIDColumn] = value; }
+            }
+            public int WorkflowActionID
+            {
+                get { return TypedValue.Get<int>(this, t.WorkflowActionIDColumn); }
+                set { this[t.WorkflowActionIDColumn] = value; }
+            }
+            public int AlertTypeID
+            {
+                get { return TypedValue.Get<int>(this, t.AlertTypeIDColumn); }
+                set { this[t.AlertTypeIDColumn] = value; }
+            }
+            public string Recipients
+            {
+                get { return TypedValue.Get<string>(this, t.RecipientsColumn); }
+                set { this[t.RecipientsColumn] = value; }
+            }
+            public bool IsRecipientsNull()
+            {
+                return IsNull(t.RecipientsColumn);
+            }
+            public void SetRecipientsNull()
+            {
+                this[t.RecipientsColumn] = Convert.DBNull;
+            }
         }
     }
 }
@@ -731,7 +1188,11 @@ namespace Vallanor.Data.WfDataTableAdapters
     {
         protected override string UpdateTable { get { return "WorkflowStates"; } }
         protected override string[] UpdateKey { get { return new string[] { "WorkflowStateID" }; } }
-        public WfData.WorkflowStatesDataTable GetDataByID(int WorkflowStateID) { return GetTable<WfData.WorkflowStatesDataTable>(@"SELECT * FROM WorkflowStates WHERE WorkflowStateID = @WorkflowStateID", "WorkflowStateID", WorkflowStateID); }
+        public WfData.WorkflowStatesDataTable GetDataByID(int WorkflowStateID)
+        {
+            return GetTable<WfData.WorkflowStatesDataTable>(@"SELECT * FROM WorkflowStates
+                WHERE WorkflowStateID = @WorkflowStateID", "WorkflowStateID", WorkflowStateID);
+        }
     }
     public partial class WorkflowActionsTableAdapter : TableAdapterBase
     {
@@ -745,35 +1206,80 @@ namespace Vallanor.Data.WfDataTableAdapters
     }
     public partial class ViewWorkflowTransitionsTableAdapter : TableAdapterBase
     {
-        public WfData.ViewWorkflowTransitionsDataTable GetDataByApplicable(int WorkflowID, int RecordTypeID, int FromWorkflowStateID, int UserRoleID) { return GetTable<WfData.ViewWorkflowTransitionsDataTable>(@"SELECT * FROM ViewWorkflowTransitions
-WHERE WorkflowID = @WorkflowID AND RecordTypeID = @RecordTypeID AND FromWorkflowStateID = @FromWorkflowStateID AND UserRoleID >= @UserRoleID ORDER BY WorkflowActionID, WorkflowTransitionID", "WorkflowID", WorkflowID, "RecordTypeID", RecordTypeID, "FromWorkflowStateID", FromWorkflowStateID, "UserRoleID", UserRoleID); }
-        public WfData.ViewWorkflowTransitionsDataTable GetDataByApplicableAndAction(int WorkflowID, int RecordTypeID, int FromWorkflowStateID, int WorkflowActionID, int UserRoleID) { return GetTable<WfData.ViewWorkflowTransitionsDataTable>(@"SELECT * FROM ViewWorkflowTransitions
-WHERE WorkflowID = @WorkflowID AND RecordTypeID = @RecordTypeID AND FromWorkflowStateID = @FromWorkflowStateID AND WorkflowActionID = @WorkflowActionID AND UserRoleID >= @UserRoleID ORDER BY WorkflowTransitionID", "WorkflowID", WorkflowID, "RecordTypeID", RecordTypeID, "FromWorkflowStateID", FromWorkflowStateID, "WorkflowActionID", WorkflowActionID, "UserRoleID", UserRoleID); }
+        public WfData.ViewWorkflowTransitionsDataTable GetDataByApplicable(int WorkflowID, int RecordTypeID,
+            int FromWorkflowStateID, int UserRoleID)
+        {
+            return GetTable<WfData.ViewWorkflowTransitionsDataTable>(@"SELECT * FROM ViewWorkflowTransitions
+                WHERE WorkflowID = @WorkflowID AND RecordTypeID = @RecordTypeID
+                AND FromWorkflowStateID = @FromWorkflowStateID AND UserRoleID >= @UserRoleID
+                ORDER BY WorkflowActionID, WorkflowTransitionID",
+                "WorkflowID", WorkflowID, "RecordTypeID", RecordTypeID, "FromWorkflowStateID", FromWorkflowStateID,
+                "UserRoleID", UserRoleID);
+        }
+        public WfData.ViewWorkflowTransitionsDataTable GetDataByApplicableAndAction(int WorkflowID, int RecordTypeID,
+            int FromWorkflowStateID, int WorkflowActionID, int UserRoleID)
+        {
+            return GetTable<WfData.ViewWorkflowTransitionsDataTable>(@"SELECT * FROM ViewWorkflowTransitions
+                WHERE WorkflowID = @WorkflowID AND RecordTypeID = @RecordTypeID
+                AND FromWorkflowStateID = @FromWorkflowStateID AND WorkflowActionID = @WorkflowActionID
+                AND UserRoleID >= @UserRoleID ORDER BY WorkflowTransitionID",
+                "WorkflowID", WorkflowID, "RecordTypeID", RecordTypeID, "FromWorkflowStateID", FromWorkflowStateID,
+                "WorkflowActionID", WorkflowActionID, "UserRoleID", UserRoleID);
+        }
     }
     public partial class WorkflowAlertsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "WorkflowAlerts"; } }
         protected override string[] UpdateKey { get { return new string[] { "WorkflowAlertID" }; } }
-        public WfData.WorkflowAlertsDataTable GetDataByTransition(int WorkflowTransitionID) { return GetTable<WfData.WorkflowAlertsDataTable>(@"SELECT * FROM WorkflowAlerts WHERE WorkflowTransitionID = @WorkflowTransitionID", "WorkflowTransitionID", WorkflowTransitionID); }
+        public WfData.WorkflowAlertsDataTable GetDataByTransition(int WorkflowTransitionID)
+        {
+            return GetTable<WfData.WorkflowAlertsDataTable>(@"SELECT * FROM WorkflowAlerts
+                WHERE WorkflowTransitionID = @WorkflowTransitionID", "WorkflowTransitionID", WorkflowTransitionID);
+        }
     }
     public partial class WorkflowAlertRecipientsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "WorkflowAlertRecipients"; } }
         protected override string[] UpdateKey { get { return new string[] { "WorkflowAlertRecipientID" }; } }
         protected override string UpdateIdentity { get { return "WorkflowAlertRecipientID"; } }
-        public WfData.WorkflowAlertRecipientsDataTable GetDataByAlert(int WorkflowAlertID) { return GetTable<WfData.WorkflowAlertRecipientsDataTable>(@"SELECT * FROM WorkflowAlertRecipients WHERE WorkflowAlertID = @WorkflowAlertID ORDER BY AlertRecipientTypeID, WorkflowAlertRecipientID", "WorkflowAlertID", WorkflowAlertID); }
-        public int UpdateRecipients(string Recipients, int Original_WorkflowAlertRecipientID) { return Execute(@"UPDATE WorkflowAlertRecipients SET Recipients = @Recipients WHERE WorkflowAlertRecipientID = @Original_WorkflowAlertRecipientID", "Recipients", Recipients, "Original_WorkflowAlertRecipientID", Original_WorkflowAlertRecipientID); }
+        public WfData.WorkflowAlertRecipientsDataTable GetDataByAlert(int WorkflowAlertID)
+        {
+            return GetTable<WfData.WorkflowAlertRecipientsDataTable>(@"SELECT * FROM WorkflowAlertRecipients
+                WHERE WorkflowAlertID = @WorkflowAlertID ORDER BY AlertRecipientTypeID, WorkflowAlertRecipientID",
+                "WorkflowAlertID", WorkflowAlertID);
+        }
+        public int UpdateRecipients(string Recipients, int Original_WorkflowAlertRecipientID)
+        {
+            return Execute(@"UPDATE WorkflowAlertRecipients SET Recipients = @Recipients
+                WHERE WorkflowAlertRecipientID = @Original_WorkflowAlertRecipientID",
+                "Recipients", Recipients, "Original_WorkflowAlertRecipientID", Original_WorkflowAlertRecipientID);
+        }
     }
     public partial class ViewWorkflowAlertRecipientsTableAdapter : TableAdapterBase
     {
-        public WfData.ViewWorkflowAlertRecipientsDataTable GetData() { return GetTable<WfData.ViewWorkflowAlertRecipientsDataTable>(@"SELECT * FROM ViewWorkflowAlertRecipients ORDER BY RecordType, WorkflowAlertRecipientID"); }
+        public WfData.ViewWorkflowAlertRecipientsDataTable GetData()
+        {
+            return GetTable<WfData.ViewWorkflowAlertRecipientsDataTable>(@"SELECT * FROM ViewWorkflowAlertRecipients
+                ORDER BY RecordType, WorkflowAlertRecipientID");
+        }
     }
     public partial class WorkflowStatelessAlertsTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "WorkflowStatelessAlerts"; } }
         protected override string[] UpdateKey { get { return new string[] { "WorkflowStatelessAlertID" }; } }
         protected override string UpdateIdentity { get { return "WorkflowStatelessAlertID"; } }
-        public WfData.WorkflowStatelessAlertsDataTable GetDataByRecordTypeAndAction(int RecordTypeID, int WorkflowActionID) { return GetTable<WfData.WorkflowStatelessAlertsDataTable>(@"SELECT * FROM WorkflowStatelessAlerts WHERE RecordTypeID = @RecordTypeID AND WorkflowActionID = @WorkflowActionID", "RecordTypeID", RecordTypeID, "WorkflowActionID", WorkflowActionID); }
-        public int UpdateRecipients(string Recipients, int RecordTypeID, int WorkflowActionID) { return Execute(@"UPDATE WorkflowStatelessAlerts SET Recipients = @Recipients WHERE RecordTypeID = @RecordTypeID AND WorkflowActionID = @WorkflowActionID", "Recipients", Recipients, "RecordTypeID", RecordTypeID, "WorkflowActionID", WorkflowActionID); }
+        public WfData.WorkflowStatelessAlertsDataTable GetDataByRecordTypeAndAction(int RecordTypeID,
+            int WorkflowActionID)
+        {
+            return GetTable<WfData.WorkflowStatelessAlertsDataTable>(@"SELECT * FROM WorkflowStatelessAlerts
+                WHERE RecordTypeID = @RecordTypeID AND WorkflowActionID = @WorkflowActionID",
+                "RecordTypeID", RecordTypeID, "WorkflowActionID", WorkflowActionID);
+        }
+        public int UpdateRecipients(string Recipients, int RecordTypeID, int WorkflowActionID)
+        {
+            return Execute(@"UPDATE WorkflowStatelessAlerts SET Recipients = @Recipients
+                WHERE RecordTypeID = @RecordTypeID AND WorkflowActionID = @WorkflowActionID",
+                "Recipients", Recipients, "RecordTypeID", RecordTypeID, "WorkflowActionID", WorkflowActionID);
+        }
     }
 }
