@@ -90,7 +90,7 @@ namespace EmployeeVu.Tests
         {
             public void StartAlerts( string inConnectionString )
             {
-                TableAdapterBase.ConnectionString = inConnectionString;
+                DataSetTests.UseDatabase( inConnectionString );
                 SignIn( "TEST\\admin" );
                 AlertManager.StartAlerts();
             }

@@ -1,5 +1,6 @@
 extern alias web;
 using System;
+using System.Configuration;
 using System.IO;
 using System.Security.Principal;
 using System.Web;
@@ -57,7 +58,21 @@ namespace EmployeeVu.Tests
         {
             string db = "EvData" + Guid.NewGuid().ToString( "N" ).Substring( 0, 8 );
             DbManager.RunCreateScript( DbManager.GetConnection( Server ), db, "Data_Secret1", Admin, null );
-            TableAdapterBase.ConnectionString = DbManager.BuildConnectionString( Server, db, "Data_Secret1" );
+            UseDatabase( DbManager.BuildConnectionString( Server, db, "Data_Secret1" ) );
+        }
+
+        /// <summary>
+        /// Points the TableAdapters at a database through the configuration they read on the site
+        /// (web.config's EmployeeVuConnectionString). Mono rereads no configuration file, so the
+        /// entry is set in System.Web's configuration, which serves this domain, request contexts
+        /// included, once it has an application path as the site's domain has.
+        /// </summary>
+        internal static void UseDatabase( string inConnectionString )
+        {
+            AppDomain.CurrentDomain.SetData( ".appVPath", "/" );
+            AppDomain.CurrentDomain.SetData( ".appPath", HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory );
+            ConfigurationManager.ConnectionStrings.Remove( "EmployeeVuConnectionString" );
+            ConfigurationManager.ConnectionStrings.Add( new ConnectionStringSettings( "EmployeeVuConnectionString", inConnectionString ) );
         }
 
         class NamedIdentity : WindowsIdentity

@@ -88,7 +88,7 @@ namespace EmployeeVu.Tests
         public static void Db()
         {
             string port = Environment.GetEnvironmentVariable( "EMPLOYEEVU_WEB_SQL_PORT" ) ?? "14331";
-            TableAdapterBase.ConnectionString = DbManager.BuildConnectionString( "127.0.0.1," + port, "EmployeeVu", "EmployeeVu_1" );
+            DataSetTests.UseDatabase( DbManager.BuildConnectionString( "127.0.0.1," + port, "EmployeeVu", "EmployeeVu_1" ) );
         }
 
         /// <summary>A page as the built-in administrator, the EULA accepted.</summary>

@@ -257,7 +257,7 @@ namespace EmployeeVu.Tests
             // A calendar with one closure day in a published year (Admin/CalendarDays.aspx's steps).
             string calendar = "Closures" + _f.Suffix;
             int year = DateTime.Today.Year;
-            TableAdapterBase.ConnectionString = DbManager.BuildConnectionString( "127.0.0.1," + ( Environment.GetEnvironmentVariable( "EMPLOYEEVU_WEB_SQL_PORT" ) ?? "14331" ), "EmployeeVu", "EmployeeVu_1" );
+            DataSetTests.UseDatabase( DbManager.BuildConnectionString( "127.0.0.1," + ( Environment.GetEnvironmentVariable( "EMPLOYEEVU_WEB_SQL_PORT" ) ?? "14331" ), "EmployeeVu", "EmployeeVu_1" ) );
             new CalendarsTableAdapter().Insert( true, calendar );
             int id = -1;
             foreach ( OrgData.CalendarsRow row in new CalendarsTableAdapter().GetData() )

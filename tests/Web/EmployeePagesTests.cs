@@ -32,7 +32,7 @@ namespace EmployeeVu.Tests
         {
             new System.Transactions.TransactionScope().Dispose();
             string port = Environment.GetEnvironmentVariable( "EMPLOYEEVU_WEB_SQL_PORT" ) ?? "14331";
-            TableAdapterBase.ConnectionString = DbManager.BuildConnectionString( "127.0.0.1," + port, "EmployeeVu", "EmployeeVu_1" );
+            DataSetTests.UseDatabase( DbManager.BuildConnectionString( "127.0.0.1," + port, "EmployeeVu", "EmployeeVu_1" ) );
             DataSetTests.SignIn( @"EMPLOYEEVU\admin" );
             // Configuration rows are cached across databases (see AlertsImportTests).
             web::ConfigManager.InvalidateConfigRow();

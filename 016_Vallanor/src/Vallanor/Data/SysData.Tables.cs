@@ -19,7 +19,6 @@ namespace Vallanor.Data
         private EmployeeNumberDataTable tableEmployeeNumber;
         private EventLogDataTable tableEventLog;
         private ViewEventLogDataTable tableViewEventLog;
-        private EventLevelsDataTable tableEventLevels;
         private RecordTypesDataTable tableRecordTypes;
         private ImportLogDataTable tableImportLog;
         private ViewImportLogDataTable tableViewImportLog;
@@ -34,8 +33,6 @@ namespace Vallanor.Data
         private ViewUserActivityDataTable tableViewUserActivity;
         private AlertsDataTable tableAlerts;
         private ViewAlertsDataTable tableViewAlerts;
-        private AlertRecipientTypesDataTable tableAlertRecipientTypes;
-        private AlertTypesDataTable tableAlertTypes;
         private ConcurrencyStatesDataTable tableConcurrencyStates;
         private UserRolesDataTable tableUserRoles;
         public SysData()
@@ -56,7 +53,6 @@ namespace Vallanor.Data
         public EmployeeNumberDataTable EmployeeNumber { get { return tableEmployeeNumber; } }
         public EventLogDataTable EventLog { get { return tableEventLog; } }
         public ViewEventLogDataTable ViewEventLog { get { return tableViewEventLog; } }
-        public EventLevelsDataTable EventLevels { get { return tableEventLevels; } }
         public RecordTypesDataTable RecordTypes { get { return tableRecordTypes; } }
         public ImportLogDataTable ImportLog { get { return tableImportLog; } }
         public ViewImportLogDataTable ViewImportLog { get { return tableViewImportLog; } }
@@ -71,8 +67,6 @@ namespace Vallanor.Data
         public ViewUserActivityDataTable ViewUserActivity { get { return tableViewUserActivity; } }
         public AlertsDataTable Alerts { get { return tableAlerts; } }
         public ViewAlertsDataTable ViewAlerts { get { return tableViewAlerts; } }
-        public AlertRecipientTypesDataTable AlertRecipientTypes { get { return tableAlertRecipientTypes; } }
-        public AlertTypesDataTable AlertTypes { get { return tableAlertTypes; } }
         public ConcurrencyStatesDataTable ConcurrencyStates { get { return tableConcurrencyStates; } }
         public UserRolesDataTable UserRoles { get { return tableUserRoles; } }
         public override DataSet Clone()
@@ -114,8 +108,6 @@ namespace Vallanor.Data
             if (tableEventLog != null) tableEventLog.InitVars();
             tableViewEventLog = (ViewEventLogDataTable)Tables["ViewEventLog"];
             if (tableViewEventLog != null) tableViewEventLog.InitVars();
-            tableEventLevels = (EventLevelsDataTable)Tables["EventLevels"];
-            if (tableEventLevels != null) tableEventLevels.InitVars();
             tableRecordTypes = (RecordTypesDataTable)Tables["RecordTypes"];
             if (tableRecordTypes != null) tableRecordTypes.InitVars();
             tableImportLog = (ImportLogDataTable)Tables["ImportLog"];
@@ -144,10 +136,6 @@ namespace Vallanor.Data
             if (tableAlerts != null) tableAlerts.InitVars();
             tableViewAlerts = (ViewAlertsDataTable)Tables["ViewAlerts"];
             if (tableViewAlerts != null) tableViewAlerts.InitVars();
-            tableAlertRecipientTypes = (AlertRecipientTypesDataTable)Tables["AlertRecipientTypes"];
-            if (tableAlertRecipientTypes != null) tableAlertRecipientTypes.InitVars();
-            tableAlertTypes = (AlertTypesDataTable)Tables["AlertTypes"];
-            if (tableAlertTypes != null) tableAlertTypes.InitVars();
             tableConcurrencyStates = (ConcurrencyStatesDataTable)Tables["ConcurrencyStates"];
             if (tableConcurrencyStates != null) tableConcurrencyStates.InitVars();
             tableUserRoles = (UserRolesDataTable)Tables["UserRoles"];
@@ -182,8 +170,6 @@ namespace Vallanor.Data
             Tables.Add(tableEventLog);
             tableViewEventLog = new ViewEventLogDataTable();
             Tables.Add(tableViewEventLog);
-            tableEventLevels = new EventLevelsDataTable();
-            Tables.Add(tableEventLevels);
             tableRecordTypes = new RecordTypesDataTable();
             Tables.Add(tableRecordTypes);
             tableImportLog = new ImportLogDataTable();
@@ -212,10 +198,6 @@ namespace Vallanor.Data
             Tables.Add(tableAlerts);
             tableViewAlerts = new ViewAlertsDataTable();
             Tables.Add(tableViewAlerts);
-            tableAlertRecipientTypes = new AlertRecipientTypesDataTable();
-            Tables.Add(tableAlertRecipientTypes);
-            tableAlertTypes = new AlertTypesDataTable();
-            Tables.Add(tableAlertTypes);
             tableConcurrencyStates = new ConcurrencyStatesDataTable();
             Tables.Add(tableConcurrencyStates);
             tableUserRoles = new UserRolesDataTable();
@@ -2249,82 +2231,6 @@ namespace Vallanor.Data
             }
         }
         [Serializable]
-        public partial class EventLevelsDataTable : TypedTable<EventLevelsRow>
-        {
-            private DataColumn columnEventLevelID;
-            private DataColumn columnDescription;
-            public EventLevelsDataTable() : base("EventLevels")
-            {
-                InitClass();
-            }
-            internal EventLevelsDataTable(DataTable table) : base(table)
-            {
-            }
-            protected EventLevelsDataTable(System.Runtime.Serialization.SerializationInfo info,
-                System.Runtime.Serialization.StreamingContext context) : base(info, context)
-            {
-                InitVars();
-            }
-            public DataColumn EventLevelIDColumn { get { return columnEventLevelID; } }
-            public DataColumn DescriptionColumn { get { return columnDescription; } }
-            internal void InitVars()
-            {
-                columnEventLevelID = Columns["EventLevelID"];
-                columnDescription = Columns["Description"];
-            }
-            private void InitClass()
-            {
-                columnEventLevelID = AddColumn("EventLevelID", typeof(int), false, false);
-                columnDescription = AddColumn("Description", typeof(string), true, false);
-                columnDescription.MaxLength = 50;
-                SetKey(columnEventLevelID);
-            }
-            public override DataTable Clone()
-            {
-                EventLevelsDataTable cln = (EventLevelsDataTable)base.Clone();
-                cln.InitVars();
-                return cln;
-            }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
-            {
-                return new EventLevelsRow(builder);
-            }
-            public EventLevelsRow NewEventLevelsRow()
-            {
-                return (EventLevelsRow)NewRow();
-            }
-            public void AddEventLevelsRow(EventLevelsRow row)
-            {
-                Rows.Add(row);
-            }
-            public void RemoveEventLevelsRow(EventLevelsRow row)
-            {
-                Rows.Remove(row);
-            }
-            public EventLevelsRow FindByEventLevelID(int EventLevelID)
-            {
-                return (EventLevelsRow)Rows.Find(new object[] { EventLevelID });
-            }
-        }
-        public partial class EventLevelsRow : DataRow
-        {
-            private readonly EventLevelsDataTable t;
-            internal EventLevelsRow(DataRowBuilder rb) : base(rb)
-            {
-                t = (EventLevelsDataTable)Table;
-            }
-            public int EventLevelID
-            {
-                get { return TypedValue.Get<int>(this, t.EventLevelIDColumn); }
-                set { this[t.EventLevelIDColumn] = value; }
-            }
-            public string Description
-            {
-                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
-                set { this[t.DescriptionColumn] = value; }
-            }
-        }
-        [Serializable]
         public partial class RecordTypesDataTable : TypedTable<RecordTypesRow>
         {
             private DataColumn columnRecordTypeID;
@@ -4221,158 +4127,6 @@ namespace Vallanor.Data
             }
         }
         [Serializable]
-        public partial class AlertRecipientTypesDataTable : TypedTable<AlertRecipientTypesRow>
-        {
-            private DataColumn columnAlertRecipientTypeID;
-            private DataColumn columnDescription;
-            public AlertRecipientTypesDataTable() : base("AlertRecipientTypes")
-            {
-                InitClass();
-            }
-            internal AlertRecipientTypesDataTable(DataTable table) : base(table)
-            {
-            }
-            protected AlertRecipientTypesDataTable(System.Runtime.Serialization.SerializationInfo info,
-                System.Runtime.Serialization.StreamingContext context) : base(info, context)
-            {
-                InitVars();
-            }
-            public DataColumn AlertRecipientTypeIDColumn { get { return columnAlertRecipientTypeID; } }
-            public DataColumn DescriptionColumn { get { return columnDescription; } }
-            internal void InitVars()
-            {
-                columnAlertRecipientTypeID = Columns["AlertRecipientTypeID"];
-                columnDescription = Columns["Description"];
-            }
-            private void InitClass()
-            {
-                columnAlertRecipientTypeID = AddColumn("AlertRecipientTypeID", typeof(int), false, false);
-                columnDescription = AddColumn("Description", typeof(string), true, false);
-                columnDescription.MaxLength = 100;
-                SetKey(columnAlertRecipientTypeID);
-            }
-            public override DataTable Clone()
-            {
-                AlertRecipientTypesDataTable cln = (AlertRecipientTypesDataTable)base.Clone();
-                cln.InitVars();
-                return cln;
-            }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
-            {
-                return new AlertRecipientTypesRow(builder);
-            }
-            public AlertRecipientTypesRow NewAlertRecipientTypesRow()
-            {
-                return (AlertRecipientTypesRow)NewRow();
-            }
-            public void AddAlertRecipientTypesRow(AlertRecipientTypesRow row)
-            {
-                Rows.Add(row);
-            }
-            public void RemoveAlertRecipientTypesRow(AlertRecipientTypesRow row)
-            {
-                Rows.Remove(row);
-            }
-            public AlertRecipientTypesRow FindByAlertRecipientTypeID(int AlertRecipientTypeID)
-            {
-                return (AlertRecipientTypesRow)Rows.Find(new object[] { AlertRecipientTypeID });
-            }
-        }
-        public partial class AlertRecipientTypesRow : DataRow
-        {
-            private readonly AlertRecipientTypesDataTable t;
-            internal AlertRecipientTypesRow(DataRowBuilder rb) : base(rb)
-            {
-                t = (AlertRecipientTypesDataTable)Table;
-            }
-            public int AlertRecipientTypeID
-            {
-                get { return TypedValue.Get<int>(this, t.AlertRecipientTypeIDColumn); }
-                set { this[t.AlertRecipientTypeIDColumn] = value; }
-            }
-            public string Description
-            {
-                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
-                set { this[t.DescriptionColumn] = value; }
-            }
-        }
-        [Serializable]
-        public partial class AlertTypesDataTable : TypedTable<AlertTypesRow>
-        {
-            private DataColumn columnAlertTypeID;
-            private DataColumn columnDescription;
-            public AlertTypesDataTable() : base("AlertTypes")
-            {
-                InitClass();
-            }
-            internal AlertTypesDataTable(DataTable table) : base(table)
-            {
-            }
-            protected AlertTypesDataTable(System.Runtime.Serialization.SerializationInfo info,
-                System.Runtime.Serialization.StreamingContext context) : base(info, context)
-            {
-                InitVars();
-            }
-            public DataColumn AlertTypeIDColumn { get { return columnAlertTypeID; } }
-            public DataColumn DescriptionColumn { get { return columnDescription; } }
-            internal void InitVars()
-            {
-                columnAlertTypeID = Columns["AlertTypeID"];
-                columnDescription = Columns["Description"];
-            }
-            private void InitClass()
-            {
-                columnAlertTypeID = AddColumn("AlertTypeID", typeof(int), false, false);
-                columnDescription = AddColumn("Description", typeof(string), true, false);
-                columnDescription.MaxLength = 100;
-                SetKey(columnAlertTypeID);
-            }
-            public override DataTable Clone()
-            {
-                AlertTypesDataTable cln = (AlertTypesDataTable)base.Clone();
-                cln.InitVars();
-                return cln;
-            }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
-            {
-                return new AlertTypesRow(builder);
-            }
-            public AlertTypesRow NewAlertTypesRow()
-            {
-                return (AlertTypesRow)NewRow();
-            }
-            public void AddAlertTypesRow(AlertTypesRow row)
-            {
-                Rows.Add(row);
-            }
-            public void RemoveAlertTypesRow(AlertTypesRow row)
-            {
-                Rows.Remove(row);
-            }
-            public AlertTypesRow FindByAlertTypeID(int AlertTypeID)
-            {
-                return (AlertTypesRow)Rows.Find(new object[] { AlertTypeID });
-            }
-        }
-        public partial class AlertTypesRow : DataRow
-        {
-            private readonly AlertTypesDataTable t;
-            internal AlertTypesRow(DataRowBuilder rb) : base(rb)
-            {
-                t = (AlertTypesDataTable)Table;
-            }
-            public int AlertTypeID
-            {
-                get { return TypedValue.Get<int>(this, t.AlertTypeIDColumn); }
-                set { this[t.AlertTypeIDColumn] = value; }
-            }
-            public string Description
-            {
-                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
-                set { this[t.DescriptionColumn] = value; }
-            }
-        }
-        [Serializable]
         public partial class ConcurrencyStatesDataTable : TypedTable<ConcurrencyStatesRow>
         {
             private DataColumn columnRecordTypeID;
@@ -4745,11 +4499,6 @@ namespace Vallanor.Data.SysDataTableAdapters
                 "RecordTypeID", RecordTypeID, "RecordID", RecordID);
         }
     }
-    public partial class EventLevelsTableAdapter : TableAdapterBase
-    {
-        protected override string UpdateTable { get { return "EventLevels"; } }
-        protected override string[] UpdateKey { get { return new string[] { "EventLevelID" }; } }
-    }
     public partial class RecordTypesTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "RecordTypes"; } }
@@ -5057,16 +4806,6 @@ namespace Vallanor.Data.SysDataTableAdapters
             return GetTable<SysData.ViewAlertsDataTable>(@"SELECT * FROM ViewAlerts WHERE AlertID = @AlertID",
                 "AlertID", AlertID);
         }
-    }
-    public partial class AlertRecipientTypesTableAdapter : TableAdapterBase
-    {
-        protected override string UpdateTable { get { return "AlertRecipientTypes"; } }
-        protected override string[] UpdateKey { get { return new string[] { "AlertRecipientTypeID" }; } }
-    }
-    public partial class AlertTypesTableAdapter : TableAdapterBase
-    {
-        protected override string UpdateTable { get { return "AlertTypes"; } }
-        protected override string[] UpdateKey { get { return new string[] { "AlertTypeID" }; } }
     }
     public partial class ConcurrencyStatesTableAdapter : TableAdapterBase
     {

@@ -224,33 +224,25 @@ namespace Vallanor.Data
     [DesignerCategory("code")]
     public abstract class TableAdapterBase : Component
     {
-        private static string _connectionString;
         private SqlConnection _connection;
 
         /// <summary>
-        /// The connection string; by default EmployeeVuConnectionString from the configuration.
-        /// Connections never enlist in System.Transactions themselves (Enlist=false); see
-        /// AmbientConnection.
+        /// The connection string EmployeeVuConnectionString from the configuration. Connections
+        /// never enlist in System.Transactions themselves (Enlist=false); see AmbientConnection.
         /// </summary>
         public static string ConnectionString
         {
             get
             {
-                string value = _connectionString;
-                if (value == null)
+                ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["EmployeeVuConnectionString"];
+                if (settings == null)
                 {
-                    ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["EmployeeVuConnectionString"];
-                    if (settings == null)
-                    {
-                        throw new ConfigurationErrorsException("The connection string 'EmployeeVuConnectionString' is missing from the configuration.");
-                    }
-                    value = settings.ConnectionString;
+                    throw new ConfigurationErrorsException("The connection string 'EmployeeVuConnectionString' is missing from the configuration.");
                 }
-                SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(value);
+                SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(settings.ConnectionString);
                 builder.Enlist = false;
                 return builder.ConnectionString;
             }
-            set { _connectionString = value; }
         }
 
         public bool ClearBeforeFill { get; set; } = true;

@@ -7,10 +7,7 @@ namespace Vallanor.Data
 {
     public partial class WfData : DataSet
     {
-        private WorkflowsDataTable tableWorkflows;
         private WorkflowStatesDataTable tableWorkflowStates;
-        private WorkflowActionsDataTable tableWorkflowActions;
-        private WorkflowTransitionsDataTable tableWorkflowTransitions;
         private ViewWorkflowTransitionsDataTable tableViewWorkflowTransitions;
         private WorkflowAlertsDataTable tableWorkflowAlerts;
         private WorkflowAlertRecipientsDataTable tableWorkflowAlertRecipients;
@@ -22,10 +19,7 @@ namespace Vallanor.Data
             InitClass();
             EndInit();
         }
-        public WorkflowsDataTable Workflows { get { return tableWorkflows; } }
         public WorkflowStatesDataTable WorkflowStates { get { return tableWorkflowStates; } }
-        public WorkflowActionsDataTable WorkflowActions { get { return tableWorkflowActions; } }
-        public WorkflowTransitionsDataTable WorkflowTransitions { get { return tableWorkflowTransitions; } }
         public ViewWorkflowTransitionsDataTable ViewWorkflowTransitions { get { return tableViewWorkflowTransitions; } }
         public WorkflowAlertsDataTable WorkflowAlerts { get { return tableWorkflowAlerts; } }
         public WorkflowAlertRecipientsDataTable WorkflowAlertRecipients { get { return tableWorkflowAlertRecipients; } }
@@ -49,14 +43,8 @@ namespace Vallanor.Data
         }
         internal void InitVars()
         {
-            tableWorkflows = (WorkflowsDataTable)Tables["Workflows"];
-            if (tableWorkflows != null) tableWorkflows.InitVars();
             tableWorkflowStates = (WorkflowStatesDataTable)Tables["WorkflowStates"];
             if (tableWorkflowStates != null) tableWorkflowStates.InitVars();
-            tableWorkflowActions = (WorkflowActionsDataTable)Tables["WorkflowActions"];
-            if (tableWorkflowActions != null) tableWorkflowActions.InitVars();
-            tableWorkflowTransitions = (WorkflowTransitionsDataTable)Tables["WorkflowTransitions"];
-            if (tableWorkflowTransitions != null) tableWorkflowTransitions.InitVars();
             tableViewWorkflowTransitions = (ViewWorkflowTransitionsDataTable)Tables["ViewWorkflowTransitions"];
             if (tableViewWorkflowTransitions != null) tableViewWorkflowTransitions.InitVars();
             tableWorkflowAlerts = (WorkflowAlertsDataTable)Tables["WorkflowAlerts"];
@@ -73,14 +61,8 @@ namespace Vallanor.Data
             DataSetName = "WfData";
             Namespace = "http://tempuri.org/WfData.xsd";
             EnforceConstraints = false;
-            tableWorkflows = new WorkflowsDataTable();
-            Tables.Add(tableWorkflows);
             tableWorkflowStates = new WorkflowStatesDataTable();
             Tables.Add(tableWorkflowStates);
-            tableWorkflowActions = new WorkflowActionsDataTable();
-            Tables.Add(tableWorkflowActions);
-            tableWorkflowTransitions = new WorkflowTransitionsDataTable();
-            Tables.Add(tableWorkflowTransitions);
             tableViewWorkflowTransitions = new ViewWorkflowTransitionsDataTable();
             Tables.Add(tableViewWorkflowTransitions);
             tableWorkflowAlerts = new WorkflowAlertsDataTable();
@@ -91,82 +73,6 @@ namespace Vallanor.Data
             Tables.Add(tableViewWorkflowAlertRecipients);
             tableWorkflowStatelessAlerts = new WorkflowStatelessAlertsDataTable();
             Tables.Add(tableWorkflowStatelessAlerts);
-        }
-        [Serializable]
-        public partial class WorkflowsDataTable : TypedTable<WorkflowsRow>
-        {
-            private DataColumn columnWorkflowID;
-            private DataColumn columnDescription;
-            public WorkflowsDataTable() : base("Workflows")
-            {
-                InitClass();
-            }
-            internal WorkflowsDataTable(DataTable table) : base(table)
-            {
-            }
-            protected WorkflowsDataTable(System.Runtime.Serialization.SerializationInfo info,
-                System.Runtime.Serialization.StreamingContext context) : base(info, context)
-            {
-                InitVars();
-            }
-            public DataColumn WorkflowIDColumn { get { return columnWorkflowID; } }
-            public DataColumn DescriptionColumn { get { return columnDescription; } }
-            internal void InitVars()
-            {
-                columnWorkflowID = Columns["WorkflowID"];
-                columnDescription = Columns["Description"];
-            }
-            private void InitClass()
-            {
-                columnWorkflowID = AddColumn("WorkflowID", typeof(int), false, false);
-                columnDescription = AddColumn("Description", typeof(string), true, false);
-                columnDescription.MaxLength = 100;
-                SetKey(columnWorkflowID);
-            }
-            public override DataTable Clone()
-            {
-                WorkflowsDataTable cln = (WorkflowsDataTable)base.Clone();
-                cln.InitVars();
-                return cln;
-            }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
-            {
-                return new WorkflowsRow(builder);
-            }
-            public WorkflowsRow NewWorkflowsRow()
-            {
-                return (WorkflowsRow)NewRow();
-            }
-            public void AddWorkflowsRow(WorkflowsRow row)
-            {
-                Rows.Add(row);
-            }
-            public void RemoveWorkflowsRow(WorkflowsRow row)
-            {
-                Rows.Remove(row);
-            }
-            public WorkflowsRow FindByWorkflowID(int WorkflowID)
-            {
-                return (WorkflowsRow)Rows.Find(new object[] { WorkflowID });
-            }
-        }
-        public partial class WorkflowsRow : DataRow
-        {
-            private readonly WorkflowsDataTable t;
-            internal WorkflowsRow(DataRowBuilder rb) : base(rb)
-            {
-                t = (WorkflowsDataTable)Table;
-            }
-            public int WorkflowID
-            {
-                get { return TypedValue.Get<int>(this, t.WorkflowIDColumn); }
-                set { this[t.WorkflowIDColumn] = value; }
-            }
-            public string Description
-            {
-                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
-                set { this[t.DescriptionColumn] = value; }
-            }
         }
         [Serializable]
         public partial class WorkflowStatesDataTable : TypedTable<WorkflowStatesRow>
@@ -287,212 +193,6 @@ namespace Vallanor.Data
             public void SetImageFileBigNull()
             {
                 this[t.ImageFileBigColumn] = Convert.DBNull;
-            }
-        }
-        [Serializable]
-        public partial class WorkflowActionsDataTable : TypedTable<WorkflowActionsRow>
-        {
-            private DataColumn columnWorkflowActionID;
-            private DataColumn columnDescription;
-            public WorkflowActionsDataTable() : base("WorkflowActions")
-            {
-                InitClass();
-            }
-            internal WorkflowActionsDataTable(DataTable table) : base(table)
-            {
-            }
-            protected WorkflowActionsDataTable(System.Runtime.Serialization.SerializationInfo info,
-                System.Runtime.Serialization.StreamingContext context) : base(info, context)
-            {
-                InitVars();
-            }
-            public DataColumn WorkflowActionIDColumn { get { return columnWorkflowActionID; } }
-            public DataColumn DescriptionColumn { get { return columnDescription; } }
-            internal void InitVars()
-            {
-                columnWorkflowActionID = Columns["WorkflowActionID"];
-                columnDescription = Columns["Description"];
-            }
-            private void InitClass()
-            {
-                columnWorkflowActionID = AddColumn("WorkflowActionID", typeof(int), false, false);
-                columnDescription = AddColumn("Description", typeof(string), true, false);
-                columnDescription.MaxLength = 100;
-                SetKey(columnWorkflowActionID);
-            }
-            public override DataTable Clone()
-            {
-                WorkflowActionsDataTable cln = (WorkflowActionsDataTable)base.Clone();
-                cln.InitVars();
-                return cln;
-            }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
-            {
-                return new WorkflowActionsRow(builder);
-            }
-            public WorkflowActionsRow NewWorkflowActionsRow()
-            {
-                return (WorkflowActionsRow)NewRow();
-            }
-            public void AddWorkflowActionsRow(WorkflowActionsRow row)
-            {
-                Rows.Add(row);
-            }
-            public void RemoveWorkflowActionsRow(WorkflowActionsRow row)
-            {
-                Rows.Remove(row);
-            }
-            public WorkflowActionsRow FindByWorkflowActionID(int WorkflowActionID)
-            {
-                return (WorkflowActionsRow)Rows.Find(new object[] { WorkflowActionID });
-            }
-        }
-        public partial class WorkflowActionsRow : DataRow
-        {
-            private readonly WorkflowActionsDataTable t;
-            internal WorkflowActionsRow(DataRowBuilder rb) : base(rb)
-            {
-                t = (WorkflowActionsDataTable)Table;
-            }
-            public int WorkflowActionID
-            {
-                get { return TypedValue.Get<int>(this, t.WorkflowActionIDColumn); }
-                set { this[t.WorkflowActionIDColumn] = value; }
-            }
-            public string Description
-            {
-                get { return TypedValue.Get<string>(this, t.DescriptionColumn); }
-                set { this[t.DescriptionColumn] = value; }
-            }
-        }
-        [Serializable]
-        public partial class WorkflowTransitionsDataTable : TypedTable<WorkflowTransitionsRow>
-        {
-            private DataColumn columnWorkflowTransitionID;
-            private DataColumn columnWorkflowID;
-            private DataColumn columnRecordTypeID;
-            private DataColumn columnFromWorkflowStateID;
-            private DataColumn columnToWorkflowStateID;
-            private DataColumn columnWorkflowActionID;
-            private DataColumn columnUserRoleID;
-            private DataColumn columnEventDescription;
-            public WorkflowTransitionsDataTable() : base("WorkflowTransitions")
-            {
-                InitClass();
-            }
-            internal WorkflowTransitionsDataTable(DataTable table) : base(table)
-            {
-            }
-            protected WorkflowTransitionsDataTable(System.Runtime.Serialization.SerializationInfo info,
-                System.Runtime.Serialization.StreamingContext context) : base(info, context)
-            {
-                InitVars();
-            }
-            public DataColumn WorkflowTransitionIDColumn { get { return columnWorkflowTransitionID; } }
-            public DataColumn WorkflowIDColumn { get { return columnWorkflowID; } }
-            public DataColumn RecordTypeIDColumn { get { return columnRecordTypeID; } }
-            public DataColumn FromWorkflowStateIDColumn { get { return columnFromWorkflowStateID; } }
-            public DataColumn ToWorkflowStateIDColumn { get { return columnToWorkflowStateID; } }
-            public DataColumn WorkflowActionIDColumn { get { return columnWorkflowActionID; } }
-            public DataColumn UserRoleIDColumn { get { return columnUserRoleID; } }
-            public DataColumn EventDescriptionColumn { get { return columnEventDescription; } }
-            internal void InitVars()
-            {
-                columnWorkflowTransitionID = Columns["WorkflowTransitionID"];
-                columnWorkflowID = Columns["WorkflowID"];
-                columnRecordTypeID = Columns["RecordTypeID"];
-                columnFromWorkflowStateID = Columns["FromWorkflowStateID"];
-                columnToWorkflowStateID = Columns["ToWorkflowStateID"];
-                columnWorkflowActionID = Columns["WorkflowActionID"];
-                columnUserRoleID = Columns["UserRoleID"];
-                columnEventDescription = Columns["EventDescription"];
-            }
-            private void InitClass()
-            {
-                columnWorkflowTransitionID = AddColumn("WorkflowTransitionID", typeof(int), false, false);
-                columnWorkflowID = AddColumn("WorkflowID", typeof(int), true, false);
-                columnRecordTypeID = AddColumn("RecordTypeID", typeof(int), true, false);
-                columnFromWorkflowStateID = AddColumn("FromWorkflowStateID", typeof(int), true, false);
-                columnToWorkflowStateID = AddColumn("ToWorkflowStateID", typeof(int), true, false);
-                columnWorkflowActionID = AddColumn("WorkflowActionID", typeof(int), true, false);
-                columnUserRoleID = AddColumn("UserRoleID", typeof(int), true, false);
-                columnEventDescription = AddColumn("EventDescription", typeof(string), true, false);
-                columnEventDescription.MaxLength = 255;
-                SetKey(columnWorkflowTransitionID);
-            }
-            public override DataTable Clone()
-            {
-                WorkflowTransitionsDataTable cln = (WorkflowTransitionsDataTable)base.Clone();
-                cln.InitVars();
-                return cln;
-            }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder)
-            {
-                return new WorkflowTransitionsRow(builder);
-            }
-            public WorkflowTransitionsRow NewWorkflowTransitionsRow()
-            {
-                return (WorkflowTransitionsRow)NewRow();
-            }
-            public void AddWorkflowTransitionsRow(WorkflowTransitionsRow row)
-            {
-                Rows.Add(row);
-            }
-            public void RemoveWorkflowTransitionsRow(WorkflowTransitionsRow row)
-            {
-                Rows.Remove(row);
-            }
-            public WorkflowTransitionsRow FindByWorkflowTransitionID(int WorkflowTransitionID)
-            {
-                return (WorkflowTransitionsRow)Rows.Find(new object[] { WorkflowTransitionID });
-            }
-        }
-        public partial class WorkflowTransitionsRow : DataRow
-        {
-            private readonly WorkflowTransitionsDataTable t;
-            internal WorkflowTransitionsRow(DataRowBuilder rb) : base(rb)
-            {
-                t = (WorkflowTransitionsDataTable)Table;
-            }
-            public int WorkflowTransitionID
-            {
-                get { return TypedValue.Get<int>(this, t.WorkflowTransitionIDColumn); }
-                set { this[t.WorkflowTransitionIDColumn] = value; }
-            }
-            public int WorkflowID
-            {
-                get { return TypedValue.Get<int>(this, t.WorkflowIDColumn); }
-                set { this[t.WorkflowIDColumn] = value; }
-            }
-            public int RecordTypeID
-            {
-                get { return TypedValue.Get<int>(this, t.RecordTypeIDColumn); }
-                set { this[t.RecordTypeIDColumn] = value; }
-            }
-            public int FromWorkflowStateID
-            {
-                get { return TypedValue.Get<int>(this, t.FromWorkflowStateIDColumn); }
-                set { this[t.FromWorkflowStateIDColumn] = value; }
-            }
-            public int ToWorkflowStateID
-            {
-                get { return TypedValue.Get<int>(this, t.ToWorkflowStateIDColumn); }
-                set { this[t.ToWorkflowStateIDColumn] = value; }
-            }
-            public int WorkflowActionID
-            {
-                get { return TypedValue.Get<int>(this, t.WorkflowActionIDColumn); }
-                set { this[t.WorkflowActionIDColumn] = value; }
-            }
-            public int UserRoleID
-            {
-                get { return TypedValue.Get<int>(this, t.UserRoleIDColumn); }
-                set { this[t.UserRoleIDColumn] = value; }
-            }
-            public string EventDescription
-            {
-                get { return TypedValue.Get<string>(this, t.EventDescriptionColumn); }
-                set { this[t.EventDescriptionColumn] = value; }
             }
         }
         [Serializable]
@@ -1179,11 +879,6 @@ namespace Vallanor.Data
 
 namespace Vallanor.Data.WfDataTableAdapters
 {
-    public partial class WorkflowsTableAdapter : TableAdapterBase
-    {
-        protected override string UpdateTable { get { return "Workflows"; } }
-        protected override string[] UpdateKey { get { return new string[] { "WorkflowID" }; } }
-    }
     public partial class WorkflowStatesTableAdapter : TableAdapterBase
     {
         protected override string UpdateTable { get { return "WorkflowStates"; } }
@@ -1193,16 +888,6 @@ namespace Vallanor.Data.WfDataTableAdapters
             return GetTable<WfData.WorkflowStatesDataTable>(@"SELECT * FROM WorkflowStates
                 WHERE WorkflowStateID = @WorkflowStateID", "WorkflowStateID", WorkflowStateID);
         }
-    }
-    public partial class WorkflowActionsTableAdapter : TableAdapterBase
-    {
-        protected override string UpdateTable { get { return "WorkflowActions"; } }
-        protected override string[] UpdateKey { get { return new string[] { "WorkflowActionID" }; } }
-    }
-    public partial class WorkflowTransitionsTableAdapter : TableAdapterBase
-    {
-        protected override string UpdateTable { get { return "WorkflowTransitions"; } }
-        protected override string[] UpdateKey { get { return new string[] { "WorkflowTransitionID" }; } }
     }
     public partial class ViewWorkflowTransitionsTableAdapter : TableAdapterBase
     {
