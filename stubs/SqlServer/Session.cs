@@ -22,6 +22,10 @@ namespace SqlServerStandIn
         string loginDatabase;
         SqliteConnection conn;
         bool noCount, inTran;
+        /// <summary>The database's writer lock this session holds (for its transaction, or for
+        /// one statement outside a transaction), or null.</summary>
+        System.Threading.SemaphoreSlim writer;
+        static readonly Dictionary<string, System.Threading.SemaphoreSlim> Writers = new Dictionary<string, System.Threading.SemaphoreSlim>( StringComparer.OrdinalIgnoreCase );
         long rowCount, tranId;
         int curCmd;
         static long tranSeq;
@@ -60,7 +64,7 @@ namespace SqlServerStandIn
             catch ( Exception e ) { Console.Error.WriteLine( "session: " + e ); }
             finally
             {
-                try { if ( inTran ) Raw( "ROLLBACK" ); } catch { }
+                try { if ( inTran ) EndWrites( false ); } catch { }
                 Catalog.Use( Database, -1 );
                 conn?.Dispose();
                 client.Dispose();
@@ -186,7 +190,7 @@ namespace SqlServerStandIn
         void ResetSession( bool keepTran )
         {
             noCount = false;
-            if ( inTran && !keepTran ) { try { Raw( "ROLLBACK" ); } catch { } inTran = false; }
+            if ( inTran && !keepTran ) { try { EndWrites( false ); } catch { } inTran = false; }
             if ( !string.Equals( Database, loginDatabase, StringComparison.OrdinalIgnoreCase ) ) { try { Open( loginDatabase ); } catch { } }
         }
 
@@ -271,6 +275,7 @@ namespace SqlServerStandIn
             {
                 foreach ( var s in stmts ) Statement( s, ps, w, done );
             }
+            catch ( Attention ) { w.Done( 0xFD, 0x20, 0 ); return; }
             catch ( SqlError e ) { Error( w, e.Number, e.Class, e.Message, rpc ); return; }
             catch ( SqliteException e ) { var (n, t) = MapError( e ); Error( w, n, 16, t, rpc ); return; }
             catch ( ArgumentOutOfRangeException ) { Error( w, 102, 15, "Incorrect syntax near the end of the statement.", rpc ); return; }
@@ -307,7 +312,28 @@ namespace SqlServerStandIn
 
         // ---------------- statements ----------------
 
+        static readonly HashSet<string> Writes = new HashSet<string>( StringComparer.OrdinalIgnoreCase )
+        { "INSERT", "UPDATE", "DELETE", "TRUNCATE", "IF", "EXEC", "EXECUTE", "CREATE", "DROP", "ALTER" };
+
+        /// <summary>Runs a statement. One that may write waits for the database's writer lock, as
+        /// SQL Server's writers wait for each other's locks: inside a transaction it is kept until
+        /// COMMIT or ROLLBACK, outside one it is held for the statement.</summary>
         void Statement( List<Tok> s, Dictionary<string, object> ps, TokenWriter w, int done )
+        {
+            if ( writer == null && ( Writes.Contains( s[ 0 ].T ) || s[ 0 ].Is( "BEGIN" ) && s.Count > 1 && !s[ 1 ].Is( "TRAN" ) && !s[ 1 ].Is( "TRANSACTION" ) ) )
+            {
+                BeginWrites();
+                if ( !inTran )
+                {
+                    try { Dispatch( s, ps, w, done ); }
+                    finally { EndWrites( true ); }
+                    return;
+                }
+            }
+            Dispatch( s, ps, w, done );
+        }
+
+        void Dispatch( List<Tok> s, Dictionary<string, object> ps, TokenWriter w, int done )
         {
             string head = s[ 0 ].T.ToUpperInvariant();
             curCmd = head switch { "SELECT" => 0xC1, "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, "TRUNCATE" => 0xC4, _ => 0xC6 };
@@ -526,18 +552,49 @@ namespace SqlServerStandIn
 
         // ---------------- transactions ----------------
 
+        /// <summary>A transaction takes no lock when it begins (as on SQL Server); its first
+        /// statement that writes waits for the writer lock (BeginWrites). Reads before that see
+        /// what others committed, as under READ COMMITTED.</summary>
         void Begin( TokenWriter w )
         {
             if ( inTran ) throw new SqlError( "The stand-in does not nest transactions.", 50000 );
-            Raw( "BEGIN IMMEDIATE" );
             inTran = true; tranId = System.Threading.Interlocked.Increment( ref tranSeq );
             w.EnvChangeBytes( 8, BitConverter.GetBytes( tranId ), new byte[ 0 ] );
+        }
+
+        sealed class Attention : Exception { }
+
+        /// <summary>Waits for the database's writer lock and begins the SQLite transaction. While
+        /// it waits, a cancel (attention) from the client, e.g. at its command timeout, or a closed
+        /// connection ends the wait, so sessions that wait on each other through their client do
+        /// not wait forever.</summary>
+        void BeginWrites()
+        {
+            System.Threading.SemaphoreSlim gate;
+            lock ( Writers ) { if ( !Writers.TryGetValue( Database, out gate ) ) Writers[ Database ] = gate = new System.Threading.SemaphoreSlim( 1, 1 ); }
+            while ( !gate.Wait( 100 ) )
+            {
+                if ( !client.Client.Poll( 0, SelectMode.SelectRead ) ) continue;
+                if ( client.Available == 0 ) throw new IOException( "client gone" );
+                tds.Read( out byte type, out _ );
+                if ( type == 6 ) throw new Attention();
+            }
+            writer = gate;
+            try { Raw( "BEGIN" ); }
+            catch { writer = null; gate.Release(); throw; }
+        }
+
+        void EndWrites( bool commit )
+        {
+            if ( writer == null ) return;
+            try { Raw( commit ? "COMMIT" : "ROLLBACK" ); }
+            finally { writer.Release(); writer = null; }
         }
 
         void EndTran( bool commit, TokenWriter w )
         {
             if ( !inTran ) throw new SqlError( "The " + ( commit ? "COMMIT" : "ROLLBACK" ) + " TRANSACTION request has no corresponding BEGIN TRANSACTION.", commit ? 3902 : 3903 );
-            Raw( commit ? "COMMIT" : "ROLLBACK" );
+            EndWrites( commit );
             inTran = false;
             w.EnvChangeBytes( commit ? 9 : 10, new byte[ 0 ], BitConverter.GetBytes( tranId ) );
         }
@@ -558,11 +615,12 @@ namespace SqlServerStandIn
                         if ( ( flags & 1 ) != 0 ) Begin( w );
                         break;
                     }
-                    case 9: Raw( "SAVEPOINT " + Sql.Q( "sp_" + r.Uni( r.U8() ) ) ); break;
+                    case 9: if ( writer == null ) BeginWrites(); Raw( "SAVEPOINT " + Sql.Q( "sp_" + r.Uni( r.U8() ) ) ); break;
                     default: throw new SqlError( "Distributed transactions are not supported by the SQL Server stand-in (TM request " + type + ").", 8501 );
                 }
                 w.Done( 0xFD, 0, 0, 0 );
             }
+            catch ( Attention ) { w.Done( 0xFD, 0x20, 0 ); }
             catch ( SqlError e ) { Error( w, e.Number, e.Class, e.Message, false ); }
             catch ( SqliteException e ) { Error( w, 50000, 16, e.Message, false ); }
         }
