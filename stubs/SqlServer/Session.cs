@@ -209,6 +209,7 @@ namespace SqlServerStandIn
             try
             {
                 Catalog.Run( c, "ATTACH DATABASE $1 AS sys", Catalog.CatalogPath );
+                Catalog.Run( c, "PRAGMA foreign_keys = ON" );
                 Catalog.Run( c, "CREATE TEMP TABLE my_permissions (entity_name TEXT, subentity_name TEXT, permission_name TEXT)" );
                 var perms = IsAdmin ? new[] { "CONNECT SQL", "SHUTDOWN", "CREATE ANY DATABASE", "ALTER ANY LOGIN", "ALTER ANY DATABASE", "VIEW ANY DATABASE", "VIEW SERVER STATE", "CONTROL SERVER" } : new[] { "CONNECT SQL", "VIEW ANY DATABASE" };
                 foreach ( var p in perms ) Catalog.Run( c, "INSERT INTO temp.my_permissions VALUES ('server', '', $1)", p );
@@ -475,7 +476,37 @@ namespace SqlServerStandIn
         long Exec( List<Tok> s, Dictionary<string, object> ps )
         {
             var ctx = new Sql.Ctx { RowCount = rowCount };
-            return Raw( Sql.Translate( s, ctx ), ps );
+            string sql = Sql.Translate( s, ctx );
+            try { return Raw( sql, ps ); }
+            catch ( SqliteException e ) when ( e.Message.Contains( "FOREIGN KEY constraint failed" ) ) { throw ForeignKeyError( s, sql, ps ); }
+        }
+
+        /// <summary>SQL Server's error 547 for a statement that broke a foreign key. SQLite does not
+        /// say which key: the statement runs again with the keys checked at the end, the broken one
+        /// is read from foreign_key_check, and the change is undone.</summary>
+        SqlError ForeignKeyError( List<Tok> s, string sql, Dictionary<string, object> ps )
+        {
+            string child = null, col = null, parent = null, pcol = null;
+            Raw( "SAVEPOINT fk" );
+            Raw( "PRAGMA defer_foreign_keys = ON" );
+            try
+            {
+                Raw( sql, ps );
+                using var st = Prepare( "SELECT f.\"table\", k.\"from\", f.parent, k.\"to\" FROM pragma_foreign_key_check f JOIN pragma_foreign_key_list(f.\"table\") k ON k.id = f.fkid", null );
+                if ( Step( st ) == 100 )
+                {
+                    child = raw.sqlite3_column_text( st, 0 ).utf8_to_string(); col = raw.sqlite3_column_text( st, 1 ).utf8_to_string();
+                    parent = raw.sqlite3_column_text( st, 2 ).utf8_to_string(); pcol = raw.sqlite3_column_text( st, 3 ).utf8_to_string();
+                }
+            }
+            finally { Raw( "ROLLBACK TO fk" ); Raw( "RELEASE fk" ); Raw( "PRAGMA defer_foreign_keys = OFF" ); }
+            var m = System.Text.RegularExpressions.Regex.Match( Select0( "SELECT sql FROM sqlite_master WHERE type = 'table' AND name = " + Sql.Lit( child ?? "" ) ) as string ?? "",
+                "CONSTRAINT \"([^\"]+)\" FOREIGN KEY \\(\"" + col + "\"\\)" );
+            string name = m.Success ? m.Groups[ 1 ].Value : "FK__" + child + "__" + col;
+            int at = s[ 0 ].Is( "INSERT" ) ? 2 : s[ 0 ].Is( "DELETE" ) ? 2 : 1;
+            bool reference = string.Equals( s[ at ].T, parent, StringComparison.OrdinalIgnoreCase );
+            return new SqlError( "The " + s[ 0 ].T.ToUpperInvariant() + " statement conflicted with the " + ( reference ? "REFERENCE" : "FOREIGN KEY" ) + " constraint \"" + name +
+                "\". The conflict occurred in database \"" + Database + "\", table \"dbo." + ( reference ? child : parent ) + "\", column '" + ( reference ? col : pcol ) + "'.", 547 );
         }
 
         List<object[]> Select( List<Tok> s, Dictionary<string, object> ps, out List<string> names, out List<ColType> types )
@@ -789,6 +820,23 @@ namespace SqlServerStandIn
                 case "TABLE":
                 {
                     int n = 2; if ( s[ n + 1 ].IsOp( "." ) ) n += 2;
+                    if ( s[ n + 1 ].Is( "ADD" ) && s.Skip( n + 2 ).Take( 3 ).Any( x => x.Is( "FOREIGN" ) ) )
+                    {
+                        // ALTER TABLE t ADD [CONSTRAINT c] FOREIGN KEY ...: SQLite alters no constraint, and
+                        // a key changes nothing stored, so it is written into the table's definition
+                        // (SQLite's writable_schema procedure)
+                        string def = Select0( "SELECT sql FROM sqlite_master WHERE type = 'table' AND name = " + Sql.Lit( s[ n ].T ) ) as string ?? throw new SqlError( "Cannot find the object \"" + s[ n ].T + "\".", 4902 );
+                        long version = Convert.ToInt64( Select0( "PRAGMA schema_version" ) );
+                        Raw( "PRAGMA writable_schema = ON" );
+                        try
+                        {
+                            Raw( "UPDATE sqlite_master SET sql = $sql WHERE type = 'table' AND name = $name", new Dictionary<string, object>
+                                { { "$sql", def.Substring( 0, def.LastIndexOf( ')' ) ) + ", " + Sql.Translate( s.Skip( n + 2 ).ToList() ) + ")" }, { "$name", s[ n ].T } } );
+                            Raw( "PRAGMA schema_version = " + ( version + 1 ) );
+                        }
+                        finally { Raw( "PRAGMA writable_schema = OFF" ); }
+                        break;
+                    }
                     if ( s[ n + 1 ].Is( "ADD" ) && !s[ n + 2 ].Is( "CONSTRAINT" ) )
                     {
                         // ALTER TABLE t ADD col type ... : the column made as CREATE TABLE makes it

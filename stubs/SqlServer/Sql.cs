@@ -353,7 +353,7 @@ namespace SqlServerStandIn
                 if ( el[ i ].Is( "PRIMARY" ) || el[ i ].Is( "UNIQUE" ) || el[ i ].Is( "FOREIGN" ) || el[ i ].Is( "CHECK" ) )
                 {
                     bool pk = el[ i ].Is( "PRIMARY" ), uq = el[ i ].Is( "UNIQUE" );
-                    if ( !pk && !uq ) { if ( el[ i ].Is( "CHECK" ) ) constraints.Add( "CHECK " + Translate( el.GetRange( i + 1, el.Count - i - 1 ) ) ); continue; }
+                    if ( !pk && !uq ) { constraints.Add( el[ i ].Is( "CHECK" ) ? "CHECK " + Translate( el.GetRange( i + 1, el.Count - i - 1 ) ) : Translate( el ) ); continue; }
                     int p = el.FindIndex( i, x => x.IsOp( "(" ) );
                     var names = Commas( el, p + 1, Close( el, p ) ).Select( c => c.First( x => x.IsName ).T ).ToList();
                     if ( pk ) pkCols = names; else constraints.Add( "UNIQUE (" + string.Join( ",", names.Select( Q ) ) + ")" );
@@ -383,7 +383,13 @@ namespace SqlServerStandIn
                         opts.Add( "DEFAULT (" + Translate( el.GetRange( s, e - s ) ) + ")" );
                         i = e - 1;
                     }
-                    else if ( o.Is( "REFERENCES" ) ) { i++; if ( i + 1 < el.Count && el[ i + 1 ].IsOp( "(" ) ) i = Close( el, i + 1 ); while ( i + 1 < el.Count && el[ i + 1 ].Is( "ON" ) ) i += 3; }
+                    else if ( o.Is( "REFERENCES" ) )
+                    {
+                        int s = i++;
+                        if ( i + 1 < el.Count && el[ i + 1 ].IsOp( "(" ) ) i = Close( el, i + 1 );
+                        while ( i + 1 < el.Count && el[ i + 1 ].Is( "ON" ) ) i += el[ i + 3 ].Is( "NO" ) || el[ i + 3 ].Is( "SET" ) ? 4 : 3;
+                        opts.Add( Translate( el.GetRange( s, i - s + 1 ) ) );
+                    }
                     else if ( o.Is( "CHECK" ) ) { int e = Close( el, i + 1 ); opts.Add( "CHECK " + Translate( el.GetRange( i + 1, e - i ) ) ); i = e; }
                     else throw new SqlError( "Incorrect syntax near '" + o.T + "' in the definition of column '" + col + "'.", 102 );
                 }

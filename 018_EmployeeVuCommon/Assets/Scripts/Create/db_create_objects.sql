@@ -665,6 +665,26 @@ CREATE TABLE [CustomReports] (
 	CONSTRAINT [PK_CustomReports] PRIMARY KEY ([CustomReportID])
 )
 GO
+-- Foreign keys: a row that an employee or another row uses can't be deleted (SQL Server's error
+-- 547, which the list editors show as "currently used by other records, or it is a default").
+ALTER TABLE [EmployeePositions] ADD CONSTRAINT [FK_EmployeePositions_Departments] FOREIGN KEY ([DepartmentID]) REFERENCES [Departments] ([DepartmentID])
+ALTER TABLE [EmployeePositions] ADD CONSTRAINT [FK_EmployeePositions_JobTitles] FOREIGN KEY ([JobTitleID]) REFERENCES [JobTitles] ([JobTitleID])
+ALTER TABLE [EmployeeDirectory] ADD CONSTRAINT [FK_EmployeeDirectory_OfficeLocations] FOREIGN KEY ([OfficeLocationID]) REFERENCES [OfficeLocations] ([OfficeLocationID])
+ALTER TABLE [EmployeeCalendars] ADD CONSTRAINT [FK_EmployeeCalendars_Calendars] FOREIGN KEY ([CalendarID]) REFERENCES [Calendars] ([CalendarID])
+ALTER TABLE [EmployeeCategoryAssignments] ADD CONSTRAINT [FK_EmployeeCategoryAssignments_EmployeeCategories] FOREIGN KEY ([EmployeeCategoryID]) REFERENCES [EmployeeCategories] ([EmployeeCategoryID])
+ALTER TABLE [EmployeeTeleworkPolicies] ADD CONSTRAINT [FK_EmployeeTeleworkPolicies_TeleworkPolicies] FOREIGN KEY ([TeleworkPolicyID]) REFERENCES [TeleworkPolicies] ([TeleworkPolicyID])
+ALTER TABLE [EmployeeWorkSchedulePolicies] ADD CONSTRAINT [FK_EmployeeWorkSchedulePolicies_WorkSchedulePolicies] FOREIGN KEY ([WorkSchedulePolicyID]) REFERENCES [WorkSchedulePolicies] ([WorkSchedulePolicyID])
+ALTER TABLE [EmployeeTimeBalances] ADD CONSTRAINT [FK_EmployeeTimeBalances_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [LeaveTypeSubTypes] ADD CONSTRAINT [FK_LeaveTypeSubTypes_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [LeaveTypePolicies] ADD CONSTRAINT [FK_LeaveTypePolicies_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [LeaveTypePolicies] ADD CONSTRAINT [FK_LeaveTypePolicies_EmployeeCategories] FOREIGN KEY ([EmployeeCategoryID]) REFERENCES [EmployeeCategories] ([EmployeeCategoryID])
+ALTER TABLE [CalendarLeaveTypes] ADD CONSTRAINT [FK_CalendarLeaveTypes_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [LeaveRequests] ADD CONSTRAINT [FK_LeaveRequests_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [LeaveRequests] ADD CONSTRAINT [FK_LeaveRequests_LeaveTypeSubTypes] FOREIGN KEY ([LeaveTypeSubTypeID]) REFERENCES [LeaveTypeSubTypes] ([LeaveTypeSubTypeID])
+ALTER TABLE [LeaveRequestDates] ADD CONSTRAINT [FK_LeaveRequestDates_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [WorkSchedulePolicyRules] ADD CONSTRAINT [FK_WorkSchedulePolicyRules_WorkSchedulePolicies] FOREIGN KEY ([WorkSchedulePolicyID]) REFERENCES [WorkSchedulePolicies] ([WorkSchedulePolicyID])
+ALTER TABLE [WorkSchedulePolicies] ADD CONSTRAINT [FK_WorkSchedulePolicies_WorkSchedulePolicyRules] FOREIGN KEY ([DefaultPolicyRuleID]) REFERENCES [WorkSchedulePolicyRules] ([WorkSchedulePolicyRuleID])
+GO
 CREATE TABLE [Digits] ( [N] int NOT NULL PRIMARY KEY )
 GO
 INSERT INTO [Digits] ([N]) SELECT 0 UNION ALL SELECT 1 UNION ALL SELECT 2 UNION ALL SELECT 3 UNION ALL SELECT 4 UNION ALL SELECT 5 UNION ALL SELECT 6 UNION ALL SELECT 7 UNION ALL SELECT 8 UNION ALL SELECT 9
