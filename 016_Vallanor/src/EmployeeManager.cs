@@ -229,8 +229,8 @@ public static class EmployeeManager
 			else
 			{
 				GetEmployeesByScopeDataTable mngr_dt = new GetEmployeesByScopeTableAdapter().GetData(
-					(int)EmployeeScope.AllReports, inManager.Value,
-					-1, true, false, true);
+					(int)SqlFragment.ReportingGraphFromThisDown, inManager.Value,
+					(int)ValueCode.AllSpecificEmployee, true, false, true);
 
 				// Depth is measured as the number of rows from the chosen manager down the
 				// reporting graph; 16 or more is rejected.
@@ -241,8 +241,8 @@ public static class EmployeeManager
 				else if (inEmployeeID != -1)
 				{
 					GetEmployeesByScopeDataTable ic_dt = new GetEmployeesByScopeTableAdapter().GetData(
-						(int)EmployeeScope.AllReports, inEmployeeID,
-						-1, true, false, true);
+						(int)SqlFragment.ReportingGraphICsOnly, inEmployeeID,
+						(int)ValueCode.AllForWithOrganization, true, false, true);
 
 					// A cycle exists if any employee in the employee's IC list also appears in the
 					// manager's graph.

@@ -113,6 +113,27 @@ public enum EmployeeScope
 }
 
 /// <summary>
+/// The reporting graphs GetEmployeesByScope gives besides the picker scopes (its ScopeID): the
+/// chain from the top manager down to the employee (the employee included), and everyone who
+/// reports to the employee at any depth.
+/// </summary>
+public enum SqlFragment
+{
+    ReportingGraphFromThisDown = 90,
+    ReportingGraphICsOnly = (int)EmployeeScope.AllReports
+}
+
+/// <summary>
+/// The RecordID of the GetEmployeesByScope calls whose scope takes no department, group or
+/// employee record.
+/// </summary>
+public enum ValueCode
+{
+    AllSpecificEmployee = -1,
+    AllForWithOrganization = -1
+}
+
+/// <summary>
 /// Pages (Pages.PageID).
 /// </summary>
 public enum PageIndex

@@ -42,6 +42,7 @@ namespace EmployeeVu.Tests
             LeaveType = "Lt" + Suffix;
             new LeaveTypesTableAdapter().Insert( LeaveType, 20, false, true, false, "P" + Suffix );
             int leaveTypeID = ( (PcyData.LeaveTypesRow)new LeaveTypesTableAdapter().GetData().Select( "Description = '" + LeaveType + "'" )[ 0 ] ).LeaveTypeID;
+            new CalendarLeaveTypesTableAdapter().Insert( 10, leaveTypeID, false );
             CorData.LeaveRequestsDataTable requests = new CorData.LeaveRequestsDataTable();
             CorData.LeaveRequestsRow request = requests.NewLeaveRequestsRow();
             request.EmployeeID = EmployeeID;

@@ -5413,9 +5413,11 @@ namespace Vallanor.Data.EeDataTableAdapters
                 WHERE gi.EmployeeGroupID = @RecordID))
                 OR (@ScopeID = 80 AND e.EmployeeID = @RecordID)
                 OR (@ScopeID = 70 AND e.EmployeeID <> 10)
+                OR (@ScopeID = 90 AND (e.EmployeeID = @EmployeeID
+                OR e.EmployeeID IN (SELECT up.ManagerEmployeeID FROM ViewReportingChain up WHERE up.EmployeeID = @EmployeeID)))
                 OR (@IncludeMeWithReports = 1 AND @ScopeID IN (20, 30, 40) AND e.EmployeeID = @EmployeeID))
                 AND (@ActiveOnly = 0 OR e.EndDate IS NULL OR e.EndDate >= GETDATE())
-                AND (@ReportingGroupMembersOnly = 0 OR e.EmployeeID = @EmployeeID
+                AND (@ReportingGroupMembersOnly = 0 OR @ScopeID = 90 OR e.EmployeeID = @EmployeeID
                 OR e.EmployeeID IN (SELECT rg.EmployeeID FROM ViewReportingChain rg
                 WHERE rg.ManagerEmployeeID = @EmployeeID)
                 OR EXISTS (SELECT 1 FROM Employees ra WHERE ra.EmployeeID = @EmployeeID AND ra.UserRoleID <= 20)
@@ -5788,7 +5790,9 @@ namespace Vallanor.Data.EeDataTableAdapters
                 FROM ViewEmployeesDetailed e CROSS JOIN LeaveTypes t WHERE CHARINDEX(CONCAT('|', e.EmployeeID, '|'),
                 @EmployeeIDs) > 0
                 AND (@LeaveTypeID IS NULL OR @LeaveTypeID = -1 OR t.LeaveTypeID = @LeaveTypeID)
-                AND t.AccrualTypeID <> 10) q ORDER BY q.FullName, q.LeaveType",
+                AND t.AccrualTypeID <> 10
+                AND t.LeaveTypeID IN (SELECT cl.LeaveTypeID FROM CalendarLeaveTypes cl WHERE cl.CalendarID = e.CalendarID)) q
+                ORDER BY q.FullName, q.LeaveType",
                 "DayDate", DayDate, "LeaveTypeID", LeaveTypeID, "ScopeID", ScopeID, "EmployeeID", EmployeeID,
                 "RecordID", RecordID, "ActiveOnly", ActiveOnly, "IncludeMeWithReports", IncludeMeWithReports,
                 "ReportingGroupMembersOnly", ReportingGroupMembersOnly, "EmployeeIDs", EmployeeIDs);

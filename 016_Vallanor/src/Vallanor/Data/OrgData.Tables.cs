@@ -1085,17 +1085,17 @@ namespace Vallanor.Data.OrgDataTableAdapters
         public object CountNullDays(int CalendarID, int Year)
         {
             return Scalar(@"SELECT COUNT(*) FROM CalendarDays WHERE CalendarID = @CalendarID AND [Year] = @Year
-                AND Minutes IS NULL", "CalendarID", CalendarID, "Year", Year);
+                AND DayDate IS NULL", "CalendarID", CalendarID, "Year", Year);
         }
-        public int Insert(int CalendarID, int Year, DateTime DayDate, string Description, int? Minutes)
+        public int Insert(int CalendarID, int Year, DateTime? DayDate, string Description, int? Minutes)
         {
             return Execute(@"INSERT INTO CalendarDays (CalendarID, [Year], DayDate, Description, Minutes)
                 VALUES (@CalendarID, @Year, @DayDate, @Description, @Minutes)",
                 "CalendarID", CalendarID, "Year", Year, "DayDate", DayDate, "Description", Description,
                 "Minutes", Minutes);
         }
-        public int Update(int CalendarID, int Year, DateTime DayDate, string Description, int? Minutes,
-            int Original_CalendarDayID, int Original_CalendarID, int Original_Year, DateTime Original_DayDate,
+        public int Update(int CalendarID, int Year, DateTime? DayDate, string Description, int? Minutes,
+            int Original_CalendarDayID, int Original_CalendarID, int Original_Year, DateTime? Original_DayDate,
             string Original_Description, int? Original_Minutes)
         {
             return Execute(@"UPDATE CalendarDays SET CalendarID = @CalendarID, [Year] = @Year, DayDate = @DayDate,
@@ -1107,7 +1107,7 @@ namespace Vallanor.Data.OrgDataTableAdapters
                 "Original_Minutes", Original_Minutes);
         }
         public int Delete(int Original_CalendarDayID, int Original_CalendarID, int Original_Year,
-            DateTime Original_DayDate, string Original_Description, int? Original_Minutes)
+            DateTime? Original_DayDate, string Original_Description, int? Original_Minutes)
         {
             return Execute(@"DELETE FROM CalendarDays WHERE CalendarDayID = @Original_CalendarDayID",
                 "Original_CalendarDayID", Original_CalendarDayID, "Original_CalendarID", Original_CalendarID,

@@ -4399,7 +4399,7 @@ namespace Vallanor.Data.SysDataTableAdapters
         protected override string[] UpdateKey { get { return new string[] { "DayOfWeekID" }; } }
         public SysData.DaysOfWeekDataTable GetData()
         {
-            return GetTable<SysData.DaysOfWeekDataTable>(@"SELECT * FROM DaysOfWeek ORDER BY Ordinal, DayOfWeekID");
+            return GetTable<SysData.DaysOfWeekDataTable>(@"SELECT * FROM DaysOfWeek ORDER BY Ordinal DESC, DayOfWeekID");
         }
         public int Insert(int DayOfWeekID, string Description, bool IsWorking)
         {
