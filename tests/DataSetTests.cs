@@ -235,6 +235,16 @@ namespace EmployeeVu.Tests
         }
 
         [Fact]
+        public void AManagerIsRefusedOnlyWhenHeReportsToTheEmployee()
+        {
+            int boss = AddEmployee( "TEST\\boss", null ), mid = AddEmployee( "TEST\\mid", boss ), clerk = AddEmployee( "TEST\\clerk", mid );
+            EmployeeManager.ValidateOrg( mid, boss, (int)ApprovalOption.Manager, null );
+            Assert.True( Validator.IsValid );
+            EmployeeManager.ValidateOrg( boss, clerk, (int)ApprovalOption.Manager, null );
+            Assert.False( Validator.IsValid );
+        }
+
+        [Fact]
         public void CurrentUserIsFoundByLoginAndAnUnknownLoginIsRefused()
         {
             int id = AddEmployee( "TEST\\clerk", null );

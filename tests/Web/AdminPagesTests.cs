@@ -184,6 +184,8 @@ namespace EmployeeVu.Tests
 
             AddRow( web, Content + "DayGridView", "1", year + "-12-24", "2", "Closure " + _f.Suffix, "3", "240" );
             Assert.Contains( "12/24/" + year + " Closure " + _f.Suffix + " 240", web.Text );
+            AddRow( web, Content + "DayGridView", "2", "Undated " + _f.Suffix, "3", "0" );
+            Assert.Contains( "Edit Delete Undated " + _f.Suffix + " 0", web.Text );
 
             // Publish and Revert are items of an ASPxMenu, whose licence check refuses it: no item
             // events, so the year stays in draft.
@@ -244,6 +246,8 @@ namespace EmployeeVu.Tests
             web.PostBack( policyGrid, "UPDATE", Fields( policyGrid + "$DXEditor1", Option( web, policyGrid + "$DXEditor1", type ),
                 policyGrid + "$DXEditor2", "0", policyGrid + "$DXEditor3", "12", policyGrid + "$DXEditor5", "0" ) );
             Assert.Contains( type + " 0 12", web.Text );
+            web.PostBack( grid, "DELETE:10" );
+            Assert.Contains( "The selected item is currently used by other records", web.Text );
         }
 
         // A6 work schedule policies + rules: activating needs a default rule (RowValidating)
@@ -364,6 +368,8 @@ namespace EmployeeVu.Tests
         public void TimeBalanceExportWritesTheEmployeesBalancesAsCsvXlsAndPdf()
         {
             string exporter = Content + "Exporter$";
+            AdminPagesFixture.Db();
+            new LeaveTypesTableAdapter().Insert( "Unlinked " + _f.Suffix, 20, false, true, false, "U" + _f.Suffix );
             WebSession web = Open( "Admin/Reports/TimeBalance.aspx" );
             Dictionary<string, string> all = Fields( Content + "BalancePicker$ScopeCombo", Option( web, Content + "BalancePicker$ScopeCombo", "All employees" ),
                 Content + "FormatCombo", Option( web, Content + "FormatCombo", "Hours" ) );
@@ -371,6 +377,7 @@ namespace EmployeeVu.Tests
             web.PostBack( exporter + "ExportButton", "", all ).PostBack( exporter + "HiddenExportButton" );
             Assert.Equal( "application/csv", web.ContentType );
             Assert.Matches( _f.Number + ",\"Adm" + _f.Suffix + ", Ann\",.*," + _f.LeaveType + ",", Encoding.UTF8.GetString( web.Body ) );
+            Assert.DoesNotContain( ",Unlinked " + _f.Suffix + ",", Encoding.UTF8.GetString( web.Body ) );
 
             all[ exporter + "FormatCombo" ] = Option( web.Get( "Admin/Reports/TimeBalance.aspx" ), exporter + "FormatCombo", "Excel (.xls)" );
             web.PostBack( exporter + "ExportButton", "", all ).PostBack( exporter + "HiddenExportButton" );
@@ -399,13 +406,16 @@ namespace EmployeeVu.Tests
         {
             string alert = Content + "NewEmloyeeAlertBox", contact = Content + "BusinessAdminBox";
             WebSession web = Open( "Admin/Settings/General.aspx" );
-            string before = web.FormFields()[ alert ];
-            web.PostBack( Content + "SaveButton", "", Fields( alert, "hr" + _f.Suffix + "@example.com" ) );
+            string before = web.FormFields()[ alert ], cc = web.FieldName( "$RecipientsBox" );
+            web.PostBack( Content + "SaveButton", "", Fields( alert, "hr" + _f.Suffix + "@example.com", cc, "cc" + _f.Suffix + "@example.com" ) );
             Assert.EndsWith( "/Admin/Options.aspx", web.Url );
             Assert.Equal( "hr" + _f.Suffix + "@example.com", web.Get( "Admin/Settings/General.aspx" ).FormFields()[ alert ] );
+            Assert.Equal( "cc" + _f.Suffix + "@example.com", web.FormFields()[ cc ] );
             web.PostBack( Content + "SaveButton", "", Fields( alert, "not an address" ) );
             Assert.Contains( "'not an address' specified for the New Employee alert does not appear to be valid.", web.Text );
-            web.Get( "Admin/Settings/General.aspx" ).PostBack( Content + "SaveButton", "", Fields( alert, before ) );
+            // The saves kept the first day of the week first in the working days.
+            Assert.Contains( "Monday Tuesday Wednesday Thursday Friday Saturday Sunday", web.Get( "Admin/Settings/System.aspx" ).Text );
+            web.Get( "Admin/Settings/General.aspx" ).PostBack( Content + "SaveButton", "", Fields( alert, before, cc, "" ) );
 
             web.Get( "Admin/Settings/Customization.aspx" );
             Dictionary<string, string> form = web.FormFields();
