@@ -62,10 +62,9 @@ namespace EmployeeVu.Tests
         }
 
         /// <summary>
-        /// Points the TableAdapters at a database through the configuration they read on the site
-        /// (web.config's EmployeeVuConnectionString). Mono rereads no configuration file, so the
-        /// entry is set in System.Web's configuration, which serves this domain, request contexts
-        /// included, once it has an application path as the site's domain has.
+        /// Sets the connection string the TableAdapters read as on the site (EmployeeVuConnectionString).
+        /// Mono rereads no configuration file: it is set in System.Web's configuration, which serves
+        /// request contexts too once the domain has an application path, as the site's has.
         /// </summary>
         internal static void UseDatabase( string inConnectionString )
         {
