@@ -74,6 +74,16 @@ namespace EmployeeVu.Tests
         }
 
         [Fact]
+        public void AManagerIsRefusedOnlyWhenHeReportsToTheEmployee()
+        {
+            int boss = TestData.AddEmployee( "TEST\\boss", UserRole.Manager, null ), mid = TestData.AddEmployee( "TEST\\mid", UserRole.Manager, boss ), clerk = TestData.AddEmployee( "TEST\\clerk", UserRole.User, mid );
+            EmployeeManager.ValidateOrg( mid, boss, (int)ApprovalOption.Manager, null );
+            Assert.True( Validator.IsValid );
+            EmployeeManager.ValidateOrg( boss, clerk, (int)ApprovalOption.Manager, null );
+            Assert.False( Validator.IsValid );
+        }
+
+        [Fact]
         public void CurrentUserIsFoundByLoginAndAnUnknownLoginIsRefused()
         {
             int id = TestData.AddEmployee( "TEST\\clerk", UserRole.User, null );

@@ -1,5 +1,6 @@
 extern alias web;
 using System;
+using System.Configuration;
 using System.IO;
 using System.Security.Principal;
 using System.Web;
@@ -34,12 +35,18 @@ namespace EmployeeVu.Tests
         }
 
         /// <summary>
-        /// The database of the TableAdapters, signed in as its administrator; the configuration and
-        /// state rows, which the app keeps in application state, are read again.
+        /// The database of the TableAdapters (EmployeeVuConnectionString, as on the site), signed in
+        /// as its administrator; the configuration and state rows, which the app keeps in
+        /// application state, are read again. Mono rereads no configuration file: the setting is
+        /// made in System.Web's configuration, which serves request contexts too once the domain
+        /// has an application path, as the site's has.
         /// </summary>
         public static void UseDatabase( string inConnectionString, string inAdmin )
         {
-            TableAdapterBase.ConnectionString = inConnectionString;
+            AppDomain.CurrentDomain.SetData( ".appVPath", "/" );
+            AppDomain.CurrentDomain.SetData( ".appPath", HttpRuntime.AppDomainAppPath ?? AppDomain.CurrentDomain.BaseDirectory );
+            ConfigurationManager.ConnectionStrings.Remove( "EmployeeVuConnectionString" );
+            ConfigurationManager.ConnectionStrings.Add( new ConnectionStringSettings( "EmployeeVuConnectionString", inConnectionString ) );
             SignIn( inAdmin );
             ConfigManager.InvalidateConfigRow();
             App.InvalidateStateRow();

@@ -22,6 +22,10 @@ namespace SqlServerStandIn
         string loginDatabase;
         SqliteConnection conn;
         bool noCount, inTran;
+        /// <summary>The database's writer lock this session holds (for its transaction, or for
+        /// one statement outside a transaction), or null.</summary>
+        System.Threading.SemaphoreSlim writer;
+        static readonly Dictionary<string, System.Threading.SemaphoreSlim> Writers = new Dictionary<string, System.Threading.SemaphoreSlim>( StringComparer.OrdinalIgnoreCase );
         long rowCount, tranId;
         int curCmd;
         static long tranSeq;
@@ -60,7 +64,7 @@ namespace SqlServerStandIn
             catch ( Exception e ) { Console.Error.WriteLine( "session: " + e ); }
             finally
             {
-                try { if ( inTran ) Raw( "ROLLBACK" ); } catch { }
+                try { if ( inTran ) EndWrites( false ); } catch { }
                 Catalog.Use( Database, -1 );
                 conn?.Dispose();
                 client.Dispose();
@@ -186,7 +190,7 @@ namespace SqlServerStandIn
         void ResetSession( bool keepTran )
         {
             noCount = false;
-            if ( inTran && !keepTran ) { try { Raw( "ROLLBACK" ); } catch { } inTran = false; }
+            if ( inTran && !keepTran ) { try { EndWrites( false ); } catch { } inTran = false; }
             if ( !string.Equals( Database, loginDatabase, StringComparison.OrdinalIgnoreCase ) ) { try { Open( loginDatabase ); } catch { } }
         }
 
@@ -205,6 +209,7 @@ namespace SqlServerStandIn
             try
             {
                 Catalog.Run( c, "ATTACH DATABASE $1 AS sys", Catalog.CatalogPath );
+                Catalog.Run( c, "PRAGMA foreign_keys = ON" );
                 Catalog.Run( c, "CREATE TEMP TABLE my_permissions (entity_name TEXT, subentity_name TEXT, permission_name TEXT)" );
                 var perms = IsAdmin ? new[] { "CONNECT SQL", "SHUTDOWN", "CREATE ANY DATABASE", "ALTER ANY LOGIN", "ALTER ANY DATABASE", "VIEW ANY DATABASE", "VIEW SERVER STATE", "CONTROL SERVER" } : new[] { "CONNECT SQL", "VIEW ANY DATABASE" };
                 foreach ( var p in perms ) Catalog.Run( c, "INSERT INTO temp.my_permissions VALUES ('server', '', $1)", p );
@@ -271,6 +276,7 @@ namespace SqlServerStandIn
             {
                 foreach ( var s in stmts ) Statement( s, ps, w, done );
             }
+            catch ( Attention ) { w.Done( 0xFD, 0x20, 0 ); return; }
             catch ( SqlError e ) { Error( w, e.Number, e.Class, e.Message, rpc ); return; }
             catch ( SqliteException e ) { var (n, t) = MapError( e ); Error( w, n, 16, t, rpc ); return; }
             catch ( ArgumentOutOfRangeException ) { Error( w, 102, 15, "Incorrect syntax near the end of the statement.", rpc ); return; }
@@ -307,7 +313,28 @@ namespace SqlServerStandIn
 
         // ---------------- statements ----------------
 
+        static readonly HashSet<string> Writes = new HashSet<string>( StringComparer.OrdinalIgnoreCase )
+        { "INSERT", "UPDATE", "DELETE", "TRUNCATE", "IF", "EXEC", "EXECUTE", "CREATE", "DROP", "ALTER" };
+
+        /// <summary>Runs a statement. One that may write waits for the database's writer lock, as
+        /// SQL Server's writers wait for each other's locks: inside a transaction it is kept until
+        /// COMMIT or ROLLBACK, outside one it is held for the statement.</summary>
         void Statement( List<Tok> s, Dictionary<string, object> ps, TokenWriter w, int done )
+        {
+            if ( writer == null && ( Writes.Contains( s[ 0 ].T ) || s[ 0 ].Is( "BEGIN" ) && s.Count > 1 && !s[ 1 ].Is( "TRAN" ) && !s[ 1 ].Is( "TRANSACTION" ) ) )
+            {
+                BeginWrites();
+                if ( !inTran )
+                {
+                    try { Dispatch( s, ps, w, done ); }
+                    finally { EndWrites( true ); }
+                    return;
+                }
+            }
+            Dispatch( s, ps, w, done );
+        }
+
+        void Dispatch( List<Tok> s, Dictionary<string, object> ps, TokenWriter w, int done )
         {
             string head = s[ 0 ].T.ToUpperInvariant();
             curCmd = head switch { "SELECT" => 0xC1, "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, "TRUNCATE" => 0xC4, _ => 0xC6 };
@@ -450,7 +477,37 @@ namespace SqlServerStandIn
         long Exec( List<Tok> s, Dictionary<string, object> ps )
         {
             var ctx = new Sql.Ctx { RowCount = rowCount };
-            return Raw( Sql.Translate( s, ctx ), ps );
+            string sql = Sql.Translate( s, ctx );
+            try { return Raw( sql, ps ); }
+            catch ( SqliteException e ) when ( e.Message.Contains( "FOREIGN KEY constraint failed" ) ) { throw ForeignKeyError( s, sql, ps ); }
+        }
+
+        /// <summary>SQL Server's error 547 for a statement that broke a foreign key. SQLite does not
+        /// say which key: the statement runs again with the keys checked at the end, the broken one
+        /// is read from foreign_key_check, and the change is undone.</summary>
+        SqlError ForeignKeyError( List<Tok> s, string sql, Dictionary<string, object> ps )
+        {
+            string child = null, col = null, parent = null, pcol = null;
+            Raw( "SAVEPOINT fk" );
+            Raw( "PRAGMA defer_foreign_keys = ON" );
+            try
+            {
+                Raw( sql, ps );
+                using var st = Prepare( "SELECT f.\"table\", k.\"from\", f.parent, k.\"to\" FROM pragma_foreign_key_check f JOIN pragma_foreign_key_list(f.\"table\") k ON k.id = f.fkid", null );
+                if ( Step( st ) == 100 )
+                {
+                    child = raw.sqlite3_column_text( st, 0 ).utf8_to_string(); col = raw.sqlite3_column_text( st, 1 ).utf8_to_string();
+                    parent = raw.sqlite3_column_text( st, 2 ).utf8_to_string(); pcol = raw.sqlite3_column_text( st, 3 ).utf8_to_string();
+                }
+            }
+            finally { Raw( "ROLLBACK TO fk" ); Raw( "RELEASE fk" ); Raw( "PRAGMA defer_foreign_keys = OFF" ); }
+            var m = System.Text.RegularExpressions.Regex.Match( Select0( "SELECT sql FROM sqlite_master WHERE type = 'table' AND name = " + Sql.Lit( child ?? "" ) ) as string ?? "",
+                "CONSTRAINT \"([^\"]+)\" FOREIGN KEY \\(\"" + col + "\"\\)" );
+            string name = m.Success ? m.Groups[ 1 ].Value : "FK__" + child + "__" + col;
+            int at = s[ 0 ].Is( "INSERT" ) ? 2 : s[ 0 ].Is( "DELETE" ) ? 2 : 1;
+            bool reference = string.Equals( s[ at ].T, parent, StringComparison.OrdinalIgnoreCase );
+            return new SqlError( "The " + s[ 0 ].T.ToUpperInvariant() + " statement conflicted with the " + ( reference ? "REFERENCE" : "FOREIGN KEY" ) + " constraint \"" + name +
+                "\". The conflict occurred in database \"" + Database + "\", table \"dbo." + ( reference ? child : parent ) + "\", column '" + ( reference ? col : pcol ) + "'.", 547 );
         }
 
         List<object[]> Select( List<Tok> s, Dictionary<string, object> ps, out List<string> names, out List<ColType> types )
@@ -527,18 +584,49 @@ namespace SqlServerStandIn
 
         // ---------------- transactions ----------------
 
+        /// <summary>A transaction takes no lock when it begins (as on SQL Server); its first
+        /// statement that writes waits for the writer lock (BeginWrites). Reads before that see
+        /// what others committed, as under READ COMMITTED.</summary>
         void Begin( TokenWriter w )
         {
             if ( inTran ) throw new SqlError( "The stand-in does not nest transactions.", 50000 );
-            Raw( "BEGIN IMMEDIATE" );
             inTran = true; tranId = System.Threading.Interlocked.Increment( ref tranSeq );
             w.EnvChangeBytes( 8, BitConverter.GetBytes( tranId ), new byte[ 0 ] );
+        }
+
+        sealed class Attention : Exception { }
+
+        /// <summary>Waits for the database's writer lock and begins the SQLite transaction. While
+        /// it waits, a cancel (attention) from the client, e.g. at its command timeout, or a closed
+        /// connection ends the wait, so sessions that wait on each other through their client do
+        /// not wait forever.</summary>
+        void BeginWrites()
+        {
+            System.Threading.SemaphoreSlim gate;
+            lock ( Writers ) { if ( !Writers.TryGetValue( Database, out gate ) ) Writers[ Database ] = gate = new System.Threading.SemaphoreSlim( 1, 1 ); }
+            while ( !gate.Wait( 100 ) )
+            {
+                if ( !client.Client.Poll( 0, SelectMode.SelectRead ) ) continue;
+                if ( client.Available == 0 ) throw new IOException( "client gone" );
+                tds.Read( out byte type, out _ );
+                if ( type == 6 ) throw new Attention();
+            }
+            writer = gate;
+            try { Raw( "BEGIN" ); }
+            catch { writer = null; gate.Release(); throw; }
+        }
+
+        void EndWrites( bool commit )
+        {
+            if ( writer == null ) return;
+            try { Raw( commit ? "COMMIT" : "ROLLBACK" ); }
+            finally { writer.Release(); writer = null; }
         }
 
         void EndTran( bool commit, TokenWriter w )
         {
             if ( !inTran ) throw new SqlError( "The " + ( commit ? "COMMIT" : "ROLLBACK" ) + " TRANSACTION request has no corresponding BEGIN TRANSACTION.", commit ? 3902 : 3903 );
-            Raw( commit ? "COMMIT" : "ROLLBACK" );
+            EndWrites( commit );
             inTran = false;
             w.EnvChangeBytes( commit ? 9 : 10, new byte[ 0 ], BitConverter.GetBytes( tranId ) );
         }
@@ -559,11 +647,12 @@ namespace SqlServerStandIn
                         if ( ( flags & 1 ) != 0 ) Begin( w );
                         break;
                     }
-                    case 9: Raw( "SAVEPOINT " + Sql.Q( "sp_" + r.Uni( r.U8() ) ) ); break;
+                    case 9: if ( writer == null ) BeginWrites(); Raw( "SAVEPOINT " + Sql.Q( "sp_" + r.Uni( r.U8() ) ) ); break;
                     default: throw new SqlError( "Distributed transactions are not supported by the SQL Server stand-in (TM request " + type + ").", 8501 );
                 }
                 w.Done( 0xFD, 0, 0, 0 );
             }
+            catch ( Attention ) { w.Done( 0xFD, 0x20, 0 ); }
             catch ( SqlError e ) { Error( w, e.Number, e.Class, e.Message, false ); }
             catch ( SqliteException e ) { Error( w, 50000, 16, e.Message, false ); }
         }
@@ -732,6 +821,23 @@ namespace SqlServerStandIn
                 case "TABLE":
                 {
                     int n = 2; if ( s[ n + 1 ].IsOp( "." ) ) n += 2;
+                    if ( s[ n + 1 ].Is( "ADD" ) && s.Skip( n + 2 ).Take( 3 ).Any( x => x.Is( "FOREIGN" ) ) )
+                    {
+                        // ALTER TABLE t ADD [CONSTRAINT c] FOREIGN KEY ...: SQLite alters no constraint, and
+                        // a key changes nothing stored, so it is written into the table's definition
+                        // (SQLite's writable_schema procedure)
+                        string def = Select0( "SELECT sql FROM sqlite_master WHERE type = 'table' AND name = " + Sql.Lit( s[ n ].T ) ) as string ?? throw new SqlError( "Cannot find the object \"" + s[ n ].T + "\".", 4902 );
+                        long version = Convert.ToInt64( Select0( "PRAGMA schema_version" ) );
+                        Raw( "PRAGMA writable_schema = ON" );
+                        try
+                        {
+                            Raw( "UPDATE sqlite_master SET sql = $sql WHERE type = 'table' AND name = $name", new Dictionary<string, object>
+                                { { "$sql", def.Substring( 0, def.LastIndexOf( ')' ) ) + ", " + Sql.Translate( s.Skip( n + 2 ).ToList() ) + ")" }, { "$name", s[ n ].T } } );
+                            Raw( "PRAGMA schema_version = " + ( version + 1 ) );
+                        }
+                        finally { Raw( "PRAGMA writable_schema = OFF" ); }
+                        break;
+                    }
                     if ( s[ n + 1 ].Is( "ADD" ) && !s[ n + 2 ].Is( "CONSTRAINT" ) )
                     {
                         // ALTER TABLE t ADD col type ... : the column made as CREATE TABLE makes it

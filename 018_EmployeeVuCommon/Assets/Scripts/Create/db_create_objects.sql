@@ -448,7 +448,7 @@ CREATE TABLE [CalendarDays] (
 	[CalendarDayID] int IDENTITY(1,1) NOT NULL,
 	[CalendarID] int NOT NULL,
 	[Year] int NOT NULL,
-	[DayDate] datetime NOT NULL,
+	[DayDate] datetime NULL,
 	[Description] nvarchar(255) NOT NULL,
 	[Minutes] int NULL,
 	CONSTRAINT [PK_CalendarDays] PRIMARY KEY ([CalendarDayID])
@@ -665,6 +665,26 @@ CREATE TABLE [CustomReports] (
 	CONSTRAINT [PK_CustomReports] PRIMARY KEY ([CustomReportID])
 )
 GO
+-- Foreign keys: a row that an employee or another row uses can't be deleted (SQL Server's error
+-- 547, which the list editors show as "currently used by other records, or it is a default").
+ALTER TABLE [EmployeePositions] ADD CONSTRAINT [FK_EmployeePositions_Departments] FOREIGN KEY ([DepartmentID]) REFERENCES [Departments] ([DepartmentID])
+ALTER TABLE [EmployeePositions] ADD CONSTRAINT [FK_EmployeePositions_JobTitles] FOREIGN KEY ([JobTitleID]) REFERENCES [JobTitles] ([JobTitleID])
+ALTER TABLE [EmployeeDirectory] ADD CONSTRAINT [FK_EmployeeDirectory_OfficeLocations] FOREIGN KEY ([OfficeLocationID]) REFERENCES [OfficeLocations] ([OfficeLocationID])
+ALTER TABLE [EmployeeCalendars] ADD CONSTRAINT [FK_EmployeeCalendars_Calendars] FOREIGN KEY ([CalendarID]) REFERENCES [Calendars] ([CalendarID])
+ALTER TABLE [EmployeeCategoryAssignments] ADD CONSTRAINT [FK_EmployeeCategoryAssignments_EmployeeCategories] FOREIGN KEY ([EmployeeCategoryID]) REFERENCES [EmployeeCategories] ([EmployeeCategoryID])
+ALTER TABLE [EmployeeTeleworkPolicies] ADD CONSTRAINT [FK_EmployeeTeleworkPolicies_TeleworkPolicies] FOREIGN KEY ([TeleworkPolicyID]) REFERENCES [TeleworkPolicies] ([TeleworkPolicyID])
+ALTER TABLE [EmployeeWorkSchedulePolicies] ADD CONSTRAINT [FK_EmployeeWorkSchedulePolicies_WorkSchedulePolicies] FOREIGN KEY ([WorkSchedulePolicyID]) REFERENCES [WorkSchedulePolicies] ([WorkSchedulePolicyID])
+ALTER TABLE [EmployeeTimeBalances] ADD CONSTRAINT [FK_EmployeeTimeBalances_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [LeaveTypeSubTypes] ADD CONSTRAINT [FK_LeaveTypeSubTypes_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [LeaveTypePolicies] ADD CONSTRAINT [FK_LeaveTypePolicies_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [LeaveTypePolicies] ADD CONSTRAINT [FK_LeaveTypePolicies_EmployeeCategories] FOREIGN KEY ([EmployeeCategoryID]) REFERENCES [EmployeeCategories] ([EmployeeCategoryID])
+ALTER TABLE [CalendarLeaveTypes] ADD CONSTRAINT [FK_CalendarLeaveTypes_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [LeaveRequests] ADD CONSTRAINT [FK_LeaveRequests_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [LeaveRequests] ADD CONSTRAINT [FK_LeaveRequests_LeaveTypeSubTypes] FOREIGN KEY ([LeaveTypeSubTypeID]) REFERENCES [LeaveTypeSubTypes] ([LeaveTypeSubTypeID])
+ALTER TABLE [LeaveRequestDates] ADD CONSTRAINT [FK_LeaveRequestDates_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [WorkSchedulePolicyRules] ADD CONSTRAINT [FK_WorkSchedulePolicyRules_WorkSchedulePolicies] FOREIGN KEY ([WorkSchedulePolicyID]) REFERENCES [WorkSchedulePolicies] ([WorkSchedulePolicyID])
+ALTER TABLE [WorkSchedulePolicies] ADD CONSTRAINT [FK_WorkSchedulePolicies_WorkSchedulePolicyRules] FOREIGN KEY ([DefaultPolicyRuleID]) REFERENCES [WorkSchedulePolicyRules] ([WorkSchedulePolicyRuleID])
+GO
 CREATE TABLE [Digits] ( [N] int NOT NULL PRIMARY KEY )
 GO
 INSERT INTO [Digits] ([N]) SELECT 0 UNION ALL SELECT 1 UNION ALL SELECT 2 UNION ALL SELECT 3 UNION ALL SELECT 4 UNION ALL SELECT 5 UNION ALL SELECT 6 UNION ALL SELECT 7 UNION ALL SELECT 8 UNION ALL SELECT 9
@@ -684,6 +704,14 @@ UNION ALL SELECT p1.EmployeeID, p5.ManagerEmployeeID, 5 FROM EmployeePositions p
 UNION ALL SELECT p1.EmployeeID, p6.ManagerEmployeeID, 6 FROM EmployeePositions p1 JOIN EmployeePositions p2 ON p2.EmployeeID = p1.ManagerEmployeeID JOIN EmployeePositions p3 ON p3.EmployeeID = p2.ManagerEmployeeID JOIN EmployeePositions p4 ON p4.EmployeeID = p3.ManagerEmployeeID JOIN EmployeePositions p5 ON p5.EmployeeID = p4.ManagerEmployeeID JOIN EmployeePositions p6 ON p6.EmployeeID = p5.ManagerEmployeeID WHERE p6.ManagerEmployeeID IS NOT NULL
 UNION ALL SELECT p1.EmployeeID, p7.ManagerEmployeeID, 7 FROM EmployeePositions p1 JOIN EmployeePositions p2 ON p2.EmployeeID = p1.ManagerEmployeeID JOIN EmployeePositions p3 ON p3.EmployeeID = p2.ManagerEmployeeID JOIN EmployeePositions p4 ON p4.EmployeeID = p3.ManagerEmployeeID JOIN EmployeePositions p5 ON p5.EmployeeID = p4.ManagerEmployeeID JOIN EmployeePositions p6 ON p6.EmployeeID = p5.ManagerEmployeeID JOIN EmployeePositions p7 ON p7.EmployeeID = p6.ManagerEmployeeID WHERE p7.ManagerEmployeeID IS NOT NULL
 UNION ALL SELECT p1.EmployeeID, p8.ManagerEmployeeID, 8 FROM EmployeePositions p1 JOIN EmployeePositions p2 ON p2.EmployeeID = p1.ManagerEmployeeID JOIN EmployeePositions p3 ON p3.EmployeeID = p2.ManagerEmployeeID JOIN EmployeePositions p4 ON p4.EmployeeID = p3.ManagerEmployeeID JOIN EmployeePositions p5 ON p5.EmployeeID = p4.ManagerEmployeeID JOIN EmployeePositions p6 ON p6.EmployeeID = p5.ManagerEmployeeID JOIN EmployeePositions p7 ON p7.EmployeeID = p6.ManagerEmployeeID JOIN EmployeePositions p8 ON p8.EmployeeID = p7.ManagerEmployeeID WHERE p8.ManagerEmployeeID IS NOT NULL
+UNION ALL SELECT p1.EmployeeID, p9.ManagerEmployeeID, 9 FROM EmployeePositions p1 JOIN EmployeePositions p2 ON p2.EmployeeID = p1.ManagerEmployeeID JOIN EmployeePositions p3 ON p3.EmployeeID = p2.ManagerEmployeeID JOIN EmployeePositions p4 ON p4.EmployeeID = p3.ManagerEmployeeID JOIN EmployeePositions p5 ON p5.EmployeeID = p4.ManagerEmployeeID JOIN EmployeePositions p6 ON p6.EmployeeID = p5.ManagerEmployeeID JOIN EmployeePositions p7 ON p7.EmployeeID = p6.ManagerEmployeeID JOIN EmployeePositions p8 ON p8.EmployeeID = p7.ManagerEmployeeID JOIN EmployeePositions p9 ON p9.EmployeeID = p8.ManagerEmployeeID WHERE p9.ManagerEmployeeID IS NOT NULL
+UNION ALL SELECT p1.EmployeeID, p10.ManagerEmployeeID, 10 FROM EmployeePositions p1 JOIN EmployeePositions p2 ON p2.EmployeeID = p1.ManagerEmployeeID JOIN EmployeePositions p3 ON p3.EmployeeID = p2.ManagerEmployeeID JOIN EmployeePositions p4 ON p4.EmployeeID = p3.ManagerEmployeeID JOIN EmployeePositions p5 ON p5.EmployeeID = p4.ManagerEmployeeID JOIN EmployeePositions p6 ON p6.EmployeeID = p5.ManagerEmployeeID JOIN EmployeePositions p7 ON p7.EmployeeID = p6.ManagerEmployeeID JOIN EmployeePositions p8 ON p8.EmployeeID = p7.ManagerEmployeeID JOIN EmployeePositions p9 ON p9.EmployeeID = p8.ManagerEmployeeID JOIN EmployeePositions p10 ON p10.EmployeeID = p9.ManagerEmployeeID WHERE p10.ManagerEmployeeID IS NOT NULL
+UNION ALL SELECT p1.EmployeeID, p11.ManagerEmployeeID, 11 FROM EmployeePositions p1 JOIN EmployeePositions p2 ON p2.EmployeeID = p1.ManagerEmployeeID JOIN EmployeePositions p3 ON p3.EmployeeID = p2.ManagerEmployeeID JOIN EmployeePositions p4 ON p4.EmployeeID = p3.ManagerEmployeeID JOIN EmployeePositions p5 ON p5.EmployeeID = p4.ManagerEmployeeID JOIN EmployeePositions p6 ON p6.EmployeeID = p5.ManagerEmployeeID JOIN EmployeePositions p7 ON p7.EmployeeID = p6.ManagerEmployeeID JOIN EmployeePositions p8 ON p8.EmployeeID = p7.ManagerEmployeeID JOIN EmployeePositions p9 ON p9.EmployeeID = p8.ManagerEmployeeID JOIN EmployeePositions p10 ON p10.EmployeeID = p9.ManagerEmployeeID JOIN EmployeePositions p11 ON p11.EmployeeID = p10.ManagerEmployeeID WHERE p11.ManagerEmployeeID IS NOT NULL
+UNION ALL SELECT p1.EmployeeID, p12.ManagerEmployeeID, 12 FROM EmployeePositions p1 JOIN EmployeePositions p2 ON p2.EmployeeID = p1.ManagerEmployeeID JOIN EmployeePositions p3 ON p3.EmployeeID = p2.ManagerEmployeeID JOIN EmployeePositions p4 ON p4.EmployeeID = p3.ManagerEmployeeID JOIN EmployeePositions p5 ON p5.EmployeeID = p4.ManagerEmployeeID JOIN EmployeePositions p6 ON p6.EmployeeID = p5.ManagerEmployeeID JOIN EmployeePositions p7 ON p7.EmployeeID = p6.ManagerEmployeeID JOIN EmployeePositions p8 ON p8.EmployeeID = p7.ManagerEmployeeID JOIN EmployeePositions p9 ON p9.EmployeeID = p8.ManagerEmployeeID JOIN EmployeePositions p10 ON p10.EmployeeID = p9.ManagerEmployeeID JOIN EmployeePositions p11 ON p11.EmployeeID = p10.ManagerEmployeeID JOIN EmployeePositions p12 ON p12.EmployeeID = p11.ManagerEmployeeID WHERE p12.ManagerEmployeeID IS NOT NULL
+UNION ALL SELECT p1.EmployeeID, p13.ManagerEmployeeID, 13 FROM EmployeePositions p1 JOIN EmployeePositions p2 ON p2.EmployeeID = p1.ManagerEmployeeID JOIN EmployeePositions p3 ON p3.EmployeeID = p2.ManagerEmployeeID JOIN EmployeePositions p4 ON p4.EmployeeID = p3.ManagerEmployeeID JOIN EmployeePositions p5 ON p5.EmployeeID = p4.ManagerEmployeeID JOIN EmployeePositions p6 ON p6.EmployeeID = p5.ManagerEmployeeID JOIN EmployeePositions p7 ON p7.EmployeeID = p6.ManagerEmployeeID JOIN EmployeePositions p8 ON p8.EmployeeID = p7.ManagerEmployeeID JOIN EmployeePositions p9 ON p9.EmployeeID = p8.ManagerEmployeeID JOIN EmployeePositions p10 ON p10.EmployeeID = p9.ManagerEmployeeID JOIN EmployeePositions p11 ON p11.EmployeeID = p10.ManagerEmployeeID JOIN EmployeePositions p12 ON p12.EmployeeID = p11.ManagerEmployeeID JOIN EmployeePositions p13 ON p13.EmployeeID = p12.ManagerEmployeeID WHERE p13.ManagerEmployeeID IS NOT NULL
+UNION ALL SELECT p1.EmployeeID, p14.ManagerEmployeeID, 14 FROM EmployeePositions p1 JOIN EmployeePositions p2 ON p2.EmployeeID = p1.ManagerEmployeeID JOIN EmployeePositions p3 ON p3.EmployeeID = p2.ManagerEmployeeID JOIN EmployeePositions p4 ON p4.EmployeeID = p3.ManagerEmployeeID JOIN EmployeePositions p5 ON p5.EmployeeID = p4.ManagerEmployeeID JOIN EmployeePositions p6 ON p6.EmployeeID = p5.ManagerEmployeeID JOIN EmployeePositions p7 ON p7.EmployeeID = p6.ManagerEmployeeID JOIN EmployeePositions p8 ON p8.EmployeeID = p7.ManagerEmployeeID JOIN EmployeePositions p9 ON p9.EmployeeID = p8.ManagerEmployeeID JOIN EmployeePositions p10 ON p10.EmployeeID = p9.ManagerEmployeeID JOIN EmployeePositions p11 ON p11.EmployeeID = p10.ManagerEmployeeID JOIN EmployeePositions p12 ON p12.EmployeeID = p11.ManagerEmployeeID JOIN EmployeePositions p13 ON p13.EmployeeID = p12.ManagerEmployeeID JOIN EmployeePositions p14 ON p14.EmployeeID = p13.ManagerEmployeeID WHERE p14.ManagerEmployeeID IS NOT NULL
+UNION ALL SELECT p1.EmployeeID, p15.ManagerEmployeeID, 15 FROM EmployeePositions p1 JOIN EmployeePositions p2 ON p2.EmployeeID = p1.ManagerEmployeeID JOIN EmployeePositions p3 ON p3.EmployeeID = p2.ManagerEmployeeID JOIN EmployeePositions p4 ON p4.EmployeeID = p3.ManagerEmployeeID JOIN EmployeePositions p5 ON p5.EmployeeID = p4.ManagerEmployeeID JOIN EmployeePositions p6 ON p6.EmployeeID = p5.ManagerEmployeeID JOIN EmployeePositions p7 ON p7.EmployeeID = p6.ManagerEmployeeID JOIN EmployeePositions p8 ON p8.EmployeeID = p7.ManagerEmployeeID JOIN EmployeePositions p9 ON p9.EmployeeID = p8.ManagerEmployeeID JOIN EmployeePositions p10 ON p10.EmployeeID = p9.ManagerEmployeeID JOIN EmployeePositions p11 ON p11.EmployeeID = p10.ManagerEmployeeID JOIN EmployeePositions p12 ON p12.EmployeeID = p11.ManagerEmployeeID JOIN EmployeePositions p13 ON p13.EmployeeID = p12.ManagerEmployeeID JOIN EmployeePositions p14 ON p14.EmployeeID = p13.ManagerEmployeeID JOIN EmployeePositions p15 ON p15.EmployeeID = p14.ManagerEmployeeID WHERE p15.ManagerEmployeeID IS NOT NULL
+UNION ALL SELECT p1.EmployeeID, p16.ManagerEmployeeID, 16 FROM EmployeePositions p1 JOIN EmployeePositions p2 ON p2.EmployeeID = p1.ManagerEmployeeID JOIN EmployeePositions p3 ON p3.EmployeeID = p2.ManagerEmployeeID JOIN EmployeePositions p4 ON p4.EmployeeID = p3.ManagerEmployeeID JOIN EmployeePositions p5 ON p5.EmployeeID = p4.ManagerEmployeeID JOIN EmployeePositions p6 ON p6.EmployeeID = p5.ManagerEmployeeID JOIN EmployeePositions p7 ON p7.EmployeeID = p6.ManagerEmployeeID JOIN EmployeePositions p8 ON p8.EmployeeID = p7.ManagerEmployeeID JOIN EmployeePositions p9 ON p9.EmployeeID = p8.ManagerEmployeeID JOIN EmployeePositions p10 ON p10.EmployeeID = p9.ManagerEmployeeID JOIN EmployeePositions p11 ON p11.EmployeeID = p10.ManagerEmployeeID JOIN EmployeePositions p12 ON p12.EmployeeID = p11.ManagerEmployeeID JOIN EmployeePositions p13 ON p13.EmployeeID = p12.ManagerEmployeeID JOIN EmployeePositions p14 ON p14.EmployeeID = p13.ManagerEmployeeID JOIN EmployeePositions p15 ON p15.EmployeeID = p14.ManagerEmployeeID JOIN EmployeePositions p16 ON p16.EmployeeID = p15.ManagerEmployeeID WHERE p16.ManagerEmployeeID IS NOT NULL
 GO
 CREATE VIEW [ViewEmployeeCurrent] AS
 SELECT e.EmployeeID,
@@ -1002,6 +1030,18 @@ INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID]
 INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (8, 10, 50, NULL)
 INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (9, 10, 50, NULL)
 INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (10, 10, 50, NULL)
+-- The Cc addresses typed in on Admin/Settings/General.aspx ("Workflow Alert CC Recipients"): one
+-- row without a role per alert, empty until set.
+INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (1, 20, NULL, N'')
+INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (2, 20, NULL, N'')
+INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (3, 20, NULL, N'')
+INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (4, 20, NULL, N'')
+INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (5, 20, NULL, N'')
+INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (6, 20, NULL, N'')
+INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (7, 20, NULL, N'')
+INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (8, 20, NULL, N'')
+INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (9, 20, NULL, N'')
+INSERT INTO [WorkflowAlertRecipients] ([WorkflowAlertID], [AlertRecipientTypeID], [UserRoleID], [Recipients]) VALUES (10, 20, NULL, N'')
 GO
 -- Stateless alerts (Admin/Settings/General.aspx reads both rows): new employee, demographics.
 INSERT INTO [WorkflowStatelessAlerts] ([RecordTypeID], [WorkflowActionID], [AlertTypeID], [Recipients]) VALUES (1500, 10, 40, N'')
@@ -1041,13 +1081,15 @@ INSERT INTO [Cultures] ([CultureID], [CultureShortName], [Description]) VALUES (
 INSERT INTO [Cultures] ([CultureID], [CultureShortName], [Description]) VALUES (30, N'en-CA', N'English (Canada)')
 INSERT INTO [Cultures] ([CultureID], [CultureShortName], [Description]) VALUES (40, N'fr-CA', N'French (Canada)')
 GO
+-- Ordinal: 6 for the first day of the week (Configuration.FirstDayOfWeekID, Monday) down to 0 for
+-- the last, as Admin/Settings/General.aspx numbers them when it saves.
 INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (1, N'Sunday', 0, 0)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (2, N'Monday', 1, 1)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (3, N'Tuesday', 1, 2)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (4, N'Wednesday', 1, 3)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (5, N'Thursday', 1, 4)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (6, N'Friday', 1, 5)
-INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (7, N'Saturday', 0, 6)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (2, N'Monday', 1, 6)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (3, N'Tuesday', 1, 5)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (4, N'Wednesday', 1, 4)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (5, N'Thursday', 1, 3)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (6, N'Friday', 1, 2)
+INSERT INTO [DaysOfWeek] ([DayOfWeekID], [Description], [IsWorking], [Ordinal]) VALUES (7, N'Saturday', 0, 1)
 GO
 INSERT INTO [NameFormats] ([NameFormatID], [Description]) VALUES (10, N'Last, First')
 INSERT INTO [NameFormats] ([NameFormatID], [Description]) VALUES (20, N'First Last')
