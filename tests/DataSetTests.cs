@@ -6,6 +6,7 @@ using web::Vallanor.Data.EeDataTableAdapters;
 using Xunit;
 // The web assembly's global types, under its alias (its LicenseManager would hide
 // System.ComponentModel's in the other tests).
+using ApprovalOption = web::ApprovalOption;
 using AccrualType = web::AccrualType;
 using CurrentUser = web::CurrentUser;
 using EmployeeManager = web::EmployeeManager;
