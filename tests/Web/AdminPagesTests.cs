@@ -185,6 +185,8 @@ namespace EmployeeVu.Tests
             string subGrid = Regex.Match( web.Html, "__doPostBack\\('([^']*SubTypeGridView)','ADDNEW'\\)" ).Groups[ 1 ].Value;
             AddRow( web, subGrid, "1", "Sub " + _f.Suffix );
             Assert.Contains( "Edit Delete Sub " + _f.Suffix, web.Text );
+            // The page deletes the leave type itself; its sub-type refuses that in the grid's words.
+            Assert.Contains( "The selected item is currently used by other records", web.PostBack( grid, "DELETE:" + typeID ).Text );
 
             grid = Content + "CatGridView";
             web.Get( "Admin/EmployeeCategories.aspx" ).PostBack( grid, "EXPAND:10" );
@@ -494,6 +496,20 @@ namespace EmployeeVu.Tests
             web.PostBack( button );
             Assert.Contains( "value=\"Stop Sending Alerts\"", web.Html );
             Assert.True( new InternalStateTableAdapter().GetMailEnabled().Value );
+        }
+
+        // A3 delete (Basic tab): refused, keeping every row, for an employee with a leave request; a new employee goes
+        [Fact]
+        public void EmployeeIsDeletedFromTheBasicTabUnlessHeHasLeaveRequests()
+        {
+            string tabs = Content + "MainPageControl", delete = Content + "BasicPanel$DeleteButton";
+            WebSession web = Open( "Admin/EmployeeDetails.aspx?id=" + _f.EmployeeID ).PostBack( tabs, "TAB:1" ).PostBack( delete );
+            Assert.Contains( "You cannot delete an employee who has been active in the system.", web.Text );
+            Assert.Contains( "Default (current)", web.Text );
+            TestData.UseSite();
+            int id = TestData.AddEmployee( @"EMPLOYEEVU\gone" + _f.Suffix, web::UserRole.User, null );
+            web.Get( "Admin/EmployeeDetails.aspx?id=" + id ).PostBack( tabs, "TAB:1" ).PostBack( delete );
+            Assert.EndsWith( "/Admin/Employees.aspx", web.Url );
         }
 
         // A7 undo: an employee imported through the preview and save is removed by undoing its import

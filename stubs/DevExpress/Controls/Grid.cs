@@ -362,6 +362,7 @@ namespace DevExpress.Web.ASPxGridView {
 		string PostBackHref(string argument) { return Page == null ? "#" : Page.ClientScript.GetPostBackClientHyperlink(this, argument); }
 		protected override void CreateControlHierarchy() {
 			templateContainers.Clear();
+			headerCells.Clear();
 			editors.Clear();
 			prepareRows.Clear();
 			// The rows are built and bound from the data on every request; the children's saved
@@ -392,6 +393,7 @@ namespace DevExpress.Web.ASPxGridView {
 					Styles.Header.AssignToControl(cell);
 					c.HeaderStyle.AssignToControl(cell);
 					if(!c.Width.IsEmpty) cell.Width = c.Width;
+					headerCells[c] = cell;
 					if(c.HeaderTemplate != null) cell.Controls.Add(Instantiate("H" + c.Index, c.HeaderTemplate, new GridViewHeaderTemplateContainer(this, c)));
 					else if(c is GridViewCommandColumn && ((GridViewCommandColumn)c).NewButton.Visible)
 						cell.Controls.Add(new HyperLink { Text = HttpUtility.HtmlEncode(((GridViewCommandColumn)c).NewButton.Text), NavigateUrl = PostBackHref("ADDNEW") });
@@ -570,6 +572,14 @@ namespace DevExpress.Web.ASPxGridView {
 			row.Cells.Add(cell);
 			table.Rows.Add(row);
 			return cell;
+		}
+		readonly Dictionary<GridViewColumn, TableHeaderCell> headerCells = new Dictionary<GridViewColumn, TableHeaderCell>();
+		/// <summary>A header template set once the grid is built (a page's Load) shows in the built header.</summary>
+		internal void HeaderTemplateChanged(GridViewColumn c) {
+			TableHeaderCell cell;
+			if(!ChildControlsCreated || !headerCells.TryGetValue(c, out cell) || c.HeaderTemplate == null) return;
+			cell.Controls.Clear();
+			cell.Controls.Add(Instantiate("H" + c.Index, c.HeaderTemplate, new GridViewHeaderTemplateContainer(this, c)));
 		}
 		Control Instantiate(string key, ITemplate template, Control container, Control parent = null) {
 			container.ID = key;
@@ -877,7 +887,10 @@ namespace DevExpress.Web.ASPxGridView {
 			object row = GetRow(visibleIndex);
 			if(row == null) return;
 			OrderedDictionary keys = KeyValues(GetRowKey(visibleIndex)), values = RowValues(row);
-			ASPxDataDeletingEventArgs deleting = Fire(EventRowDeleting, new ASPxDataDeletingEventArgs(keys, values));
+			ASPxDataDeletingEventArgs deleting;
+			// A handler that deletes the row its own way may fail as the data source would: the error is shown the same way.
+			try { deleting = Fire(EventRowDeleting, new ASPxDataDeletingEventArgs(keys, values)); }
+			catch(Exception ex) { FinishDataChange(ex, false); return; }
 			// A handler that cancels may have deleted the row its own way: the rows are read again.
 			if(deleting.Cancel) { DataBind(); return; }
 			Exception error = null; int affected = 0;

@@ -95,7 +95,8 @@ namespace DevExpress.Web.ASPxGridView {
 		[PersistenceMode(PersistenceMode.InnerProperty)] public GridViewCellStyle CellStyle { get { return cellStyle ?? (cellStyle = new GridViewCellStyle()); } }
 		[PersistenceMode(PersistenceMode.InnerProperty)] public GridViewFooterStyle FooterCellStyle { get { return footerCellStyle ?? (footerCellStyle = new GridViewFooterStyle()); } }
 		[PersistenceMode(PersistenceMode.InnerProperty), TemplateContainer(typeof(GridViewHeaderTemplateContainer)), Browsable(false)]
-		public ITemplate HeaderTemplate { get; set; }
+		public ITemplate HeaderTemplate { get { return headerTemplate; } set { headerTemplate = value; if(Grid != null) Grid.HeaderTemplateChanged(this); } }
+		ITemplate headerTemplate;
 		public ASPxGridView Grid { get { return OwnerControl as ASPxGridView; } }
 		internal virtual string HeaderText { get { return Caption.Length > 0 ? Caption : Name; } }
 		public override string ToString() { return HeaderText; }

@@ -5349,11 +5349,22 @@ namespace Vallanor.Data.EeDataTableAdapters
             return Execute(@"UPDATE Employees SET EulaToken = '', ConfirmationRequested = GETDATE()
                 WHERE EmployeeID = @Original_EmployeeID", "Original_EmployeeID", Original_EmployeeID);
         }
+        /// <summary>
+        /// An employee and the rows set up for him, in one transaction: one with leave requests or
+        /// schedules is refused (foreign keys) and keeps every row.
+        /// </summary>
         public int DeleteEmployee(int EmployeeID)
         {
-            return Execute(@"DELETE FROM LeaveRequestDates WHERE EmployeeID = @EmployeeID; DELETE FROM LeaveRequests
-                WHERE EmployeeID = @EmployeeID; DELETE FROM WorkSchedule
-                WHERE EmployeeID = @EmployeeID; DELETE FROM AwayDates WHERE EmployeeID = @EmployeeID;
+            using (System.Transactions.TransactionScope scope = new System.Transactions.TransactionScope())
+            {
+                int deleted = DeleteEmployeeRows(EmployeeID);
+                scope.Complete();
+                return deleted;
+            }
+        }
+        int DeleteEmployeeRows(int EmployeeID)
+        {
+            return Execute(@"DELETE FROM AwayDates WHERE EmployeeID = @EmployeeID;
                 DELETE FROM EmployeeGroupItems WHERE EmployeeID = @EmployeeID; DELETE FROM EmployeeGroupItems
                 WHERE EmployeeGroupID IN (SELECT EmployeeGroupID FROM EmployeeGroups
                 WHERE EmployeeID = @EmployeeID); DELETE FROM EmployeeGroups

@@ -666,7 +666,8 @@ CREATE TABLE [CustomReports] (
 )
 GO
 -- Foreign keys: a row that an employee or another row uses can't be deleted (SQL Server's error
--- 547, which the list editors show as "currently used by other records, or it is a default").
+-- 547, which the list editors show as "currently used by other records, or it is a default"); an
+-- employee with leave requests or schedules is not deleted (BasicDetailsControl says so).
 ALTER TABLE [EmployeePositions] ADD CONSTRAINT [FK_EmployeePositions_Departments] FOREIGN KEY ([DepartmentID]) REFERENCES [Departments] ([DepartmentID])
 ALTER TABLE [EmployeePositions] ADD CONSTRAINT [FK_EmployeePositions_JobTitles] FOREIGN KEY ([JobTitleID]) REFERENCES [JobTitles] ([JobTitleID])
 ALTER TABLE [EmployeeDirectory] ADD CONSTRAINT [FK_EmployeeDirectory_OfficeLocations] FOREIGN KEY ([OfficeLocationID]) REFERENCES [OfficeLocations] ([OfficeLocationID])
@@ -679,6 +680,8 @@ ALTER TABLE [LeaveTypeSubTypes] ADD CONSTRAINT [FK_LeaveTypeSubTypes_LeaveTypes]
 ALTER TABLE [LeaveTypePolicies] ADD CONSTRAINT [FK_LeaveTypePolicies_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
 ALTER TABLE [LeaveTypePolicies] ADD CONSTRAINT [FK_LeaveTypePolicies_EmployeeCategories] FOREIGN KEY ([EmployeeCategoryID]) REFERENCES [EmployeeCategories] ([EmployeeCategoryID])
 ALTER TABLE [CalendarLeaveTypes] ADD CONSTRAINT [FK_CalendarLeaveTypes_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
+ALTER TABLE [LeaveRequests] ADD CONSTRAINT [FK_LeaveRequests_Employees] FOREIGN KEY ([EmployeeID]) REFERENCES [Employees] ([EmployeeID])
+ALTER TABLE [WorkSchedule] ADD CONSTRAINT [FK_WorkSchedule_Employees] FOREIGN KEY ([EmployeeID]) REFERENCES [Employees] ([EmployeeID])
 ALTER TABLE [LeaveRequests] ADD CONSTRAINT [FK_LeaveRequests_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
 ALTER TABLE [LeaveRequests] ADD CONSTRAINT [FK_LeaveRequests_LeaveTypeSubTypes] FOREIGN KEY ([LeaveTypeSubTypeID]) REFERENCES [LeaveTypeSubTypes] ([LeaveTypeSubTypeID])
 ALTER TABLE [LeaveRequestDates] ADD CONSTRAINT [FK_LeaveRequestDates_LeaveTypes] FOREIGN KEY ([LeaveTypeID]) REFERENCES [LeaveTypes] ([LeaveTypeID])
