@@ -39,6 +39,13 @@ namespace DevExpress.Web.ASPxClasses.Internal {
 			IDataSource ds = FindDataSource(owner, dataSourceID);
 			return ds == null ? null : ds.GetView("");
 		}
+		/// <summary>Calls changed whenever the DataSourceID control's view changes (its select parameters, an edit); subscribes once a view.</summary>
+		public static void ObserveView(Control owner, string dataSourceID, ref DataSourceView observed, EventHandler changed) {
+			DataSourceView view = GetView(owner, dataSourceID);
+			if(view == null || view == observed) return;
+			observed = view;
+			view.DataSourceViewChanged += changed;
+		}
 		/// <summary>The rows: DataSource if set, else the selected rows of the DataSourceID control.</summary>
 		public static IEnumerable Select(Control owner, object dataSource, string dataSourceID) {
 			if(dataSource != null) return ToEnumerable(dataSource);

@@ -389,11 +389,7 @@ namespace DevExpress.Web.ASPxEditors {
 		protected override void OnLoad(EventArgs e) {
 			base.OnLoad(e);
 			// A change of the DataSourceID view (its select parameters) binds the items again.
-			DataSourceView view = DataSource == null && DataSourceID.Length > 0 && Page != null ? DataHelper.GetView(this, DataSourceID) : null;
-			if(view != null && view != observedView) {
-				observedView = view;
-				view.DataSourceViewChanged += (sender, args) => bound = false;
-			}
+			if(DataSource == null && DataSourceID.Length > 0 && Page != null) DataHelper.ObserveView(this, DataSourceID, ref observedView, (sender, args) => bound = false);
 		}
 		public override void DataBind() {
 			binding = true; hasBindingValue = false;

@@ -137,11 +137,7 @@ namespace DevExpress.Web.ASPxGridView {
 			foreach(object row in data) rows.Add(row);
 			binding = false;
 			// A change of the data source (its select parameters, an edit) binds the rows again.
-			DataSourceView view = DataSource == null ? DataHelper.GetView(this, DataSourceID) : null;
-			if(view != null && view != observedView) {
-				observedView = view;
-				view.DataSourceViewChanged += (sender, args) => { if(!binding) { rows = null; ChildControlsCreated = false; } };
-			}
+			if(DataSource == null) DataHelper.ObserveView(this, DataSourceID, ref observedView, (sender, args) => { if(!binding) { rows = null; ChildControlsCreated = false; } });
 			// Columns come from the data's schema, so an empty table still gets its columns.
 			List<string> names = new List<string>();
 			if(data is System.Data.DataView) foreach(System.Data.DataColumn dcol in ((System.Data.DataView)data).Table.Columns) names.Add(dcol.ColumnName);
