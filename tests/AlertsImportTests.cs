@@ -56,12 +56,6 @@ namespace EmployeeVu.Tests
             ConfigManager.InvalidateConfigRow();
         }
 
-        /// <summary>Tab-separated lines, the first the header.</summary>
-        static string Tsv( params string[] inLines )
-        {
-            return string.Join( "\r\n", inLines ).Replace( '|', '\t' );
-        }
-
         /// <summary>
         /// The site's side: System.Web reads its configuration (SmtpClient's settings) only in an
         /// application domain that has an application path, which a bare request context lacks.
@@ -212,7 +206,7 @@ namespace EmployeeVu.Tests
         public void TextImportWithAMalformedLineSavesNothing()
         {
             ImportManager import = new ImportManager();
-            import.ImportRaw( Tsv(
+            import.ImportRaw( TestData.Tsv(
                 "EmployeeNumber|LastName|FirstName|Domain|Login|Email|ServiceStart|ServiceEnd|Department|Manager|Approver|Calendar|Category|Schedule|Telework|JobTitle|OfficeLocation|DeskLocation|WorkPhone|MobilePhone",
                 "E1|Boss|Bea|TEST|bea|bea@example.com|2024-01-02|||||Default|Default|Default (40 hours a week)|No Telework|||||",
                 "E2|Clerk|Carl|TEST|carl|carl@example.com|someday|||||Default|Nobody|Default (40 hours a week)|No Telework|||||" ), "Employees" );

@@ -102,6 +102,12 @@ namespace EmployeeVu.Tests
             return ( (PcyData.LeaveTypesRow)new LeaveTypesTableAdapter().GetData().Select( "Description = '" + inName + "'" )[ 0 ] ).LeaveTypeID;
         }
 
+        /// <summary>An import's raw text: the lines ('|' between fields) tab-separated, the first the header.</summary>
+        public static string Tsv( params string[] inLines )
+        {
+            return string.Join( "\r\n", inLines ).Replace( '|', '\t' );
+        }
+
         /// <summary>The first Wednesday of March this year: a working day of the default calendar.</summary>
         public static DateTime Wednesday()
         {

@@ -56,7 +56,7 @@ namespace EmployeeVu.Tests
         {
             WebSession web = Open( Admin, "Admin/Import.aspx" ).PostBack( Content + "RawButton" );
             return web.PostBack( Content + "UploadButton", "", Fields( Content + "TypeCombo", web.Option( Content + "TypeCombo", inType ),
-                Content + "RawBox", string.Join( "\r\n", inLines ).Replace( '|', '\t' ) ) );
+                Content + "RawBox", TestData.Tsv( inLines ) ) );
         }
 
         /// <summary>The preview of a new employee of the EMPLOYEEVU domain from 2024-01-02, with the default calendar and policies.</summary>
