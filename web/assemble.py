@@ -1,10 +1,10 @@
 #!/usr/bin/env python3
 """Assembles the web site folder from the built parts (see README, web start).
 
-site/ = web.config, Global.asax, PrecompiledApp.config from web/; bin/ from the built web
-assembly and the sign-in stand-in; every part's markup and help files at their virtual paths;
-and for each precompiled ASP.* class (pages, controls, master page, theme) a bin/*.compiled file
-that points its virtual path at the class in EmployeeVu.dll, with a marker file at that path.
+site/ = web.config, Global.asax, PrecompiledApp.config and App_Browsers/ from web/; bin/ from the
+built web assembly and the sign-in stand-in; every part's markup and help files at their virtual
+paths; and for each precompiled ASP.* class (pages, controls, master page, theme) a bin/*.compiled
+file that points its virtual path at the class in EmployeeVu.dll, with a marker file at that path.
 """
 import glob, os, re, shutil, sys
 
@@ -49,6 +49,7 @@ def main():
     os.makedirs(os.path.join(SITE, "bin"))
     for name in ("web.config", "Global.asax", "PrecompiledApp.config"):
         shutil.copy(os.path.join(ROOT, "web", name), SITE)
+    shutil.copytree(os.path.join(ROOT, "web", "App_Browsers"), os.path.join(SITE, "App_Browsers"))
     for built in (os.path.join(ROOT, "016_Vallanor", "bin", "Debug"), os.path.join(ROOT, "stubs", "WindowsAuth", "bin", "Debug")):
         for dll in glob.glob(os.path.join(built, "*.dll")):
             shutil.copy(dll, os.path.join(SITE, "bin"))

@@ -101,6 +101,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( "Home for " + Employee, web.Text );
             Assert.Contains( "Manager: boss" + _f.Suffix + ", Pat", web.Text );
             Assert.Contains( "Request Leave", web.Text );
+            Assert.DoesNotContain( "unsupported web browser", web.Text );
             // 80 hours a year of 8-hour days.
             Assert.Matches( _f.LeaveType + " 10.00", web.Text );
 

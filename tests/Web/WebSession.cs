@@ -201,6 +201,7 @@ namespace EmployeeVu.Tests
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create( inUrl );
                 request.Headers[ HttpRequestHeader.Authorization ] = _authorization;
                 request.CookieContainer = _cookies;
+                request.UserAgent = "Mozilla/5.0 (X11; Linux x86_64) AppleWebKit/537.36 (KHTML, like Gecko) HeadlessChrome/156.0.0.0 Safari/537.36";
                 request.AllowAutoRedirect = false;
                 request.Timeout = 120000;
                 if ( inForm != null )
