@@ -35,8 +35,11 @@ namespace Vallanor
 
                 // The combo is bound before choosing an index, so that index 0 refers to a loaded
                 // calendar.
-                this.CalendarCombo.DataBind();
-                this.CalendarCombo.SelectedIndex = 0;
+                if (!this.IsPostBack)
+                {
+                    this.CalendarCombo.DataBind();
+                    this.CalendarCombo.SelectedIndex = 0;
+                }
 
                 // Bound last, because the grid's source reads the calendar combo's value as a
                 // select parameter.
