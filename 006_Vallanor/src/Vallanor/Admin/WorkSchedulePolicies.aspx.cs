@@ -138,7 +138,7 @@ namespace Vallanor.Admin
 
 			if (defaultRuleID == null || defaultRuleID == DBNull.Value)
 			{
-				WorkSchedulePolicies.SetDefaultRule(Convert.ToInt32(memberID, CultureInfo.CurrentCulture));
+				WorkSchedulePolicies.SetDefaultRule(Convert.ToInt32(policyID, CultureInfo.CurrentCulture), Convert.ToInt32(memberID, CultureInfo.CurrentCulture));
 			}
 		}
 
