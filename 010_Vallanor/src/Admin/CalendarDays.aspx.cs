@@ -78,7 +78,8 @@ namespace Vallanor.Admin
 			else if ( calendarsTable.Rows.Count > 0 )
 			{
 				AppState.PopulateYearsCombo(YearSource, YearCombo);
-				YearCombo.Value = DateTime.Now.Year;
+				if ( Page.IsPostBack == false )
+					YearCombo.Value = year;
 				YearChanged(YearCombo, false);
 				OrgData.CalendarsDataTable editable = GetCalendarsTable(true);
 				if ( editable.Rows.Count == 0 )
@@ -238,7 +239,8 @@ namespace Vallanor.Admin
 		protected void SaveButton_Command(object sender, System.Web.UI.WebControls.CommandEventArgs e)
 		{
 			// Only a calendar we're editing can be copied to
-			if ( YearCombo.Items.FindByValue(((CalendarDays)Page).YearCombo.Value) == null ||
+			if ( ( CopyCalendarCombo.Value != null && CopyCalendarCombo.Value.Equals(-1) == false && GetCalendarsTable(true).Rows.Find(CopyCalendarCombo.Value) == null ) ||
+				 YearCombo.Items.FindByValue(((CalendarDays)Page).YearCombo.Value) == null ||
 				 CopyCalendarCombo.Items.FindByValue(CopyCalendarCombo.Value) == null )	
 				return;
 			
