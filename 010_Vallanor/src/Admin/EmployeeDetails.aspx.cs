@@ -33,7 +33,7 @@ namespace Vallanor.Admin
                         // The redirect carries the signed-in employee's ID from the session and
                         // keeps the original query, so a request like Action=showbalances still
                         // applies on the reloaded page.
-                        Response.Redirect("~/Admin/EmployeeDetails.aspx?EmployeeID=" + Session[SessionKey.EmployeeID] + "&" + Request.Url.Query);
+                        Response.Redirect("~/Admin/EmployeeDetails.aspx?EmployeeID=" + Session[SessionKey.EmployeeID] + "&" + Request.Url.Query.TrimStart('?'));
                         return;
                     }
 
@@ -46,7 +46,9 @@ namespace Vallanor.Admin
                             MainPageControl.ActiveTabIndex = 4;
                         }
                         // Returning here skips loading the other panels, so on this path only the
-                        // balances tab is selected and no content is loaded.
+                        // basic details and balances tabs are loaded.
+                        BasicPanel.LoadPanel();
+                        BalancesPanel.LoadPanel(BasicPanel.CurrentEmployeeID);
                         return;
                     }
 
