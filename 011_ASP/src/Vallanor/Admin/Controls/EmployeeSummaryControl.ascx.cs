@@ -43,17 +43,17 @@ namespace Vallanor.Admin.Controls
 			editAccess = ((Profile.IsAdmin || Profile.IsSupervisor) && SecurityInfo.Current.Write());
 
 			// Both branches build identical links, so editAccess does not change where they point.
-			if (editAccess)
+			if (employee != null && editAccess)
 			{
 				HomeLink.NavigateUrl = String.Format(Reference.PreferencesUrl + "?EmpID={0}", employee.ID);
-				ScheduleLink.NavigateUrl = String.Format(Reference.PreferencesUrl + "?Tab=2EmployeeAdded={0}", employee.ID);
-				PrefsLink.NavigateUrl = String.Format(Reference.PreferencesUrl + "?Tab=5EmployeeAdded={0}", employee.ID);
+				ScheduleLink.NavigateUrl = String.Format(Reference.PreferencesUrl + "?Tab=2&EmployeeAdded={0}", employee.ID);
+				PrefsLink.NavigateUrl = String.Format(Reference.PreferencesUrl + "?Tab=5&EmployeeAdded={0}", employee.ID);
 			}
-			else
+			else if (employee != null)
 			{
 				HomeLink.NavigateUrl = String.Format(Reference.PreferencesUrl + "?EmpID={0}", employee.ID);
-				ScheduleLink.NavigateUrl = String.Format(Reference.PreferencesUrl + "?Tab=2EmployeeAdded={0}", employee.ID);
-				PrefsLink.NavigateUrl = String.Format(Reference.PreferencesUrl + "?Tab=5EmployeeAdded={0}", employee.ID);
+				ScheduleLink.NavigateUrl = String.Format(Reference.PreferencesUrl + "?Tab=2&EmployeeAdded={0}", employee.ID);
+				PrefsLink.NavigateUrl = String.Format(Reference.PreferencesUrl + "?Tab=5&EmployeeAdded={0}", employee.ID);
 			}
 
 			// Labels are filled only on first load; on postback they keep their values from view
