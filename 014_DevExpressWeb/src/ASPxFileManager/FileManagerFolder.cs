@@ -33,7 +33,7 @@ namespace DevExpress.Web.ASPxFileManager {
 		/// name, compared with case-sensitive ordinal string equality.
 		/// </summary>
 		public bool Equals(FileManagerFolder other) {
-			return FileManager.Equals(other.FileManager) && RelativeName == other.RelativeName;
+			return other != null && FileManager.Equals(other.FileManager) && RelativeName == other.RelativeName;
 		}
 	}
 }
