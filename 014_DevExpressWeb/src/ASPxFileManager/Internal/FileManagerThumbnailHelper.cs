@@ -110,7 +110,7 @@ namespace DevExpress.Web.ASPxFileManager.Internal {
 			// Hex of the MD5 digest gives a fixed 32-character folder name for any source path
 			// length.
 			MD5CryptoServiceProvider provider = new MD5CryptoServiceProvider();
-			byte[] hashResult = provider.ComputeHash(Encoding.ASCII.GetBytes(directoryName));
+			byte[] hashResult = provider.ComputeHash(Encoding.UTF8.GetBytes(directoryName));
 			string result = "";
 			foreach (byte b in hashResult)
 				result += b.ToString("x2");
