@@ -342,7 +342,15 @@ public class AlertManager : ScheduledTask
                     client.SendAsync(message, string.Empty);
                     // SendAsync is paired with a blocking wait so alerts go out one at a time;
                     // ClientSendCompleted sets _mailSent and signals the handle.
-                    _waitHandler.WaitOne(client.Timeout, true);
+                    if (!_waitHandler.WaitOne(client.Timeout, true))
+                    {
+                        // Cancel the pending send and wait once more for its completion, so the
+                        // client is free for the next alert and a late delivery is still seen as
+                        // sent. The wait is bounded: a cancel that never completes (Mono's client
+                        // does not abort a send that hangs) must not stop the sender.
+                        client.SendAsyncCancel();
+                        _waitHandler.WaitOne(client.Timeout, true);
+                    }
 
                     if (_mailSent)
                     {
