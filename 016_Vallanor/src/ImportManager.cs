@@ -486,8 +486,9 @@ public class ImportManager
         using (TransactionScope Trans = new TransactionScope(TransactionScopeOption.Required))
         {
             var Table = (EeData.EmployeeDemographicsDataTable)SafeTable;
+            var changedRows = Table.Where(r => r.RowState == DataRowState.Modified).ToList();
             affected = new EmployeeDemographicsTableAdapter().Update(Table);
-            foreach (var Row in Table)
+            foreach (var Row in changedRows)
             {
                 DataLog.Log(RecordType.Employee, Row.EmployeeID, "User imported demographics record");
             }
