@@ -211,9 +211,11 @@ public static class ScheduleManager
         WorkScheduleTableAdapter wsAdapter = new WorkScheduleTableAdapter();
         WorkScheduleDataTable wsData = new WorkScheduleDataTable();
 
-        // Offset between the two starts. For example, source 1–7 and target 8–21 gives diff 7.
-        // Pass i adds 7·i days, so passes 1 and 2 fill 8–14 and 15–21.
+        // Offset between the two starts, then the source's length for each later pass. For
+        // example, source 1–7 and target 8–21 give diff 7 and 7 days, so passes 1 and 2 fill 8–14
+        // and 15–21.
         int diff = Convert.ToInt32((inToStart - inFromStart).TotalDays);
+        int sourceDays = Convert.ToInt32((inFromEnd - inFromStart).TotalDays) + 1;
         using (TransactionScope scope = new TransactionScope())
 	{
 		WorkScheduleDataTable source = wsAdapter.GetDataByDraftAndEmployeeAndDate(inEmployeeID, inFromStart, inFromEnd);
@@ -228,7 +230,7 @@ public static class ScheduleManager
                 WorkScheduleRow newRow = wsData.NewWorkScheduleRow();
                 newRow.EmployeeID = inEmployeeID;
                 newRow.IsDraft = true;
-                newRow.DayDate = row.DayDate.AddDays(diff * i);
+                newRow.DayDate = row.DayDate.AddDays(diff + sourceDays * (i - 1));
                 // Leaves the pass at the first date past the end. Later rows would be later too if
                 // source is date-ordered.
                 if (newRow.DayDate > inToEnd)

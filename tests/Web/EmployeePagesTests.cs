@@ -155,6 +155,12 @@ namespace EmployeeVu.Tests
             web.PostBack( View + "ConfirmButton", "", dates( 7, 20 ) );
             Assert.Contains( from.AddDays( 8 ).Day + " Not Working 0 hour(s)", web.Text );
             Assert.Contains( from.AddDays( 15 ).Day + " Not Working 0 hour(s)", web.Text );
+            // A target that starts later than the day after the source is filled without gaps.
+            Action( web, "Copy and repeat" );
+            web.PostBack( View + "ConfirmButton", "", Fields(
+                panel + "FromStartDateEdit", Date( from.AddDays( 1 ) ), panel + "FromEndDateEdit", Date( from.AddDays( 2 ) ),
+                panel + "ToStartDateEdit", Date( from.AddDays( 7 ) ), panel + "ToEndDateEdit", Date( from.AddDays( 10 ) ) ) );
+            Assert.Contains( from.AddDays( 9 ).Day + " Not Working 0 hour(s)", web.Text );
             Action( web, "Undo" );
             Assert.Contains( "Schedule is: APPROVED", web.Text );
             Assert.Contains( from.AddDays( 15 ).Day + " 8 hour(s)", web.Text );
