@@ -29,7 +29,7 @@ public static class ValidationExtensions
         int? result = null;
         // Validator.IsValid covers every error added so far, so an earlier error on any field
         // skips parsing and returns null.
-        if (Validator.IsValid)
+        if (Validator.IsValid && !string.IsNullOrWhiteSpace(inString))
         {
             int temp;
             if (!int.TryParse(inString, out temp))
@@ -47,7 +47,7 @@ public static class ValidationExtensions
             inString.ValidateHasValue(inDescription);
 
         decimal? result = null;
-        if (Validator.IsValid)
+        if (Validator.IsValid && !string.IsNullOrWhiteSpace(inString))
         {
             decimal temp;
             if (!decimal.TryParse(inString, out temp))
@@ -64,7 +64,7 @@ public static class ValidationExtensions
             inString.ValidateHasValue(inDescription);
 
         DateTime? result = null;
-        if (Validator.IsValid)
+        if (Validator.IsValid && !string.IsNullOrWhiteSpace(inString))
         {
             DateTime temp;
             // DateTime.TryParse uses the current culture, so the accepted formats follow the
