@@ -141,6 +141,14 @@ namespace EmployeeVu.Tests
             Assert.Contains( "This year has not been published", web.Text );
             web.Get( "Admin/Calendars.aspx" );
             Assert.Contains( _f.Calendar + " " + year + " (In Draft)", web.Text );
+
+            // A new year copied from a leap year gets its 29 February as 28 February.
+            string years = Content + "YearCombo", calendars = Content + "CopyCalendarCombo";
+            web.Get( "Admin/CalendarDays.aspx?id=" + _f.CalendarID ).PostBack( Content + "SaveButton", "", Fields( years, web.Option( years, "2028" ) ) );
+            AddRow( web, Content + "DayGridView", "1", "2028-02-29", "2", "Leap " + _f.Suffix, "3", "0" );
+            web.Get( "Admin/CalendarDays.aspx?id=" + _f.CalendarID ).PostBack( calendars, "", Fields( calendars, web.Option( calendars, _f.Calendar ) ) );
+            web.PostBack( Content + "SaveButton", "", Fields( years, web.Option( years, "2029" ), Content + "CopyYearCombo", web.Option( "CopyYearCombo", "2028" ) ) );
+            Assert.Contains( "2/28/2029 Leap " + _f.Suffix, web.Text );
         }
 
         // A6 departments; issue 7: a grid edit reaching the page's RowUpdating (its values trimmed) and the TableAdapter

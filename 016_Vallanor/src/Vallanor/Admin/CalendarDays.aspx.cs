@@ -206,7 +206,8 @@ namespace Vallanor.Admin
                     {
                         // Here we alter the date since the new year may have a different number of days than the old year
                         new CalendarDaysTableAdapter().Insert(CalendarID, YearCombo.Value.ToInt(),
-                            new DateTime(yearRow.Year, dayRow.DayDate.Month, dayRow.DayDate.Day),
+                            new DateTime(yearRow.Year, dayRow.DayDate.Month,
+                                Math.Min(dayRow.DayDate.Day, DateTime.DaysInMonth(yearRow.Year, dayRow.DayDate.Month))),
                             dayRow.Description, dayRow.Minutes);
                     }
                 }
