@@ -272,6 +272,12 @@ namespace EmployeeVu.Tests
             web.PostBack( Content + "ProcessingPages", "TAB:1" );
             web.PostBack( Content + "ArchiveGridView$D0_2$DownloadButton" );
             Assert.Contains( _f.Number, web.Text );
+
+            // A date format that cannot format a date is not saved, so the page still opens.
+            web.Get( "Admin/Processing.aspx" ).PostBack( Content + "ProcessingPages", "TAB:2" );
+            web.PostBack( Content + "SaveOptionsButton", "", Fields( Content + "DateFormatBox", "%" ) );
+            Assert.Contains( "(invalid format)", web.Text );
+            Assert.Contains( "Last Processed:", web.Get( "Admin/Processing.aspx" ).Text );
         }
 
         // A9

@@ -268,6 +268,7 @@ namespace Vallanor.Admin {
                 Response.AddHeader("Content-Length", archivesRow.ExportData.Length.ToString());
                 Response.ContentType = "application/octet-stream";
                 Response.BinaryWrite(archivesRow.ExportData);
+                Response.End();
             }
             else {
                 this.ArcProcessingPanel.Configure(archivesRow.ProcessingArchiveID);
@@ -289,8 +290,15 @@ namespace Vallanor.Admin {
         }
 
         protected void SaveOptionsButton_Command(object sender, CommandEventArgs e) {
-            // The trimmed text is saved without checking it. ShowDateFormat then previews it, and
-            // an invalid pattern throws there.
+            // The trimmed text is saved only if it can format a date. ShowDateFormat then
+            // previews it.
+            try {
+                DateTime.Today.ToString(this.DateFormatBox.Text.Trim());
+            }
+            catch (FormatException) {
+                this.DateFormatLabel.Text = "(invalid format)";
+                return;
+            }
             new Vallanor.Data.SysDataTableAdapters.InternalStateTableAdapter().UpdateDateFormat(this.DateFormatBox.Text.Trim());
             this.ShowDateFormat();
         }
