@@ -218,8 +218,8 @@ namespace EmployeeVu.Tests
             TestData.UseSite();
             int id = ( (PcyData.WorkSchedulePoliciesRow)new WorkSchedulePoliciesTableAdapter().GetData().Select( "Description = '" + name + "'" )[ 0 ] ).WorkSchedulePolicyID;
 
-            // The new row's form hid the Active column for this page's life, so the page is opened again.
-            web.Get( "Admin/WorkSchedulePolicies.aspx" ).PostBack( grid, "EDIT:" + id );
+            // The new row's form hides the Active column; editing on the same page shows it again.
+            web.PostBack( grid, "EDIT:" + id );
             web.PostBack( grid, "UPDATE", Fields( grid + "$DXEditor1", "on" ) );
             Assert.Contains( "You cannot activate a work schedule policy without a default rule.", web.Text );
             web.PostBack( grid, "CANCEL" ).PostBack( grid, "EXPAND:" + id );

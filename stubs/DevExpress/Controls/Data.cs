@@ -49,6 +49,7 @@ namespace DevExpress.Data.Filtering {
 }
 
 namespace DevExpress.Web.Data {
+	public class ASPxStartRowEditingEventArgs : EventArgs { }
 	public class ASPxDataInitNewRowEventArgs : EventArgs {
 		public ASPxDataInitNewRowEventArgs(OrderedDictionary newValues) { NewValues = newValues; }
 		public OrderedDictionary NewValues { get; private set; }
@@ -107,6 +108,7 @@ namespace DevExpress.Web.Data {
 		public bool HasErrors { get { return Errors.Count > 0 || !string.IsNullOrEmpty(RowError); } }
 	}
 	public delegate void ASPxDataInitNewRowEventHandler(object sender, ASPxDataInitNewRowEventArgs e);
+	public delegate void ASPxStartRowEditingEventHandler(object sender, ASPxStartRowEditingEventArgs e);
 	public delegate void ASPxDataInsertingEventHandler(object sender, ASPxDataInsertingEventArgs e);
 	public delegate void ASPxDataUpdatingEventHandler(object sender, ASPxDataUpdatingEventArgs e);
 	public delegate void ASPxDataDeletingEventHandler(object sender, ASPxDataDeletingEventArgs e);

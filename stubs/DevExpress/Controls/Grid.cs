@@ -115,6 +115,7 @@ namespace DevExpress.Web.ASPxGridView {
 		public event CustomSummaryEventHandler CustomSummaryCalculate { add { Events.AddHandler(EventCustomSummaryCalculate, value); } remove { Events.RemoveHandler(EventCustomSummaryCalculate, value); } }
 		public event EventHandler DataBound { add { Events.AddHandler(EventDataBound, value); } remove { Events.RemoveHandler(EventDataBound, value); } }
 		public event ASPxClientLayoutHandler ClientLayout { add { Events.AddHandler(EventClientLayout, value); } remove { Events.RemoveHandler(EventClientLayout, value); } }
+		public event ASPxStartRowEditingEventHandler StartRowEditing { add { Events.AddHandler(EventStartRowEditing, value); } remove { Events.RemoveHandler(EventStartRowEditing, value); } }
 		T Fire<T>(object key, T e) where T : EventArgs {
 			Delegate d = Events[key];
 			if(d != null) d.DynamicInvoke(this, e);
@@ -296,7 +297,7 @@ namespace DevExpress.Web.ASPxGridView {
 		}
 		public void ExpandRow(int visibleIndex) { ExpandedKey = GetRowKey(visibleIndex); ChildControlsCreated = false; }
 		public void CollapseAll() { ExpandedKey = null; ChildControlsCreated = false; }
-		public void StartEdit(int visibleIndex) { EditingKey = GetRowKey(visibleIndex); IsNewRowEditing = false; ChildControlsCreated = false; }
+		public void StartEdit(int visibleIndex) { Fire(EventStartRowEditing, new ASPxStartRowEditingEventArgs()); EditingKey = GetRowKey(visibleIndex); IsNewRowEditing = false; ChildControlsCreated = false; }
 		public void AddNewRow() { EditingKey = null; IsNewRowEditing = true; ChildControlsCreated = false; }
 		public void CancelEdit() { EditingKey = null; IsNewRowEditing = false; errorText = null; columnErrors.Clear(); ChildControlsCreated = false; }
 		/// <summary>Restores what SaveClientLayout wrote (page, filter, sorted columns); other strings and unreadable parts are ignored.</summary>

@@ -19,6 +19,15 @@ namespace Vallanor.Admin
 		protected void Page_Load(object sender, EventArgs e)
 		{
 			DevExpressExtensions.ConfigureFullEdit(this.PolicyGridView, false, false, false);
+			this.PolicyGridView.StartRowEditing += this.PolicyGridView_ShowEditColumns;
+		}
+
+		private void PolicyGridView_ShowEditColumns(object sender, ASPxStartRowEditingEventArgs e)
+		{
+			GridViewDataColumn column = (GridViewDataColumn)PolicyGridView.Columns["Active"];
+			column.EditFormSettings.Visible = DevExpress.Utils.DefaultBoolean.Default;
+			column = (GridViewDataColumn)PolicyGridView.Columns["DefaultPolicyRuleID"];
+			column.EditFormSettings.Visible = DevExpress.Utils.DefaultBoolean.Default;
 		}
 
 		/// <summary>
