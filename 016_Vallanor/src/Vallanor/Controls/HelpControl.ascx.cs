@@ -17,7 +17,7 @@ namespace Vallanor.Controls
 		protected void Page_Load(object sender, EventArgs e)
 		{
 			// Make visible if help link is specified
-			if (IsPostBack == false && Bookmark.Trim() != string.Empty)
+			if (IsPostBack == false && Bookmark != null && Bookmark.Trim() != string.Empty)
 			{
 				string url = PageManager.GetHelpUrl(this.Bookmark);
 
