@@ -81,8 +81,8 @@ namespace Vallanor
 
         private void BalancePicker_ScopeSelected(object sender, ScopeSelectedEventArgs e)
         {
-            // -1 here means all leave types.
-            TimeBalance.ConfigureForScope(e.Args, -1, null);
+            // The leave type chosen in the combo applies; -1 means all leave types.
+            TimeBalance.ConfigureForScope(e.Args, LeaveTypeCombo.Value.ToInt(), null);
         }
 
         #endregion
