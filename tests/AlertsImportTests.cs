@@ -10,6 +10,7 @@ using System.Threading;
 using EmployeeVuCommon;
 using web::Vallanor.Data;
 using web::Vallanor.Data.CorDataTableAdapters;
+using web::Vallanor.Data.EeDataTableAdapters;
 using web::Vallanor.Data.SysDataTableAdapters;
 using Xunit;
 using AlertManager = web::AlertManager;
@@ -167,6 +168,31 @@ namespace EmployeeVu.Tests
                 Assert.False( alert.IsSentNull() );
                 Assert.True( alert.IsErrorNull() );
             }
+        }
+
+        [Fact]
+        public void SubmittedLeaveRequestsAlertGoesToTheDelegateOfAnApproverWhoGaveOnlyAStartDate()
+        {
+            Configure( inRow => inRow.SmtpAddress = "127.0.0.1" );
+            int manager = TestData.AddEmployee( "TEST\\boss", UserRole.Manager, null );
+            int deputy = TestData.AddEmployee( "TEST\\deputy", UserRole.Manager, null );
+            int employee = TestData.AddEmployee( "TEST\\clerk", UserRole.User, manager );
+            // As Preferences.aspx saves a delegation with a start date and no end date.
+            EeData.EmployeePreferencesDataTable preferences = new EmployeePreferencesTableAdapter().GetDataByID( manager );
+            EeData.EmployeePreferencesRow delegation = preferences.NewEmployeePreferencesRow();
+            delegation.EmployeeID = manager;
+            delegation.DelegationEnabled = true;
+            delegation.DelegateEmployeeID = deputy;
+            delegation.DelegationStart = DateTime.Today;
+            preferences.AddEmployeePreferencesRow( delegation );
+            new EmployeePreferencesTableAdapter().Update( delegation );
+            int type = TestData.AddLeaveType( "Vacation", 10 );
+            DateTime day = TestData.Wednesday();
+            TestData.SignIn( "TEST\\clerk" );
+            int id = LeaveManager.Save( employee, day, day, 8, 8, type, -1, false, "trip", null );
+
+            LeaveManager.Transition( new LeaveRequestsTableAdapter().GetDataByID( id )[ 0 ], 1002 );
+            Assert.Contains( "deputy@example.com", new ViewAlertsTableAdapter().GetData()[ 0 ].ToAddress );
         }
 
         [Fact]

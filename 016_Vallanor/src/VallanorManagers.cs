@@ -236,10 +236,12 @@ public static class WorkflowManager
                         if (brow.DelegationEnabled)
                         {
                             // A delegate applies when delegation is enabled with no dates at all,
-                            // or when today falls inside both dates; with only one date set,
-                            // InRange fails on the null column.
+                            // or when today falls inside the dates; with only one date set,
+                            // the missing side is left open.
                             if ((brow.IsDelegationStartNull() && brow.IsDelegationEndNull()) ||
-                                DateTime.Today.InRange(brow.DelegationStart, brow.DelegationEnd))
+                                DateTime.Today.InRange(
+                                    brow.IsDelegationStartNull() ? DateTime.MinValue : brow.DelegationStart,
+                                    brow.IsDelegationEndNull() ? DateTime.MaxValue : brow.DelegationEnd))
                             {
                                 delegateEmployeeID = brow.DelegateEmployeeID;
                             }
