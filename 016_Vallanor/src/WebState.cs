@@ -98,7 +98,10 @@ public static class WebState
             {
                result = inLoader();
                // Cached items expire one minute after creation regardless of use.
-               HttpContext.Current.Cache.Add(inKey, result, null, DateTime.Now.AddMinutes(1d), System.Web.Caching.Cache.NoSlidingExpiration, System.Web.Caching.CacheItemPriority.Normal, null);
+               if (result != null)
+               {
+                  HttpContext.Current.Cache.Add(inKey, result, null, DateTime.Now.AddMinutes(1d), System.Web.Caching.Cache.NoSlidingExpiration, System.Web.Caching.CacheItemPriority.Normal, null);
+               }
             }
          }
       }
