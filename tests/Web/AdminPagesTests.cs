@@ -16,7 +16,7 @@ using static EmployeeVu.Tests.WebSession;
 namespace EmployeeVu.Tests
 {
     /// <summary>
-    /// For the admin page jobs A5..A13 on the started site: an employee imported through the
+    /// For the admin page jobs on the started site: an employee imported through the
     /// import page's raw text, who takes an (auto-approved) leave day of the last working day up
     /// to today, of a new leave type; and a calendar of its own (unique names).
     /// </summary>
@@ -67,7 +67,7 @@ namespace EmployeeVu.Tests
         }
     }
 
-    /// <summary>The admin page jobs A5..A13 and the DevExpress behaviour they run through.</summary>
+    /// <summary>The admin page jobs and the DevExpress behaviour they run through.</summary>
     [Collection( "WebDatabase" )]
     public class AdminPagesTests : IClassFixture<AdminPagesFixture>
     {
@@ -112,7 +112,6 @@ namespace EmployeeVu.Tests
             Assert.Contains( inText, xls );
         }
 
-        // A5
         [Fact]
         public void CalendarYearIsCreatedAndItsDaysEditedWhilePublishingStaysWithTheUnlicensedMenu()
         {
@@ -151,7 +150,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( "2/28/2029 Leap " + _f.Suffix, web.Text );
         }
 
-        // A6 departments; issue 7: a grid edit reaching the page's RowUpdating (its values trimmed) and the TableAdapter
+        // departments: a grid edit reaching the page's RowUpdating (its values trimmed) and the TableAdapter
         [Fact]
         public void DepartmentIsAddedAndRenamedInTheGrid()
         {
@@ -167,7 +166,7 @@ namespace EmployeeVu.Tests
             Assert.Single( new DepartmentsTableAdapter().GetDataByEditable().Select( "Description = '" + name + " B'" ) );
         }
 
-        // A6 job titles, office locations, telework policies: one row each
+        // job titles, office locations, telework policies: one row each
         [Fact]
         public void JobTitleOfficeLocationAndTeleworkPolicyAreAdded()
         {
@@ -179,7 +178,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( "Active Telework " + _f.Suffix + " Two Weeks 3", web.Text );
         }
 
-        // A6 leave types + sub-types, employee categories + leave-type policies (detail-row grids)
+        // leave types + sub-types, employee categories + leave-type policies (detail-row grids)
         [Fact]
         public void LeaveTypeGetsASubTypeAndAPolicyInTheDefaultCategory()
         {
@@ -207,7 +206,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( "The selected item is currently used by other records", web.Text );
         }
 
-        // A6 work schedule policies + rules: activating needs a default rule (RowValidating)
+        // work schedule policies + rules: activating needs a default rule (RowValidating)
         [Fact]
         public void WorkSchedulePolicyGetsARuleAndIsActivatedWithItAsDefault()
         {
@@ -233,7 +232,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( "Checked " + name + " One Week 0 1.0000 4 day(s) of 600 minutes", web.Text );
         }
 
-        // A7 credits and demographics
+        // credits and demographics
         [Fact]
         public void ImportPageSavesTimeCreditsAndDemographicsFromRawText()
         {
@@ -250,7 +249,6 @@ namespace EmployeeVu.Tests
             Assert.Equal( "Springfield", saved.MailingCity );
         }
 
-        // A8
         [Fact]
         public void ProcessingExportsThePreProcessedRequestsThenProcessesAndArchivesThem()
         {
@@ -280,7 +278,6 @@ namespace EmployeeVu.Tests
             Assert.Contains( "Last Processed:", web.Get( "Admin/Processing.aspx" ).Text );
         }
 
-        // A9
         [Fact]
         public void SetupTaskCheckboxIsKeptAndResetWithTheOthers()
         {
@@ -295,7 +292,7 @@ namespace EmployeeVu.Tests
             Assert.DoesNotMatch( "StateBox\" checked", web.Html );
         }
 
-        // A10 leave time pivot + chart + export; issue 8: the pivot's .xls and PDF
+        // leave time pivot + chart + export: the pivot's .xls and PDF
         [Fact]
         public void LeaveTimePivotSummarisesTheLeaveDaysChartsAndExportsThem()
         {
@@ -313,7 +310,7 @@ namespace EmployeeVu.Tests
             AssertPdf( web, "Hours" );
         }
 
-        // issue 7: the report combo's AutoPostBack reaches ReportCombo_SelectedIndexChanged
+        // the report combo's AutoPostBack reaches ReportCombo_SelectedIndexChanged
         [Fact]
         public void SavedLeaveTimeReportIsLoadedByTheReportCombo()
         {
@@ -333,7 +330,7 @@ namespace EmployeeVu.Tests
             Assert.DoesNotContain( name, web.Text );
         }
 
-        // A10 time balance export; issue 8: .xls, PDF and CSV of a grid
+        // time balance export: .xls, PDF and CSV of a grid
         [Fact]
         public void TimeBalanceExportWritesTheEmployeesBalancesAsCsvXlsAndPdf()
         {
@@ -357,7 +354,7 @@ namespace EmployeeVu.Tests
             AssertPdf( web, _f.Number );
         }
 
-        // A10 anniversary and demographics
+        // anniversary and demographics
         [Fact]
         public void AnniversaryAndDemographicsReportsListTheEmployee()
         {
@@ -372,7 +369,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( _f.Number + ",\"Adm" + _f.Suffix + ", Ann\"", Encoding.UTF8.GetString( web.Body ) );
         }
 
-        // A11 general and customization (the previous values are put back)
+        // general and customization (the previous values are put back)
         [Fact]
         public void GeneralAndCustomizationSettingsAreSaved()
         {
@@ -399,7 +396,7 @@ namespace EmployeeVu.Tests
             web.PostBack( Content + "SaveButton", "", Fields( contact, form[ contact ] ) );
         }
 
-        // A11 resources
+        // resources
         [Fact]
         public void ResourceLinkIsAddedAndDeleted()
         {
@@ -410,7 +407,7 @@ namespace EmployeeVu.Tests
             Assert.DoesNotContain( name, web.Text );
         }
 
-        // A11 system (SMTP) and A12 the alert queue (the previous SMTP settings are put back)
+        // system (SMTP) and the alert queue (the previous SMTP settings are put back)
         [Fact]
         public void SmtpTestMessageIsQueuedAndShownInTheAlertLog()
         {
@@ -431,7 +428,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( "To: " + to + " Cc: Subject: EmployeeVu - Test Email Body: This is a test email sent from the EmployeeVu system settings.", web.Text );
         }
 
-        // A13 application state
+        // application state
         [Fact]
         public void ApplicationStateWarnsUsersAndGoesBackOnline()
         {
@@ -444,7 +441,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( "Current System State: Online Status Message: N/A", web.Text );
         }
 
-        // A13 event log and user activity
+        // event log and user activity
         [Fact]
         public void EventLogShowsAnEventsDetailAndUserActivityTheAdministrator()
         {
@@ -458,7 +455,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( "Administrator, System", web.Text );
         }
 
-        // A13 licensing: the app's licence check stays in force
+        // licensing: the app's licence check stays in force
         [Fact]
         public void UploadedLicenceIsRefused()
         {
@@ -469,7 +466,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( "Type: FREE", web.Get( "Admin/Sys/Licensing.aspx" ).Text );
         }
 
-        // A13 sys admins
+        // sys admins
         [Fact]
         public void SysAdminLoginIsAddedAndRemoved()
         {
@@ -481,7 +478,7 @@ namespace EmployeeVu.Tests
             Assert.Contains( @"EMPLOYEEVU\admin", web.Text );
         }
 
-        // A12 the alert log's actions: an error's details, delete, clear the sent alerts, stop and start the sender
+        // the alert log's actions: an error's details, delete, clear the sent alerts, stop and start the sender
         [Fact]
         public void AlertLogShowsAnErrorDeletesAndClearsAlertsAndStopsAndStartsTheSender()
         {
@@ -512,7 +509,7 @@ namespace EmployeeVu.Tests
             Assert.True( new InternalStateTableAdapter().GetMailEnabled().Value );
         }
 
-        // A3 delete (Basic tab): refused, keeping every row, for an employee with a leave request; a new employee goes
+        // delete (Basic tab): refused, keeping every row, for an employee with a leave request; a new employee goes
         [Fact]
         public void EmployeeIsDeletedFromTheBasicTabUnlessHeHasLeaveRequests()
         {
@@ -526,7 +523,7 @@ namespace EmployeeVu.Tests
             Assert.EndsWith( "/Admin/Employees.aspx", web.Url );
         }
 
-        // A7 undo: an employee imported through the preview and save is removed by undoing its import
+        // import undo: an employee imported through the preview and save is removed by undoing its import
         [Fact]
         public void ImportedEmployeeIsPreviewedSavedAndUndone()
         {

@@ -11,7 +11,7 @@ using static EmployeeVu.Tests.WebSession;
 namespace EmployeeVu.Tests
 {
     /// <summary>
-    /// Two employees made once through Admin/NewEmployee.aspx (A2) as the README's admin login,
+    /// Two employees made once through Admin/NewEmployee.aspx as the README's admin login,
     /// with unique logins: a manager (auto-approve) and an employee reporting to him.
     /// </summary>
     class EmployeeAdminPagesFixture
@@ -66,7 +66,7 @@ namespace EmployeeVu.Tests
         }
     }
 
-    /// <summary>The admin's employee jobs A1..A4 against the started site.</summary>
+    /// <summary>The admin's employee jobs against the started site.</summary>
     public class EmployeeAdminPagesTests
     {
         const string C = Content;
@@ -160,10 +160,10 @@ namespace EmployeeVu.Tests
     }
 
     /// <summary>
-    /// The employee self-service jobs W9..W12, W14, W15 against the started site, as the
-    /// fixture's employee and manager. In the web database collection since W11 publishes a
-    /// calendar year through the app's own table adapters: the site's Publish is a menu item,
-    /// and the menu stays refused by its licence check.
+    /// The employee self-service jobs against the started site, as the fixture's employee and
+    /// manager. In the web database collection since the closures job publishes a calendar year
+    /// through the app's own table adapters: the site's Publish is a menu item, and the menu
+    /// stays refused by its licence check.
     /// </summary>
     [Collection( "WebDatabase" )]
     public class SelfServicePagesTests

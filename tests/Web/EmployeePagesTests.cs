@@ -38,7 +38,7 @@ namespace EmployeeVu.Tests
         }
     }
 
-    /// <summary>The employee page jobs W1..W8 against the started site, as the fixture's employee and manager.</summary>
+    /// <summary>The employee page jobs against the started site, as the fixture's employee and manager.</summary>
     [Collection( "WebDatabase" )]
     public class EmployeePagesTests : IClassFixture<EmployeePagesFixture>
     {

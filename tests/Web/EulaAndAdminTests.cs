@@ -3,7 +3,7 @@ using static EmployeeVu.Tests.WebSession;
 
 namespace EmployeeVu.Tests
 {
-    /// <summary>The EULA gate (W13) against the started site, for a login that has never signed in.</summary>
+    /// <summary>The EULA gate against the started site, for a login that has never signed in.</summary>
     public class EulaAndAdminTests
     {
         [Fact]
