@@ -38,9 +38,7 @@ namespace Vallanor.Admin
 		{
 			var gridView = (ASPxGridView)sender;
 
-			var dx = true;
-
-			DevExpressExtensions.ConfigureFullEdit(gridView, false, dx, false);
+			DevExpressExtensions.ConfigureFullEdit(gridView, false, true, false);
 		}
 
 		/// <summary>
