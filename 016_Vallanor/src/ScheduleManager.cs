@@ -47,8 +47,8 @@ public static class ScheduleManager
             ViewWorkflowTransitionsRow transition = transitions[0];
             using (TransactionScope scope = new TransactionScope())
             {
-                // ApprovalOptionID 20 marks employees whose submissions skip approval.
-                bool auto = new ViewEmployeeListTableAdapter().GetDataByID(inEmployeeID)[0].ApprovalOptionID == 20;
+                // Auto approval marks employees whose submissions skip approval.
+                bool auto = new ViewEmployeeListTableAdapter().GetDataByID(inEmployeeID)[0].ApprovalOptionID == (int)ApprovalOption.Auto;
                 int newState = transition.ToWorkflowStateID;
 
                 if (auto && inAction == WorkflowAction.Submit)
