@@ -351,10 +351,10 @@ namespace Vallanor.Controls
             {
                 // The requested scope is used only if it matches an item this user is offered;
                 // otherwise the default stays.
-                string test = inSelectedScope.Value.ToInt().ToString() + "|" + inRecordID;
-                if (ScopeCombo.Items.FindByValue(test) != null)
+                string requestedValue = inSelectedScope.Value.ToInt().ToString() + "|" + inRecordID;
+                if (ScopeCombo.Items.FindByValue(requestedValue) != null)
                 {
-                    value = test;
+                    value = requestedValue;
                 }
             }
             ScopeCombo.Value = value;
