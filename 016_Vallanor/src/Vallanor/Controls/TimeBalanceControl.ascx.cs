@@ -44,9 +44,9 @@ namespace Vallanor.Controls
 		{
 			BalanceGridView.Settings.ShowFilterRow = false;
 
-			// Scope 10 is the single-employee scope, which ConfigureForScope checks to hide the
+			// Me is the single-employee scope, which ConfigureForScope checks to hide the
 			// employee column. RecordID -1 binds no specific record.
-			ScopeArgs lArgs = new ScopeArgs { ScopeID = 10, EmployeeID = inEmployeeID, RecordID = -1 };
+			ScopeArgs lArgs = new ScopeArgs { ScopeID = (int)EmployeeScope.Me, EmployeeID = inEmployeeID, RecordID = -1 };
 			ConfigureForScope(lArgs, inLeaveTypeID, inDayDate);
 		}
 		///<summary>
@@ -76,7 +76,7 @@ namespace Vallanor.Controls
 
 			inArgs.Bind(BalanceSource);
 			// used when configured for my schedule. this hides the employee column
-			if (inArgs.ScopeID == 10)
+			if (inArgs.ScopeID == (int)EmployeeScope.Me)
 			{
 				// With one employee every row has the same EmployeeID, so per-employee shading
 				// would never flip; the grid's own alternating rows are used instead.
