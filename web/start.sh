@@ -29,7 +29,7 @@ stubs/SqlServer/start.sh || exit 1
 # through Mono's csharp shell, with the settings it saves (ConfigPath: the folder of
 # EmployeeVuConvert.exe, which the import page runs). AssetManager finds the scripts next to the
 # entry program, so the shell runs from a copy beside the configuration manager.
-TOOLS=$ROOT/019_EmployeeVuConfig/bin/Debug
+TOOLS=$ROOT/EmployeeVuConfig/bin/Debug
 cp /usr/lib/mono/4.5/csharp.exe "$TOOLS/csharp.exe"
 mono "$TOOLS/csharp.exe" -r:"$TOOLS/EmployeeVuCommon.dll" -r:System.Data -e "
 var admin = new System.Data.SqlClient.SqlConnection(\"Data Source=127.0.0.1,$EMPLOYEEVU_SQL_PORT;User ID=${SQL_ADMIN%%:*};Password=${SQL_ADMIN#*:};Pooling=false\");
