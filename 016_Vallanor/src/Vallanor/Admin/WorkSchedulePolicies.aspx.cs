@@ -24,10 +24,16 @@ namespace Vallanor.Admin
 
 		private void PolicyGridView_ShowEditColumns(object sender, ASPxStartRowEditingEventArgs e)
 		{
+			SetEditColumnsVisible(DevExpress.Utils.DefaultBoolean.Default);
+		}
+
+		/// <summary>The Active and default rule columns of the policy edit form.</summary>
+		private void SetEditColumnsVisible(DevExpress.Utils.DefaultBoolean inVisible)
+		{
 			GridViewDataColumn column = (GridViewDataColumn)PolicyGridView.Columns["Active"];
-			column.EditFormSettings.Visible = DevExpress.Utils.DefaultBoolean.Default;
+			column.EditFormSettings.Visible = inVisible;
 			column = (GridViewDataColumn)PolicyGridView.Columns["DefaultPolicyRuleID"];
-			column.EditFormSettings.Visible = DevExpress.Utils.DefaultBoolean.Default;
+			column.EditFormSettings.Visible = inVisible;
 		}
 
 		/// <summary>
@@ -182,10 +188,7 @@ namespace Vallanor.Admin
 			e.NewValues["ApprovalRequired"] = true;
 			e.NewValues["RateFactor"] = 1;
 
-			GridViewDataColumn column = (GridViewDataColumn)PolicyGridView.Columns["Active"];
-			column.EditFormSettings.Visible = DevExpress.Utils.DefaultBoolean.False;
-			column = (GridViewDataColumn)PolicyGridView.Columns["DefaultPolicyRuleID"];
-			column.EditFormSettings.Visible = DevExpress.Utils.DefaultBoolean.False;
+			SetEditColumnsVisible(DevExpress.Utils.DefaultBoolean.False);
 		}
 
 		protected void PolicyGridView_RowInserting(object sender, ASPxDataInsertingEventArgs e)
