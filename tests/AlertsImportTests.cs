@@ -117,6 +117,16 @@ namespace EmployeeVu.Tests
             public void Dispose() { _listener.Stop(); }
         }
 
+        /// <summary>TEST\\clerk, the given employee, saves a day of a new leave type and submits it.</summary>
+        static void SubmitLeaveDay( int inEmployeeID )
+        {
+            int type = TestData.AddLeaveType( "Vacation", 10 );
+            DateTime day = TestData.Wednesday();
+            TestData.SignIn( "TEST\\clerk" );
+            int id = LeaveManager.Save( inEmployeeID, day, day, 8, 8, type, -1, false, "trip", null );
+            LeaveManager.Transition( new LeaveRequestsTableAdapter().GetDataByID( id )[ 0 ], 1002 );
+        }
+
         [Fact]
         public void SubmittedLeaveRequestsAlertIsSentToTheApproverThroughTheConfiguredServer()
         {
@@ -134,11 +144,7 @@ namespace EmployeeVu.Tests
 
                 int manager = TestData.AddEmployee( "TEST\\boss", UserRole.Manager, null );
                 int employee = TestData.AddEmployee( "TEST\\clerk", UserRole.User, manager );
-                int type = TestData.AddLeaveType( "Vacation", 10 );
-                DateTime day = TestData.Wednesday();
-                TestData.SignIn( "TEST\\clerk" );
-                int id = LeaveManager.Save( employee, day, day, 8, 8, type, -1, false, "trip", null );
-                LeaveManager.Transition( new LeaveRequestsTableAdapter().GetDataByID( id )[ 0 ], 1002 );
+                SubmitLeaveDay( employee );
 
                 // The sender thread as Global.asax's first request starts it, in a domain with the site's path.
                 string message, folder = Path.GetDirectoryName( typeof( Site ).Assembly.Location );
@@ -186,12 +192,8 @@ namespace EmployeeVu.Tests
             delegation.DelegationStart = DateTime.Today;
             preferences.AddEmployeePreferencesRow( delegation );
             new EmployeePreferencesTableAdapter().Update( delegation );
-            int type = TestData.AddLeaveType( "Vacation", 10 );
-            DateTime day = TestData.Wednesday();
-            TestData.SignIn( "TEST\\clerk" );
-            int id = LeaveManager.Save( employee, day, day, 8, 8, type, -1, false, "trip", null );
 
-            LeaveManager.Transition( new LeaveRequestsTableAdapter().GetDataByID( id )[ 0 ], 1002 );
+            SubmitLeaveDay( employee );
             Assert.Contains( "deputy@example.com", new ViewAlertsTableAdapter().GetData()[ 0 ].ToAddress );
         }
 
