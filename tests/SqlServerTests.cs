@@ -88,6 +88,17 @@ namespace EmployeeVu.Tests
 
             Assert.True( File.Exists( Path.Combine( folder, db + ".mdf" ) ) );
             Assert.Equal( new Version( 1, 0, 0, 0 ), DbManager.VerifyConnection( false, Server, db, "custom-Pw4" ) );
+
+            // a quote in the folder and the password, a quote and a bracket in the name
+            folder = Directory.CreateDirectory( Path.Combine( Path.GetTempPath(), "O'Neil " + Path.GetRandomFileName() ) ).FullName;
+            db = "Leave's [" + NewName() + "]";
+            DbManager.RunCreateScript( Admin(), db, "custom'Pw5", "DOMAIN\\admin", folder );
+            Assert.True( File.Exists( Path.Combine( folder, db + ".mdf" ) ) );
+            Assert.Equal( new Version( 1, 0, 0, 0 ), DbManager.VerifyConnection( false, Server, db, "custom'Pw5" ) );
+            DbManager.RunOptimizeScript( Admin( db ) );
+            DbManager.RunBackupScript( Admin( db ), Path.Combine( folder, "leave.bak" ) );
+            Assert.True( File.Exists( Path.Combine( folder, "leave.bak" ) ) );
+            DbManager.RunRestoreScript( Admin( db ), Path.Combine( folder, "leave.bak" ) );
         }
 
         [Fact]
