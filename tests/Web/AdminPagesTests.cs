@@ -306,6 +306,8 @@ namespace EmployeeVu.Tests
             Export( web.Get( "Admin/Reports/LeaveTime.aspx" ), Content, "Excel (.xls)" );
             Assert.Equal( "application/xls", web.ContentType );
             AssertXls( web, "<th>Hours</th>" );
+            // the file is sent once: the download button again shows the page
+            Assert.Contains( "text/html", web.Get( "Admin/Reports/LeaveTime.aspx" ).PostBack( Content + "HiddenExportButton" ).ContentType );
             Export( web.Get( "Admin/Reports/LeaveTime.aspx" ), Content, "PDF (.pdf)" );
             AssertPdf( web, "Hours" );
         }

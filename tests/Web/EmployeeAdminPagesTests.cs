@@ -88,6 +88,8 @@ namespace EmployeeVu.Tests
             web.PostBack( exporter + "HiddenExportButton" );
             Assert.Contains( "csv", web.ContentType );
             Assert.Contains( "N" + _f.Clerk + "," + _f.Clerk + ",Lee", Encoding.UTF8.GetString( web.Body ) );
+            // the file is sent once: the download button again shows the page
+            Assert.Contains( "text/html", web.Get( "Admin/Employees.aspx" ).PostBack( exporter + "HiddenExportButton" ).ContentType );
         }
 
         [Fact]
@@ -245,7 +247,8 @@ namespace EmployeeVu.Tests
             web.PostBack( C + "ExportButton", "", Fields( C + "FormatCombo", web.Option( "FormatCombo", "Excel" ) ) ).PostBack( C + "HiddenExportButton" );
             Assert.Equal( "application/xls", web.ContentType );
             Assert.Matches( "<td>" + _f.Boss + ", Lee</td>.*<td>\\s+" + _f.Clerk + ", Lee</td>", web.Html );
-            web.Get( "Reports/OrgTree.aspx" );
+            // the file is sent once: the download button again shows the page
+            Assert.Contains( "text/html", web.Get( "Reports/OrgTree.aspx" ).PostBack( C + "HiddenExportButton" ).ContentType );
             web.PostBack( C + "ExportButton", "", Fields( C + "FormatCombo", web.Option( "FormatCombo", "PDF" ) ) ).PostBack( C + "HiddenExportButton" );
             Assert.Equal( "application/pdf", web.ContentType );
             Assert.StartsWith( "%PDF", web.Html );

@@ -106,13 +106,12 @@ namespace Vallanor.Controls
 			// A repeated or unexpected click with no stored stream sends nothing.
 			if (lStream != null)
 			{
-				// The session entries are removed after WriteToResponse, which ends the response
-				// with Response.End; that call normally aborts the thread, so the removals may not
-				// run.
+				// The session entries are removed before WriteToResponse, which ends the response
+				// with Response.End; that call aborts the thread, so nothing after it runs.
 				string lFileType = Session["VallanorExportType"].ToString();
-				WriteToResponse(true, lFileType, lStream);
 				Session.Remove("VallanorExportStream");
 				Session.Remove("VallanorExportType");
+				WriteToResponse(true, lFileType, lStream);
 			}
 		}
 		///<summary>

@@ -59,11 +59,12 @@ namespace Vallanor.Reports
 			if (stream != null)
 			{
 				string contentType = Session["VallanorExportType"].ToString();
-				this.WriteToResponse(true, contentType, stream);
 
-				// Cleared after sending so the staged file is sent only once.
+				// Cleared before sending so the staged file is sent only once: WriteToResponse ends
+				// the response, and nothing after it runs.
 				Session.Remove("VallanorExportStream");
 				Session.Remove("VallanorExportType");
+				this.WriteToResponse(true, contentType, stream);
 			}
 		}
 

@@ -199,11 +199,12 @@ namespace Vallanor.Admin.Reports
 				// Both session keys are written together in ExportButton_Command, so a present
 				// stream implies a present type.
 				string contentType = Session["VallanorExportType"].ToString();
-				this.WriteToResponse(true, contentType, stream);
 
-				// Removed after writing so a repeated click does not resend the same file.
+				// Removed before writing so a repeated click does not resend the same file:
+				// WriteToResponse ends the response, and nothing after it runs.
 				Session.Remove("VallanorExportStream");
 				Session.Remove("VallanorExportType");
+				this.WriteToResponse(true, contentType, stream);
 			}
 		}
 
