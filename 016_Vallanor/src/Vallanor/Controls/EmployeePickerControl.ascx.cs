@@ -170,14 +170,14 @@ namespace Vallanor.Controls
                 // value without a "|" fails on parts[1].
                 EmployeeScope scope = (EmployeeScope)parts[0].ToInt();
                 int inRecordID = parts[1].ToInt();
-                Configure(scope, inRecordID);
 
-                // Restore employee setting.
+                // Restore employee setting; before Configure, which binds the list and selects it.
                 int? inEmployeeID = (int?)Session[Request.Path + "_EmployeeID"];
                 if (inEmployeeID != null)
                 {
                     this.SetDefaultEmployeeID((int)inEmployeeID);
                 }
+                Configure(scope, inRecordID);
             }
         }
 
